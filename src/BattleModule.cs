@@ -1,0 +1,416 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+using ProtoMessage;
+using SanXiao_Sand_Table;
+using System;
+
+/// <summary>
+/// Receives battle steps, settlement, assist pointers and round outcomes from the server and turns
+/// them into notifications; while a PVP scene is loading, opponent data is held in caches instead
+/// of being applied.
+/// </summary>
+public class BattleModule : BaseObject, IUpdate
+{
+    public bool RegistedUpdate { get; set; }
+
+    public const string PVP_NEXT_ROUND = "PVP_NEXT_ROUND";
+    public const string UPDATE_SANXIAO_STEP = "UPDATE_SANXIAO_STEP";
+    public const string START_BATTLE_STEP_ONE = "START_BATTLE_STEP_ONE";
+    public const string START_BATTLE_STEP_TWO = "START_BATTLE_STEP_TWO";
+    public const string GAMEOVER = "GAMEOVER";
+    public const string UPDATE_HELPER_CELL = "UPDATE_HELPER_CELL";
+    public const string UPDATE_PVP_ENEMY_STEP = "UPDATE_PVP_ENEMY_STEP";
+    public const string PVP_ENEMY_DISPLAY = "PVP_ENEMY_DISPLAY";
+
+    GameOverInfo                    mOverInfo               = null;
+    BattleHelper                    mBattleHelper           = null;
+    List<Res_CS_MonsterProperty>    mPVPMonsterCache        = null;
+    /// <summary>
+    /// True outside PVP loading; PVP_Cache_Create sets it false so incoming monster and enemy-step
+    /// replies are cached rather than applied.
+    /// </summary>
+    bool                            mIsPvpLodingComplete    = true;
+    private Res_CS_OpponentStepsNum mPVPEnemyStepCache;
+
+    public List<Res_CS_MonsterProperty> PVPMonsterCache
+    {
+        get { return mPVPMonsterCache; }
+    }
+
+    public Res_CS_OpponentStepsNum PVPEnemyStepCache
+    {
+        get { return mPVPEnemyStepCache; }
+    }
+
+    public BattleModule()
+    {
+        this.AutoRegisterToModuleManager = true;
+    }
+
+    public void SyncUpdate(float deltaTime)
+    {
+    }
+
+    protected override void OnLoad()
+    {
+        base.OnLoad();
+
+        mOverInfo = new GameOverInfo();
+        mBattleHelper = BattleHelper.GetInstance();
+
+        // Unregistered first so a repeated load does not add a second handler for these two
+        // messages.
+        CommandManager.UnRegister(Res_CS_MonsterPropertyCMD.protoID);
+        CommandManager.UnRegister(Res_CS_OpponentStepsNumCMD.protoID);
+
+        CommandManager.Register<Res_CS_MonsterPropertyCMD>(ResCardProperty);
+        CommandManager.Register<Res_CS_BattleSignalCMD>(ResBattleSignalp);
+        CommandManager.Register<Res_CS_StepsNumCMD>(ResStep);
+        CommandManager.Register<Res_CS_BattleSettlementCMD>(ResBattleSettlement);
+        CommandManager.Register<Res_CS_AssistPointerCMD>(ResUpdateHelperCell);
+        CommandManager.Register<Res_CS_OpponentStepsNumCMD>(ResUpdateEnemyStep);
+        CommandManager.Register<Res_CS_RoundOutcomeCMD>(ResUpdatePvpRoundInfo);
+    }
+
+    protected override void OnRelease()
+    {
+        base.OnRelease();
+
+        if (mPVPMonsterCache != null)
+        {
+            mPVPMonsterCache.Clear();
+        }
+        mPVPMonsterCache = null;
+        mOverInfo = null;
+
+        CommandManager.UnRegister(Res_CS_MonsterPropertyCMD.protoID);
+        CommandManager.UnRegister(Res_CS_StepsNumCMD.protoID);
+        CommandManager.UnRegister(Res_CS_BattleSignalCMD.protoID);
+        CommandManager.UnRegister(Res_CS_BattleSettlementCMD.protoID);
+        CommandManager.UnRegister(Res_CS_AssistPointerCMD.protoID);
+        CommandManager.UnRegister(Res_CS_OpponentStepsNumCMD.protoID);
+        CommandManager.UnRegister(Res_CS_RoundOutcomeCMD.protoID);
+    }
+
+    public void ReSetBattlerHelper()
+    {
+        mBattleHelper = BattleHelper.GetInstance();
+    }
+
+    public void ExpendStep()
+    {
+        // The request is sent before the check, so CurStepNum reflects the local counter, not the
+        // server reply.
+        ReqExpendStep();
+
+        if(mBattleHelper.mBattleInfo.BattleType == BattleTypeEnum.Common || 
+            mBattleHelper.mBattleInfo.BattleType == BattleTypeEnum.Tower)
+        {
+            // Only Common and Tower battles start step one here, when the step count reaches zero;
+            // PVP starts it on the server's Begin signal instead.
+            if (mBattleHelper.CurStepNum == 0)
+            {
+                MessageController.Instance.SendNotification(START_BATTLE_STEP_ONE, this, null);
+            }
+        }
+    }
+
+    public void BattleReplay()
+    {
+        ReqBattleReplay();
+        Singleton<SceneManager>.Instance.IntoBattleAgain();
+
+    }
+
+    /// <summary>
+    /// Call before the PVP loading replies arrive; until JoinPVPBattleSceneComplete, monster
+    /// properties go into the cache and the latest enemy step overwrites mPVPEnemyStepCache.
+    /// </summary>
+    public void PVP_Cache_Create()
+    {
+        mIsPvpLodingComplete = false;
+
+        if(mPVPMonsterCache != null)
+        {
+            mPVPMonsterCache.Clear();
+        }
+        else
+        {
+            mPVPMonsterCache = new List<Res_CS_MonsterProperty>();
+        }
+    }
+
+    /// <summary>
+    /// Must follow PVP_Cache_Create, since it clears the list without a null check; callers read
+    /// PVPMonsterCache before this, because afterwards it is null.
+    /// </summary>
+    public void JoinPVPBattleSceneComplete()
+    {
+        mIsPvpLodingComplete = true;
+
+        mPVPMonsterCache.Clear();
+        mPVPMonsterCache = null;
+    }
+
+    public void ReqCardProperty(long clientId, ECareerTypeID carrer, EQualityLevel qualityLevel)
+    {
+        Req_CS_MonsterPropertyCMD msgCmd = new Req_CS_MonsterPropertyCMD();
+        msgCmd.data.ClientId = clientId;
+        msgCmd.data.Position = (int)carrer;
+        msgCmd.data.Shape = (int)qualityLevel;
+        msgCmd.Send();
+        
+    }
+
+    public void ReqCallingHelperMonster(long clientId, ECareerTypeID carrer)
+    {
+        Req_CS_AssistMonsterPropertyCMD msgCmd = new Req_CS_AssistMonsterPropertyCMD();
+        msgCmd.data.Position = (int)carrer;
+        msgCmd.data.ClientId = clientId;
+        msgCmd.Send();
+    }
+
+    void ReqExpendStep()
+    {
+        Req_CS_StepsNumCMD msgCmd = new Req_CS_StepsNumCMD();
+     
+        msgCmd.data.Turns = mBattleHelper.CurRoundIndex;
+        msgCmd.Send();
+    }
+
+    public void ReqBattleEnd(bool isVictory, int usetStep)
+    {
+        // Runs on the Game coroutine host, so settlement spans frames and mOverInfo must stay
+        // non-null until it finishes.
+        Game.Instance.StartCoroutine(BattleEnd_step_One(isVictory, usetStep));
+    }
+
+    IEnumerator BattleEnd_step_One(bool isVictory, int usetStep)
+    {
+        UIManager.OpenConnectingUI(false);
+
+        Req_CS_BattleSettlementCMD msgCmd = new Req_CS_BattleSettlementCMD();
+        msgCmd.data.Victory = isVictory;
+        // Stored locally as well, because ResBattleSettlement only overwrites the victory flag for
+        // PVP.
+        mOverInfo.mIsVictory = isVictory;
+        mOverInfo.mBattleType = mBattleHelper.mBattleInfo.BattleType;
+        mOverInfo.mUseStep = usetStep;
+
+        // Waits one frame after the connecting UI opens before collecting statistics.
+        yield return null;
+
+        // The callback runs only for a Common victory; it attaches the fighter, helper and board
+        // data before sending.
+        Game.Instance.StartCoroutine(BattleEnd_step_Two(msgCmd, isVictory, (msgCmd_Item)=> 
+        {
+            Google.Protobuf.Collections.RepeatedField<MonsterTemp> helperMonsterInfoData = null;
+            Google.Protobuf.Collections.RepeatedField<MonsterTemp> fighterInfoDataList = null;
+
+            mOverInfo.mWillShowSpineInfos = mBattleHelper.SaveFightUnitCard(out helperMonsterInfoData, out fighterInfoDataList);
+            SandTable sandTableData = null;
+            SanXiaoObjectManager.GetInstance().SavePanelInfo(out sandTableData);
+
+            msgCmd_Item.data.CallingMonsterTemp.AddRange(helperMonsterInfoData);
+            msgCmd_Item.data.MonsterTemp.AddRange(fighterInfoDataList);
+            msgCmd_Item.data.SandTableData = sandTableData;
+            // msgCmd and msgCmd_Item are the same object, so this sends the filled message.
+            msgCmd.Send();
+
+        }));
+    }
+
+    IEnumerator BattleEnd_step_Two(Req_CS_BattleSettlementCMD cmd, bool isVictory, Action<Req_CS_BattleSettlementCMD> callback)
+    {
+        // Combat statistics are gathered only for Dungeon, PVP and Tower; Common battles skip it.
+        switch(mOverInfo.mBattleType)
+        {
+            case BattleTypeEnum.Dungeon:
+            case BattleTypeEnum.Pvp:
+            case BattleTypeEnum.Tower:
+            {
+                mBattleHelper.GetCombatStatisticsInfo(ref mOverInfo);
+            }
+                break;
+        }
+
+        // Waits for the end of the frame so the board and units are in their final state before
+        // they are saved or sent.
+        yield return new WaitForEndOfFrame();
+
+        // Exactly one send happens on either branch: the callback sends it for a Common victory,
+        // otherwise it is sent bare here.
+        if(mOverInfo.mBattleType == BattleTypeEnum.Common &&
+            isVictory)
+        {
+            callback(cmd);
+        }
+        else
+        {
+            cmd.Send();
+        }
+    }
+
+    public void ReqBattleReplay()
+    {
+        Req_CS_DailyBattleReplayCMD msgCmd = new Req_CS_DailyBattleReplayCMD();
+       
+        msgCmd.Send();
+    }
+
+    public void ReqPVPTimeOut()
+    {
+        Req_CS_ConsumesTimeCMD msgCmd = new Req_CS_ConsumesTimeCMD();
+        msgCmd.Send();
+    }
+
+    public void ReqPVPRunAway()
+    {
+        UIManager.OpenConnectingUI(false);
+        Req_CS_ExitBattleCMD msgCmd = new Req_CS_ExitBattleCMD();
+        msgCmd.Send();
+    }
+
+    public void ReqAddHelperPower(ECareerTypeID carrer, EQualityLevel level, int count)
+    {
+        Req_CS_AssistPointerCMD msgCmd = new Req_CS_AssistPointerCMD();
+        msgCmd.data.Position = (int)carrer;
+        msgCmd.data.Shape = (int)level;
+        msgCmd.data.ClearNum = count;
+        msgCmd.Send();
+    }
+
+    public void PVPRoundEnd(bool isVictory)
+    {
+        UIManager.OpenConnectingUI(false);
+
+        Req_CS_RoundOutcomeyCMD msgCmd = new Req_CS_RoundOutcomeyCMD();
+        msgCmd.data.IsVictory = isVictory;
+        msgCmd.Send();
+    }
+
+    void ResCardProperty(Command cmd)
+    {
+        Res_CS_MonsterProperty Msgdata = cmd.data as Res_CS_MonsterProperty;
+        // During PVP loading, BattleHelper may not be ready, so replies are queued for the loading
+        // code to apply.
+        if (mIsPvpLodingComplete == false)
+        {
+            mPVPMonsterCache.Add(Msgdata);
+        }
+        else
+        {
+            mBattleHelper.AddFightUnitInfo(Msgdata);
+        }
+    }
+
+    void ResStep(Command cmd)
+    {
+        Res_CS_StepsNum Msgdata = cmd.data as Res_CS_StepsNum;
+       
+        MessageController.Instance.SendNotification(UPDATE_SANXIAO_STEP, this, Msgdata.StepsNum);
+    }
+    
+    void ResBattleSignalp(Command cmd)
+    {
+        Res_CS_BattleSignal Msgdata = cmd.data as Res_CS_BattleSignal;
+        
+        // Battle signals matter only in PVP; the Begin flag closes the connecting UI and starts
+        // step one.
+        if (mBattleHelper.mBattleInfo.BattleType == BattleTypeEnum.Pvp)
+        {
+            switch (Msgdata.BattleFlag)
+            {
+                case BattleFlagEnum.Begin:
+                    {
+                        Debug.Log("PVP battle begin");
+                        UIManager.CloseConnectingUI();
+                        MessageController.Instance.SendNotification(START_BATTLE_STEP_ONE, this, null);
+                    }
+                    break;
+                case BattleFlagEnum.Wins:
+                    {
+                        Debug.Log("PVP battle Win");
+                    }
+                    break;
+                case BattleFlagEnum.Faild:
+                    {
+                        Debug.Log("PVP battle Faild");
+                    }
+                    break;
+            }
+        }
+    }
+
+        void ResBattleSettlement(Command cmd)
+    {
+        Res_CS_BattleSettlement Msgdata = cmd.data as Res_CS_BattleSettlement;
+
+        // GAMEOVER is still sent when either field is null, in which case the payload is null or
+        // not updated.
+        if (mOverInfo != null &&
+            mBattleHelper != null)
+        {
+            mOverInfo.mGoodeItems = Msgdata.RewardList;
+            mOverInfo.mBattleType = mBattleHelper.mBattleInfo.BattleType;
+
+            // Only PVP takes victory from the server; other types keep the value set in
+            // BattleEnd_step_One.
+            if(mOverInfo.mBattleType == BattleTypeEnum.Pvp)
+            {
+                mOverInfo.mIsVictory = Msgdata.IsVictory;
+                mOverInfo.mPVPAddCups = Msgdata.FractionChange;
+                mOverInfo.mPVPAddHonor = Msgdata.HonorPointer;
+                mOverInfo.mPVPAddExtraCups = Msgdata.StreakFraction;
+                mOverInfo.mIsMaxHonor = Msgdata.IsMaxHonor;
+            }
+        }
+        MessageController.Instance.SendNotification(GAMEOVER, this, mOverInfo);
+    }
+
+    void ResUpdateHelperCell(Command cmd)
+    {
+        Res_CS_AssistPointer Msgdata = cmd.data as Res_CS_AssistPointer;
+        MessageController.Instance.SendNotification(UPDATE_HELPER_CELL, this, Msgdata);
+    }
+
+    void ResUpdateEnemyStep(Command cmd)
+    {
+        Res_CS_OpponentStepsNum Msgdata = cmd.data as Res_CS_OpponentStepsNum;
+        // Only the newest enemy step is kept while loading; earlier ones are overwritten.
+        if (mIsPvpLodingComplete == false)
+        {
+            mPVPEnemyStepCache = Msgdata;
+        }
+        else
+        {
+            MessageController.Instance.SendNotification(UPDATE_PVP_ENEMY_STEP, this, Msgdata);
+        }
+    }
+
+    void ResUpdatePvpRoundInfo(Command cmd)
+    {
+        // Closes the connecting UI opened by PVPRoundEnd.
+        UIManager.CloseConnectingUI();
+
+        Res_CS_RoundOutcome Msgdata = cmd.data as Res_CS_RoundOutcome;
+        mBattleHelper.PvpRoundInfo = Msgdata;
+        mBattleHelper.PvpRoundStepList.Add(Msgdata.SelfStep);
+        mBattleHelper.PvpRoundTimeList.Add(Msgdata.SelfEndTime);
+        mBattleHelper.PvpRoundEnemyTimeList.Add(Msgdata.TargetEndTime);
+        mBattleHelper.mPVP_My_Heart = Msgdata.SelfHp;
+        mBattleHelper.mPVP_Enemy_Heart = Msgdata.TargetHp;
+        mBattleHelper.PVPDisplayEnmey = Msgdata.IsVisible;
+
+        // All three PVP random streams are reseeded with the same seed and second every round, so
+        // both clients can replay the same sequence for the next round.
+        ulong randomSeed = mBattleHelper.mBattleInfo.RandomSeed;
+        ulong randomSecond = mBattleHelper.mBattleInfo.Second;
+        SuperRandom.GetInstance(SuperRandom.ERandomType.PVP_Battle).SetRandomSeed(randomSeed, randomSecond);
+        SuperRandom.GetInstance(SuperRandom.ERandomType.PVP_Enemy_Position).SetRandomSeed(randomSeed, randomSecond);
+        SuperRandom.GetInstance(SuperRandom.ERandomType.PVP_My_Position).SetRandomSeed(randomSeed, randomSecond);
+
+        MessageController.Instance.SendNotification(PVP_NEXT_ROUND, this, null);
+    }       
+}

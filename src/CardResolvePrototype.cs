@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+
+/// <summary>
+/// One salvage row: the item map it returns comes from the JSON object in the returnItem attribute.
+/// </summary>
+public class CardResolvePrototype : PrototypeData
+{
+	public Dictionary<int, int> mReturnItem; //返回物品Id
+
+    public CardResolvePrototype() { }
+
+	protected override void OnLoadData(XmlNode data)
+    {   
+        base.OnLoadData(data);
+
+        // The returnItem attribute must exist, or reading its Value throws. A blank or
+        // whitespace-only cell leaves mReturnItem null rather than an empty map.
+        if(!data.Attributes["returnItem"].Value.Trim().Equals(string.Empty)) this.mReturnItem = Utilities.Json2Dictionary<int,int>(data.Attributes["returnItem"].Value);
+
+    }
+}

@@ -1,0 +1,255 @@
+using System.Xml;
+using UnityEngine;
+using System.Collections.Generic;
+namespace LocalGame
+{
+	/// <summary>
+	/// Leaves fading copies of the caster's body and/or weapon mesh, baking one snapshot every
+	/// interval until the duration runs out.
+	/// </summary>
+	public class AfterImageAction : SkillAction
+	{
+		private const int Default_Mesh_Count = 5;
+		private const int Default_Interval_ms = 50;
+		private const float Attenuation_PerSec = 0.02f;
+
+		public bool mShowBody;
+		public bool mShowWeapon = true;
+
+		public int mMeshCount = Default_Mesh_Count;
+		public int mIntervalTime = Default_Interval_ms; //框架间隔时间
+		public float mDurationTime; //持续时间
+
+		public float mAlphaPerRed = Attenuation_PerSec; //每个间隔的Alpha衰减幅度
+
+		public float mMeshAlpha = 0.5f;	//出现时的初始Alpha
+
+		public bool mIsFinished;
+
+		private SkinnedMeshRenderer mBodyMeshRenderer = null;
+		private SkinnedMeshRenderer mWeaponMeshRenderer = null;
+		List<SGhostData> mGhosts = new List<SGhostData>();
+
+		private bool mHasBakeMesh;
+		private float mDurationTimer;
+		private int mLastIndex;
+
+		public override void Load(XmlNode node) {
+			Utilities.XmlParse(node, "body", ref mShowBody);
+			Utilities.XmlParse(node, "weapon", ref mShowWeapon);
+			Utilities.XmlParse(node, "meshCount", ref mMeshCount);
+			Utilities.XmlParse(node, "duration", ref mDurationTime);
+			Utilities.XmlParse(node, "intervalTime", ref mIntervalTime);
+			Utilities.XmlParse(node, "alphaPerRed", ref mAlphaPerRed);
+			Utilities.XmlParse(node, "meshAlpha", ref mMeshAlpha);
+		}
+
+		public override EnumSkillActionType Type {
+			get {
+				return EnumSkillActionType.AfterImageAction;
+			}
+		}
+
+		public override void Play(FightUnit attacker, Skill skill) {
+			if(!mEnable) {
+				return;
+			}
+			mIsFinished = false;
+			mHasBakeMesh = false;
+			if(mShowBody) {
+				Utilities.GetChild<SkinnedMeshRenderer>(attacker.transform, "body", ref mBodyMeshRenderer);
+			}
+			if(mShowWeapon) {
+				Utilities.GetChild<SkinnedMeshRenderer>(attacker.transform, "weapon", ref mWeaponMeshRenderer);
+			}
+			mDurationTimer = 0f;
+			mLastIndex = 0;
+			base.Play(attacker, skill);
+		}
+		public override void Update(float deltaTime) {
+			if(!mShowBody && !mShowWeapon) {
+				return;
+			}
+			// Timers run in whole milliseconds, so any frame under 1 ms adds nothing.
+			int dtTime = (int)(deltaTime*1000);
+
+			// Only one ghost is removed per frame, because the loop breaks after RemoveAt; the
+			// rest age again next frame.
+			for(int index = 0; index < mGhosts.Count; index++) {
+				SGhostData bodyMesh = mGhosts[index];
+				bodyMesh.mTimer += dtTime;
+				// mDurationTime is compared against milliseconds here, the same unit
+				// mDurationTimer counts in.
+				if(bodyMesh.mTimer > mDurationTime) {
+					// 时间已到， 销毁已经生成的所有Mesh
+					releaseGhost(index);
+					mGhosts.RemoveAt(index);
+					break;
+				} else {
+					if(mBodyMeshRenderer != null) {
+						Material mat = bodyMesh.bodyBakeMeshGO.GetComponent<MeshRenderer>().material;
+						FallOutAlpha(ref mat, dtTime);
+						//残影透明度 低于0.25 直接销毁;
+						if(GetColor(ref mat).a < 0.25) {
+							releaseGhost(index);
+							mGhosts.RemoveAt(index);
+							break;
+						}
+					}
+					if(mWeaponMeshRenderer != null) {
+						Material mat = bodyMesh.weaponBakeMeshGO.GetComponent<MeshRenderer>().material; ;
+						FallOutAlpha(ref mat, dtTime);
+						//残影透明度 低于0.25 直接销毁;
+						if(GetColor(ref mat).a < 0.25) {
+							releaseGhost(index);
+							mGhosts.RemoveAt(index);
+							break;
+						}
+					}
+					// SGhostData is copied out and written back, so the timer increment only
+					// sticks through this assignment.
+					mGhosts[index] = bodyMesh;
+				}
+			}
+
+			mDurationTimer += dtTime;
+			// The count of whole intervals elapsed, e.g. 130 ms at 50 ms per interval gives 2; a
+			// new ghost is baked each time the count changes.
+			int interTime = (int)(mDurationTimer/mIntervalTime);
+			if(interTime != mLastIndex) {
+				SGhostData bodyData = new SGhostData();
+				if(mBodyMeshRenderer != null) {
+					bodyData.bodyMesh = new Mesh();
+					// Only the renderer is disabled to hide a copy; the GameObject stays active.
+					bodyData.bodyBakeMeshGO = new GameObject("BakeBodyMesh");       //BakeMesh不要直接SetActive(false)
+					bodyData.bodyBakeMeshGO.AddComponent<MeshFilter>();
+					bodyData.bodyBakeMeshGO.transform.position = mBodyMeshRenderer.transform.position;
+					bodyData.bodyBakeMeshGO.transform.rotation = mBodyMeshRenderer.transform.rotation;
+
+					MeshRenderer bakeMeshRenderer = bodyData.bodyBakeMeshGO.AddComponent<MeshRenderer>();
+					bakeMeshRenderer.sharedMaterial = GetDefaultMaterial(mBodyMeshRenderer);
+
+					// The mesh is baked after the copy is placed at the renderer's pose, so the
+					// snapshot lines up with the current animation frame.
+					mBodyMeshRenderer.BakeMesh(bodyData.bodyMesh);
+					bodyData.bodyBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.bodyMesh;
+					var bodyMat = bodyData.bodyBakeMeshGO.GetComponent<MeshRenderer>().material;
+					ResetAlpha(ref bodyMat);
+				}
+				if(mWeaponMeshRenderer != null) {
+					bodyData.weaponMesh = new Mesh();
+					bodyData.weaponBakeMeshGO = new GameObject("BakeWeaponMesh");
+					bodyData.weaponBakeMeshGO.AddComponent<MeshFilter>();
+					bodyData.weaponBakeMeshGO.transform.position = mWeaponMeshRenderer.transform.position;
+					bodyData.weaponBakeMeshGO.transform.rotation = mWeaponMeshRenderer.transform.rotation;
+
+					MeshRenderer bakeMeshRenderer = bodyData.weaponBakeMeshGO.AddComponent<MeshRenderer>();
+					bakeMeshRenderer.sharedMaterial = GetDefaultMaterial(mWeaponMeshRenderer);
+
+					mWeaponMeshRenderer.BakeMesh(bodyData.weaponMesh);
+					bodyData.weaponBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.weaponMesh;
+					var weaponMat = bodyData.weaponBakeMeshGO.GetComponent<MeshRenderer>().material;
+					ResetAlpha(ref weaponMat);
+				}
+
+				// The struct is copied into the list here, so setting mTimer afterwards changes
+				// only the local copy; new Mesh ghosts start at the default of 0 anyway.
+				mGhosts.Add(bodyData);
+				bodyData.mTimer = 0;
+				mLastIndex = interTime;
+			}
+
+			// When the duration ends, every remaining ghost is destroyed at once instead of fading
+			// out.
+			if(mDurationTimer >= mDurationTime ) {
+				Finish();
+			}
+		}
+		public void Finish() {
+			mIsFinished = true;
+			// With no ghosts left, the renderer references are kept.
+			if(null == mGhosts || mGhosts.Count <= 0) {
+				return;
+			}
+			for(int index = 0; index < mGhosts.Count; index++) {
+				GameObject.Destroy(mGhosts[index].bodyBakeMeshGO);
+				GameObject.Destroy(mGhosts[index].weaponBakeMeshGO);
+			}
+			mGhosts.Clear();
+			mBodyMeshRenderer = null;
+			mWeaponMeshRenderer = null;
+		}
+		private void releaseGhost(int index) {
+			if(null == mGhosts || mGhosts.Count <= 0)
+				return;
+			if(index >= mGhosts.Count || index < 0)
+				return;
+			if(mGhosts[index].bodyBakeMeshGO != null) {
+				GameObject.Destroy(mGhosts[index].bodyBakeMeshGO);
+			}
+			if(mGhosts[index].weaponBakeMeshGO != null) {
+				GameObject.Destroy(mGhosts[index].weaponBakeMeshGO);
+			}
+		}
+
+		/// <summary>
+		/// Returns a double-sided transparent copy of the renderer's own material, tinted white at
+		/// the starting alpha, with no specular or emission; it returns null without a renderer.
+		/// </summary>
+		private Material GetDefaultMaterial(Renderer meshRender) {
+			Shader shader = Shader.Find("Transparent/Double sided VertexLit");
+			if(meshRender != null) {
+				Material mat = new Material(shader);
+				mat.CopyPropertiesFromMaterial(meshRender.sharedMaterial);
+				mat.SetColor("_Color", new Color(1f, 1f, 1f, mMeshAlpha));
+				mat.SetColor("_SpecColor", new Color(1f, 1f, 1f, 0f));
+				mat.SetColor("_Emission", new Color(1f, 1f, 1f, 0f));
+				return mat;
+			}
+			return null;
+		}
+
+		private void ResetAlpha(ref Material mat) {
+			Color color = GetColor(ref mat);
+			color = new Color(color.r, color.g, color.b, mMeshAlpha);
+			SetColor(ref mat, color);
+		}
+
+		private void FallOutAlpha(ref Material mat, int dtTime) {
+			// The loss scales with frame time, e.g. 20 ms at 0.02 per 50 ms interval takes 0.008
+			// of alpha.
+			float alpha = (dtTime * mAlphaPerRed) / mIntervalTime;
+			Color color = GetColor(ref mat);
+			color = new Color(color.r, color.g, color.b, color.a - alpha);
+			SetColor(ref mat, color);
+		}
+
+		/// <summary>
+		/// Tries the colour properties in order _Color, _TintColor, _OutlineColor; SetColor writes
+		/// to the first one found, so both stay on the same property.
+		/// </summary>
+		private Color GetColor(ref Material mat) {
+			if(mat.HasProperty("_Color")) {
+				return mat.GetColor("_Color");
+			}
+			if(mat.HasProperty("_TintColor")) {
+				return mat.GetColor("_TintColor");
+			}
+			if(mat.HasProperty("_OutlineColor")) {
+				return mat.GetColor("_OutlineColor");
+			}
+			// Without any of these properties alpha stays at 1, so the ghost is removed only by
+			// age.
+			return Color.white;
+		}
+		private void SetColor(ref Material mat, Color color) {
+			if(mat.HasProperty("_Color")) {
+				mat.SetColor("_Color", color);
+			} else if(mat.HasProperty("_TintColor")) {
+				mat.SetColor("_TintColor", color);
+			} else if(mat.HasProperty("_OutlineColor")) {
+				mat.SetColor("_OutlineColor", color);
+			}
+		}
+	}
+}

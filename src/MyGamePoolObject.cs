@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class MyGamePoolObject : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+}

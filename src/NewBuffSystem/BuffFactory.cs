@@ -1,0 +1,12 @@
+namespace NewBuffSystem
+{
+    /// <summary>
+    /// Holds no state or behaviour.
+    /// </summary>
+    public class BuffFactory
+    {
+        public BuffFactory()
+        {
+        }
+    }
+}

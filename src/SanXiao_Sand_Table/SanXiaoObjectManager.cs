@@ -1,0 +1,5 @@
+using UnityEngine;
+
+namespace SanXiao_Sand_Table
+{
+}

@@ -1,0 +1,12 @@
+using com.ootii.Messages;
+using UnityEngine;
+
+/// <summary>
+/// Has no members beyond an empty constructor.
+/// </summary>
+public class SkillHelper
+{
+    public SkillHelper()
+    {
+    }
+}

@@ -1,0 +1,129 @@
+using ProtoMessage;
+using UnityEngine;
+
+/// <summary>
+/// Tower progress as the server reports it. CurFloor is the single floor open for play, and
+/// CurChapter is the chapter that floor belongs to in TowerInfoPrototype.
+/// </summary>
+public class TowerModule : BaseObject
+{
+
+    public TowerModule()
+    {
+        AutoRegisterToModuleManager = true;
+    }
+
+    public int CurFloor
+    {
+        get;
+        private set;
+    }
+
+    public int CurChapter
+    {
+        get;
+        private set;
+    }
+
+    protected override void OnLoad()
+    {
+        base.OnLoad();
+        CommandManager.Register<Res_TowerDataCMD>(ResTowerData);
+        CommandManager.Register<Res_FightingInfoCMD>(ResFightingInfo);
+
+    }
+
+    protected override void OnRelease()
+    {
+        base.OnRelease();
+    }
+
+    public ETowerState GetFloorState(int floor)
+    {
+        ETowerState floorState = ETowerState.Lock;
+        // Floors below CurFloor are Passed, CurFloor is Open, and those above are Lock. Before any
+        // server data arrives, CurFloor is 0, so every positive floor is Lock.
+        if (floor < CurFloor)
+        {
+            floorState = ETowerState.Passed;
+        }
+        else if (floor == CurFloor)
+        {
+            floorState = ETowerState.Open;
+        }
+        else if (floor > CurFloor)
+        {
+            floorState = ETowerState.Lock;
+        }
+        return floorState;
+    }
+
+    /// <summary>
+    /// True when curFloor starts a new tower chapter. Floor 1 or below always counts as a start.
+    /// For example, floor 11 with chapter 2 after floor 10 with chapter 1 gives true.
+    /// </summary>
+    public bool JudgeCurFloorIsInit(int curFloor)
+    {
+        bool isInit = false;
+        int previousFloor = curFloor - 1;
+        if (previousFloor > 0)
+        {
+            TowerInfoPrototype previousInfo = PrototypeManager.GetInstance().GetPrototype<TowerInfoPrototype>(previousFloor, true);
+            TowerInfoPrototype curInfo = PrototypeManager.GetInstance().GetPrototype<TowerInfoPrototype>(curFloor, true);
+            isInit = (curInfo.mChapterId != previousInfo.mChapterId);
+        }
+        else
+        {
+            isInit = true;
+        }
+        return isInit;
+    }
+
+    public void ReqOpenTower()
+    {
+        UIManager.OpenConnectingUI(false);
+        Req_OpenTowerCMD cmd = new Req_OpenTowerCMD();
+        cmd.Send();
+    }
+
+    public void ReqEnterTower(int floorId)
+    {
+        Req_EnterTowerCMD cmd = new Req_EnterTowerCMD();
+        (cmd.data as Req_EnterTower).FloorID = floorId;
+        cmd.Send();
+    }
+
+    public void ReqBeginTowerBattle(bool isReCall)
+    {
+        Req_BeginTowerBattleCMD cmd = new Req_BeginTowerBattleCMD();
+        (cmd.data as Req_BeginTowerBattle).ReCall = isReCall;
+        cmd.Send();
+    }
+
+    private void ResTowerData(Command cmd)
+    {
+        UIManager.CloseConnectingUI();
+        Res_TowerData tower = cmd.data as Res_TowerData;
+        if (null != tower)
+        {
+            CurFloor = tower.CurFloor;
+            // Throws if the server's floor has no TowerInfoPrototype, after CurFloor has already
+            // been updated.
+            CurChapter = PrototypeManager.GetInstance().GetPrototype<TowerInfoPrototype>(tower.CurFloor, true).mChapterId;
+            MessageController.Instance.SendNotification("GET_TOWER_DATA", this, tower);
+        }
+    }
+
+    private void ResFightingInfo(Command cmd)
+    {
+        Res_FightingInfo fightInfo = cmd.data as Res_FightingInfo;
+        if (null != fightInfo)
+        {
+            CurFloor = fightInfo.FloorID;
+            // A fight reply also moves the current floor, so floor states shift without a separate
+            // tower data request.
+            CurChapter = PrototypeManager.GetInstance().GetPrototype<TowerInfoPrototype>(fightInfo.FloorID, true).mChapterId;
+            MessageController.Instance.SendNotification("GET_TOWER_FIGHT_DATA", this, fightInfo);
+        }
+    }
+}
