@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using SPELLBOLT;
 
 /// <summary>
 /// Base for displayed models. Subclasses provide loading and gameObject, and the base getter

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
 using ProtoMessage;
-using Const;
+using PELROZO;
 
 /// <summary>
 /// 添加好友UI

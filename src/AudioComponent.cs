@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using SPELLBOLT;
 
 /// <summary>
 /// Plays one effect sound at a time through one of two sources and follows the effect mute and

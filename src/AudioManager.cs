@@ -236,7 +236,7 @@ public class AudioManager
 	/// Does nothing while effects are disabled. With isBreak true the current UI sound is
 	/// interrupted; otherwise the new one plays only when nothing is playing.
 	/// </summary>
-	public void PlayUIAudio(int audioID, bool isBreak, EUIAudioType type = EUIAudioType.Source1)
+	public void PlayUIAudio(int audioID, bool isBreak = true, EUIAudioType type = EUIAudioType.Source1)
 	{
 		if (!Effect_sound) {
 			return;		

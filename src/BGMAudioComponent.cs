@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using SPELLBOLT;
 
 /// <summary>
 /// @brief 背景音乐管理

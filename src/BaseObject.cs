@@ -197,7 +197,7 @@ public class BaseObject : ILoad
 		return notification;
 	}
 
-	protected void SendNotification(string notificationName, object content)
+	protected void SendNotification(string notificationName, object content = null)
 	{
 		Notification notification = MessageController.Instance.getNotification(notificationName, this, content);
 		notification.Send();

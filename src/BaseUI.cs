@@ -286,7 +286,11 @@ public class BaseUI
     /// </summary>
     protected virtual void OnUpdate(float deltaTime)
     {
+        OnUpdate();
+    }
 
+    protected virtual void OnUpdate()
+    {
     }
     #endregion
 
@@ -597,6 +601,10 @@ public class BaseUI
             GameObject go = null;
             bool _loading = true;
 
+            // Nothing else installs a loader (and Release clears it), so the prefab is read through
+            // ResourcesManager, which answers at once.
+            if (msDelegateAsyncLoadUI == null)
+                msDelegateAsyncLoadUI = (path, loaded) => loaded(ResourcesManager.Instance.GetResource(path));
             // The callback may run synchronously or later. _loading is cleared inside it, so the
             // wait loop below ends.
             msDelegateAsyncLoadUI(uiPath, (UnityEngine.Object o) =>
@@ -771,7 +779,7 @@ public class BaseUI
     /// <param name="pid">专属ID</param>
     /// <param name="callback">第一处返回UI</param>
     /// <param name="callBack_two">第二处  主要用组队组织发布UI</param>
-    public void ShowTopBar(int pid, int showType = 0, Action callback = null, Action callBack_two = null, bool isReplace = false)
+    public void ShowTopBar(int pid = 0, int showType = 0, Action callback = null, Action callBack_two = null, bool isReplace = false)
     {
         PELROZO.TopBarUI _topbar = null;
 

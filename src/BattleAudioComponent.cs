@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using SPELLBOLT;
 
 /// <summary>
 /// Combat sounds with separate sources for attacks, hits and footsteps, so one kind does not cut
@@ -34,7 +32,7 @@ public class BattleAudioComponent : MonoBehaviour
         AudioManager.Instance.OnEffectVolumeChange -= OnEffectVolume;
     }
 
-    public void PlaySwing(int audioID, bool canCancle)
+    public void PlaySwing(int audioID, bool canCancle = true)
     {
         // Swing, beat and Ha all share the attack source and follow the same canCancle rule.
         PlayAttack(audioID, canCancle);

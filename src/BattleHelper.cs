@@ -3,6 +3,9 @@ using System.Collections.Generic;
 
 using ProtoMessage;
 using Google.Protobuf.Collections;
+using PELROZO;
+using JalreNo.UnitController;
+using Damage = PELROZO.Damage;
 
 /// <summary>战斗帮助类</summary>
 public class BattleHelper
@@ -43,7 +46,7 @@ public class BattleHelper
         // can always be indexed by (int)Carrer from 0 to Career_num - 1.
         for (int i = 0; i < (int)ECareerTypeID.Career_num; ++i)
         {
-            int upgradeID = formationModule.GetCardUpgradePidByCareer((FormationTypeEnum)info.BattleType, (ECareerTypeID)i);
+            int upgradeID = formationModule.GetCardUpgradePidByCareer(info.BattleType, (ECareerTypeID)i);
             if (upgradeID == 0)
             {//有的副本是没有上阵英雄
                 mCollectInfoList.Add(new CombatStatisticsInfo(0));
@@ -272,12 +275,12 @@ public class BattleHelper
     }
 
     /// <summary>保存卡片用于显示翻牌页面</summary>
-    public List<GameOverInfo.WillShowSpineInfo> SaveFightUnitCard(out RepeatedField<MonsterTemp> callingList, out RepeatedField<MonsterTemp> nonCallingList)
+    public List<WillShowSpineInfo> SaveFightUnitCard(out RepeatedField<MonsterTemp> callingList, out RepeatedField<MonsterTemp> nonCallingList)
     {
         callingList = new RepeatedField<MonsterTemp>();
         nonCallingList = new RepeatedField<MonsterTemp>();
 
-        List<GameOverInfo.WillShowSpineInfo> returnList = new List<GameOverInfo.WillShowSpineInfo>();
+        List<WillShowSpineInfo> returnList = new List<WillShowSpineInfo>();
         List<FightUnit> unitList = mFightScene.mCampFightUnitCamp[EnumFightCamp.Self];
         // This sorts the scene's own Self list in place, strongest first, so the kept cards are
         // the highest initial battle power ones.
@@ -301,7 +304,7 @@ public class BattleHelper
             {
                 nonCallingList.Add(tem);
             }
-            returnList.Add(new GameOverInfo.WillShowSpineInfo(unit.ProtoID, unit.QualityLevel, unit.InitBattlePower));
+            returnList.Add(new WillShowSpineInfo(unit.ProtoID, unit.QualityLevel, unit.InitBattlePower));
         }
         return returnList;
     }
@@ -364,23 +367,23 @@ public class BattleHelper
         for (int i = 0; i < count; ++i)
         {
             MonsterTemp temp = mBattleInfo.MonsterTemp[i];
-            CreateSelfFightUnitByServerInfo(temp);
+            CreateFightUnitByServerInfo(temp);
         }
     }
 
-    private void CreateSelfFightUnitByServerInfo(MonsterTemp monsterTemp)
+    public void CreateFightUnitByServerInfo(MonsterTemp monsterTemp, EnumFightCamp camp = EnumFightCamp.Self)
     {
-        if (monsterTemp.Pid == 0)
+        if (monsterTemp.CardUpgradePid == 0)
         {
             return;
         }
-        FightUnit unit = CreatePalyerFightUnit(monsterTemp.Pid, (EQualityLevel)monsterTemp.Shape, EnumFightCamp.Self, false);
+        FightUnit unit = CreatePalyerFightUnit(monsterTemp.CardUpgradePid, (EQualityLevel)monsterTemp.Shape, camp, false);
         unit.SetProperty(monsterTemp.PropertyEntrys);
         unit.mIsCalling = monsterTemp.IsCalling;
         JoinBattlePower(unit, monsterTemp.BattlePower);
         // The skill button is registered only for a unit with an active skill whose quality is
         // Gold or higher.
-        if (monsterTemp.IsHaveSkill && monsterTemp.Shape >= (int)EQualityLevel.Gold)
+        if (camp == EnumFightCamp.Self && monsterTemp.IsHaveSkill && monsterTemp.Shape >= (int)EQualityLevel.Gold)
         {//是金色并且激活领队技能
             MessageController.Instance.SendNotification(GameUI.REGISTER_SKILL_BTN, this, unit);
         }
@@ -596,13 +599,13 @@ public class BattleHelper
     {
         for (int i = 0; i < mWaitSortList.Count; ++i)
         {
-            IUpdate update = mWaitSortList[i] as IUpdate;
+            IFixedUpdate update = mWaitSortList[i] as IFixedUpdate;
             update.RegistedUpdate = false;
         }
 
         for (int i = 0; i < mFightScene.mBattleControllerList.Count; i++)
         {
-            IUpdate update = (IUpdate)mFightScene.mBattleControllerList[i];
+            IFixedUpdate update = (IFixedUpdate)mFightScene.mBattleControllerList[i];
             update.RegistedUpdate = false;
         }
         mWaitSortList.Clear();
@@ -629,7 +632,7 @@ public class BattleHelper
         return true;
     }
 
-    private int Sort(IUpdate one, IUpdate two)
+    private int Sort(IFixedUpdate one, IFixedUpdate two)
     {
         IUnitController ufc = one as IUnitController;
         IUnitController uRep = two as IUnitController;

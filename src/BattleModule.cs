@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using ProtoMessage;
 using SanXiao_Sand_Table;
 using System;
+using PELROZO;
 
 /// <summary>
 /// Receives battle steps, settlement, assist pointers and round outcomes from the server and turns
@@ -32,6 +33,20 @@ public class BattleModule : BaseObject, IUpdate
     /// </summary>
     bool                            mIsPvpLodingComplete    = true;
     private Res_CS_OpponentStepsNum mPVPEnemyStepCache;
+    FightScene                      mScene                  = null;
+    Res_CS_IntoBattle               mBattleInfo             = null;
+
+    public bool IsInit { get { return mBattleInfo != null; } }
+    public FightScene Scene { get { return mScene; } }
+    public Res_CS_IntoBattle BattleInfo { get { return mBattleInfo; } }
+    public BattleTypeEnum BattleType { get { return mBattleInfo.BattleType; } }
+    public bool IsDailyBattle { get { return mBattleHelper.IsDailyBattle(); } }
+    public BattleSceneConfigPrototype SceneConfig { get { return mBattleHelper.mBattleSceneConfigInfo; } }
+    public int GetBattleSceneID { get { return mBattleInfo.DungeonType; } }
+    public int GetMonsterRetainNum { get { return mBattleInfo.MonsterRetainNum; } }
+    public int GetDailyTagetID { get { return mBattleInfo.DailyTagetId; } }
+    public int GetPVPHeart_my { get { return mBattleHelper.mPVP_My_Heart; } }
+    public int GetPVPHeart_enemy { get { return mBattleHelper.mPVP_Enemy_Heart; } }
 
     public List<Res_CS_MonsterProperty> PVPMonsterCache
     {
@@ -48,7 +63,7 @@ public class BattleModule : BaseObject, IUpdate
         this.AutoRegisterToModuleManager = true;
     }
 
-    public void SyncUpdate(float deltaTime)
+    public void OnUpdate(float deltaTime)
     {
     }
 
@@ -91,6 +106,65 @@ public class BattleModule : BaseObject, IUpdate
         CommandManager.UnRegister(Res_CS_AssistPointerCMD.protoID);
         CommandManager.UnRegister(Res_CS_OpponentStepsNumCMD.protoID);
         CommandManager.UnRegister(Res_CS_RoundOutcomeCMD.protoID);
+    }
+
+    /// <summary>
+    /// Called by the fight scene as it loads: a new BattleHelper is made for this battle.
+    /// </summary>
+    public void SetBattleInfo(FightScene scene, Res_CS_IntoBattle info)
+    {
+        mScene = scene;
+        mBattleInfo = info;
+        BattleHelper.Delete();
+        mBattleHelper = new BattleHelper(info, scene);
+    }
+
+    public void RegisteBattleUnit(BattleController bc)
+    {
+        mBattleHelper.RegisteFightUnit(bc);
+    }
+
+    public void ReleaseAllBattleUnit()
+    {
+        mBattleHelper.ReleaseAllFightUnit();
+    }
+
+    /// <summary>
+    /// 0 to count - 1 from the battle's random stream (PVP has its own, seeded alike on both sides).
+    /// </summary>
+    public ulong GetRandomNumber(ushort count)
+    {
+        return SuperRandom.GetInstance(BattleType == BattleTypeEnum.Pvp ? SuperRandom.ERandomType.PVP_Battle : SuperRandom.ERandomType.Battle).Rand(count);
+    }
+
+    public void AddStepForSearchGaming(int stepNum)
+    {
+        mBattleHelper.SetStepNum(mBattleHelper.CurStepNum + stepNum, true);
+        MessageController.Instance.SendNotification(UPDATE_SANXIAO_STEP, this, mBattleHelper.CurStepNum);
+    }
+
+    public void CreateSelfMonster_SearchGaming(Google.Protobuf.Collections.RepeatedField<MonsterTemp> monsterInfos)
+    {
+        for (int i = 0; i < monsterInfos.Count; i++)
+        {
+            mBattleHelper.CreateFightUnitByServerInfo(monsterInfos[i], EnumFightCamp.Self);
+        }
+    }
+
+    public void CreateEnemyMonster_SearchGaming(Google.Protobuf.Collections.RepeatedField<MonsterTemp> monsterInfos)
+    {
+        for (int i = 0; i < monsterInfos.Count; i++)
+        {
+            mBattleHelper.CreateFightUnitByServerInfo(monsterInfos[i], EnumFightCamp.Enemy);
+        }
+    }
+
+    /// <summary>
+    /// Takes a dead unit out of its camp; BattleHelper ends the round when a camp is left empty.
+    /// </summary>
+    public void RemoveMonster(FightUnit unit)
+    {
+        MessageController.Instance.SendNotification("FIGHT_UNIT_DEAD", this, unit);
     }
 
     public void ReSetBattlerHelper()
@@ -167,7 +241,7 @@ public class BattleModule : BaseObject, IUpdate
     {
         Req_CS_AssistMonsterPropertyCMD msgCmd = new Req_CS_AssistMonsterPropertyCMD();
         msgCmd.data.Position = (int)carrer;
-        msgCmd.data.ClientId = clientId;
+        msgCmd.data.ClientId.Add(clientId);
         msgCmd.Send();
     }
 
@@ -194,7 +268,7 @@ public class BattleModule : BaseObject, IUpdate
         msgCmd.data.Victory = isVictory;
         // Stored locally as well, because ResBattleSettlement only overwrites the victory flag for
         // PVP.
-        mOverInfo.mIsVictory = isVictory;
+        mOverInfo.IsVictory = isVictory;
         mOverInfo.mBattleType = mBattleHelper.mBattleInfo.BattleType;
         mOverInfo.mUseStep = usetStep;
 
@@ -359,7 +433,7 @@ public class BattleModule : BaseObject, IUpdate
             // BattleEnd_step_One.
             if(mOverInfo.mBattleType == BattleTypeEnum.Pvp)
             {
-                mOverInfo.mIsVictory = Msgdata.IsVictory;
+                mOverInfo.IsVictory = Msgdata.IsVictory;
                 mOverInfo.mPVPAddCups = Msgdata.FractionChange;
                 mOverInfo.mPVPAddHonor = Msgdata.HonorPointer;
                 mOverInfo.mPVPAddExtraCups = Msgdata.StreakFraction;

@@ -1,13 +1,12 @@
 using UnityEngine;
 using DG.Tweening;
-using GameResource;
 
 /// <summary>
 /// Keeps a pooled shadow under a unit, following its x only; y and z stay as set.
 /// </summary>
 public class BattleShadow : MonoBehaviour {
 
-    private PELROZO.FightUnit mTarget;
+    private FightUnit mTarget;
     private bool mHasTarget = false;
     private Vector3 mInitPosition;
     private Vector3 mInitScale;
@@ -55,7 +54,7 @@ public class BattleShadow : MonoBehaviour {
         mTarget = null;
         GameFramework.GameObjectManager.Instance.ReleaseGameObject(gameObject, false);
     }
-    public void SetTarget(PELROZO.FightUnit target, Vector3 pos, Vector3 scale)
+    public void SetTarget(FightUnit target, Vector3 pos, Vector3 scale)
     {
         mTarget = target;
         mHasTarget = true;

@@ -1,4 +1,3 @@
-using AppBase;
 using UnityEngine;
 using UnityEngine.UI;
 

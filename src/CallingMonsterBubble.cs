@@ -3,6 +3,7 @@ using System;
 using UnityEngine;
 using Spine.Unity;
 using ProtoMessage;
+using GameFramework;
 
 /// <summary>
 /// A summoned monster's Spine portrait that tweens to endPos. On arrival it asks for the fight unit

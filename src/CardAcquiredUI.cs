@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
+using PELROZO;
 
 /// <summary>
 /// Popup that lists what the player just received, either plain goods or cards with duplicates

@@ -1,10 +1,10 @@
-using Data.Module;
 using DG.Tweening;
 using ProtoMessage;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
+using PELROZO;
 
 public class CardBaseinfoPanel : BasePanel
 {
@@ -484,7 +484,7 @@ public class CardBaseinfoPanel : BasePanel
             // Property index 6 is attack distance here and 7 is move speed in ShowDetails. Indexes
             // 0 to 4 follow the same order as the text fields.
             mAttackDistance.text = ((int)(getCurCardProtoType(mPlayerCard).Property(6).Value * SetMultiple(mShapeProto.mAtkDistance))).ToString();
-            mFightValue.text = getCurCardProtoType(mPlayerCard).FightValue(index).FightValue_.ToString();
+            mFightValue.text = getCurCardProtoType(mPlayerCard).FightValue().ToString();
         }
     }
    
@@ -598,7 +598,7 @@ public class CardBaseinfoPanel : BasePanel
         }
         // FightValue is indexed by mShapeIndex, so the card must carry at least mShapeIndex + 1
         // fight values or this throws.
-        mFightValue.text = card.Info().FightValue[mShapeIndex].FightValue_.ToString();
+        mFightValue.text = card.Info().FightValue.ToString();
         CardLevelUpPrototype nextLevel = PrototypeManager.GetInstance().
             GetPrototype<CardLevelUpPrototype>(getCurCardProtoType(card).Level());
 
@@ -608,9 +608,9 @@ public class CardBaseinfoPanel : BasePanel
         // Refreshed stats come from the server CardInfo scaled by the current shape. mShapeProto
         // is the one set in OnActive through SetDetailsFromShape, so this must never run before
         // OnActive.
-        mHpMax.text = ((int)(card.Info().Hp * SetMultiple(mShapeProto.mHp))).ToString();
-        mAttack.text = ((int)(card.Info().Atk * SetMultiple(mShapeProto.mAtk))).ToString();
-        mPhysicDefence.text = ((int)(card.Info().Df * SetMultiple(mShapeProto.mDf))).ToString();
+        mHpMax.text = ((int)(card.Hp() * SetMultiple(mShapeProto.mHp))).ToString();
+        mAttack.text = ((int)(card.Attack() * SetMultiple(mShapeProto.mAtk))).ToString();
+        mPhysicDefence.text = ((int)(card.PhysicscDefence() * SetMultiple(mShapeProto.mDf))).ToString();
         mAttackDistance.text = ((int)(card.Property(6).Value * SetMultiple(mShapeProto.mAtkDistance))).ToString();
 
         CardUpgradePrototype proto =

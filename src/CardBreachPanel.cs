@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using ProtoMessage;
 using System.Collections.Generic;
+using PELROZO;
 
 /// <summary>
 /// Popup that advances one card's rank: shows current and next-rank stats, the two advance costs

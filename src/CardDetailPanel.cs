@@ -21,7 +21,7 @@ public class CardDetailPanel : BasePanel
     private RectTransform mNameGroup;
     private CardPrototype mCardPrototype;
     private CardUpgradePrototype mCardUpgradePrototype;
-    private PELROZO.CardOperationData mData;
+    private CardOperationData mData;
     private CardModule mCardModule;
 
     private string mSpineUiName;
@@ -194,7 +194,7 @@ public class CardDetailPanel : BasePanel
     /// Owned cards with a nonzero id read the upgrade prototype by Pid; otherwise the template
     /// upgrade, or failing that the base template, is used.
     /// </summary>
-    public void SetData(PlayerCard card, PELROZO.CardOperationData data)
+    public void SetData(PlayerCard card, CardOperationData data)
     {
         mPlayerCard = card;
         mData = data;
@@ -498,7 +498,7 @@ public class CardDetailPanel : BasePanel
         LinkCardInfo cardInfo = new LinkCardInfo();
         // Builds a chat link with this card's Pid, level, combat power and four properties, and
         // posts it to the world channel.
-        info.Type = (int)ContentNodeInfo.Types.NodeType.Card;
+        info.Type = (int)ContentNodeType.CARD_INFO;
         cardInfo.Id = mPlayerCard.Info().Pid;
         cardInfo.Lv = mPlayerCard.Level();
         cardInfo.AtkValue = mPlayerCard.FightValue();
@@ -509,7 +509,7 @@ public class CardDetailPanel : BasePanel
 
         info.CardInfo = cardInfo;
 
-        ModuleManager.Instance.GetModule<PELROZO.ChatModule>().SendLinkMessage(info, EnumChannelType.World, -1, string.Empty);
+        ModuleManager.Instance.GetModule<ChatModule>().SendLinkMessage(info, EnumChannelType.World, -1, string.Empty);
 
         Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage("yingxiongliebiao_029"));
 

@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using ProtoMessage;
 using Google.Protobuf.Collections;
 using UnityEngine.EventSystems;
+using PELROZO;
 
 public class CardDrawSuccessUI : BaseUI
 {

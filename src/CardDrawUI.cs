@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using ProtoMessage;
 using System;
+using PELROZO;
 
 /// <summary>
 /// Summon screen. Keeps scroll and diamond counts and free-summon countdowns in sync with server
@@ -216,7 +217,7 @@ public class CardDrawUI : BaseUI
     void DeleteEffect()
     {
         for (int i = 0; i < mEffectGameObjectList.Count; i++)
-            Destroy(mEffectGameObjectList[i]);
+            GameObject.Destroy(mEffectGameObjectList[i]);
     }
 
     /// <summary>

@@ -4,6 +4,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using ProtoMessage;
 using UnityEngine.EventSystems;
+using PELROZO;
+using GameFramework;
 
 public class CardEquipmentPanel : BasePanel
 {
@@ -264,7 +266,7 @@ public class CardEquipmentPanel : BasePanel
 
         ItemPrototype proto = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mItem.TemplateID);
 
-        GameObject resGo = ResourcesManager.Instance.GetResource(mItemName, LoadCachType.Cacheforever) as GameObject;
+        GameObject resGo = ResourcesManager.Instance.GetResource(mItemName, true, LoadCachType.Cacheforever) as GameObject;
         GameObject go = GameObjectManager.Instance.InstantiatePrefab(mItemName, resGo);
 
         go.name = mItemName;

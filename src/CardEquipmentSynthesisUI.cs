@@ -4,6 +4,8 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using ProtoMessage;
+using PELROZO;
+using GameFramework;
 
 /// <summary>
 /// Screen for merging lower-tier equipment into the next tier, filtered by slot type, paying gold
@@ -333,13 +335,13 @@ public class CardEquipmentSynthesisUI : BaseUI
 
     /// <summary>
     /// Called by the stepper whenever the quantity changes. It recomputes the gold cost from the
-    /// material's mEquipCost times the quantity.
+    /// material's mEquipCostnew times the quantity.
     /// </summary>
     private void UpdateTotalPriceCallBack(long itemNum)
     {
         mItemAmount = itemNum;
         var itemNeedPro = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mSelectedProto.mPid - 1);
-        mNeedCoinText.text = Utilities.GetValueContent(itemNeedPro.mEquipCost * itemNum);
+        mNeedCoinText.text = Utilities.GetValueContent(itemNeedPro.mEquipCostnew * itemNum);
 
         var item = new GoodsItem();
         if (mItemModule.mQuickSelectItemDic.ContainsKey(itemNeedPro.mPid))
@@ -365,9 +367,9 @@ public class CardEquipmentSynthesisUI : BaseUI
         {
             return;
         }
-        // The gold check uses the target's mEquipCost, while the displayed price uses the
+        // The gold check uses the target's mEquipCostnew, while the displayed price uses the
         // material's.
-        if (ItemModule.GetMoney(EItemMoneyType.Gold) >= mSelectedProto.mEquipCost * mItemAmount)
+        if (ItemModule.GetMoney(EItemMoneyType.Gold) >= mSelectedProto.mEquipCostnew * mItemAmount)
         {
             // The request uses the material id, which is one below the target.
             mItemModule.ReqUseItemMessage(mSelectedProto.mPid - 1, (int)mNumberTool.GetValue(), EItemUstType.Compound);

@@ -436,7 +436,21 @@ public class CardModule : BaseObject, IUpdate
 		req_CardRisingStarCmd.Send();
 	}
 
-	public void ReqCardSkillUp(long cardId, long costCardId, bool costItem)
+	/// <summary>
+	/// Star-up paying with several groups of cards (same card, star, race ...); all go out as cost cards.
+	/// </summary>
+	public void ReqCardRisingStar(long cardId, params List<long>[] costCardLists)
+	{
+		Req_CardRisingStarCmd req_CardRisingStarCmd = new Req_CardRisingStarCmd();
+		(req_CardRisingStarCmd.data as Req_CardRisingStar).CardId = cardId;
+		for (int i = 0; i < costCardLists.Length; i++)
+		{
+			(req_CardRisingStarCmd.data as Req_CardRisingStar).CostCardId.AddRange(costCardLists[i]);
+		}
+		req_CardRisingStarCmd.Send();
+	}
+
+	public void ReqCardBreach(long cardId, long costCardId = 0, bool costItem = true)
 	{
 		Req_CardSkillupCmd req_CardSkillupCmd = new Req_CardSkillupCmd();
 		(req_CardSkillupCmd.data as Req_CardSkillup).CardId = cardId;
@@ -459,11 +473,14 @@ public class CardModule : BaseObject, IUpdate
 		req_CardDecomposeCmd.Send();
 	}
 
-	public void ReqEquipment(long equipId, long cardId)
+	/// <summary>
+	/// Taking an equipment off is sent as equipping it to card 0.
+	/// </summary>
+	public void ReqEquipment(long equipId, long cardId, bool isPutOn = true)
 	{
 		Req_CardEquippedCmd req_CardEquippedCmd = new Req_CardEquippedCmd();
 		(req_CardEquippedCmd.data as Req_CardEquipped).EquipId = equipId;
-		(req_CardEquippedCmd.data as Req_CardEquipped).CardId = cardId;
+		(req_CardEquippedCmd.data as Req_CardEquipped).CardId = isPutOn ? cardId : 0;
 		req_CardEquippedCmd.Send();
 	}
 
@@ -528,7 +545,7 @@ public class CardModule : BaseObject, IUpdate
 	private void ResCardSkillup(Command cmd)
 	{
 		Res_CardSkillup res_CardSkillup = cmd.data as Res_CardSkillup;
-		MessageController.Instance.SendNotification("CARD_UP_SKILL", this, res_CardSkillup.CardInfo);
+		MessageController.Instance.SendNotification("CARD_BREACH", this, res_CardSkillup.CardInfo);
 	}
 
 	private void ResCardUpgrade(Command cmd)

@@ -34,6 +34,9 @@ public class CardPrototype : PrototypeData
     public int mDeadSoundId;
     public string mTombstone;
     public bool mFieldGuide;
+    public int mCardRace;
+    public int mHeadID;
+    public List<int> mUnlockSkill;
 
     protected override void OnLoadData(XmlNode data)
     {
@@ -76,5 +79,9 @@ public class CardPrototype : PrototypeData
         Utilities.XmlParse(data, "deadSoundId", ref mDeadSoundId);
         Utilities.XmlParse(data, "tombstone", ref mTombstone);
         Utilities.XmlParse(data, "fieldGuide", ref mFieldGuide);
+        Utilities.XmlParse(data, "cardRace", ref mCardRace);
+        Utilities.XmlParse(data, "headID", ref mHeadID);
+        if (data.Attributes["unlockSkill"] != null && !data.Attributes["unlockSkill"].Value.Trim().Equals(string.Empty))
+            mUnlockSkill = Utilities.Json2List<int>(data.Attributes["unlockSkill"].Value);
     }
 }

@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Module;
 using ProtoMessage;
 using Spine.Unity;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using PELROZO;
+using GameFramework;
 
 //英雄置换界面
 public class CardReplaceUI : BaseUI
@@ -224,11 +225,11 @@ public class CardReplaceUI : BaseUI
             // stored card Id rather than the cell object. A zero Id means nothing is selected.
             if (mChoseCardId != 0 && mChoseCardId == cell.mCardInfo.Id)
             {
-                cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, UnChoseReplace);
+                cell.SetStateAndCallBack(EHeadCellState.Seleted, UnChoseReplace);
             }
             else
             {
-                cell.SetStateAndCallBack(HeadCell.EHeadCellState.None, ChoseReplace);
+                cell.SetStateAndCallBack(EHeadCellState.None, ChoseReplace);
             }
         }
     }
@@ -334,7 +335,7 @@ public class CardReplaceUI : BaseUI
         // click handler.
         if (mChoseCard != null && mChoseCard != cell)
         {
-            mChoseCard.SetStateAndCallBack(HeadCell.EHeadCellState.None, ChoseReplace);
+            mChoseCard.SetStateAndCallBack(EHeadCellState.None, ChoseReplace);
         }
 
         // A previous selection's spines are destroyed before the new card's five are created, so
@@ -346,8 +347,8 @@ public class CardReplaceUI : BaseUI
 
         mChoseCard = cell;
         mChoseCardId = cell.mCardInfo.Id;
-        cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, UnChoseReplace);
-        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cell.mCardInfo.CardGroup);
+        cell.SetStateAndCallBack(EHeadCellState.Seleted, UnChoseReplace);
+        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(cell.mCardInfo.Pid).mCardGroup);
         for (int i = 0; i < 5; i++)
         {
             CreateSpine(i, cardProto, mChoseSpineRoots);
@@ -370,7 +371,7 @@ public class CardReplaceUI : BaseUI
     {
         mChoseCard = null;
         mChoseCardId = 0;
-        cell.SetStateAndCallBack(HeadCell.EHeadCellState.None, ChoseReplace);
+        cell.SetStateAndCallBack(EHeadCellState.None, ChoseReplace);
 
         DeleteModule(1);
     }
@@ -399,7 +400,7 @@ public class CardReplaceUI : BaseUI
 
     void SetCardInformation(int type, CardInfo info)
     {
-        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(info.CardGroup);
+        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(info.Pid).mCardGroup);
         if (type == 1)
         {
             mRaceImage.sprite = ResourcesManager.LoadUISprite("Card/card_race_" + cardProto.mCardRace);
@@ -493,7 +494,7 @@ public class CardReplaceUI : BaseUI
         Res_SC_ReplaceHeroMessage replaceCard = handler.Content as Res_SC_ReplaceHeroMessage;
         CardInfo cardInfo = replaceCard.CardInfo;
         mReplaceCardInfo = cardInfo;
-        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cardInfo.CardGroup);
+        CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(cardInfo.Pid).mCardGroup);
 
         for (int i = 0; i < 5; i++)
         {

@@ -4,6 +4,7 @@ using System.Xml;
 public class CardResolveStarPrototype : PrototypeData
 {
     public Dictionary<int, int> mReturnbasicsItem;
+    public Dictionary<int, int> mReturnbasicsNum;
 
     protected override void OnLoadData(XmlNode data)
     {
@@ -13,5 +14,7 @@ public class CardResolveStarPrototype : PrototypeData
         {
             mReturnbasicsItem = Utilities.Json2Dictionary<int, int>(data.Attributes["returnbasicsItem"].Value);
         }
+        if (data.Attributes["returnbasicsNum"] != null && !data.Attributes["returnbasicsNum"].Value.Trim().Equals(string.Empty))
+            mReturnbasicsNum = Utilities.Json2Dictionary<int, int>(data.Attributes["returnbasicsNum"].Value);
     }
 }

@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
 using ProtoMessage;
+using GameFramework;
 
 public class CardResolveUI : BaseUI
 {
@@ -320,13 +321,13 @@ public class CardResolveUI : BaseUI
             }
             if (IsBattle(mPlayerCard.Info().Id))
             {
-                cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, Deselect, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mPlayerCard.Info().Id] || IsFormation(mPlayerCard.Info().Id));
+                cell.SetStateAndCallBack(EHeadCellState.Seleted, Deselect, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mPlayerCard.Info().Id] || IsFormation(mPlayerCard.Info().Id));
                 cell.ShowTrueImage(true);
                 mBagHeadCellDic[cell] = true;
             }
             else
             {
-                cell.SetStateAndCallBack(HeadCell.EHeadCellState.None, Selected, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mPlayerCard.Info().Id] || IsFormation(mPlayerCard.Info().Id));
+                cell.SetStateAndCallBack(EHeadCellState.None, Selected, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mPlayerCard.Info().Id] || IsFormation(mPlayerCard.Info().Id));
                 cell.ShowTrueImage(false);
                 //防止上次打开被选中，这次未被选中，bool不刷新
                 mBagHeadCellDic[cell] = false;
@@ -436,7 +437,7 @@ public class CardResolveUI : BaseUI
             return;
         }
         //卡牌原型
-        CardPrototype mCardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cell.mCardInfo.CardGroup);
+        CardPrototype mCardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(cell.mCardInfo.Pid).mCardGroup);
         //判断是否符合筛选条件
         if (mCurShowCardStars != 0 && cell.mCardInfo.Stars != mCurShowCardStars || mCurShowCardRaceType != ECardRaceId.ALL && mCardPrototype.mCardRace != (int)mCurShowCardRaceType)
         {
@@ -477,7 +478,7 @@ public class CardResolveUI : BaseUI
                 break;
             }
         }
-        cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, Deselect, ECareerTypeID.ALL, false);
+        cell.SetStateAndCallBack(EHeadCellState.Seleted, Deselect, ECareerTypeID.ALL, false);
         cell.ShowTrueImage(true);
     }
     //一键选中
@@ -516,7 +517,7 @@ public class CardResolveUI : BaseUI
             if (mBagHeadCellList[i].mCardInfo.Id == cell.mCardInfo.Id)
             {
                 mBagHeadCellDic[mBagHeadCellList[i]] = false;
-                mBagHeadCellList[i].SetStateAndCallBack(HeadCell.EHeadCellState.None, Selected, ECareerTypeID.ALL, false);
+                mBagHeadCellList[i].SetStateAndCallBack(EHeadCellState.None, Selected, ECareerTypeID.ALL, false);
                 mBagHeadCellList[i].ShowTrueImage(false);
                 break;
             }
@@ -548,7 +549,7 @@ public class CardResolveUI : BaseUI
                 if (mHeadCellDic[i] == cell)
                 {
                     GameObjectManager.Instance.ReleaseGameObject(mCardName, mChoseCardDic[i]);
-                    cell.SetStateAndCallBack(HeadCell.EHeadCellState.None, Selected, ECareerTypeID.ALL, false);
+                    cell.SetStateAndCallBack(EHeadCellState.None, Selected, ECareerTypeID.ALL, false);
                     mHeadCellDic[i].ShowTrueImage(false);
                     mChoseCardDic.Remove(i);
                     mHeadCellDic.Remove(i);

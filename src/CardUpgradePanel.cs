@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using ProtoMessage;
 using System;
+using PELROZO;
 
 public class CardUpgradePanel : BasePanel
 {

@@ -294,7 +294,7 @@ public class CardUpgradeResBagUI : BaseUI
         if (item != null)
         {
             var cell = Utilities.GetComponent<HeadCell>(item.gameObject);
-            var cardSCProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(mCardStarList[index].Info().CardGroup);
+            var cardSCProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mCardStarList[index].Info().Pid).mCardGroup);
             // The cell gets a fresh PlayerCard built from the prototype of the card's current
             // group, with the stored info copied onto it.
             PlayerCard newPlayerCard = new PlayerCard(cardSCProto);
@@ -308,7 +308,7 @@ public class CardUpgradeResBagUI : BaseUI
                 // BtnClick still refuses them.
                 if (PlayerSelf.Instance.mCardIsLockDic[mCardStarList[index].Info().Id] || IsFormation(mCardStarList[index].Info().Id))
                 {
-                    cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, BtnClick, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mCardStarList[index].Info().Id] || IsFormation(mCardStarList[index].Info().Id));
+                    cell.SetStateAndCallBack(EHeadCellState.Seleted, BtnClick, ECareerTypeID.ALL, PlayerSelf.Instance.mCardIsLockDic[mCardStarList[index].Info().Id] || IsFormation(mCardStarList[index].Info().Id));
                 }
             }
 

@@ -64,6 +64,7 @@ public enum UIMode
     HideOther,              // 隐藏其它界面.
     NoNeedBack,             // UI层示无需呼出时。但请在关闭时执行会退操作.
     ForeverPop,             // 一直弹出，忽略一切打断.
+    None,
 }
 
 public enum UIUnlockType
@@ -94,6 +95,8 @@ public enum EnumSkillType
     attack_0,//攻击技能
     active_1,//主动技能
     passive_2,//被动技能
+    attack = attack_0,
+    active = active_1,
 }
 
 public enum ECareerTypeID
@@ -111,6 +114,8 @@ public enum ECareerTypeID
 	/// </summary>
 	COUNT,
 	ALL,
+	Career_num = COUNT,
+	ecrIndexOfAssistCard = AIDFront,
 }
 
 public enum ECardRaceId
@@ -306,6 +311,7 @@ public enum EnumUnitControllerType
     UnitController,
     FightController,
     BulletController,
+    FXController,
 }
 
 public enum EnumUnitType
@@ -314,6 +320,7 @@ public enum EnumUnitType
     Camera,
     FightUnit,      // == BasicNetData.FightEntityType.EET_FIGHTEROBJECT
     Bullet,
+    FX,
 }
 
 public enum EnumUnitStateType
@@ -328,6 +335,7 @@ public enum EnumUnitStateType
     Dead,
     FightDailyIdle,
     FilterOut,      // Buff过滤器服务器专用
+    Out = FilterOut,
 }
 
 /// <summary>
@@ -341,6 +349,9 @@ public enum EnumFightCamp
 	Self = 0,
 	Enemy = 1,
 	Max = 2,
+	Camp_num = Max,
+	Player = Self,
+	PLAYER = Self,
 }
 
 /// <summary>
@@ -366,12 +377,12 @@ public enum EnumBattleAttributesType
 /// </summary>
 public enum EnumChannelType
 {
-	/// <summary>
-	/// Values are explicit, with 3 and 4 unused.
-	/// </summary>
 	System = 1, // 系统
     World = 2, // 世界
+    MakeTeam = 3, // 组队
+    Team = 4, // 队伍
     Union = 5, // 公会
+    Faction = Union,
     Person = 6, // 私聊
 }
 
@@ -456,6 +467,9 @@ public enum LoadCachType
     CT_AssetChangeScene = 1 << 1,
     CT_Bundle = 1 << 2,
     CT_BundleChangeScene = 1 << 3,
+    // Names the callers use for the same two lifetimes: kept across scene changes, or dropped at the next one.
+    CT_AssetForever = CT_AssetChangeScene, Cacheforever = CT_AssetChangeScene, Perseverance = CT_AssetChangeScene, LongTime = CT_AssetChangeScene, Default = CT_AssetChangeScene, Pool = CT_AssetChangeScene, ST_PREFAB_GO = CT_AssetChangeScene, LC_GameObject = CT_AssetChangeScene,
+    Fight = CT_Asset, Battle = CT_Asset, HeroModel = CT_Asset, Temporary = CT_Asset, TempCach_Memory = CT_Asset, Texture = CT_Asset, LCT_ONLY_ANDROID = CT_Asset, BundleAndAsset = CT_Asset | CT_Bundle,
 }
 
 

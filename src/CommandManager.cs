@@ -126,12 +126,12 @@ public class CommandManager : IUpdate, ILoad
         if (mSocketState == -1)
         {
 			Singleton<UIManager>.Instance.ShowNetErrorText (Utilities.GetLanguage("denglu_018"));
-			GameFramework.MessageController.Instance.SendNotification("socket_disconnect", this, null);
+			MessageController.Instance.SendNotification("socket_disconnect", this, null);
 		}
         else if (mSocketState == 1)
         {          
 			Singleton<UIManager>.Instance.ShowNetErrorText ("网络不给力，正在重连服务器！");
-			GameFramework.MessageController.Instance.SendNotification("socket_disconnect", this, null);
+			MessageController.Instance.SendNotification("socket_disconnect", this, null);
         }
         else
         {           

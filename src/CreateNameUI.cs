@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
+using PELROZO;
 
 /// <summary>
 /// Screen for naming a new character or renaming one; the bool passed as page data picks rename

@@ -1,5 +1,4 @@
 using ProtoMessage;
-using Table;
 using UnityEngine;
 using UnityEngine.UI;
 using GameFramework;

@@ -3,6 +3,7 @@ using Spine.Unity;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using GameFramework;
 
 /// <summary>
 /// One summon target: counts down as matching summons arrive and reports to its owner once the
@@ -113,7 +114,7 @@ public class DailyTargetItem : MonoBehaviour
     private void SetSpineSkin(BattleTypeEnum type, ECareerTypeID career, EQualityLevel quality)
     {
         FormationModules tempModule = ModuleManager.Instance.GetModule<FormationModules>();
-        int id = tempModule.GetCardUpgradePidByCareer((FormationTypeEnum)type, career);
+        int id = tempModule.GetCardUpgradePidByCareer(type, career);
 
         CardUpgradePrototype cardUpgradeProto = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(id);
         CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cardUpgradeProto.mCardGroup);

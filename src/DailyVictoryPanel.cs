@@ -1,6 +1,5 @@
 using GameFramework;
 using ProtoMessage;
-using Table;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -20,7 +19,7 @@ public class DailyVictoryPanel : GameOverBasePanel
 
     private Text mText;
 
-    private List<PELROZO.ItemCell> mItemCellList;
+    private List<ItemCell> mItemCellList;
 
     private const string ItemCellPrefabPath = "Prefab/UI/BagUI/ItemCell";
 
@@ -74,7 +73,7 @@ public class DailyVictoryPanel : GameOverBasePanel
         {
             if (mItemCellList == null)
             {
-                mItemCellList = new List<PELROZO.ItemCell>();
+                mItemCellList = new List<ItemCell>();
             }
             mItemCellList.Clear();
             for (int i = 0, count = info.mGoodeItems.Count; i < count; i++)
@@ -85,7 +84,7 @@ public class DailyVictoryPanel : GameOverBasePanel
                 // The parent setter keeps world transform, so scale is reset to one afterwards.
                 go.transform.parent = mRewardGrid.transform;
                 go.transform.localScale = Vector3.one;
-                PELROZO.ItemCell cell = Utilities.GetComponent<PELROZO.ItemCell>(go);
+                ItemCell cell = Utilities.GetComponent<ItemCell>(go);
                 cell.SetData(item.TemplateID, item.Amount, item.Id, null, PELROZO.TipsOpenByUIType.Reward);
                 mItemCellList.Add(cell);
             }

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Spine;
+using GameFramework;
 public class DeadUnit : MonoBehaviour
 {
     private Spine.Unity.SkeletonAnimation skeletonAnimation;

@@ -1,11 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using Sanguo.Core.UI;
-using Sanguo.Core.Util;
-using Sanguo.Core.Modules;
 using ProtoMessage;
-using Sanguo.Core.Prototype;
+using PELROZO;
 
 public class ETReadyFightUI : BaseUI
 {

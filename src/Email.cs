@@ -9,6 +9,8 @@ public  class EmailCommand
 /// </summary>
 public class Req_CS_MailListCmd : RequestCommand
 {
+    public new ProtoMessage.Req_CS_MailList data { get => base.data as ProtoMessage.Req_CS_MailList; set => base.data = value; }
+
     /// <summary>
     /// The request body starts empty; callers fill its fields before the command is sent.
     /// </summary>
@@ -41,6 +43,8 @@ public class Res_CS_MailListCmd : DataProcessCommand
 
 public class Req_CS_ReadMailCmd : RequestCommand
 {
+    public new ProtoMessage.Req_CS_ReadMail data { get => base.data as ProtoMessage.Req_CS_ReadMail; set => base.data = value; }
+
     public Req_CS_ReadMailCmd()
     {
         data = new ProtoMessage.Req_CS_ReadMail();
@@ -52,6 +56,8 @@ public class Req_CS_ReadMailCmd : RequestCommand
 // ▶[Req_CS_GetGoods] 领取奖励 {mail_id} 邮件绑定的领取奖励和货币，货币需要根据领取奖励获取 
 public class Req_CS_GetGoodsCmd : RequestCommand
 {
+    public new ProtoMessage.Req_CS_GetGoods data { get => base.data as ProtoMessage.Req_CS_GetGoods; set => base.data = value; }
+
     public Req_CS_GetGoodsCmd()
     {
         data = new ProtoMessage.Req_CS_GetGoods();
@@ -76,6 +82,8 @@ public class Res_CS_GetGoodsCmd : DataProcessCommand
 
 public class Req_CS_DeleteMailCmd : RequestCommand
 {
+    public new ProtoMessage.Req_CS_DeleteMail data { get => base.data as ProtoMessage.Req_CS_DeleteMail; set => base.data = value; }
+
     public Req_CS_DeleteMailCmd()
     {
         data = new ProtoMessage.Req_CS_DeleteMail();

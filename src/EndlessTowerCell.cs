@@ -5,6 +5,8 @@ using UnityEngine.UI;
 using DG.Tweening;
 using Spine.Unity;
 using System.Collections.Generic;
+using PELROZO;
+using GameFramework;
 
 /// <summary>
 /// 无尽之塔的单位项
@@ -310,7 +312,7 @@ public class EndlessTowerCell : MonoBehaviour
 		switch (treasureState)
 		{
 			case ETowerState.Lock:
-				UIManager.ShowPage<MTHookDropUI>(new DropUIParam(ERewardUIType.TowerTreasure, treasureInfo.mPid));
+				UIManager.ShowPage<MTHookDropUI>(new DropUIParam(ERewardUIType.TowerTreasure, treasureInfo.mPid, null));
 				break;
 			case ETowerState.Open:
 				ModuleManager.Instance.GetModule<TowerModule>().ReqEnterTower(treasureInfo.mPid);

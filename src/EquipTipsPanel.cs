@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using ProtoMessage;
 using UnityEngine.EventSystems;
 using DG.Tweening;
+using PELROZO;
 
 /// <summary>
 /// Equipment tooltip that shows stats and set bonuses and offers sell, replace, equip and unequip
@@ -47,6 +48,8 @@ public class EquipTipsPanel : BasePanel
     ItemPrototype mItemPrototype;
     GoodsItem mGoodsItem;
     Dictionary<int, int> mSuit = new Dictionary<int, int>();
+    List<long> mChooseEquipIdList;
+    int mChoosePid;
 
     TipsOpenByUIType uiType;
     GoodsItem mGoodsItemRestore;
@@ -111,6 +114,8 @@ public class EquipTipsPanel : BasePanel
         mGoodsItemRestore = parms.mGoodsItemRestore;
         isCompare = parms.isCompare;
         mSuit = parms.mSuit;
+        mChooseEquipIdList = parms.mChooseEquipIdList;
+        mChoosePid = parms.mChoosePid;
         UpdatePanel(mGoodsItem);
     }
     protected override void OnHide()
@@ -307,7 +312,7 @@ public class EquipTipsPanel : BasePanel
                     mIsReplace = true;
                     // Opens the bag to choose a replacement and hides this panel. mIsReplace is
                     // true only while the page data is built and is cleared right after.
-                    UIManager.ShowPage<CardEquipmentBagUI>(new CardEquipmentBagUIData() { type = (EEquipmentType)(mItemPrototype.mPartType), isReplace = mIsReplace, itemRestore = mGoodsItemRestore,suit = mSuit });
+                    UIManager.ShowPage<CardEquipmentBagUI>(new CardEquipmentBagUIData() { type = (EEquipmentType)(mItemPrototype.mPartType), isReplace = mIsReplace, itemRestore = mGoodsItemRestore,suit = mSuit, chooseEquipIdList = mChooseEquipIdList, choosePid = mChoosePid });
                     mTransform.gameObject.SetActive(false);
                     mIsReplace = false;
                 }
@@ -358,8 +363,15 @@ public class EquipTipsPanel : BasePanel
         public GoodsItem mGoodsItemRestore;
         public bool isCompare;
         public Dictionary<int, int> mSuit;
-        public Parma(ItemPrototype data, GoodsItem goodsItem, TipsOpenByUIType type, GoodsItem goodsItemRestore = null,bool campare=false,Dictionary<int,int> suit=null)
+        public List<long> mChooseEquipIdList;
+        public int mChoosePid;
+        /// <summary>
+        /// chooseEquipIdList and choosePid go on to the equipment bag opened for a replacement.
+        /// </summary>
+        public Parma(ItemPrototype data, GoodsItem goodsItem, TipsOpenByUIType type, GoodsItem goodsItemRestore = null,bool campare=false,Dictionary<int,int> suit=null, List<long> chooseEquipIdList = null, int choosePid = 0)
         {
+            this.mChooseEquipIdList = chooseEquipIdList;
+            this.mChoosePid = choosePid;
             this.mData = data;
             this.mGoodsItem = goodsItem;
             this.openUIType = type;

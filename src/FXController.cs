@@ -30,9 +30,9 @@ public class FXController : UnitController
 		mTimer = 0.0f;
 	}
 
-	public override void SyncUpdate(float deltaTime)
+	public override void OnFixedUpdate(float deltaTime)
 	{
-		base.SyncUpdate(deltaTime);
+		base.OnFixedUpdate(deltaTime);
 		if (mDuration > 0)
 		{
             float duration_ms = deltaTime * 1000;

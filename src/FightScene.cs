@@ -35,7 +35,7 @@ public class FightScene : Scene
 
     private GameOverInfo mOverInfo;
 
-    private List<BattleController> mBattleControllerList;
+    public List<BattleController> mBattleControllerList;
 
     public FightScene()
         : base()

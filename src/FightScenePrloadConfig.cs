@@ -77,8 +77,8 @@ public class FightScenePrloadConfig : BasePrloadConfig
 
             for (int j = 0, maxj = EnemyMonsterTempInfo.EnemyMonsterTemp_.Count; j < maxj; j++)
             {
-                MonsterTemp data = EnemyMonsterTempInfo.EnemyMonsterTemp_[j];
-                PrloadMonsterSpineAndSkillByMonsterTemp(data, ref spineList, ref skillList);
+                MonsterTemp monsterTemp = EnemyMonsterTempInfo.EnemyMonsterTemp_[j];
+                PrloadMonsterSpineAndSkillByMonsterTemp(monsterTemp, ref spineList, ref skillList);
             }
         }
         //加载敌方Spine

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using ProtoMessage;
 using UnityEngine;
-using LocalGame;
+using PELROZO.LocalGame;
+using PELROZO;
+using GameFramework;
+using Damage = PELROZO.Damage;
 
 public class FightUnit : Unit
 {
@@ -25,8 +28,8 @@ public class FightUnit : Unit
         // Overrides the 1000 field default, so a unit whose stats are never set waits only 1 ms
         // between attacks.
         mAttackSpeed = 1;
-        mPassiveSkillList = new List<NewBuffSystem.PassiveSkill>();
-        mMyBuffList = new List<NewBuffSystem.MyGameBuff>();
+        mPassiveSkillList = new List<PELROZO.NewBuffSystem.PassiveSkill>();
+        mMyBuffList = new List<PELROZO.NewBuffSystem.MyGameBuff>();
         mTargetList = new List<FightUnit>();
         mBuffEffectDic = new Dictionary<int, GameObject>();
         mCanAttack = true;
@@ -178,8 +181,8 @@ public class FightUnit : Unit
 	}
 
 	bool mIsReflectHurt = false;
-	NewBuffSystem.BuffResultReflectHurt mReflectHurtBuff;
-	public NewBuffSystem.BuffResultReflectHurt ReflectHurtBuff
+	PELROZO.NewBuffSystem.BuffResultReflectHurt mReflectHurtBuff;
+	public PELROZO.NewBuffSystem.BuffResultReflectHurt ReflectHurtBuff
 	{
 		set 
 		{
@@ -235,15 +238,15 @@ public class FightUnit : Unit
 	}
 	Skill mActiveSkill = null;
 
-	List<NewBuffSystem.PassiveSkill> mPassiveSkillList;
+	List<PELROZO.NewBuffSystem.PassiveSkill> mPassiveSkillList;
 
-	public List<NewBuffSystem.PassiveSkill> PassiveSkillList
+	public List<PELROZO.NewBuffSystem.PassiveSkill> PassiveSkillList
 	{
 		get { return mPassiveSkillList; }
     }
 
-    List<NewBuffSystem.MyGameBuff> mMyBuffList;
-    public List<NewBuffSystem.MyGameBuff> MyBuffList
+    List<PELROZO.NewBuffSystem.MyGameBuff> mMyBuffList;
+    public List<PELROZO.NewBuffSystem.MyGameBuff> MyBuffList
     {
         get { return mMyBuffList; }
     }
@@ -366,14 +369,14 @@ public class FightUnit : Unit
                 }
                 else if (skillID.mType == 2)
                 {
-                    NewBuffSystem.PassiveSkill passiveSkill = SkillFactory.CreatePassiveSkill(skillID, this, RemovePassiveSkill);
+                    PELROZO.NewBuffSystem.PassiveSkill passiveSkill = SkillFactory.CreatePassiveSkill(skillID, this, RemovePassiveSkill);
                     mPassiveSkillList.Add(passiveSkill);
                 }
             }
         }
     }
 
-    public void AddBuff(NewBuffSystem.MyGameBuff buff)
+    public void AddBuff(PELROZO.NewBuffSystem.MyGameBuff buff)
     {
         // A buff that matches an existing one either closes the old one and is added, or is
         // cleared and dropped when it cannot replace it.
@@ -403,7 +406,7 @@ public class FightUnit : Unit
         }
     }
 
-    private void RemoveBuff(NewBuffSystem.MyGameBuff buff)
+    private void RemoveBuff(PELROZO.NewBuffSystem.MyGameBuff buff)
     {
         if (mMyBuffList.Contains(buff))
         {
@@ -456,7 +459,7 @@ public class FightUnit : Unit
         mBuffEffectDic.Clear();
     }
 
-    private void RemovePassiveSkill(NewBuffSystem.PassiveSkill skill)
+    private void RemovePassiveSkill(PELROZO.NewBuffSystem.PassiveSkill skill)
     {
         if (mPassiveSkillList.Contains(skill))
         {
@@ -516,7 +519,7 @@ public class FightUnit : Unit
 
 	}
 
-	public void SetProperty(EnumBattleAttributesType type, int value, bool isInit)
+	public void SetProperty(EnumBattleAttributesType type, int value, bool isInit = false)
 	{
 		switch (type) {
 		case EnumBattleAttributesType.Hp:
@@ -913,5 +916,89 @@ public class FightUnit : Unit
         {
             KillAnEnemyEvent();
         }
+    }
+
+    public FightUnit AttackLockTarget;
+    public bool IsBoss { get; set; }
+    public Action<bool> ChangeVisibleEvent;
+    PELROZO.NewBuffSystem.PassiveSkill mBulletBuff;
+
+    public BattleModule GetModule
+    {
+        get { return ModuleManager.Instance.GetModule<BattleModule>(); }
+    }
+
+    public CardPrototype CardStaticData
+    {
+        get { return PrototypeManager.GetInstance().GetPrototype<CardPrototype>(mProtoID, false); }
+    }
+
+    public string TombstonePrefabPath
+    {
+        get { return "Prefab/BattleScene/" + CardStaticData.mTombstone; }
+    }
+
+    public Vector3 Position
+    {
+        get { return TwoD_Position; }
+        set { TwoD_Position = value; }
+    }
+
+    /// <summary>
+    /// X with the depth skew of the spawn position (z * JOIN_SCENE_Z_X_OFFSET) taken out, so units
+    /// at different depths compare face to face.
+    /// </summary>
+    public float Perspective_X
+    {
+        get { return TwoD_Position.x - TwoD_Position.z * SanXiaoSceneConstant.JOIN_SCENE_Z_X_OFFSET; }
+    }
+
+    public float GetF2FPerspectiveDistanceX(FightUnit other)
+    {
+        return Mathf.Abs(Perspective_X - other.Perspective_X);
+    }
+
+    // Points on the model: a child of that name when the prefab has one, else the unit's position.
+    public Vector3 FlyBloodPosition { get { return ModelPoint("FlyBloodPoint"); } }
+    public Vector3 BeHitPosition { get { return ModelPoint("BeHitPoint"); } }
+    public Vector3 BulletBindPoint { get { return ModelPoint("BulletBindPoint"); } }
+
+    public Transform BuffRoot
+    {
+        get
+        {
+            Transform root = transform != null ? transform.Find("BuffRoot") : null;
+            return root != null ? root : transform;
+        }
+    }
+
+    Vector3 ModelPoint(string name)
+    {
+        Transform point = transform != null ? transform.Find(name) : null;
+        return point != null ? point.position : TwoD_Position;
+    }
+
+    public override void SetVisible(bool visible)
+    {
+        base.SetVisible(visible);
+        if (ChangeVisibleEvent != null)
+        {
+            ChangeVisibleEvent(visible);
+        }
+    }
+
+    /// <summary>
+    /// A bullet buff that fired is kept until this unit's next bullet hits, which plays it on its target.
+    /// </summary>
+    public void AddBulletBuffCache(PELROZO.NewBuffSystem.PassiveSkill buff)
+    {
+        mBulletBuff = buff;
+    }
+
+    public PELROZO.NewBuffSystem.PassiveSkill GetBulletBuff()
+    {
+        PELROZO.NewBuffSystem.PassiveSkill buff = mBulletBuff;
+        mBulletBuff = null;
+        return buff;
     }
 }

@@ -40,7 +40,7 @@ public class FormationModules : BaseObject
             formationType != BattleTypeEnum.MazemMap)
             return false;
         List<ProtoMessage.FormationInfo> temp;
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(BattleTypeEnum.Dungeon, out temp))
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out temp))
         {
             if (temp.Count > 3)
                 return true;
@@ -56,7 +56,7 @@ public class FormationModules : BaseObject
     public void GetCardPidDictionary(ref Dictionary<ECareerTypeID, int> cardPidDictionary)
     {
         List<ProtoMessage.FormationInfo> formationInfo = null;
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(BattleTypeEnum.Dungeon, out formationInfo))
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out formationInfo))
         {
             for (int i = 0; i < formationInfo.Count; i++)
             {
@@ -75,7 +75,7 @@ public class FormationModules : BaseObject
     public int GetCardPidByCareer(ECareerTypeID career)
     {
         List<ProtoMessage.FormationInfo> formationInfo = null;
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(BattleTypeEnum.Dungeon, out formationInfo))
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out formationInfo))
         {
             for (int i = 0; i < formationInfo.Count; i++)
             {
@@ -107,7 +107,7 @@ public class FormationModules : BaseObject
             formationType = BattleTypeEnum.Dungeon;
         }
         List<ProtoMessage.FormationInfo> formationInfo = new List<ProtoMessage.FormationInfo>();
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(formationType, out formationInfo))
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue((FormationTypeEnum)formationType, out formationInfo))
         {
             for (int i = 0; i < formationInfo.Count; i++)
             {
@@ -202,15 +202,15 @@ public class FormationModules : BaseObject
     public void CheckHasFormation(BattleTypeEnum type)
     {
         //取得对应的阵法信息 如果没有的话 取得正常的阵法
-        if (!PlayerSelf.Instance.mFormationInfo.ContainsKey(type) && type == BattleTypeEnum.Pvp)
+        if (!PlayerSelf.Instance.mFormationInfo.ContainsKey((FormationTypeEnum)type) && type == BattleTypeEnum.Pvp)
         {
             List<ProtoMessage.FormationInfo> needcheck = new List<ProtoMessage.FormationInfo>();
             for (int i = 0; i < 3; i++)
             {
 
-                needcheck.Add(PlayerSelf.Instance.mFormationInfo[BattleTypeEnum.Dungeon][i]);
+                needcheck.Add(PlayerSelf.Instance.mFormationInfo[FormationTypeEnum.Dungeon][i]);
             }
-            PlayerSelf.Instance.mFormationInfo.Add(type, needcheck);
+            PlayerSelf.Instance.mFormationInfo.Add((FormationTypeEnum)type, needcheck);
         }
     }
 }

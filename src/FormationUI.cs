@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
-using ProTable;
 using ProtoMessage;
 using Spine.Unity;
+using GameFramework;
 
 public class FormationUI : BaseUI
 {
@@ -364,7 +364,7 @@ public class FormationUI : BaseUI
                 {
                     // 创建model的时候顺便显示上等级
                     CardInfo mInfo = PlayerSelf.Instance.mHaveCardInfoDic[PlayerSelf.Instance.mCardInfoIdList[m]];
-                    CardPrototype mProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(mInfo.CardGroup);
+                    CardPrototype mProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mInfo.Pid).mCardGroup);
 
                     // 创建model
                     if (j <= 2)
@@ -389,7 +389,7 @@ public class FormationUI : BaseUI
                     // The team total is built here only from slots already saved; Battle and
                     // RevokeBattle then add and subtract per card, so the total stays right only
                     // if every placement is matched by one removal.
-                    mFightValue += mInfo.FightValue[0].FightValue_;
+                    mFightValue += mInfo.FightValue;
                 }
             }
         }
@@ -647,11 +647,11 @@ public class FormationUI : BaseUI
 
             if (isbattle != -1)
             {
-                _headCell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, IsRevokeBattle, (ECareerTypeID)isbattle);
+                _headCell.SetStateAndCallBack(EHeadCellState.Seleted, IsRevokeBattle, (ECareerTypeID)isbattle);
             }
             else
             {
-                _headCell.SetStateAndCallBack(HeadCell.EHeadCellState.None, Battle);
+                _headCell.SetStateAndCallBack(EHeadCellState.None, Battle);
             }
 
 
@@ -829,7 +829,7 @@ public class FormationUI : BaseUI
             {
                 if (mCardModule.mCardInfoDic.ContainsKey(mFormationDic[pointName[mPointNow]]))
                 {
-                    mFightValue -= mCardModule.mCardInfoDic[mFormationDic[pointName[mPointNow]]].FightValue(0).FightValue_;
+                    mFightValue -= mCardModule.mCardInfoDic[mFormationDic[pointName[mPointNow]]].FightValue();
                 }
 
                 DeleteModel(mPointNow);
@@ -867,7 +867,7 @@ public class FormationUI : BaseUI
 
         mFormationDic.Add(pointName[index], cell.mCardInfo.Id);
 
-        cell.SetStateAndCallBack(HeadCell.EHeadCellState.Seleted, IsRevokeBattle, (ECareerTypeID)mPointNow);
+        cell.SetStateAndCallBack(EHeadCellState.Seleted, IsRevokeBattle, (ECareerTypeID)mPointNow);
 
         mPointTypeDic[index] = true;
 
@@ -880,7 +880,7 @@ public class FormationUI : BaseUI
             mHeadCellDic.Add(pointName[index], _tempCell);
         }
 
-        mFightValue += cell.mCardInfo.FightValue[0].FightValue_;
+        mFightValue += cell.mCardInfo.FightValue;
 
         RefreshFightValue();
 
@@ -959,9 +959,9 @@ public class FormationUI : BaseUI
         }
 
         //把当前头像设置成没上阵状态
-        cell.SetStateAndCallBack(HeadCell.EHeadCellState.None, Battle);
+        cell.SetStateAndCallBack(EHeadCellState.None, Battle);
 
-        mFightValue -= cell.mCardInfo.FightValue[0].FightValue_;
+        mFightValue -= cell.mCardInfo.FightValue;
 
         RefreshFightValue();
     }
@@ -1128,7 +1128,7 @@ public class FormationUI : BaseUI
             TooltipManager.GetInstance().ShowTooltip(EPromptType.Double, string.Empty, Utilities.GetLanguage("buzhen_003"), CloseBtn, CancelToShowEffect, null, null, null, false, "Close");
             return;
         }
-        mFormationModules.ChangeFormation(mCurEditFormationType, list);
+        mFormationModules.ChangeFormation((BattleTypeEnum)mCurEditFormationType, list);
     }
     #endregion
 

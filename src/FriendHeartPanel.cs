@@ -1,9 +1,9 @@
-using Const;
 using ProtoMessage;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 public class FriendHeartItemUI : MonoBehaviour
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Google.Protobuf.Collections;
 using UnityEngine;
 using ProtoMessage;
+using PELROZO;
 
 public class FriendModule : BaseObject
 {

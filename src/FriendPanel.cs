@@ -1,7 +1,4 @@
-using Common;
 using DG.Tweening;
-using ProtoBuf;
-using ProtoBuf.Meta;
 using ProtoMessage;
 using System.Collections.Generic;
 using UnityEngine;

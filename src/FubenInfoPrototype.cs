@@ -17,6 +17,8 @@ public class FubenInfoPrototype : PrototypeData
 	public int mPowerNum; //体力消耗
 	public bool mElite; //精英房是否可购买弓搜索券
 	public Dictionary<int, int> mBasicDrop; //关卡基础掉落
+	public int mHookDropId; //挂机掉落组
+	public List<int> mHookProduceEfficiency; //挂机产出: 金币, 卡牌经验, 英雄经验
 
     public FubenInfoPrototype() { }
 
@@ -44,6 +46,11 @@ public class FubenInfoPrototype : PrototypeData
         // basicDrop is a JSON object turned into an int-to-int map. A blank cell leaves it null,
         // and the attribute must exist.
         if(!data.Attributes["basicDrop"].Value.Trim().Equals(string.Empty)) this.mBasicDrop = Utilities.Json2Dictionary<int,int>(data.Attributes["basicDrop"].Value);
+
+        Utilities.XmlParse(data, "hookDropId", ref this.mHookDropId);
+
+        this.mHookProduceEfficiency = new List<int>();
+        if(data.Attributes["hookProduceEfficiency"] != null && !data.Attributes["hookProduceEfficiency"].Value.Trim().Equals(string.Empty)) this.mHookProduceEfficiency = Utilities.Json2List<int>(data.Attributes["hookProduceEfficiency"].Value);
 
     }
 }

@@ -26,6 +26,8 @@ public class Game : MonoBehaviour
 
 	private bool isLoadGameValueComplete;
 
+	public int mCurResVer;
+
 	public TextAsset[] Languages => mLanguages;
 
 	public float FPS => mFps;
@@ -141,7 +143,7 @@ public class Game : MonoBehaviour
 
 	public void ReLoginGame()
 	{
-		Singleton<SceneManager>.Instance.LoadStart(loadUI: false);
+		Singleton<SceneManager>.Instance.LoadStart(false);
 	}
 
 	private void OnHideUnity(bool isGameShown)

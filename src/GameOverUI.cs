@@ -1,7 +1,6 @@
 using GameFramework;
 using PELROZO;
 using ProtoMessage;
-using Table;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -294,7 +293,7 @@ public class GameOverUI : BaseUI
                 break;
 
             case "ButtonAgain":
-                ModuleManager.Instance.GetModule<PELROZO.BattleModule>().BattleReplay();
+                ModuleManager.Instance.GetModule<BattleModule>().BattleReplay();
                 break;
 
         }

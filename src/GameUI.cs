@@ -2,10 +2,12 @@ using System;
 using System.Collections;
 using UnityEngine;
 using System.Collections.Generic;
-using LuaInterface;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
+using DG.Tweening;
+using PELROZO;
+using GameFramework;
 
 /// <summary>
 /// In-battle overlay. One instance lives per battle; it subscribes to battle notifications in

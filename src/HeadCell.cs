@@ -21,7 +21,8 @@ public class HeadCell : MonoBehaviour
     private CardModule mCardModule;
     public CardInfo mCardInfo;
     private CardPrototype mCardProto;
-    private PlayerCard mData;
+    public PlayerCard mData;
+    private System.Action<HeadCell> mCallBack;
     Vector2 mStarLevelSize;
 
     private void Awake()
@@ -40,6 +41,12 @@ public class HeadCell : MonoBehaviour
 
         mStarGroup.Clear();
         mCardModule = ModuleManager.Instance.GetModule<CardModule>();
+        // A tap reports this cell to the callback given by SetStateAndCallBack.
+        mButton = GetComponent<Button>();
+        if (mButton != null)
+        {
+            mButton.onClick.AddListener(() => { if (mCallBack != null) mCallBack(this); });
+        }
         int i = 0;
         // Collects children named star0, star1 and so on until the first missing index, so the
         // star count follows the prefab; all start hidden.
@@ -66,6 +73,31 @@ public class HeadCell : MonoBehaviour
             ShowStarLevel();
         }
     }
+    /// <summary>
+    /// SetData with a tap callback, which receives this cell.
+    /// </summary>
+    public void SetData(PlayerCard card, System.Action<HeadCell> callBack, bool isLock = false, bool isHeadIcon = false)
+    {
+        mCallBack = callBack;
+        SetData(card, isLock, isHeadIcon);
+    }
+
+    /// <summary>
+    /// A selected cell is drawn grey; taps go to callBack with this cell.
+    /// </summary>
+    public void SetStateAndCallBack(EHeadCellState state, System.Action<HeadCell> callBack, ECareerTypeID formtionType = ECareerTypeID.ALL, bool isLock = false)
+    {
+        mCallBack = callBack;
+        Utilities.SetGray(mIcon, state == EHeadCellState.Seleted);
+    }
+
+    public void ShowTrueImage(bool isTrue)
+    {
+        Image trueImage = Utilities.GetChild<Image>(transform, "Image_true");
+        if (trueImage != null)
+            trueImage.transform.localScale = isTrue ? Vector3.one : Vector3.zero;
+    }
+
     private void SetIconAndFrame(bool isHeadIcon)
     {
         Sprite headIcon = null;

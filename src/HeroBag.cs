@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using System.Collections.Generic;
 using System;
+using PELROZO;
 
 /// <summary>
 /// Popup listing the player's heroes, filterable by race and career type, in owned mode or

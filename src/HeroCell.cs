@@ -78,9 +78,14 @@ public class HeroCell : MonoBehaviour
 	}
 	
 	//为特殊Cell单独定制
-	public void SetData(PlayerCard card, bool has, HeroCellAction cell = null, System.Collections.Generic.List<int> curBagItemIndexList = null, int index = 0, bool isHave = false, bool isHeadIcon = false, ECareerTypeID formationType = ECareerTypeID.ALL)
+	public void SetData(PlayerCard card, bool has = true, HeroCellAction cell = null, System.Collections.Generic.List<int> curBagItemIndexList = null, int index = 0, bool isHave = false, bool isHeadIcon = false, ECareerTypeID formationType = ECareerTypeID.ALL, bool showHelpMask = false)
 	{
         mPlayerCard = card;
+
+        // Assist (helper) slots show the help mask over the portrait.
+        Image helpMask = Utilities.GetChild<Image>(this.transform, "Image_mask");
+        if (helpMask != null)
+            helpMask.gameObject.SetActive(showHelpMask);
 		
         mHas = has;
 		
@@ -139,7 +144,7 @@ public class HeroCell : MonoBehaviour
     {
         GameObject target = UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject;
 
-        PELROZO.CardOperationData data = new PELROZO.CardOperationData();
+        CardOperationData data = new CardOperationData();
         data.playerCard = mPlayerCard;
         data.IsIllustrated = mHas;
 
@@ -172,7 +177,7 @@ public class HeroCell : MonoBehaviour
 
 		if (target != null)
         {
-			UIManager.ShowPage<PELROZO.CardOperationUI>(data);
+			UIManager.ShowPage<CardOperationUI>(data);
 		}
 	}
 

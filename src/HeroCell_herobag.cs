@@ -164,7 +164,7 @@ public class HeroCell_herobag : MonoBehaviour
     {
         GameObject target = UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject;
 
-        PELROZO.CardOperationData data = new PELROZO.CardOperationData();
+        CardOperationData data = new CardOperationData();
         data.playerCard = mPlayerCard;
         data.IsIllustrated = mHas;
 
@@ -195,7 +195,7 @@ public class HeroCell_herobag : MonoBehaviour
 
         if (target != null)
         {
-            UIManager.ShowPage<PELROZO.CardOperationUI>(data);
+            UIManager.ShowPage<CardOperationUI>(data);
         }
     }
 

@@ -38,7 +38,7 @@ public class HeroCell_readyFight : MonoBehaviour
         mCallback = null;
     }
 
-    public void SetData(PlayerCard card, Action<HeroCell_readyFight> cell)
+    public void SetData(PlayerCard card, Action<HeroCell_readyFight> cell = null)
     {
         // Owning either a full card or a simple card is enough to store the card. Otherwise mData
         // stays as it was.

@@ -41,7 +41,7 @@ public class HeroCell_readyFightAssist : MonoBehaviour
         mCallback = null;
     }
 
-    public void SetData(PlayerCard card, Action<HeroCell_readyFightAssist> cell)
+    public void SetData(PlayerCard card, Action<HeroCell_readyFightAssist> cell = null)
     {
         if (card.hasOwnedCard() || card.hasOwnedSimpleCard())
         {   

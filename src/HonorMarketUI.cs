@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
 using ProtoMessage;
+using PELROZO;
 
 //荣耀商店界面
 public class HonorMarketUI : BaseUI

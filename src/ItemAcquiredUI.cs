@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
+using PELROZO;
 
 /// <summary>
 /// Argument for both acquire popups. Fill only the list that matches Type.

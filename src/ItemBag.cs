@@ -4,6 +4,7 @@ using DG.Tweening;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Popup screen that lists the bag contents of one item type at a time. Equipment can be filtered

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-
-public delegate void ItemCellAction(ItemCell cell, ItemPrototype data, long itemID);
+using PELROZO;
 
 /// <summary>
 /// One grid slot showing an icon, count, stars and a card progress bar. It reports taps through an

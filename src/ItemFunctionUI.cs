@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using ProtoMessage;
+using PELROZO;
 
 /// <summary>
 /// 物品功能类型参数

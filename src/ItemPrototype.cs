@@ -53,6 +53,10 @@ public class ItemPrototype : PrototypeData
 
 	public int mCardRace;
 
+	public int mAtk;
+
+	public int mHp;
+
 	public int mStars;
 
 	public int mDetailsId;
@@ -74,6 +78,8 @@ public class ItemPrototype : PrototypeData
 		Utilities.XmlParse(data, "level", ref mLevel);
 		Utilities.XmlParse(data, "quality", ref mQuality);
 		Utilities.XmlParse(data, "desc", ref mDesc);
+		Utilities.XmlParse(data, "atk", ref mAtk);
+		Utilities.XmlParse(data, "hp", ref mHp);
 		Utilities.XmlParse(data, "functiondesc", ref mFunctiondesc);
 		Utilities.XmlParse(data, "price", ref mPrice);
 		Utilities.XmlParse(data, "order", ref mOrder);

@@ -1,4 +1,5 @@
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Popup for typing an account and a password. Its title and which login call it makes both depend

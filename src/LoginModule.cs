@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using DG.Tweening;
 using Facebook.Unity;
 using UnityEngine;
+using PELROZO;
 
 public partial class LoginModule : BaseObject, IUpdate
 {
@@ -133,6 +134,15 @@ public partial class LoginModule : BaseObject, IUpdate
     {
         get;
         set;
+    }
+
+    /// <summary>
+    /// True when this role's login is its first on this device today (local date).
+    /// </summary>
+    public bool IsDayFirstLogin
+    {
+        get;
+        private set;
     }
 
     public bool loginSuccessWaitEnterFirstSceneFlag
@@ -354,7 +364,7 @@ public partial class LoginModule : BaseObject, IUpdate
 
         if ((cmd.data as Res_SC_AccountInfoMessage).Code != 0)
         {
-            TooltipManager.GetInstance().ShowTooltip(Framework.EPromptType.Single, string.Empty, Utilities.GetLanguage(Utilities.GetLanguage("denglu_020")), () =>
+            TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, Utilities.GetLanguage(Utilities.GetLanguage("denglu_020")), () =>
             {
                 token = string.Empty;
                 mIsAccountLoginSuccess = false;
@@ -453,7 +463,7 @@ public partial class LoginModule : BaseObject, IUpdate
 
     private void ShowTipQuit(string msg)
     {
-        TooltipManager.GetInstance().ShowTooltip(Framework.EPromptType.Single, string.Empty, msg, () =>
+        TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, msg, () =>
         {
             Application.Quit();
         });
@@ -483,6 +493,10 @@ public partial class LoginModule : BaseObject, IUpdate
         mServerTimerOffSet = current - mLoginMsg.LandTime;
 
         PlayerSelf.Instance.SetData(mLoginMsg);
+        Singleton<Service>.Instance.FinishLogin((uint)mLoginMsg.SessionID);
+        string today = System.DateTime.Now.ToString("yyyyMMdd");
+        IsDayFirstLogin = PlayerPrefs.GetString("LastLoginDay" + PlayerSelf.Instance.RoleID, string.Empty) != today;
+        PlayerPrefs.SetString("LastLoginDay" + PlayerSelf.Instance.RoleID, today);
 
         if (PrototypeManager.GetInstance().mPaseXmlComplete)
         {
@@ -614,7 +628,7 @@ public partial class LoginModule : BaseObject, IUpdate
         notification.Send(true, true);
     }
 
-    public void SyncUpdate(float deltaTime)
+    public void OnUpdate(float deltaTime)
     {
         UpdateServerTime(deltaTime);
         if (PrototypeManager.GetInstance().mPaseXmlComplete && !mIsloadData)
@@ -687,7 +701,7 @@ public partial class LoginModule : BaseObject, IUpdate
     private void ResLoginFromOthorUser(Command cmd)
     {
         IsOtherUserLogin = true;
-        TooltipManager.GetInstance().ShowTooltip(Framework.EPromptType.Single, string.Empty, Utilities.GetLanguage("huodong_003"), () =>
+        TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, Utilities.GetLanguage("huodong_003"), () =>
         {
             LogoutCurAccount();
         });
@@ -846,7 +860,7 @@ public partial class LoginModule : BaseObject, IUpdate
 
     private void platformLoginError()
     {
-        TooltipManager.GetInstance().ShowTooltip(Framework.EPromptType.Single, string.Empty, Utilities.GetLanguage("denglu_018"), () =>
+        TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, Utilities.GetLanguage("denglu_018"), () =>
         {
             token = string.Empty;
             SendNotification(LoginModule.ON_LOGIN_ERROR);

@@ -1,7 +1,6 @@
 using PELROZO;
 using UnityEngine;
 using System.Collections;
-using Anticheat.ODC;
 using GameFramework;
 using System;
 using Spine.Unity;
@@ -18,7 +17,7 @@ public class LoginScene : Scene
     private GameObject mBG_OBJ;
     private Camera mBG_Camera;
     private LoginBGPlayer mBgPlayer;
-    private PELROZO.LoginModule mLoginModule;
+    private LoginModule mLoginModule;
 
     public LoginScene()
     {
@@ -91,7 +90,7 @@ public class LoginScene : Scene
                 ShowTipForDownLoad(size);
                 break;
             case MyGame.EVersionResult.SUCCESS:
-                mLoginModule = ModuleManager.Instance.GetModule<PELROZO.LoginModule>() as PELROZO.LoginModule;
+                mLoginModule = ModuleManager.Instance.GetModule<LoginModule>() as LoginModule;
                 // Success hands control to the login state machine, using the LoginState entry
                 // that the login module keeps.
                 LoginModule.FSM.ChangeState(mLoginModule.mLoginStateDic[typeof(LoginState)]);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Start screen. It switches between two button groups: guest and social sign-in before an account

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
+using PELROZO;
 /// <summary>
 /// 挂机界面
 /// </summary>

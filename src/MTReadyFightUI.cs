@@ -1,16 +1,10 @@
-using MogoEngine.Utils;
 using System.Collections.Generic;
 using ProtoMessage;
 using Spine;
 using Spine.Unity;
 using UnityEngine;
 using UnityEngine.UI;
-using MogoEngine.Events;
-using ProtoBuf;
-using MogoEngine;
-using MogoEngine.RPC;
-using Mogo.Util;
-using Mogo.GameData;
+using PELROZO;
 
 /// <summary>
 /// Stage preparation popup: shows a stage's idle income, idle drops, the dungeon lineup and

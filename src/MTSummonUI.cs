@@ -1,10 +1,7 @@
-using MogoEngine.Utils;
-using Mogo.Util;
-using Mogo.Game;
-using Mogo.GameData;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Popup showing a summonable card for a stage; data is int[] with the call-card id at 0 and the
@@ -105,7 +102,7 @@ public class MTSummonUI : BaseUI
         {
             if (pointId == chapterInfo.MonsterProperty[i].LevelId)
             {
-                attack = chapterInfo.MonsterProperty[i].BattlePower;
+                attack = (long)chapterInfo.MonsterProperty[i].BattlePower;
                 break;
             }
         }

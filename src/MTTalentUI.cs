@@ -1,10 +1,7 @@
-using MogoEngine.Utils;
-using Mogo.Util;
-using Mogo.Game;
-using Mogo.GameData;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Popup showing a talent tied to a stage; data is int[] with the talent id at 0 and the stage id

@@ -1,12 +1,9 @@
-using MogoEngine.Utils;
 using System.Collections.Generic;
-using Mogo.Util;
-using Mogo.Game;
-using Mogo.GameData;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
+using PELROZO;
 
 /// <summary>
 /// rewardType 0 reads rewards from the drop table by Id; any other value uses the two lists, which

@@ -5,9 +5,9 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
 using ProtoMessage;
-using TABLE;
 
 using DG.Tweening;
+using PELROZO;
 
 /// <summary>
 /// Activity buttons beside the main screen: slot 0 is the online-time reward with its countdown,
@@ -94,14 +94,14 @@ public class MainSceneActivityWidget : MonoBehaviour
     {
         // Sets which buttons show; only when the online activity is open does it ask for the pack
         // info that starts the countdown.
-        bool online = activityModule.CheckActivityIsOpen(ActivityEnum.OnlineTime);
+        bool online = activityModule.CheckActivityIsOpen((int)ActivityEnum.OnlineTime);
         mButtons[0].gameObject.SetActive(online);
         if (online)
         {
             activityModule.ReqOnlinePackInfo();
         }
 
-        bool firstPay = activityModule.CheckActivityIsOpen(ActivityEnum.FirstPay);
+        bool firstPay = activityModule.CheckActivityIsOpen((int)ActivityEnum.FirstPay);
         mButtons[1].gameObject.SetActive(firstPay);
     }
 

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Xml;
 using ProtoMessage;
 using UnityEngine;
+using PELROZO;
+using GameFramework;
 
 /// <summary>
 /// Client-side state for story chapters and idle (hook) rewards. It holds the last chapter and hook
@@ -59,7 +61,7 @@ public class MainTranscriptModule : BaseObject
         hookProfitInfo = null;
     }
 
-    public void EnterLocalDungeon(int fubenId, int formationID){
+    public void EnterLocalDungeon(int fubenId, int formationID = 0){
         UIManager.OpenConnectingUI(false);
         Req_CS_LocalDungeonEnterCMD cmd = new Req_CS_LocalDungeonEnterCMD();
         (cmd.data as Req_CS_LocalDungeonEnter).DungeonType = fubenId;
@@ -366,7 +368,7 @@ public class MainTranscriptModule : BaseObject
         return result;
     }
 
-    public bool CheckPreviousChapterIsUnlock(int chapterId)
+    public bool CheckPreviousChapterIsPassed(int chapterId)
     {
         // The previous chapter is assumed to be id - 1. Its last entry in mLevelList is taken as
         // the end point, and an empty list throws.
@@ -376,6 +378,28 @@ public class MainTranscriptModule : BaseObject
         int endPointId = chapterInfo.mLevelList[levelCount - 1];
         bool isUnlock = GetPointState(endPointId) == ECheckpointState.Passed;
         return isUnlock;
+    }
+
+    /// <summary>
+    /// True only the first time a chapter's boss is seen open (or passed) by this role on this
+    /// device; the boss effect plays once.
+    /// </summary>
+    public bool CheckIsShowBossFirstOpenEffect(int chapterId)
+    {
+        return CheckFirstTime("BossFirstOpen", chapterId);
+    }
+
+    public bool CheckIsShowBossFirstPassEffect(int chapterId)
+    {
+        return CheckFirstTime("BossFirstPass", chapterId);
+    }
+
+    private bool CheckFirstTime(string key, int chapterId)
+    {
+        key = key + PlayerSelf.Instance.RoleID + "_" + chapterId;
+        if (PlayerPrefs.GetInt(key, 0) == 1) return false;
+        PlayerPrefs.SetInt(key, 1);
+        return true;
     }
 
     public bool CheckChapterLvIsEnough(int chapterId)

@@ -1,8 +1,8 @@
-using BW.DataType;
 using ProtoMessage;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// One offer in the market list. It shows the item, its price and currency, a time-limit countdown

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Market reads the count from the shop table. Common uses the count passed in the param.

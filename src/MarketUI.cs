@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// The black market screen: offer list, free refresh when the cooldown is over, and paid refresh

@@ -173,12 +173,12 @@ public class MessageController : ILoad
         SendNotification(new Notification(notificationNames, sender, content, dicParams), isMapping);
     }
 
-    public void SendNotification(string notificationNames, object sender, object content)
+    public void SendNotification(string notificationNames, object sender, object content = null)
     {
         SendNotification(Instance.getNotification(notificationNames, sender, content), false);
     }
 
-    public void SendNotification(Notification notify, bool isMapping)
+    public void SendNotification(Notification notify, bool isMapping = false)
     {
         if (isMapping)
         {
@@ -230,7 +230,7 @@ public class MessageController : ILoad
         return dicHandlers == null || !dicHandlers.ContainsKey(handleName) ? null : dicHandlers[handleName];
     }
 
-    public Notification getNotification(string name, object sender, object content)
+    public Notification getNotification(string name, object sender, object content = null)
     {
         Notification notification = notificationPool.getNotification();
         notification.ClearData();

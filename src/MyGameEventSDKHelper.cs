@@ -26,6 +26,12 @@ public class MyGameEventSDKHelper
         advsummon10,    //英雄招募消耗传承之书
         hearts1,
         hearts10,
+        bang_choukadoubian,
+        bang_choukajinbi,
+        bang_zuanshichoukadoubian,
+        bang_zushichoukajinbi,
+        bang_mianfeifoubian,
+        bang_mianfeichouka,
 
 
     }
@@ -52,6 +58,12 @@ public class MyGameEventSDKHelper
         { ESDK_Event.advsummon10, "advsummon10" },
         { ESDK_Event.hearts1, "hearts1" },
         { ESDK_Event.hearts10, "hearts10" },
+        { ESDK_Event.bang_choukadoubian, "bang_choukadoubian" },
+        { ESDK_Event.bang_choukajinbi, "bang_choukajinbi" },
+        { ESDK_Event.bang_zuanshichoukadoubian, "bang_zuanshichoukadoubian" },
+        { ESDK_Event.bang_zushichoukajinbi, "bang_zushichoukajinbi" },
+        { ESDK_Event.bang_mianfeifoubian, "bang_mianfeifoubian" },
+        { ESDK_Event.bang_mianfeichouka, "bang_mianfeichouka" },
 
 
     };

@@ -2,10 +2,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
-using TABLE;
 using DG.Tweening;
 using ProtoMessage;
 using System.Collections.Generic;
+using GameFramework;
+using PELROZO;
 
 /// <summary>
 /// Main screen: drags the island camera, places a clickable title per building entry, shows red
@@ -46,7 +47,7 @@ public class NewMainSceneUI : BaseUI
     MainSceneActivityWidget mMainSceneActivityWidget;
 
     CanvasGroup mUICanvasGroup;
-    Game2DWorldRoot m2DWorldRoot;
+    MainScene2DWorldRoot m2DWorldRoot;
     protected EventTriggerListener listener;
 
     List<System.Action> mCallBackList;

@@ -55,9 +55,9 @@ public class PVPBattleReadyUI : BaseUI
 
             // The back, middle and front cards are revealed after 1.5, 2 and 2.5 seconds, in that
             // order.
-            mRadomHeroWiget[2].SetHeroID(mSuccessData.AfterCardId, 1.5f);
-            mRadomHeroWiget[1].SetHeroID(mSuccessData.MiddleCardId, 2f);
-            mRadomHeroWiget[0].SetHeroID(mSuccessData.FrontCardId, 2.5f);
+            mRadomHeroWiget[2].SetHeroID(mSuccessData.SelfCardInfo.AfterCardId, 1.5f);
+            mRadomHeroWiget[1].SetHeroID(mSuccessData.SelfCardInfo.MiddleCardId, 2f);
+            mRadomHeroWiget[0].SetHeroID(mSuccessData.SelfCardInfo.FrontCardId, 2.5f);
 
             // mReady is set only when the data is valid, so bad data never starts the battle.
             mReady = true;

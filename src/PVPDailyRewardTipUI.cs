@@ -13,7 +13,7 @@ public class PVPDailyRewardTipUI : BaseUI
     private GridLayoutGroup mRewardItemGrid;
     private string REWARD_ITEM_CELL_PATH = "Prefab/UI/BagUI/ItemCellForRewardDialog";
     private EventTriggerListener listener;
-    private PELROZO.PVPModule mPvpModule;
+    private PVPModule mPvpModule;
     private ProtoMessage.TodayPVPBox mDailyPvpBoxInfo;
 
     public PVPDailyRewardTipUI() : base(UIType.PopUp, UIMode.ForeverPop, UICollider.None)
@@ -31,7 +31,7 @@ public class PVPDailyRewardTipUI : BaseUI
         listener.onClick += this.OnClickUI;
 
         mPvpModule =
-            ModuleManager.Instance.GetModule<PELROZO.PVPModule>();
+            ModuleManager.Instance.GetModule<PVPModule>();
 
         // The box info is read once here, so later openings of the same instance keep showing the
         // box fetched at first awake.

@@ -19,7 +19,7 @@ public class PVPModule : BaseObject, IUpdate
 	/// <summary>
 	/// Registered for updates but does no per-frame work.
 	/// </summary>
-	public void SyncUpdate(float deltaTime)
+	public void OnUpdate(float deltaTime)
 	{
 		
 	}
@@ -27,6 +27,14 @@ public class PVPModule : BaseObject, IUpdate
     public int mRandIndex = 0;
 	public int mCups = 0;
     public int mTodayHonor = 0;
+    public Res_CS_MatchingSuccess matchingInfo;
+    public int mTodayWinTime = 0;
+    // Today's win boxes, in the order of the win counts that open them.
+    Google.Protobuf.Collections.RepeatedField<TodayPVPBox> mTodayPVPBox;
+    // Ladder (tianti) challenge: ranks and name kept from the mirror panel for the result panels.
+    public int mTiantiMyRankCache;
+    public int mTiantiEnmeyRankCache;
+    public string mTiantiEnemyNameCache;
 
     /*
      * @brief 初始化函数
@@ -66,6 +74,18 @@ public class PVPModule : BaseObject, IUpdate
 
         //表情释放
         CommandManager.Register<Res_CS_PVPExpressionCMD>(this.PVPExpressionHandler);
+
+        //PVP首页
+        CommandManager.Register<Res_CS_WholePVPViewCMD>(this.WholePVPViewHandler);
+
+        //领取PVP宝箱
+        CommandManager.Register<Res_RecvPVPBoxCMD>(this.RecvPVPBoxHandler);
+
+        //天梯
+        CommandManager.Register<Res_CS_IntoTTPVPViewCMD>(this.IntoTTPVPViewHandler);
+        CommandManager.Register<Res_CS_BuyChallengeNumCMD>(this.BuyChallengeNumHandler);
+        CommandManager.Register<Res_CS_RefreshTTLineupCMD>(this.RefreshTTLineupHandler);
+        CommandManager.Register<Res_CS_IntoChallengeCMD>(this.IntoChallengeHandler);
     }
 
     /*
@@ -83,6 +103,12 @@ public class PVPModule : BaseObject, IUpdate
         CommandManager.UnRegister(Res_CS_ClosePVPRoomCMD.protoID);
         CommandManager.UnRegister(Res_CS_JoinPVPRoomCMD.protoID);
         CommandManager.UnRegister(Res_CS_PVPExpressionCMD.protoID);
+        CommandManager.UnRegister(Res_CS_WholePVPViewCMD.protoID);
+        CommandManager.UnRegister(Res_RecvPVPBoxCMD.protoID);
+        CommandManager.UnRegister(Res_CS_IntoTTPVPViewCMD.protoID);
+        CommandManager.UnRegister(Res_CS_BuyChallengeNumCMD.protoID);
+        CommandManager.UnRegister(Res_CS_RefreshTTLineupCMD.protoID);
+        CommandManager.UnRegister(Res_CS_IntoChallengeCMD.protoID);
     }
 
     /// <summary>
@@ -94,6 +120,8 @@ public class PVPModule : BaseObject, IUpdate
         Res_CS_IntoPVPView  obj = cmd.data as Res_CS_IntoPVPView;
         mRandIndex = obj.RankId;
         mCups = obj.Fraction;
+        mTodayWinTime = obj.TodayEvenWinner;
+        mTodayPVPBox = obj.TodayPVPBox;
 
         MessageController.Instance.SendNotification(PVP_MODULE_INTO_VIEW, this, obj);
     }
@@ -115,6 +143,7 @@ public class PVPModule : BaseObject, IUpdate
     private void MatchingSuccessHandler(Command cmd)
     {
         Res_CS_MatchingSuccess obj = cmd.data as Res_CS_MatchingSuccess;
+        matchingInfo = obj;
         MessageController.Instance.SendNotification(PVP_MODULE_MATCHING_SUCCESS, this, obj);
     }
 
@@ -147,6 +176,78 @@ public class PVPModule : BaseObject, IUpdate
         // The sender argument is true rather than this, and the payload is an array of the self
         // flag and expression id in that order; listeners must unpack it in that order.
         MessageController.Instance.SendNotification(PVP_EXPRESSION, true, new object[] { obj.IsSelf, obj.Pid });
+    }
+
+    private void WholePVPViewHandler(Command cmd)
+    {
+        MessageController.Instance.SendNotification("PVP_MODULE_HOME_PAGE_INIT", this, cmd.data as Res_CS_WholePVPView);
+    }
+
+    /// <summary>
+    /// A claimed box is marked taken before listeners redraw from GetCurPvpBoxInfo.
+    /// </summary>
+    private void RecvPVPBoxHandler(Command cmd)
+    {
+        Res_RecvPVPBox obj = cmd.data as Res_RecvPVPBox;
+        for (int i = 0; obj.Code == 0 && mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
+        {
+            if (mTodayPVPBox[i].WinnerTime == obj.Pid)
+            {
+                mTodayPVPBox[i].State = PVPBoxStateEnum.Taked;
+            }
+        }
+        MessageController.Instance.SendNotification("PVP_BOX_OPEN", this, obj);
+    }
+
+    private void IntoTTPVPViewHandler(Command cmd)
+    {
+        MessageController.Instance.SendNotification("PVP_MIRRORIMAGE_INFO_UPDATE", this, cmd.data as Res_CS_IntoTTPVPView);
+    }
+
+    private void BuyChallengeNumHandler(Command cmd)
+    {
+        MessageController.Instance.SendNotification("PVP_BUY_CHALLENGE_RESULT", this, cmd.data as Res_CS_BuyChallengeNum);
+    }
+
+    private void RefreshTTLineupHandler(Command cmd)
+    {
+        MessageController.Instance.SendNotification("PVP_REFRESH_TIANTI", this, cmd.data as Res_CS_RefreshTTLineup);
+    }
+
+    private void IntoChallengeHandler(Command cmd)
+    {
+        MessageController.Instance.SendNotification("PVP_SWEEP_RESULT", this, cmd.data as Res_CS_IntoChallenge);
+    }
+
+    /// <summary>
+    /// The first of today's boxes not yet taken; null when every box is taken (or none is known).
+    /// </summary>
+    public TodayPVPBox GetCurPvpBoxInfo()
+    {
+        for (int i = 0; mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
+        {
+            if (mTodayPVPBox[i].State != PVPBoxStateEnum.Taked)
+            {
+                return mTodayPVPBox[i];
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// How many of today's boxes are taken.
+    /// </summary>
+    public int BoxCount()
+    {
+        int count = 0;
+        for (int i = 0; mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
+        {
+            if (mTodayPVPBox[i].State == PVPBoxStateEnum.Taked)
+            {
+                count++;
+            }
+        }
+        return count;
     }
 
     /**
@@ -235,6 +336,81 @@ public class PVPModule : BaseObject, IUpdate
     {
         Req_CS_PVPExpressionCMD req = new Req_CS_PVPExpressionCMD();
         (req.data as Req_CS_PVPExpression).Pid = id;
+        req.Send();
+    }
+
+    /**
+     * @brief PVP首页（剩余次数、今日荣誉）
+     */
+    public void OpenPVPBattleHome()
+    {
+        Req_CS_WholePVPViewCMD req = new Req_CS_WholePVPViewCMD();
+        req.Send();
+    }
+
+    /**
+     * @brief 领取今日胜场宝箱（宝箱以胜场数标识）
+     */
+    public void OpenBox(int winnerTime)
+    {
+        Req_RecvPVPBoxCMD req = new Req_RecvPVPBoxCMD();
+        (req.data as Req_RecvPVPBox).Pid = winnerTime;
+        req.Send();
+    }
+
+    /**
+     * @brief 进入天梯界面
+     */
+    public void ReqMirrorImageBattleViewInfos()
+    {
+        Req_CS_IntoTTPVPViewCMD req = new Req_CS_IntoTTPVPViewCMD();
+        req.Send();
+    }
+
+    /**
+     * @brief 购买天梯挑战次数
+     */
+    public void ReqBuyChallenge()
+    {
+        Req_CS_BuyChallengeNumCMD req = new Req_CS_BuyChallengeNumCMD();
+        req.Send();
+    }
+
+    /**
+     * @brief 刷新天梯对手
+     */
+    public void ReqRefreshTianti()
+    {
+        Req_CS_RefreshTTLineupCMD req = new Req_CS_RefreshTTLineupCMD();
+        req.Send();
+    }
+
+    /**
+     * @brief 天梯召唤阵容
+     */
+    public void ReqCallMonster()
+    {
+        Req_CS_CallMonsterCMD req = new Req_CS_CallMonsterCMD();
+        req.Send();
+    }
+
+    /**
+     * @brief 保存或放弃召唤的阵容
+     */
+    public void ReqSaveMonster(bool isSave)
+    {
+        Req_CS_SaveLineupCMD req = new Req_CS_SaveLineupCMD();
+        (req.data as Req_CS_SaveLineup).IsSave = isSave;
+        req.Send();
+    }
+
+    /**
+     * @brief 挑战或扫荡天梯排名
+     */
+    public void ReqChallengeSweep(int rank)
+    {
+        Req_CS_IntoChallengeCMD req = new Req_CS_IntoChallengeCMD();
+        (req.data as Req_CS_IntoChallenge).Rank = rank;
         req.Send();
     }
 }

@@ -1,6 +1,7 @@
 using Spine.Unity;
 using UnityEngine;
 using UnityEngine.UI;
+using GameFramework;
 
 public class PVPRandomHeroWidget : MonoBehaviour {
 

@@ -152,10 +152,15 @@ public class PlayerCard
     /// <summary>
     /// Needs full card info; i indexes the server's property entries directly.
     /// </summary>
-    internal long Property(int i)
+    internal long? Property(int i)
     {
         return info.PropertyEntrys[i];
     }
+
+    // Entries 0, 1 and 2 are HP, attack and physical defence.
+    internal long Hp() { return Property(0).Value; }
+    internal long Attack() { return Property(1).Value; }
+    internal long PhysicscDefence() { return Property(2).Value; }
 
     internal SkillUpgradePrototype GetUnlockSkill(int skillGroupId)
     {

@@ -2,6 +2,7 @@ using ProtoMessage;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using PELROZO;
 
 public class PlayerIcon : MonoBehaviour
 {

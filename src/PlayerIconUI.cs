@@ -4,6 +4,7 @@ using ProtoMessage;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using System.Collections.Generic;
+using PELROZO;
 /// <summary>
 /// Avatar picker that lists the player's icon items in a recycled vertical scroll view.
 /// </summary>

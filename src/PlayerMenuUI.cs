@@ -1,6 +1,7 @@
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 public class PlayerMenuUI : BaseUI 
 {

@@ -3,6 +3,7 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using ProtoMessage;
 using Google.Protobuf.Collections;
+using PELROZO;
 
 /// <summary>
 /// Popup that shows a player's profile, main and assist lineup with summed card power, and add or

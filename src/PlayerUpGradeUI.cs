@@ -2,6 +2,7 @@ using DG.Tweening;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
+using GameFramework;
 /// <summary>
 /// 玩家升级界面
 /// </summary>

@@ -1,9 +1,8 @@
-using Protocols;
-using Protocols.Businesss;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 /// <summary>
 /// 充值UI
 /// </summary>
@@ -498,7 +497,7 @@ public class RechargeUI : BaseUI
 
     private void Recharge(ChargePrototype proto)
     {
-        Google_InApp_billing.Instatce.Pay(proto.mPid.ToString(), proto.mProductId);
+        Google_InApp_billing.Instatce.Pay(proto.mPid, proto.mProductId);
         // Set after Pay is called, so a result callback that runs synchronously inside Pay would
         // see the previous pid.
         mCurrentBuyPid = proto.mPid;

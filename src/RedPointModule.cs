@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoMessage;
-using ProtoBuf;
-using Framework;
-using talvatra;
-using BelmeVo.Modules;
 using PELROZO;
-using Facebook.MiniJSON;
 using UnityEngine;
 
 

@@ -1,5 +1,3 @@
-using CobaltUnityPlugin;
-using LuaInterface;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;

@@ -4,6 +4,7 @@ using ProtoMessage;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using System;
+using PELROZO;
 
 
 /// <summary>

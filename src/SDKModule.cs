@@ -1,7 +1,5 @@
 using ProtoMessage;
-using talvatra;
 using UnityEngine;
-using BelmeVo.Modules;
 using PELROZO;
 
 /// <summary>

@@ -2,6 +2,7 @@ using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
 using Spine.Unity;
+using GameFramework;
 
 /// <summary>
 /// A helper slot holding stored units of one career at a set quality, sent into battle one at a

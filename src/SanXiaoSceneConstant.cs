@@ -22,7 +22,8 @@ public const int CREATE_BATTLE_UNIT_SOUND_ID=52;public const int
 DRAG_BATTLE_UNIT_SOUND_ID=53;public static float
 BATTLE_ATTACK_ZONE_X_OFFSET_BY_Z=0.4f;public static string
 PlayerPrefs_FIGHT_SCENE_SPEED="BattleSpeed";public static Color BE_HIT_COLOR=
-new Color(0.5f,0f,0f);public static float BE_HIT_BLING_OUT_TIME=0.2f;}public
+new Color(0.5f,0f,0f);public static float BE_HIT_BLING_OUT_TIME=0.2f;
+public const string SET_SAN_XIAO_PANEL_CONFIG="SET_SAN_XIAO_PANEL_CONFIG";public const string ROUND_END="ROUND_END";public const string GAMEOVER="GAMEOVER";public const string UPDATE_BATTLE_SPEED="UPDATE_BATTLE_SPEED";public const string CHANAGER_BATTLE_SPEED="CHANAGER_BATTLE_SPEED";public const string LOAD_NEXT_ROUND="LOAD_NEXT_ROUND";}public
 class SpineUnitStaticValue {public const float SCALE_Q_0=0.6f;public const float
 SCALE_Q_1=0.69f;public const float SCALE_Q_2=0.78f;public const float SCALE_Q_3=
 0.87f;public const float SCALE_Q_4=1f;public static float[]SCALE_Q=new float[]{

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using System;
-using Battle;
 using System.Collections;
 using System.Collections.Generic;
 using ProtoMessage;
@@ -197,6 +196,14 @@ public class SceneManager : Singleton<SceneManager>
         }
         ResourcesManager.Instance.DestroyChangeScene();
         Game.Instance.StartCoroutine(QuickEnterScene("Start", EnumSceneType.Login));
+    }
+
+    /// <summary>
+    /// The main-transcript (dungeon) map is a page over the main scene, as ShowPageManager opens it.
+    /// </summary>
+    public void EnterDungeonScene()
+    {
+        UIManager.ShowPage<MTCheckpointUI>(null);
     }
 
     /// <summary>

@@ -266,7 +266,7 @@ internal sealed class Service: Singleton<Service>
         // Close sets the state to None before the login module is flagged.
         this.Close();
 
-        var loginModule = ModuleManager.Instance.GetModule<PELROZO.LoginModule>();
+        var loginModule = ModuleManager.Instance.GetModule<LoginModule>();
         loginModule.ConnectErrorLogout = true;
     }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ProtoMessage;
 using UnityEngine;
+using PELROZO;
 
 public class SettingModule : BaseObject
 {

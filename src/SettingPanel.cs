@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using ProtoMessage;
 using LitJson;
+using PELROZO;
 
 /// <summary>
 /// Settings sub-panel: shows the player's profile, level, experience and VIP badge, and holds the

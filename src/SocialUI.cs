@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using PELROZO;
 /// <summary>
 /// 社交界面
 /// </summary>

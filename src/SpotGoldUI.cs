@@ -2,6 +2,7 @@ using DG.Tweening;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 
 /// <summary>

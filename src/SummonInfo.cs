@@ -6,6 +6,8 @@ public class SummonInfo
     public int mSummonCount;
     public EQualityLevel mQualityLevel; //最高品质等级
     public int mCardPID;
+    public int mCardUpgradeID;
+    public bool mIsHelperMonster;
     public ECareerTypeID mCareerType; // AID
     public bool mIsDrag;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// One row of the daily-task list. It shows the description, progress, reward and whichever one of

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Google.Protobuf.Collections;
 using UnityEngine;
 using UnityEngine.UI;
+using PELROZO;
 
 /// <summary>
 /// Daily-task window. It fills a recycled scroll list, pins the "finish all" task above it and

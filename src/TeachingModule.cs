@@ -647,10 +647,12 @@ public class TeachingModule : BaseObject
 	/// <summary>
 	/// Sends whatever id is given, including 0.
 	/// </summary>
-	public void ReqTeachingID(int groupId)
+	public void ReqTeachingID(int groupId, List<int> unlockIds = null)
 	{
 		Req_CS_SynchroGuideIdCmd cmd = new Req_CS_SynchroGuideIdCmd();
 		(cmd.data as Req_CS_SynchroGuideId).Id = groupId;
+		if (unlockIds != null)
+			(cmd.data as Req_CS_SynchroGuideId).UnlockId.AddRange(unlockIds);
 		cmd.Send();
 	}
 }

@@ -5,6 +5,7 @@ using SanXiao_Sand_Table;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using PELROZO;
 
 public class TeachingUI : BaseUI
 {

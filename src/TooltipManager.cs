@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using GameData;
 using PELROZO;
 using ProtoMessage;
 

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using ProtoMessage;
 using UnityEngine;
+using PELROZO;
 
 /// <summary>
 /// Tower progress as the server reports it. CurFloor is the single floor open for play, and
@@ -98,6 +100,35 @@ public class TowerModule : BaseObject
         Req_BeginTowerBattleCMD cmd = new Req_BeginTowerBattleCMD();
         (cmd.data as Req_BeginTowerBattle).ReCall = isReCall;
         cmd.Send();
+    }
+
+    /// <summary>
+    /// Sweeps (auto-clears) a passed main-transcript chapter or tower floor.
+    /// </summary>
+    public void ReqSweepTranscript(TranscriptType type, int id)
+    {
+        Req_CS_CopySweepCMD cmd = new Req_CS_CopySweepCMD();
+        (cmd.data as Req_CS_CopySweep).CopyType = (int)type;
+        (cmd.data as Req_CS_CopySweep).ChapterID = id;
+        cmd.Send();
+    }
+
+    /// <summary>
+    /// Spine prefabs of the monsters on the current tower chapter's floors, for the main scene to
+    /// preload. Empty before the tower data has arrived.
+    /// </summary>
+    public List<string> GetPreLoadSpineList()
+    {
+        List<string> list = new List<string>();
+        List<PrototypeData> datas = PrototypeManager.GetInstance().GetDataListByType<TowerInfoPrototype>();
+        for (int i = 0; datas != null && i < datas.Count; i++)
+        {
+            TowerInfoPrototype info = datas[i] as TowerInfoPrototype;
+            if (info == null || info.mChapterId != CurChapter) continue;
+            CardPrototype card = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(info.mMonsterId, false);
+            if (card != null && !list.Contains("Prefab/UI/" + card.mTable_res)) list.Add("Prefab/UI/" + card.mTable_res);
+        }
+        return list;
     }
 
     private void ResTowerData(Command cmd)

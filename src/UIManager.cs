@@ -393,7 +393,7 @@ public class UIManager : Singleton<UIManager>
         UnlockModule unlockModule = ModuleManager.Instance.GetModule<UnlockModule>();
         string notOpenDesc = string.Empty;
         //允许打开
-        if (unlockModule.IsUIOrToggleOpenAndNotForbid(pageName, out notOpenDesc))
+        if (unlockModule.IsUIOrToggleOpenAndNotForbid(pageName, ref notOpenDesc))
         {
             BaseUI pageInstance = null;
             if (m_allPages != null)
@@ -534,7 +534,7 @@ public class UIManager : Singleton<UIManager>
         UnlockModule unlockModule = ModuleManager.Instance.GetModule<UnlockModule>();
         string notOpenDesc = string.Empty;
         //允许打开
-        if (unlockModule.IsUIOrToggleOpenAndNotForbid(panelId, out notOpenDesc))
+        if (unlockModule.IsUIOrToggleOpenAndNotForbid(panelId, ref notOpenDesc))
         {
             UnlockTogglePrototype toggleProto = PrototypeManager.GetInstance().GetPrototype<UnlockTogglePrototype>(panelId, true);
             if (toggleProto != null)
@@ -916,7 +916,7 @@ public class UIManager : Singleton<UIManager>
 
             newTipsItem.text = tipMsg;
 
-            UIRoot.Instance.ShowTipMsgAction(newTipsItem.gameObject);
+            UIRoot.Instance.ShowTipMsgAction(newTipsItem.gameObject, newTipsItem.GetComponent<Text>().preferredHeight / 2);
 
             Game.Instance.StartCoroutine(ShowTextTipEnumera());
         }

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using JalreNo.UnitController;
 
 /// <summary>
 /// Wraps a SpineUnitModel; most accessors fall back to null or zero until a model is set.
@@ -137,7 +138,7 @@ public class Unit : Actor {
         UnityEngine.Object kprefabObj = ResourcesManager.Instance.GetResource(prefabPath,
 							 	isSynac,
 							 	type:type,
-							 	receiver:this,
+							 	contex:this,
 							 	callback:OnLoadFinish);
 
 		GameObject prefabObj = kprefabObj as GameObject;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using JalreNo.UnitController;
 
 /// <summary>
 /// Keeps one state instance per state type; ChangeState looks them up by type.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameLogic;
 using UnityEngine;
 
 /// <summary>
@@ -65,7 +64,7 @@ public class UnlockModule : BaseObject
         AddNotification("complete_main_task");
         AddNotification("GET_CHAPTER_PASSED");
         AddNotification(PlayerUpGradeModule.CLOSED_UPGRADE);
-        AddNotification(PELROZO.LoginModule.LOGIN_COMPLETE);
+        AddNotification(LoginModule.LOGIN_COMPLETE);
         AddNotification("SanXiaoPanel_INIT_COMPLETE");
         AddNotification(UnlockModule.UNLOCK_TEACHING_START);
         AddNotification("GET_CHAPTER_PASSED");
@@ -100,7 +99,7 @@ public class UnlockModule : BaseObject
         RemoveNotification("complete_main_task");
         RemoveNotification("GET_CHAPTER_PASSED");
         RemoveNotification(PlayerUpGradeModule.CLOSED_UPGRADE);
-        RemoveNotification(PELROZO.LoginModule.LOGIN_COMPLETE);
+        RemoveNotification(LoginModule.LOGIN_COMPLETE);
         RemoveNotification("SanXiaoPanel_INIT_COMPLETE");
         RemoveNotification(UnlockModule.UNLOCK_TEACHING_START);
         RemoveNotification("GET_CHAPTER_PASSED");
@@ -151,7 +150,7 @@ public class UnlockModule : BaseObject
             {
                 // The whole accumulated tutorial list is requested each time, not only the ids
                 // added by this chapter.
-                ModuleManager.Instance.GetModule<PELROZO.TeachingModule>().ReqTeachingID(0, mUnLockTeachingList);
+                ModuleManager.Instance.GetModule<TeachingModule>().ReqTeachingID(0, mUnLockTeachingList);
             }
 
         }
@@ -166,7 +165,7 @@ public class UnlockModule : BaseObject
                 UIManager.ShowPage<UnlockUI>(mUnLockPidList);
             }
         }
-        else if (notify.Name == PELROZO.LoginModule.LOGIN_COMPLETE)
+        else if (notify.Name == LoginModule.LOGIN_COMPLETE)
         {
             // Login leaves the unlock tutorial alone when tutorial 29 heads either list, or when a
             // page pid is already set. Tutorial 29 is started later by UNLOCK_TEACHING_START
@@ -187,7 +186,7 @@ public class UnlockModule : BaseObject
             }
             else if (mUnLockTeachingList.Count != 0)
             {
-                ModuleManager.Instance.GetModule<PELROZO.TeachingModule>().ReqTeachingID(0, mUnLockTeachingList);
+                ModuleManager.Instance.GetModule<TeachingModule>().ReqTeachingID(0, mUnLockTeachingList);
                 UIManager.ShowPage<PELROZO.UnlockTeachingUI>(null);
             }
             

@@ -246,7 +246,7 @@ namespace CommonFunc
         /// <param name="btnShowStr">btn显示文字</param>
         /// <param name="action">响应方法</param>
         /// <returns></returns>
-        public GameObject AddBtn(Transform btnParent, string btnName, string btnShowStr, UnityAction action, Func<string, bool> isCanPlaySound)
+        public GameObject AddBtn(Transform btnParent, string btnName, string btnShowStr, UnityAction action, Func<string, bool> isCanPlaySound = null)
         {
             return AddBtn(btnPrefabPath, btnParent, btnName, btnShowStr, action, isCanPlaySound);
         }
@@ -258,7 +258,7 @@ namespace CommonFunc
         /// <param name="btnShowStr">btn显示文字</param>
         /// <param name="action">响应方法</param>
         /// <returns></returns>
-        public GameObject AddBtn(string btnPrefabPath, Transform btnParent, string btnName, string btnShowStr, UnityAction action, Func<string, bool> isCanPlaySound)
+        public GameObject AddBtn(string btnPrefabPath, Transform btnParent, string btnName, string btnShowStr, UnityAction action, Func<string, bool> isCanPlaySound = null)
         {
             var btnPre = ResourcesManager.Instance.GetResource(btnPrefabPath, true, LoadCachType.Pool);
             if (btnPre != NULL.Instance && btnParent != NULL.Instance)

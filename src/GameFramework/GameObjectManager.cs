@@ -197,6 +197,42 @@ namespace GameFramework
         }
 
         /// <summary>
+        /// Reuses a pooled or parked object of that name before cloning the given prefab.
+        /// </summary>
+        public UnityEngine.GameObject InstantiatePrefab(string assetName, UnityEngine.Object prefab)
+        {
+            if (prefab == null || !(prefab is UnityEngine.GameObject))
+            {
+                GameDebug.Log("actor prefab is null");
+                return null;
+            }
+            assetName = assetName.ToLower();
+            if (mPools.ContainsKey(assetName) || (mDelayDelObj.ContainsKey(assetName) && mDelayDelObj[assetName].mGameObjects.Count > 0))
+            {
+                return InstantiatePrefab(assetName);
+            }
+            return UnityEngine.Object.Instantiate(prefab) as UnityEngine.GameObject;
+        }
+
+        public UnityEngine.GameObject InstantiatePrefabSync(string assetName)
+        {
+            return InstantiatePrefab(assetName);
+        }
+
+        /// <summary>
+        /// Parks the object under the given asset name, for InstantiatePrefab to reuse.
+        /// </summary>
+        public void ReleaseGameObject(string assetName, UnityEngine.GameObject obj)
+        {
+            if (obj == null)
+            {
+                return;
+            }
+            obj.name = assetName.ToLower();
+            ReleaseGameObject(obj, true);
+        }
+
+        /// <summary>
         /// Routing uses obj.name, so a renamed object misses its pool. Without a pool and with
         /// delay false, the object is destroyed at once.
         /// </summary>

@@ -1,6 +1,7 @@
 using System.Xml;
 using UnityEngine;
 using System.Collections.Generic;
+using PELROZO.LocalGame;
 namespace LocalGame
 {
 	/// <summary>

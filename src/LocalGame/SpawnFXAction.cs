@@ -1,4 +1,6 @@
 using UnityEngine;
+using PELROZO.LocalGame;
+using PELROZO;
 
 namespace LocalGame
 {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using PELROZO.LocalGame;
 namespace LocalGame {
     /// <summary>
     /// desc:瞬移技能 向前冲

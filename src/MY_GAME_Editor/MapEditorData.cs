@@ -35,6 +35,7 @@ namespace MY_GAME_Editor
         eFront,
         eMiddle,
         eBack,
+        eBlack,
     }
 
 }

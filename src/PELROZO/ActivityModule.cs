@@ -64,6 +64,8 @@ namespace PELROZO
             CommandManager.Register<Res_BuyCycPackCmd>(ResBuyCycPack);
             CommandManager.Register<Res_BuyMonthCardCmd>(ResBuyMonthCard);
             CommandManager.Register<Res_FailPackageCMD>(ResFailPackage);
+            CommandManager.Register<Res_OnlinePackInfoCmd>(ResOnlinePackInfo);
+            CommandManager.Register<Res_RecvOnlinePackCmd>(ResRecvOnlinePack);
             MessageController.Instance.AddNotification("REQ_REDPOINT", IsRedPoint, false);
         }
 
@@ -75,6 +77,8 @@ namespace PELROZO
             CommandManager.UnRegister(Res_BuyCycPackCmd.protoID);
             CommandManager.UnRegister(Res_BuyMonthCardCmd.protoID);
             CommandManager.UnRegister(Res_FailPackageCMD.protoID);
+            CommandManager.UnRegister(Res_OnlinePackInfoCmd.protoID);
+            CommandManager.UnRegister(Res_RecvOnlinePackCmd.protoID);
             MessageController.Instance.RemoveNotification("REQ_REDPOINT", IsRedPoint);
             // Collections are set to null after clearing, so any lookup after release throws;
             // ModifyActivityDicData is the only method that creates its dictionary again.
@@ -791,9 +795,39 @@ namespace PELROZO
             req.Send();
         }
 
+        //请求在线礼包信息
+        public void ReqOnlinePackInfo()
+        {
+            new Req_OnlinePackInfoCmd().Send();
+        }
+
+        //领取在线礼包
+        public void ReqRecvOnlinePack()
+        {
+            new Req_RecvOnlinePackCmd().Send();
+        }
+
         #endregion
 
         #region 响应
+
+        private void ResOnlinePackInfo(Command cmd)
+        {
+            var proto = cmd.data as Res_OnlinePackInfo;
+            if (proto != null && proto.Code == 0)
+            {
+                MessageController.Instance.SendNotification("ACTIVITY_ONLINE_PACK_INFO", this, proto);
+            }
+        }
+
+        private void ResRecvOnlinePack(Command cmd)
+        {
+            var proto = cmd.data as Res_RecvOnlinePack;
+            if (proto != null && proto.Code == 0)
+            {
+                MessageController.Instance.SendNotification("ACTIVITY_ONLINE_GET_INFO", this, proto);
+            }
+        }
 
         private void ResOpenActivityList(Command cmd)
         {

@@ -4,6 +4,7 @@ namespace PELROZO {
 	using UnityEngine.EventSystems;
 	using UnityEngine.UI;
 	using XLua;
+	using ProtoMessage;
 
 	[Hotfix]
 	public class ActivityUI : BaseUI {
@@ -211,7 +212,7 @@ namespace PELROZO {
 							giftUI.gameObject.SetActive (true);
 						}
 						ChangeObjLayer (giftUI.gameObject, normalLayer, giftUI.ScrollRect.gameObject);
-						NormalActivityData normalActivityData = activityModule.GetNormalActivityData (activityEnum);
+						YYActivity normalActivityData = activityModule.GetNormalActivityData (activityEnum);
 						giftUI.SetUIData (activityEnum, normalActivityData.PackInfos, ItemClickCallBack);
 					}
 					break;

@@ -38,7 +38,7 @@ namespace PELROZO
             NewBuffSystem.PassiveSkill passivebuff = mCreator.GetBulletBuff();
             if (passivebuff != null)
             {
-                passivebuff.PlayBuff((mController as PELROZO.BulletController).Target);
+                passivebuff.PlayBuff((mController as BulletController).Target);
             }
         }
     }

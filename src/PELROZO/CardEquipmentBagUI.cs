@@ -1,4 +1,3 @@
-using Logic;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -409,7 +408,7 @@ namespace PELROZO
             }
         }
 
-        private void ItemClickCallBack(ItemCell cell, XTable.ItemPrototype data, long itemID)
+        private void ItemClickCallBack(ItemCell cell, ItemPrototype data, long itemID)
         {
             Debug.Log("item click");
             if (data != null && cell != null)
@@ -436,7 +435,7 @@ namespace PELROZO
                     equipTipsPanel.Active(new EquipTipsPanel.Parma(data, goodItem, TipsOpenByUIType.CardReplace, null,true));
 
                     
-                    XTable.ItemPrototype prototype = XTable.PrototypeManager.GetInstance().GetPrototype<XTable.ItemPrototype>(mData.itemRestore.TemplateID);
+                    ItemPrototype prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mData.itemRestore.TemplateID);
                     equipTipsPanelRestore.Active(new EquipTipsPanel.Parma(prototype, mData.itemRestore, TipsOpenByUIType.CardReplaceRestore,null, true,mData.suit));
                     // Both canvases are rescaled because both panels were just activated.
                     mPanelCanvas.transform.localScale = equipTipsPanel.gameObject.activeSelf == true ? Vector3.one : Vector3.zero;

@@ -40,6 +40,7 @@ namespace PELROZO
 
         public string mBeHitAnimation = null;
         public int mBeHitaudioID = 0;
+        public int mBeHitEffectID = 0;
 
         public int mLength_ms;
         public int mDistance;

@@ -1,6 +1,5 @@
 using GameFramework;
 using ProtoMessage;
-using Table;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -124,17 +123,17 @@ namespace PELROZO
             {
                 if (btnObj.name == "ButtonEvents")
                 {
-                    ShowPageManager.Instance.SetPageIdForFunction(Table.EFunctionType.Active);
+                    ShowPageManager.Instance.SetPageIdForFunction(EFunctionType.Active);
                     Singleton<SceneManager>.Instance.EnterMainScene();
                 }
                 else if (btnObj.name == "ButtonLimited")
                 {
-                    ShowPageManager.Instance.SetPageIdForFunction(Table.EFunctionType.LimitActivity);
+                    ShowPageManager.Instance.SetPageIdForFunction(EFunctionType.LimitActivity);
                     Singleton<SceneManager>.Instance.EnterMainScene();
                 }
                 else if (btnObj.name == "ButtonCall")
                 {
-                    ShowPageManager.Instance.SetPageIdForFunction(Table.EFunctionType.CardDraw);
+                    ShowPageManager.Instance.SetPageIdForFunction(EFunctionType.CardDraw);
                     Singleton<SceneManager>.Instance.EnterMainScene();
                 }
             }

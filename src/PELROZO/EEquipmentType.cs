@@ -11,5 +11,7 @@ namespace PELROZO {
         /// </summary>
         COUNT,
         ALL = 5,
+        WEAPON = Weapon,
+        SHOES = Shoe,
     }
 }

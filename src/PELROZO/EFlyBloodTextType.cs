@@ -9,6 +9,7 @@ namespace PELROZO {
         special = 3,    // 特殊
         dodge = 4,      // 闪避
         runAway = 5,    // 逃跑
+        Normal = commonly,
 
         /// <summary>
         /// COUNT is set explicitly to 6, so adding a type means raising it by hand.

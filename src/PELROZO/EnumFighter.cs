@@ -37,6 +37,7 @@ namespace PELROZO
         Reward = 5,                     //奖励
         Synthesis = 6,                  //合成
         Shop = 7,                        //商城
+        BagUI = Bag,
     }
 
     //开宝箱类型
@@ -47,6 +48,7 @@ namespace PELROZO
         TreasureMap = 2,        //藏宝图宝箱
         CardResolve = 3,        //卡牌分解摸宝箱 普通的
         SevenTargetIntegral=4,        //七日目标积分宝箱
+        Riddle = 5,        //猜谜奖励
     }
 
     public enum EFunctionType
@@ -158,6 +160,7 @@ namespace PELROZO
         /// Boss is 5, and values 1 to 4 have no member.
         /// </summary>
         Boss = 5,
+        SpecialCheckpoint = Boss,
     }
 
     /// <summary>

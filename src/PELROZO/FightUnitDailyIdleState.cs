@@ -38,7 +38,7 @@ namespace PELROZO
                 return;
             }
             mUnit = unit;
-            if (mUnit is PELROZO.FightUnit)
+            if (mUnit is FightUnit)
             {
                 mFightUnit = mUnit as FightUnit;
             }
@@ -56,7 +56,7 @@ namespace PELROZO
         public override void Enter()
         {
             //播放跑动
-            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(Spine.AnimationType.RUN)], true);
+            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(SpineAnimationType.walk)], true);
         }
 
         public override void Update(float deltaTime)

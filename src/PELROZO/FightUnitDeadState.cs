@@ -34,7 +34,7 @@ namespace PELROZO
                 return;
             }
             mUnit = unit;
-            if (mUnit is PELROZO.FightUnit)
+            if (mUnit is FightUnit)
             {
                 mFightUnit = mUnit as FightUnit;
             }

@@ -47,7 +47,7 @@ namespace PELROZO
                 return;
             }
             mUnit = unit;
-            if(mUnit is PELROZO.FightUnit)
+            if(mUnit is FightUnit)
             {
                 mFightUnit = mUnit as FightUnit;
             }
@@ -70,7 +70,7 @@ namespace PELROZO
 
         public override void Enter()
         {
-            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)Spine.AnimationType.RUN], true);
+            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)SpineAnimationType.walk], true);
 
             mFightUnit.AttackLockTarget = null;
             mStartY = mFightUnit.GetInitPosition().y;

@@ -32,7 +32,7 @@ namespace PELROZO
                 return;
             }
             mUnit = unit;
-            if (mUnit is PELROZO.FightUnit)
+            if (mUnit is FightUnit)
             {
                 mFightUnit = mUnit as FightUnit;
             }
@@ -49,7 +49,7 @@ namespace PELROZO
 
         public override void Enter()
         {
-            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(Spine.AnimationType.RUN)], true);
+            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(SpineAnimationType.walk)], true);
             mFightUnit.AttackLockTarget = null;
             // FlipX(false) faces the model left, the same facing the idle patrol uses on its
             // leftward leg.

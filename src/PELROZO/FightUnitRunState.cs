@@ -32,7 +32,7 @@ namespace PELROZO
                 return;
             }
             mUnit = unit;
-            if (mUnit is PELROZO.FightUnit)
+            if (mUnit is FightUnit)
             {
                 mFightUnit = mUnit as FightUnit;
             }
@@ -49,7 +49,7 @@ namespace PELROZO
 
         public override void Enter()
         {
-            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(Spine.AnimationType.RUN)], true);
+            mUnit.Play(SpineUnitModel.SpineAnimationName[(int)(SpineAnimationType.walk)], true);
             // Clears the locked target so none carries over from a previous attack or knockback.
             mFightUnit.AttackLockTarget = null;
         }

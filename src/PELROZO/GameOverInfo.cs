@@ -3,7 +3,6 @@ using CodeStage.AntiCheat.ObscuredTypes;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using ProtoMessage;
-using XUPorterJSON;
 
 namespace PELROZO
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using ProtoMessage;
-using XUPorterJSON;
 using Google.Protobuf.Collections;
 using DG.Tweening;
 using System.Linq;
@@ -21,7 +20,7 @@ namespace PELROZO
         //道具类分类表     大类 ：小类 的类型映射表
         private Dictionary<EItemTypeID, List<int>> mItemSortResult = new Dictionary<EItemTypeID, List<int>>();
         //可叠加道具表
-        private Dictionary<int, GoodsItem> mQuickSelectItemDic = new Dictionary<int, GoodsItem>();
+        public Dictionary<int, GoodsItem> mQuickSelectItemDic = new Dictionary<int, GoodsItem>();
         //不可叠加道具表
         private Dictionary<long, GoodsItem> mNotPileItemDic = new Dictionary<long, GoodsItem>();
 
@@ -422,6 +421,14 @@ namespace PELROZO
             }
 
             return 0;
+        }
+
+        public static bool CheckMoneyEnoughAndAlert(EItemMoneyType moneyId, long needMoney)
+        {
+            // When the money is short, a tip naming the currency is shown and false is returned.
+            if (GetMoney(moneyId) >= needMoney) return true;
+            Singleton<UIManager>.Instance.ShowTextTip(string.Format(Utilities.GetLanguage("general_032"), Item.GetName((int)moneyId)));
+            return false;
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ namespace PELROZO
         /// None and Visitor are negative, so default(LoginType) is Platform, not None.
         /// </summary>
         None = -2,
+        PASSPORT = None,
         Visitor = -1,
         Platform = 0,
         Google=1,

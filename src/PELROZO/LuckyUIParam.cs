@@ -13,7 +13,7 @@ namespace PELROZO
         public object mParam;
         public Action mCloseCallBack;
 
-        public LuckyUIParam(LuckyUI.EType type, int num, object param, Action closeCallback)
+        public LuckyUIParam(LuckyUI.EType type, int num, object param, Action closeCallback = null)
         {
             mType = type;
             mNum = num;

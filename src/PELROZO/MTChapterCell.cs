@@ -120,7 +120,7 @@ namespace PELROZO
             UIManager.ClosePage<MTChapterUI>();
             PlayerSelf.Instance.mCurrentChapter = prototype.mPid;
             MessageController.Instance.SendNotification("CHANGE_TRANSCRIPT_POINT_SHOW", this, true);
-            MessageController.Instance.SendNotification(PELROZO.NewMainSceneUI.FUNCTIONUNLOCK_CHANGE, false, null);
+            MessageController.Instance.SendNotification(NewMainSceneUI.FUNCTIONUNLOCK_CHANGE, false, null);
         }
     }
 }

@@ -155,7 +155,7 @@ namespace PELROZO
                 mItem.Id = data.mPid;
                 // Equipment and other items use different tip panels. Each panel is created on
                 // first use and reused afterwards.
-                if (data.mType == ProtoTable.ItemTable.eType.EQUIP)
+                if (data.mType == (int)EItemTypeID.Equip)
                 {
                     if (equipInfoPanel == null)
                         equipInfoPanel = new EquipTipsPanel(mTransform);

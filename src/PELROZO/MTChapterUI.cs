@@ -1,6 +1,5 @@
 using GameFramework;
 using ProtoMessage;
-using ProtoTable;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,5 +1,4 @@
 using GameFramework;
-using ProtoTable;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;

@@ -146,6 +146,7 @@ namespace PELROZO
                     this.callback = param.Callback;
                     this.InitByRiddle(param.ItemList);
                     break;
+                case ERewardUIType.Riddle:
                 case ERewardUIType.SevenTargetIntegral:
                     this.titleText.text = Utilities.GetLanguage("zhuxianfuben_052");
                     this.InitByRiddle(param.ItemList);

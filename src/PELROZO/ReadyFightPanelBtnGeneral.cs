@@ -4,7 +4,6 @@ namespace PELROZO
     using UnityEngine;
     using UnityEngine.UI;
     using UnityEngine.Events;
-    using Core;
     using ProtoMessage;
     using System;
     using DG.Tweening;

@@ -5,7 +5,7 @@ namespace PELROZO
     using UnityEngine.UI;
     using UnityEngine.Events;
     using DG.Tweening;
-    using Core;
+    using GameFramework;
     using System.Collections.Generic;
     using ProtoMessage;
     using System;
@@ -93,7 +93,7 @@ namespace PELROZO
             // Ladder summon battles share the ZeroBattle formation, same mapping as the change
             // button.
             if (PlayerSelf.Instance.mFormationInfo.TryGetValue(
-                mParam.mBattleType == BattleTypeEnum.TiantiPvpCall ? BattleTypeEnum.ZeroBattle : mParam.mBattleType,
+                (FormationTypeEnum)(mParam.mBattleType == BattleTypeEnum.TiantiPvpCall ? BattleTypeEnum.ZeroBattle : mParam.mBattleType),
                 out formation))
             {
                 // The first three formation entries are assumed to be the main slots; a shorter
@@ -255,7 +255,7 @@ namespace PELROZO
             {
                 unlockUIPro = PrototypeManager.GetInstance().GetPrototype<UnlockUIPrototype>(list[i].mPid);
                 if (unlockUIPro.ui != null && (unlockUIPro.ui == "AssistFighting" &&
-                                               mUnlockModule.IsUIOrToggleOpenAndNotForbid(unlockUIPro.ui, out errMsg)))
+                                               mUnlockModule.IsUIOrToggleOpenAndNotForbid(unlockUIPro.ui, ref errMsg)))
                 {
                     return true;
                 }

@@ -3,7 +3,6 @@ namespace PELROZO
     using UEObject = UnityEngine.Object;
     using UnityEngine;
     using UnityEngine.UI;
-    using Core;
     using ProtoMessage;
     using System;
 

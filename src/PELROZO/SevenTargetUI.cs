@@ -2,9 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using ProtoBuf;
 using DG.Tweening;
-using UnityEngine.Red;
 using ProtoMessage;
 using GameFramework;
 

@@ -201,7 +201,7 @@ namespace PELROZO
         /// <param name="callType">召唤类型</param>
         /// <param name="callTimes">召唤次数</param>
         /// <param name="itemId">使用物品ID</param>
-        public void ReqCallHeroMessage(int callType, int callTimes, int itemId)
+        public void ReqCallHeroMessage(int callType, int callTimes, int itemId = 0)
         {
             // Summon and conversion requests open no connecting overlay, so their handlers close
             // none.

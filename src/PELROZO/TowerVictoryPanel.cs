@@ -1,7 +1,5 @@
 using GameFramework;
 using System.Collections.Generic;
-using cfg;
-using ProtoBuf;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;

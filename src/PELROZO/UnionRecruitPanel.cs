@@ -43,7 +43,7 @@ namespace PELROZO
 
         private void OnClickSendBtn()
         {
-            FullFactionInfo currentUnionInfo = unionModule.CurrentFullUnionInfo;
+            FactionInfo currentUnionInfo = unionModule.CurrentFullUnionInfo;
             // Position 0 is the rank barred from recruiting, the same test the room UI uses for
             // its masks. Such members get a tip and nothing is posted.
             if (currentUnionInfo.MyFactionInfo.Position == 0)

@@ -76,32 +76,6 @@ namespace ProtoMessage {
 
     }
     #region Messages
-    /// <summary>
-    ///Enum
-    /// </summary>
-    public enum DailyTypeEnum {
-        /// <summary>
-        /// The numbers are the wire values shared with the server, so renumbering breaks
-        /// compatibility. Zero is the proto3 default, so an unset or unknown field reads as
-        /// Gold_Dungeon.
-        /// </summary>
-        [pbr::OriginalName("GOLD_DUNGEON")] Gold_Dungeon = 0,
-        [pbr::OriginalName("GROW_DUNGEON")] Grow_Dungeon = 1,
-        [pbr::OriginalName("HERO_DUNGEON")] Hero_Dungeon = 2,
-    }
-    /// <summary>
-    /// This is a separate list from DailyTypeEnum. Both use 0 to 2, so a value from one must not be
-    /// cast to the other.
-    /// </summary>
-    public enum NewDailyTypeEnum {
-        /// <summary>
-        /// OriginalName keeps the .proto spelling for JSON and reflection, while the C# name may
-        /// differ.
-        /// </summary>
-        [pbr::OriginalName("GOLD")] Gold = 0,
-        [pbr::OriginalName("ENERGY")] Energy = 1,
-        [pbr::OriginalName("EQUIP")] Equip = 2,
-    }
 
     #endregion
 }

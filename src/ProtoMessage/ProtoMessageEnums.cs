@@ -15,6 +15,7 @@ namespace ProtoMessage
     public enum AssistType
     {
         [OriginalName("QUICKEN_WHOLE")] QuickenWhole = 0,
+        [OriginalName("SAT_ASSIST_OWN", PreferredAlias = false)] SatAssistOwn = 0,
         [OriginalName("QUICKEN_IS_PROFIT")] QuickenIsProfit = 1,
         [OriginalName("ONCE")] Once = 2,
     }
@@ -36,6 +37,11 @@ namespace ProtoMessage
     public enum BattleTypeEnum
     {
         [OriginalName("DUNGEON")] Dungeon = 0,
+        [OriginalName("COMMON", PreferredAlias = false)] Common = 0,
+        [OriginalName("CAMPAIGN_NORMAL", PreferredAlias = false)] CampaignNormal = 0,
+        [OriginalName("HANGUP", PreferredAlias = false)] Hangup = 0,
+        [OriginalName("FUBEN_AUTO", PreferredAlias = false)] FubenAuto = 0,
+        [OriginalName("ZERO_BATTLE", PreferredAlias = false)] ZeroBattle = 0,
         [OriginalName("PVP")] Pvp = 1,
         [OriginalName("TOWER")] Tower = 2,
         [OriginalName("DAILY_GOLD")] DailyGold = 3,
@@ -47,6 +53,7 @@ namespace ProtoMessage
         [OriginalName("TIANTI_PVP")] TiantiPvp = 9,
         [OriginalName("FACTION_BOSS")] FactionBoss = 11,
         [OriginalName("TEST")] Test = 12,
+        [OriginalName("NONE")] None = -1,
     }
 
     public enum CycPackTypeEnum
@@ -128,6 +135,7 @@ namespace ProtoMessage
         /// EmptyMachine is 0, so an omitted status arrives as empty.
         /// </summary>
         [OriginalName("EMPTY_MACHINE")] EmptyMachine = 0,
+        [OriginalName("EMPTY_MACHINE", PreferredAlias = false)] EMPTY_MACHINE = 0,
         [OriginalName("IS_MACHINING")] IsMachining = 1,
         [OriginalName("RECEIVE_MACHINE")] ReceiveMachine = 2,
     }

@@ -7,60 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ProtoMessage {
 
-  /// <summary>Holder for reflection information generated from YYActivity.proto</summary>
-  public static partial class YYActivityReflection {
-
-    #region Descriptor
-    /// <summary>File descriptor for YYActivity.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    /// <summary>
-    /// Built once, on first use of this class, from the serialized file description below.
-    /// </summary>
-    static YYActivityReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "Cg9ZWUFjdGl2aXR5LnByb3RvEgxQcm90b01lc3NhZ2UaEEl0ZW1zLnByb3Rv",
-            "IvwHCgpZWUFjdGl2aXR5EgsKA3BpZBgBIAEoBRISCgpzdGFydF90aW1lGAIg",
-            "ASgDEhAKCGVuZF90aW1lGAMgASgDEhAKCG9wZW5fdHlwZRgEIAEoBRIRCglv",
-            "cGVuX2xldmVsGAUgASgFEhUKDWFjdGl2aXR5X3R5cGUYBiABKAUSKAoKcGFj",
-            "a19pbmZvcxgHIAMoCzIULlByb3RvTWVzc2FnZS5QYWNrSW5mbxIuCgtzaWdu",
-            "X2luZm9zGAggASgLMhkuUHJvdG9NZXNzYWdlLlJlc19TaWduVmlldxIwCgxz",
-            "ZXZlbl9kYXlzGAkgASgLMhouUHJvdG9NZXNzYWdlLlJlc183RGF5c0luZm8S",
-            "WwofU2VuaW9yX1N1bW1vbkNhcmRfQ3JlZGl0X0FjdGl2aXR5GAogAygLMjIu",
-            "UHJvdG9NZXNzYWdlLlNlbmlvclN1bW1vbkNhcmRDcmVkaXRBY3Rpdml0eRJB",
-            "ChRTdW1tb25fQ2FyZF9HaWZ0X0FjdGl2aXR5GAsgAygLMiMuUHJvdG9NZXNz",
-            "YWdlLlN1bW1vbkNhcmRHaWZ0QWN0aXZpdHkSEwoLdG90YWxfY3JlZGl0GAwg",
-            "ASgFEjAKDG1vbnRoX2NhcmRfaW5mbxgNIAEoCzIaLlByb3RvTWVzc2FnZS5N",
-            "b250aENhcmRJbmZvEj8KFUZpcnN0X0NoYXJnZV9OZXdfU3RhdGUYDiABKA4y",
-            "IC5Qcm90b01lc3NhZ2UuUGFja1N0YXRlRW51bRI4ChFPbmxpbmVfUGFja19J",
-            "bmZvXzMYDyABKAsyHS5Qcm90b01lc3NhZ2UuT25saW5lUGFja0luZm8STwon",
-            "U2V2ZW5fRGF5X1RhcmdldHNfVHJlYXN1cmVfSW5mb3JtYXRpb24YECABKAsy",
-            "Ji5Qcm90b01lc3NhZ2UuU2V2ZW5EYXlUYXJnZXRzVHJlYXN1cmVJbmZvEkEK",
-            "FkFjY3VtdWxhdGVfUmVjaGFyZ2VfSW5mbxgRIAEoCzIhLlByb3RvTWVzc2Fn",
-            "ZS5BY2N1bXVsYXRlUmVjaGFyZ2VJbmZvEjcKEUludmVzdG1lbnRfUGxhbl9J",
-            "bmZvGBIgASgLMhwuUHJvdG9NZXNzYWdlLkludmVzdG1lbnRQbGFuSW5mbxI5",
-            "ChZpdGVtX2V4Y2hhZ2VfYWN0aXZlX2luZm8YEyABKAsyGS5Qcm90b01lc3Nh",
-            "Z2UuSXRlbUV4Y2hhZ2VJbmZvIq4BChBJdGVtRXhjaGFnZUluZm8SZAoUaXRl",
-            "bVJlbWFpbkNvdW50cxgBIAMoCzJGLlByb3RvTWVzc2FnZS5JdGVtRXhjaGFn",
-            "ZUluZm8uSXRlbVJlbWFpbkNvdW50c0VudHJ5GjkKF0l0ZW1SZW1haW5Db3Vu",
-            "dHNFbnRyeRILCgNrZXkYASABKAUSDQoFdmFsdWUYAiABKAU6AjgBYgZwcm90",
-            "bzM="));
-      // Dependencies are passed in import order. The property name list must match the declared
-      // fields one to one and in the same order.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::ProtoMessage.ItemsReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::ProtoMessage.YYActivity), global::ProtoMessage.YYActivity.Parser, new[]{ "Pid", "StartTime", "EndTime", "OpenType", "OpenLevel", "ActivityType", "PackInfos", "SignInfos", "SevenDaysInfos", "SeniorSummonCardCreditActivity", "SummonCardGiftActivity", "TotalCredit", "MonthCardInfo", "FirstChargeState", "OnlinePackInfo", "SevenDayTargetsTreasureInfo", "AccumulateRechargeInfo", "InvestmentPlanInfo", "ItemExchageInfo" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::ProtoMessage.ItemExchageInfo), global::ProtoMessage.ItemExchageInfo.Parser, new[]{ "ItemRemainCounts" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
-          }));
-    }
-    #endregion
-
-  }
   #region Messages
   public sealed partial class YYActivity : pb::IMessage<YYActivity> {
     /// <summary>

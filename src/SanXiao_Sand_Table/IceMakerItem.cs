@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
+using GameFramework;
 
 namespace SanXiao_Sand_Table
 {

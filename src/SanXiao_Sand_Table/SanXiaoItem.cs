@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 using DG.Tweening;
 using Spine.Unity;
+using PELROZO.SanXiao_Sand_Table;
+using GameFramework;
 namespace SanXiao_Sand_Table
 {
 /// <summary>
@@ -286,7 +288,7 @@ public class SanXiaoItem : BaseSanXiaoObject
         
     }
 
-    protected void ToDoOver(int priorityIndex)
+    protected void ToDoOver(int priorityIndex = 0)
     {        
         SanXiaoMoveHelper.GetInstance().Type2ItemDoOnceOver(mItemData.mPriorityLevelList[priorityIndex], this);
 

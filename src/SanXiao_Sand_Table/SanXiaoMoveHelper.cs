@@ -3,6 +3,7 @@ using ProtoMessage;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using System;
+using GameFramework;
 
 
 namespace SanXiao_Sand_Table
@@ -403,7 +404,7 @@ namespace SanXiao_Sand_Table
 			}
 		}
 
-		public void RemoveMovingObj (BaseSanXiaoObject obj, bool isWaitCheckBoom)
+		public void RemoveMovingObj (BaseSanXiaoObject obj, bool isWaitCheckBoom = true)
 		{
 			if (mMovingList.Contains (obj)) {
 				mMovingList.Remove (obj);
@@ -878,7 +879,7 @@ namespace SanXiao_Sand_Table
 
 			obj.name = path;
 			FormationModules mHeroFormation = ModuleManager.Instance.GetModule<FormationModules> ();
-            int pid = mHeroFormation.GetCardUpgradePidByCareer((FormationTypeEnum)(mSanXiaoPanel.mBattleInfo.BattleType), career);
+            int pid = mHeroFormation.GetCardUpgradePidByCareer(mSanXiaoPanel.mBattleInfo.BattleType, career);
 			SanXiaoCard cardItem = Utilities.GetComponent<SanXiaoCard> (obj);
 			cardItem.Init (index, pid, level);
 			AddSanXiaoObject (index, cardItem);

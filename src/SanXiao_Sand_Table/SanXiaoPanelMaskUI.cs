@@ -1,4 +1,3 @@
-using Game.Event;
 using ProtoMessage;
 using UnityEngine;
 using UnityEngine.UI;

@@ -496,7 +496,7 @@ namespace SanXiao_Sand_Table
         private void InitHelperItem()
         {
             FormationModules module = ModuleManager.Instance.GetModule<FormationModules>();
-            if (!module.HasAssistantCard((FormationTypeEnum)(mBattleInfo.BattleType)))
+            if (!module.HasAssistantCard(mBattleInfo.BattleType))
             {
                 GameDebug.Log("没有助阵");
                 mHelpGrid.transform.localScale = Vector3.zero;
@@ -516,7 +516,7 @@ namespace SanXiao_Sand_Table
                 // UpdateHelperCellPowerHandler uses the same mapping, so the dictionary keys
                 // match.
                 ECareerTypeID career = (ECareerTypeID)((int)ECareerTypeID.ecrIndexOfAssistCard + pointer.Position);
-                int upgradeID = module.GetCardUpgradePidByCareer((FormationTypeEnum)(mBattleInfo.BattleType), career);
+                int upgradeID = module.GetCardUpgradePidByCareer(mBattleInfo.BattleType, career);
                 // An entry with no upgrade id is skipped, so mHelperItemList can hold fewer items
                 // than AssistPointer.
                 if (upgradeID == 0)

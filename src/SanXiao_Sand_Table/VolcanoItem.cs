@@ -2,6 +2,7 @@ using DG.Tweening;
 using ProtoMessage;
 using System.Collections.Generic;
 using UnityEngine;
+using GameFramework;
 
 namespace SanXiao_Sand_Table
 {

@@ -24,5 +24,7 @@ namespace PELROZO.LocalGame{
 
         LightningAction       = 13,      // 魔兵的闪电链
         BezierArrowAction     = 14,      // 贝塞尔曲线弹道
+        AfterImageAction      = 15,
+        SpawnFXAction         = 16,
     }
 }

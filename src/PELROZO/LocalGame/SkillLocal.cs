@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml;
 using XLua;
-using Utilities = PELROZO.Utilities;
 
 namespace PELROZO.LocalGame
 {

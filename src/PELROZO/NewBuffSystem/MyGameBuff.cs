@@ -53,7 +53,7 @@ namespace PELROZO.NewBuffSystem
         /// </summary>
         /// <param name="creator">buff挂载单位</param>
         /// <param name="buffConfig">buff配置</param>
-        public void Load(FightUnit creator, FightUnit holder, BuffConfigPrototype buffConfig, Dictionary<EnumBuffTriggerCondition,BaseBuffTriggerCondition> triggerDic)
+        public void Load(FightUnit creator, FightUnit holder, BuffConfigPrototype buffConfig, Dictionary<EnumBuffTriggerCondition,BaseBuffTriggerCondition> triggerDic = null)
         {
             // A loaded buff does nothing in OnUpdate until PlayBuff is called.
             mIsPlay = false;

@@ -1,5 +1,4 @@
 using System.Collections;
-using SRF;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;

@@ -1,0 +1,160 @@
+// Stand-in for the game's socket server: frames are read as the client's Service/CommandManager write
+// them (int32 body length, uint16 proto id, int64 role id, protobuf body) and answered as the client
+// reads them (int32 body length, uint16 proto id, protobuf body). The login sequence and the heartbeat
+// are answered from the stand-in's state; any other request gets the reply the client registers for
+// its proto id, with the fields of the same name copied over from the request.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using Google.Protobuf;
+using ProtoMessage;
+
+namespace GameServer
+{
+    public sealed class GameSocket
+    {
+        private static readonly Dictionary<int, Type> sRequests = Commands(typeof(RequestCommand));
+        private static readonly Dictionary<int, Type> sReplies = Commands(typeof(DataProcessCommand));
+        private readonly State mState;
+        private readonly TcpClient mClient;
+        private readonly NetworkStream mStream;
+        private Account mAccount;
+
+        public GameSocket(State state, TcpClient client)
+        {
+            mState = state;
+            mClient = client;
+            mStream = client.GetStream();
+        }
+
+        /// <summary>The proto id of each command class, from its public static protoID field.</summary>
+        private static Dictionary<int, Type> Commands(Type baseType)
+        {
+            Dictionary<int, Type> map = new Dictionary<int, Type>();
+            foreach (Type t in baseType.Assembly.GetTypes().Where(t => t.IsSubclassOf(baseType) && !t.IsAbstract))
+            {
+                FieldInfo f = t.GetField("protoID", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+                if (f != null && !map.ContainsKey((int)f.GetValue(null))) map[(int)f.GetValue(null)] = t;
+            }
+            return map;
+        }
+
+        public void Run()
+        {
+            try
+            {
+                byte[] header = new byte[14];
+                while (ReadFull(header, 14))
+                {
+                    int length = BitConverter.ToInt32(header, 0);
+                    ushort id = BitConverter.ToUInt16(header, 4);
+                    byte[] body = new byte[length];
+                    if (!ReadFull(body, length)) break;
+                    lock (mState) Answer(id, body);
+                }
+            }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+            mClient.Close();
+        }
+
+        private bool ReadFull(byte[] buffer, int count)
+        {
+            int read = 0;
+            while (read < count)
+            {
+                int n = mStream.Read(buffer, read, count - read);
+                if (n <= 0) return false;
+                read += n;
+            }
+            return true;
+        }
+
+        public void Send(int id, IMessage message)
+        {
+            byte[] body = message == null ? new byte[0] : message.ToByteArray();
+            byte[] frame = new byte[6 + body.Length];
+            BitConverter.GetBytes(body.Length).CopyTo(frame, 0);
+            BitConverter.GetBytes((ushort)id).CopyTo(frame, 4);
+            body.CopyTo(frame, 6);
+            mStream.Write(frame, 0, frame.Length);
+        }
+
+        private static T Parse<T>(byte[] body) where T : IMessage<T>, new()
+        {
+            T message = new T();
+            message.MergeFrom(body);
+            return message;
+        }
+
+        private void Answer(ushort id, byte[] body)
+        {
+            if (id == Req_CS_AccountInfoCmd.protoID) AccountInfo(Parse<Req_CS_AccountInfoMessage>(body));
+            else if (id == Req_CG_CreateRoleCmd.protoID) CreateRole(Parse<Req_CG_CreateRoleMessage>(body));
+            else if (id == Req_CS_LoginCmd.protoID) Login(Parse<Req_CS_LoginMessage>(body));
+            else if (id == Req_CS_HeartBeatCmd.protoID) Send(Res_CS_HeartBeatCmd.protoID, new Res_CS_HeartBeat { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+            else if (id == ProtocolKey.LOGIN_CONNECT_SUCCESS_CS) { }
+            else Generic(id, body);
+        }
+
+        private void AccountInfo(Req_CS_AccountInfoMessage req)
+        {
+            mAccount = mState.FindAccountById(req.PlatformID);
+            Res_SC_AccountInfoMessage res = new Res_SC_AccountInfoMessage { Code = mAccount == null ? 1 : 0, PlatformID = req.PlatformID, ServerID = req.ServerID, UserID = req.PlatformID };
+            if (mAccount != null && mAccount.Role != null)
+            {
+                res.LastLoginRoleID = mAccount.Role.RoleId;
+                res.RoleInfoList.Add(new RoleInfo { RoleID = mAccount.Role.RoleId });
+            }
+            Send(Res_CS_AccountInfoCmd.protoID, res);
+        }
+
+        private void CreateRole(Req_CG_CreateRoleMessage req)
+        {
+            if (mAccount == null) return;
+            Role role = mState.CreateRole(mAccount, req.Name, req.Pid);
+            Send(Res_CG_CreateRoleCmd.protoID, new Res_SC_CreateRoleMessage { RoleID = role.RoleId });
+        }
+
+        private void Login(Req_CS_LoginMessage req)
+        {
+            if (mAccount == null || mAccount.Role == null || mAccount.Role.RoleId != req.RoleID) return;
+            Role r = mAccount.Role;
+            Res_SC_LoginMessage res = new Res_SC_LoginMessage
+            {
+                RoleId = r.RoleId, Name = r.Name ?? "", Level = r.Level, UserID = req.UserID, ServerID = req.ServerID, Exp = r.Exp,
+                VipLevel = r.VipLevel, LandTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), CreateTime = r.CreateTime,
+                SessionID = 1, MaxCardBag = r.MaxCardBag, HeadId = r.HeadId, IsLoginMsg = true,
+            };
+            res.CardIds.AddRange(r.Cards);
+            foreach (KeyValuePair<int, long> item in r.Items) res.GoodItems.Add(new GoodsItem { TemplateID = item.Key, Amount = (int)item.Value });
+            Send(Res_CS_LoginCmd.protoID, res);
+        }
+
+        /// <summary>Answers with the reply registered for this id; fields named as the request's are copied over.</summary>
+        private void Generic(ushort id, byte[] body)
+        {
+            if (!sReplies.TryGetValue(id, out Type replyType)) return;
+            DataProcessCommand reply = (DataProcessCommand)Activator.CreateInstance(replyType);
+            reply.Parser(new byte[0]);
+            if (reply.data == null) return;
+            if (sRequests.TryGetValue(id, out Type requestType))
+            {
+                RequestCommand request = (RequestCommand)Activator.CreateInstance(requestType);
+                if (request.data != null)
+                {
+                    request.data.MergeFrom(body);
+                    foreach (PropertyInfo p in request.data.GetType().GetProperties())
+                    {
+                        PropertyInfo q = reply.data.GetType().GetProperty(p.Name);
+                        if (q != null && q.CanWrite && q.PropertyType == p.PropertyType && p.Name != "Descriptor") q.SetValue(reply.data, p.GetValue(request.data));
+                    }
+                }
+            }
+            Send(id, reply.data);
+        }
+    }
+}

@@ -1,0 +1,238 @@
+// Stand-in for the Unity engine (UI): the device - a text view of the UI tree and taps/typing on it, driven by command lines.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+namespace UnityEngine
+{
+    public static class Device
+    {
+        // Components as they are: no placeholder growth (GetComponent<T> would add a missing T to a placeholder).
+        static T Find<T>(GameObject go) where T : class
+        {
+            foreach (var c in go.GetComponents<Component>()) { var t = c as T; if (t != null && c != null) return t; }
+            return null;
+        }
+
+        static string PathOf(Transform t)
+        {
+            var parts = new List<string>();
+            for (; t != null; t = t.parent) parts.Add(t.name);
+            parts.Reverse();
+            return string.Join("/", parts);
+        }
+
+        static void Walk(Transform t, List<Transform> into)
+        {
+            if (t == null || !t.gameObject.activeSelf) return;
+            into.Add(t);
+            for (int i = 0; i < t.childCount; i++) Walk(t.GetChild(i), into);
+        }
+
+        static List<Transform> All()
+        {
+            var list = new List<Transform>();
+            foreach (var r in Host.Roots.ToList()) if (r != null) Walk(r.transform, list);
+            return list;
+        }
+
+        // Objects whose '/' path ends with the given parts; a leading '/' asks for the whole path from a root.
+        static List<Transform> Match(string path)
+        {
+            path = path.Trim();
+            bool rooted = path.StartsWith("/");
+            var want = path.Trim('/').Split('/');
+            var found = new List<Transform>();
+            foreach (var t in All())
+            {
+                var names = new List<string>();
+                for (var p = t; p != null; p = p.parent) names.Add(p.name);
+                if (names.Count < want.Length || (rooted && names.Count != want.Length)) continue;
+                bool ok = true;
+                for (int i = 0; i < want.Length && ok; i++) ok = names[i] == want[want.Length - 1 - i];
+                if (ok) found.Add(t);
+            }
+            return found;
+        }
+
+        static GameObject Resolve(string path, out string error)
+        {
+            error = null;
+            var m = string.IsNullOrWhiteSpace(path) ? new List<Transform>() : Match(path);
+            if (m.Count == 1) return m[0].gameObject;
+            error = m.Count == 0 ? "not found: " + path : "ambiguous: " + path + Environment.NewLine + string.Join(Environment.NewLine, m.Select(t => "  " + PathOf(t)));
+            return null;
+        }
+
+        static string Quote(string s) { return "\"" + (s ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "").Replace("\n", "\\n") + "\""; }
+
+        static string Line(Transform t)
+        {
+            var go = t.gameObject;
+            var sb = new StringBuilder(PathOf(t));
+            var input = Find<InputField>(go);
+            var text = Find<Text>(go);
+            if (input != null) sb.Append(' ').Append(Quote(input.text));
+            else if (text != null && text.isActiveAndEnabled) sb.Append(' ').Append(Quote(text.text));
+            var sel = Find<Selectable>(go);
+            if (sel is Button) sb.Append(" [button]");
+            else if (sel is Toggle) sb.Append(((Toggle)sel).isOn ? " [toggle on]" : " [toggle off]");
+            else if (sel is InputField) sb.Append(" [input]");
+            else if (Find<IPointerClickHandler>(go) != null || Find<IPointerDownHandler>(go) != null) sb.Append(" [click]");
+            if (sel != null && sel.isActiveAndEnabled && !sel.IsInteractable()) sb.Append(" [disabled]");
+            return sb.ToString();
+        }
+
+        static bool HasCanvas(Transform t)
+        {
+            if (Find<Canvas>(t.gameObject) != null) return true;
+            for (int i = 0; i < t.childCount; i++) if (HasCanvas(t.GetChild(i))) return true;
+            return false;
+        }
+
+        /// <summary>The active objects under the canvas roots (all roots when none has a Canvas), or under PATH, one a line; null when PATH is not found.</summary>
+        public static string Tree(string path = null)
+        {
+            var list = new List<Transform>();
+            if (string.IsNullOrWhiteSpace(path))
+            {
+                var roots = Host.Roots.Where(r => r != null && r.activeSelf).ToList();
+                var canvasRoots = roots.Where(r => HasCanvas(r.transform)).ToList();
+                foreach (var r in canvasRoots.Count > 0 ? canvasRoots : roots) Walk(r.transform, list);
+            }
+            else
+            {
+                string error;
+                var go = Resolve(path, out error);
+                if (go == null) return null;
+                Walk(go.transform, list);
+            }
+            var sb = new StringBuilder();
+            foreach (var t in list) sb.Append(Line(t)).Append('\n');
+            return sb.ToString();
+        }
+
+        /// <summary>A tap on the object, as the input module delivers one: enter, down, up, click (when down and up meet the same object), exit; each goes to the nearest handler up the hierarchy.</summary>
+        public static bool Click(string path)
+        {
+            string error;
+            var go = Resolve(path, out error);
+            if (go == null) return false;
+            Tap(go);
+            return true;
+        }
+
+        static void Tap(GameObject go)
+        {
+            var es = EventSystem.current;
+            var pos = RectTransformUtility.WorldToScreenPoint(null, go.transform.position);
+            var ped = new PointerEventData(es) { position = pos, pressPosition = pos, button = PointerEventData.InputButton.Left, clickCount = 1, clickTime = Time.unscaledTime };
+            ped.pointerEnter = ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerEnterHandler) ?? go;
+            if (ExecuteEvents.GetEventHandler<ISelectHandler>(go) != es.currentSelectedGameObject) es.SetSelectedGameObject(null, ped);
+            var pressed = ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerDownHandler);
+            if (pressed == null) pressed = ExecuteEvents.GetEventHandler<IPointerClickHandler>(go);
+            ped.pointerPress = pressed;
+            ped.rawPointerPress = go;
+            if (pressed != null) ExecuteEvents.Execute(pressed, ped, ExecuteEvents.pointerUpHandler);
+            var clickHandler = ExecuteEvents.GetEventHandler<IPointerClickHandler>(go);
+            if (pressed != null && pressed == clickHandler && ped.eligibleForClick) ExecuteEvents.Execute(pressed, ped, ExecuteEvents.pointerClickHandler);
+            ped.eligibleForClick = false;
+            ped.pointerPress = null;
+            ped.rawPointerPress = null;
+            if (go != null) ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerExitHandler);
+        }
+
+        /// <summary>Types TEXT into the InputField at PATH (or the one it belongs to): its text is set (onValueChanged) and editing ends (onEndEdit).</summary>
+        public static bool Type(string path, string text)
+        {
+            string error;
+            var go = Resolve(path, out error);
+            if (go == null) return false;
+            InputField input = null;
+            for (var t = go.transform; t != null && input == null; t = t.parent) input = Find<InputField>(t.gameObject);
+            if (input == null || !input.IsActive() || !input.IsInteractable() || input.readOnly) return false;
+            EventSystem.current.SetSelectedGameObject(input.gameObject);
+            input.text = text ?? "";
+            input.onEndEdit.Invoke(input.text);
+            return true;
+        }
+
+        static string Token(ref string rest)
+        {
+            rest = rest.TrimStart();
+            string tok;
+            if (rest.StartsWith("\""))
+            {
+                int end = rest.IndexOf('"', 1);
+                if (end < 0) end = rest.Length;
+                tok = rest.Substring(1, Math.Max(0, end - 1));
+                rest = end < rest.Length ? rest.Substring(end + 1) : "";
+            }
+            else
+            {
+                int sp = rest.IndexOf(' ');
+                tok = sp < 0 ? rest : rest.Substring(0, sp);
+                rest = sp < 0 ? "" : rest.Substring(sp + 1);
+            }
+            return tok;
+        }
+
+        static string Unquote(string s) { s = s.Trim(); return s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s; }
+
+        /// <summary>Runs one device command line: tree [PATH] | click PATH | type PATH TEXT | wait N | quit. Returns false on quit.</summary>
+        public static bool Execute(string line, TextWriter output)
+        {
+            string rest = (line ?? "").Trim();
+            if (rest.Length == 0) return true;
+            string cmd = Token(ref rest).ToLowerInvariant(), error;
+            switch (cmd)
+            {
+                case "quit":
+                case "exit":
+                    output.WriteLine("bye");
+                    return false;
+                case "tree":
+                {
+                    string path = Unquote(rest);
+                    if (path.Length > 0 && Resolve(path, out error) == null) { output.WriteLine(error); break; }
+                    output.Write(Tree(path.Length > 0 ? path : null));
+                    output.WriteLine("ok");
+                    break;
+                }
+                case "click":
+                {
+                    string path = Unquote(rest);
+                    var go = Resolve(path, out error);
+                    if (go == null) { output.WriteLine(error); break; }
+                    Tap(go);
+                    output.WriteLine("ok");
+                    break;
+                }
+                case "type":
+                {
+                    string path = Token(ref rest);
+                    if (Resolve(path, out error) == null) { output.WriteLine(error); break; }
+                    output.WriteLine(Type(path, Unquote(rest)) ? "ok" : "not an input field (or not interactable): " + path);
+                    break;
+                }
+                case "wait":
+                {
+                    int n;
+                    if (!int.TryParse(rest.Trim(), out n) || n < 0) { output.WriteLine("usage: wait N"); break; }
+                    Host.Step(n);
+                    output.WriteLine("ok");
+                    break;
+                }
+                default:
+                    output.WriteLine("unknown command: " + cmd + " (tree [PATH] | click PATH | type PATH TEXT | wait N | quit)");
+                    break;
+            }
+            output.Flush();
+            return true;
+        }
+    }
+}
