@@ -43,6 +43,7 @@ namespace GameServer
         public void Handle(HttpListenerContext ctx)
         {
             string path = ctx.Request.Url.AbsolutePath.Trim('/');
+            Console.WriteLine("http " + path);
             NameValueCollection query = System.Web.HttpUtility.ParseQueryString(ctx.Request.Url.Query);
             Func<NameValueCollection, object> handler = null;
             foreach (KeyValuePair<string, Func<NameValueCollection, object>> route in mRoutes)

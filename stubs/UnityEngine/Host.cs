@@ -29,7 +29,15 @@ namespace UnityEngine
 
         public static void Step(int n)
         {
-            for (int i = 0; i < n; i++) Frame(1f / 30f);
+            // Frames keep the player loop's pace (30 a second), so replies from the network and
+            // threads arrive within the frames waited, as they would in a running player.
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            for (int i = 0; i < n; i++)
+            {
+                Frame(1f / 30f);
+                long ahead = (i + 1) * 1000L / 30 - clock.ElapsedMilliseconds;
+                if (ahead > 0) Thread.Sleep((int)ahead);
+            }
         }
 
         public static void Frame() => Frame(0f);

@@ -82,6 +82,7 @@ namespace UnityEngine
             if (sel is Button) sb.Append(" [button]");
             else if (sel is Toggle) sb.Append(((Toggle)sel).isOn ? " [toggle on]" : " [toggle off]");
             else if (sel is InputField) sb.Append(" [input]");
+            else if (sel is Slider) sb.Append(" [slider ").Append(((Slider)sel).value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(']');
             else if (Find<IPointerClickHandler>(go) != null || Find<IPointerDownHandler>(go) != null) sb.Append(" [click]");
             if (sel != null && sel.isActiveAndEnabled && !sel.IsInteractable()) sb.Append(" [disabled]");
             return sb.ToString();
