@@ -81,19 +81,11 @@ public static class ProtocolKey
 	#region 活动 3800
 	public const int RES_ALL_YY_ACTIVITY = 3801;
 	public const int RECV_FIRST_PAY_PACK = 3802;
-	public const int SYNCHRO_FIRST_PAY = 3803;
 	public const int BUY_CYCPACK = 3804;
-	public const int CYCPACK_VIEW = 3805;
 	public const int BUY_MONTH_CARD = 3806;
-	public const int MONTH_CARD_CONFIG = 3807;
-	public const int MONTH_CARD_INFO = 3808;
 	public const int FAIL_PACKAGE = 3809;
 	public const int ONLINE_PACK_INFO = 3810;
 	public const int RECV_ONLINE_PACK = 3811;
-	public const int SIGN_VIEW = 3812;
-	public const int RECV_SIGN_PROFIT = 3813;
-	public const int SEVEN_DAYS_INFO = 3814;
-	public const int RECV_7DAY_PROFIT = 3815;
 	public const int SPOT_GOLD_VIEW = 3816;
 	public const int SPOT_GOLD = 3817;
 	#endregion

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Extension forms of helpers in Utilities and RectTransformEx.
@@ -9,11 +8,6 @@ public static class UtilitiesExtensions
     public static T GetChild<T>(this Transform transform, string childName, UnityEngine.Events.UnityAction BtnClickHandle = null) where T : Component
     {
         return Utilities.GetChild<T>(transform, childName, BtnClickHandle);
-    }
-
-    public static void SetGray(this Graphic graphic, bool isGray)
-    {
-        Utilities.SetGray(graphic, isGray);
     }
 
     public static void SetAnchorStretchParent(this GameObject go)

@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// One game, as the start program joins it (a boot object with Game and SDKManager, frames of the
+/// player loop, the device), against the server stand-in started in this process on free loopback
+/// ports. The game's state is static, so the jobs run in one collection on this one game, in order.
+/// </summary>
+public sealed class GameRun : IDisposable
+{
+    public GameServer.Server Server { get; } = new GameServer.Server();
+
+    public GameRun()
+    {
+        Server.Start();
+        string root = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        string resources = Path.Combine(root, "Resources");
+        foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Resources"), "*", SearchOption.AllDirectories))
+        {
+            string target = Path.Combine(resources, Path.GetRelativePath(Path.Combine(AppContext.BaseDirectory, "Resources"), file));
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(file, target);
+        }
+        string values = Path.Combine(resources, "Data", "GameControllerValues.txt");
+        File.WriteAllText(values, File.ReadAllText(values).Replace("127.0.0.1:18080", "127.0.0.1:" + Server.HttpPort));
+        Environment.SetEnvironmentVariable("UNITY_RESOURCES_PATH", resources);
+        Host.SetPersistentDataPath(Path.Combine(root, "data"));
+        GameObject boot = new GameObject("Game");
+        boot.AddComponent<SDKManager>();
+        boot.AddComponent<Game>();
+    }
+
+    /// <summary>Runs frames until the device's tree shows the object named by path, or gives up.</summary>
+    public bool WaitFor(string path, int maxFrames = 900)
+    {
+        for (int i = 0; i < maxFrames; i += 10)
+        {
+            if (Device.Tree(path) != null) return true;
+            Host.Step(10);
+        }
+        return false;
+    }
+
+    public void Dispose() => Server.Dispose();
+}
+
+[CollectionDefinition("game")]
+public class GameCollection : ICollectionFixture<GameRun> { }
