@@ -371,6 +371,8 @@ namespace UnityEngine
             finally { depth--; }
         }
 
+        const int PlaceholderElements = 4;
+
         static object Make(GameObject owner, Type ft, string name)
         {
             if (ft == typeof(GameObject)) return owner.rect.Find(name).gameObject;
@@ -383,8 +385,29 @@ namespace UnityEngine
                 o.name = name;
                 return o;
             }
-            if (ft.IsArray) return Array.CreateInstance(ft.GetElementType(), 0);
-            if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) return Activator.CreateInstance(ft);
+            // A list or array of engine objects (a scene's layers, a panel's buttons) gets a few
+            // placeholder elements, named after the field and their index.
+            bool isList = ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>);
+            if (ft.IsArray || isList)
+            {
+                var element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
+                var items = new List<object>();
+                for (int i = 0; typeof(Object).IsAssignableFrom(element) && i < PlaceholderElements; i++)
+                {
+                    var item = Make(owner, element, name + i);
+                    if (item == null) break;
+                    items.Add(item);
+                }
+                if (isList)
+                {
+                    var list = (System.Collections.IList)Activator.CreateInstance(ft);
+                    foreach (var item in items) list.Add(item);
+                    return list;
+                }
+                var array = Array.CreateInstance(element, items.Count);
+                for (int i = 0; i < items.Count; i++) array.SetValue(items[i], i);
+                return array;
+            }
             return null;
         }
     }

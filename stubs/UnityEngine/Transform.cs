@@ -150,12 +150,20 @@ namespace UnityEngine
                 foreach (var c in t.children) if (c.gameObject.name == part) { next = c; break; }
                 if (next == null)
                 {
-                    if (!grow && !t.gameObject.placeholder) return null;
+                    if (!grow && !t.gameObject.placeholder || !Grows(part)) return null;
                     next = t.MakeChild(part);
                 }
                 t = next;
             }
             return t;
+        }
+        // A numbered series (star0, star1 ... mapCell_0 ...) grows its first ten members only, so that
+        // a scan "until the first missing index" over a placeholder ends.
+        static bool Grows(string name)
+        {
+            int i = name.Length;
+            while (i > 0 && char.IsDigit(name[i - 1])) i--;
+            return i == name.Length || name.Length - i > 2 || int.Parse(name.Substring(i)) < 10;
         }
         internal Transform MakeChild(string n)
         {

@@ -22,7 +22,7 @@ public class LoginJourneyTests
         Assert.True(mRun.WaitFor("LoginBtn"));
         Assert.Contains("\"Local\"", Device.Tree("txt_serverName"));
         Assert.True(Device.Click("LoginBtn"));
-        Assert.True(mRun.WaitFor("newmainsceneui(Clone)"));
+        Assert.True(mRun.WaitFor("NewMainSceneUI"));
         Assert.NotEqual(0, PlayerSelf.Instance.RoleID);
     }
 }
