@@ -887,16 +887,20 @@ public static class Utilities
         return !string.IsNullOrEmpty(password) && PASSWORD_REGEX.IsMatch(password);
     }
 
-    /// <summary>Mail login: a mail address and a password of 6 to 16 non-space characters.</summary>
+    /// <summary>Mail login: a mail address and a password of 6 to 16 non-space characters; a refused input shows its tip.</summary>
     public static bool CheckMailLoginAccount(string account, string password)
     {
-        return ValidationMailString(account) && ValidationPassword(password);
+        if (!ValidationMailString(account))
+        {
+            return RefuseInput("denglu_001");
+        }
+        return ValidationPassword(password) || RefuseInput("denglu_002");
     }
 
     /// <summary>Registration: a mail address, a valid password and the same password again.</summary>
     public static bool CheckUserAccount(string account, string password, string surePassword)
     {
-        return CheckMailLoginAccount(account, password) && password == surePassword;
+        return CheckMailLoginAccount(account, password) && (password == surePassword || RefuseInput("denglu_003"));
     }
 
     public static bool CheckVisitorBindMail(string mail, string password, string surePassword)
@@ -906,7 +910,13 @@ public static class Utilities
 
     public static bool CheckVisitorBindMailCode(string mail, string password, string surePassword, string code)
     {
-        return CheckUserAccount(mail, password, surePassword) && ValidationCode(code);
+        return CheckUserAccount(mail, password, surePassword) && (ValidationCode(code) || RefuseInput("shezhi_021"));
+    }
+
+    private static bool RefuseInput(string languageKey)
+    {
+        Singleton<UIManager>.Instance.ShowTextTip(GetLanguage(languageKey));
+        return false;
     }
 
     /// <summary>Display length of a text: a single-byte (ASCII) character counts 1, any other 2.</summary>

@@ -45,6 +45,28 @@ public sealed class GameRun : IDisposable
         return false;
     }
 
+    /// <summary>Brings the game to the login screen: from the main scene through the settings panel's logout.</summary>
+    public void ToLoginScreen()
+    {
+        if (Device.Tree("NewMainSceneUI") != null)
+        {
+            Assert.True(Device.Click("PlayerInfo/Button_icon"));
+            Assert.True(WaitFor("LogoutBtn"));
+            Assert.True(Device.Click("LogoutBtn"));
+            Assert.True(WaitFor("_trueBtn"));
+            Assert.True(Device.Click("_trueBtn"));
+        }
+        Assert.True(WaitFor("btn_visitorLogin"));
+    }
+
+    /// <summary>The visitor login, up to the start button.</summary>
+    public void VisitorLogin()
+    {
+        if (Device.Tree("toogle_UserAgreement").Contains("[toggle off]")) Assert.True(Device.Click("toogle_UserAgreement"));
+        Assert.True(Device.Click("btn_visitorLogin"));
+        Assert.True(WaitFor("LoginBtn"));
+    }
+
     public void Dispose() => Server.Dispose();
 }
 
