@@ -14,14 +14,28 @@ using ProtoMessage;
 
 namespace GameServer
 {
-    public sealed class GameSocket
+    /// <summary>Marks a GameSocket method (void M(byte[] body)) that answers the request of this proto id.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class AnswerAttribute : Attribute
     {
+        public readonly int ProtoID;
+        public AnswerAttribute(int protoID) { ProtoID = protoID; }
+    }
+
+    /// <summary>Each feature answers its requests in a file of its own (partial class, [Answer] methods).</summary>
+    public sealed partial class GameSocket
+    {
+        private static readonly Dictionary<int, MethodInfo> sAnswers = typeof(GameSocket).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            .Where(m => m.GetCustomAttribute<AnswerAttribute>() != null).ToDictionary(m => m.GetCustomAttribute<AnswerAttribute>().ProtoID);
         private static readonly Dictionary<int, Type> sRequests = Commands(typeof(RequestCommand));
         private static readonly Dictionary<int, Type> sReplies = Commands(typeof(DataProcessCommand));
         private readonly State mState;
         private readonly TcpClient mClient;
         private readonly NetworkStream mStream;
         private Account mAccount;
+
+        /// <summary>The role of this connection's account, once it has logged in.</summary>
+        private Role Role => mAccount?.Role;
 
         public GameSocket(State state, TcpClient client)
         {
@@ -97,6 +111,7 @@ namespace GameServer
             else if (id == Req_CS_LoginCmd.protoID) Login(Parse<Req_CS_LoginMessage>(body));
             else if (id == Req_CS_HeartBeatCmd.protoID) Send(Res_CS_HeartBeatCmd.protoID, new Res_CS_HeartBeat { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
             else if (id == ProtocolKey.LOGIN_CONNECT_SUCCESS_CS) { }
+            else if (sAnswers.TryGetValue(id, out MethodInfo answer)) answer.Invoke(this, new object[] { body });
             else Generic(id, body);
         }
 

@@ -17,7 +17,7 @@ namespace GameServer
         public Role Role;
     }
 
-    public sealed class Role
+    public sealed partial class Role
     {
         public long RoleId;
         public string Name;
@@ -31,7 +31,7 @@ namespace GameServer
         public Dictionary<int, long> Items = new Dictionary<int, long>();
     }
 
-    public sealed class Seed
+    public sealed partial class Seed
     {
         public string notice { get; set; }
         public int level { get; set; }
@@ -42,7 +42,7 @@ namespace GameServer
         public Dictionary<string, long> items { get; set; }
     }
 
-    public sealed class State
+    public sealed partial class State
     {
         public const int ServerId = 1;
         private readonly Dictionary<string, Account> mAccounts = new Dictionary<string, Account>();

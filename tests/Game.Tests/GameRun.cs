@@ -67,6 +67,24 @@ public sealed class GameRun : IDisposable
         Assert.True(WaitFor("LoginBtn"));
     }
 
+    /// <summary>Brings the game to the main scene with nothing open over it: logs in as a visitor
+    /// when at the login screen, else goes back (UIManager.ClosePage) until only the main page is left.</summary>
+    public void ToMainScene()
+    {
+        if (Device.Tree("NewMainSceneUI") == null)
+        {
+            ToLoginScreen();
+            VisitorLogin();
+            Assert.True(Device.Click("LoginBtn"));
+            Assert.True(WaitFor("NewMainSceneUI"));
+        }
+        for (int i = 0; i < 10; i++)
+        {
+            UIManager.ClosePage();
+            Host.Step(2);
+        }
+    }
+
     public void Dispose() => Server.Dispose();
 }
 
