@@ -62,9 +62,16 @@ namespace GameServer
                 lock (mState) reply = handler(query);
                 body = JsonSerializer.SerializeToUtf8Bytes(reply);
             }
-            ctx.Response.ContentType = "application/json";
-            ctx.Response.OutputStream.Write(body, 0, body.Length);
-            ctx.Response.Close();
+            try
+            {
+                ctx.Response.ContentType = "application/json";
+                ctx.Response.OutputStream.Write(body, 0, body.Length);
+                ctx.Response.Close();
+            }
+            catch (HttpListenerException)
+            {
+                // The client went away before its answer: nothing to answer.
+            }
         }
 
         private object Session(Account account, object loginType = null)

@@ -62,9 +62,15 @@ namespace UnityEngine
         static GameObject Resolve(string path, out string error)
         {
             error = null;
+            // PATH#N picks the N-th (from 0, in tree order) of several objects with the same path.
+            int hash = path == null ? -1 : path.LastIndexOf('#');
+            int pick = -1;
+            if (hash > 0 && int.TryParse(path.Substring(hash + 1), out pick)) path = path.Substring(0, hash);
+            else pick = -1;
             var m = string.IsNullOrWhiteSpace(path) ? new List<Transform>() : Match(path);
-            if (m.Count == 1) return m[0].gameObject;
-            error = m.Count == 0 ? "not found: " + path : "ambiguous: " + path + Environment.NewLine + string.Join(Environment.NewLine, m.Select(t => "  " + PathOf(t)));
+            if (m.Count == 1 && pick <= 0) return m[0].gameObject;
+            if (pick >= 0 && pick < m.Count) return m[pick].gameObject;
+            error = m.Count == 0 ? "not found: " + path : "ambiguous: " + path + Environment.NewLine + string.Join(Environment.NewLine, m.Select((t, i) => "  " + PathOf(t) + " #" + i));
             return null;
         }
 
