@@ -382,6 +382,11 @@ public class BaseUI
         }
         else
         {
+            if (mBlurBgGo != null)
+            {
+                mBlurBgGo.SetActive(true);
+                UIRoot.Instance.StartCoroutine(createOrUpdateBlurImg(mBlurBgGo));
+            }
             InstantiatUiPrefab();
         }
     }

@@ -103,12 +103,10 @@ public class CardModule : BaseObject, IUpdate
 		this.mCardTypeCount_0 = this.mPlayerCardBag[ECareerTypeID.Front].Count;
 		this.mCardTypeCount_1 = this.mPlayerCardBag[ECareerTypeID.Middle].Count;
 		this.mCardTypeCount_2 = this.mPlayerCardBag[ECareerTypeID.Back].Count;
-		// The element bag is keyed by casting the same mCardType field used for the position bag
-		// above.
 		for (int k = 0; k < dataListByType2.Count; k++)
 		{
 			CardPrototype cardPrototype2 = dataListByType2[k] as CardPrototype;
-			ECardRaceId key2 = (ECardRaceId)cardPrototype2.mCardType;
+			ECardRaceId key2 = (ECardRaceId)cardPrototype2.mCardRace;
 			List<int> list3 = null;
 			if (!this.mPlayerCardRaceBag.TryGetValue(key2, out list3))
 			{
@@ -177,7 +175,7 @@ public class CardModule : BaseObject, IUpdate
 						this.mPlayerCardBag.Add(ECareerTypeID.ALL, list2);
 					}
 					list2.Add(this.mQuickSelectCardInfoDic.Count + 1);
-					ECardRaceId key3 = (ECardRaceId)prototype2.mCardType;
+					ECardRaceId key3 = (ECardRaceId)prototype2.mCardRace;
 					if (!this.mPlayerCardRaceBag.TryGetValue(key3, out list))
 					{
 						list = new List<int>();

@@ -38,6 +38,7 @@ public class EndlessTowerUI : BaseUI
 		loopScrollRect = Utilities.GetChild<LoopVerticalScrollRect>(mTransform, "EndlessTowerUI/Scroll",null);
 		towerRect = Utilities.GetComponent<RectTransform>(mGameObject);
 		module = ModuleManager.Instance.GetModule<TowerModule>();
+		Game.Instance.StartCoroutine(initTopBar());
 	}
 
 	protected override void OnActive()
@@ -46,7 +47,6 @@ public class EndlessTowerUI : BaseUI
 		MessageController.Instance.AddNotification("GET_TOWER_DATA", onGetTowerData);
 		towerRect.localScale = Vector3.one;
 		initFloorUI();
-		Game.Instance.StartCoroutine(initTopBar());
 		// The main UI is hidden while this page is active and shown again in OnHide.
 		MessageController.Instance.SendNotification("SHOW_OR_HIDE_MAIN_UI",this, false);
 	}

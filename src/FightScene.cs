@@ -129,7 +129,9 @@ public class FightScene : Scene
 
         LoadSceneArt(mBattleModule.SceneConfig);
 
-        UIManager.ShowPage<GameUI>();
+        UIManager.ShowPage<GameUI>(info);
+        // The HUD shows the match-3 board for this battle (GameUI.LoadConfigAndShowPanel).
+        MessageController.Instance.SendNotification(SanXiaoSceneConstant.SET_SAN_XIAO_PANEL_CONFIG, this, info);
 
         AudioManager.Instance.PlayBattleBGM(mBattleModule.GetBattleSceneID);
     }

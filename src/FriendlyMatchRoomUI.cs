@@ -24,10 +24,6 @@ public class FriendlyMatchRoomUI : BaseUI
         mTxtRoomID = Utilities.GetChild<Text>(mTransform, "Text_roomID");
 
         Utilities.GetChild<Button>(mTransform, "Button", OnClick);
-
-        // Subscribed on awake and removed on hide, so a page reopened without a new awake no
-        // longer hears match success.
-        MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", MatchingSuccessHandler);
     }
 
     protected override void OnHide()
@@ -39,6 +35,7 @@ public class FriendlyMatchRoomUI : BaseUI
     protected override void OnActive()
     {
         base.OnActive();
+        MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", MatchingSuccessHandler);
 
         Res_CS_CreatePVPRoom roomInfo = data as Res_CS_CreatePVPRoom;
         // data must be the create-room response; any other value makes roomInfo null and this line

@@ -67,6 +67,7 @@ public class HeadCell : MonoBehaviour
         if (card != null)
         {
             mData = card;
+            mCardInfo = card.Info();
             SetIconAndFrame(isHeadIcon);
             if (mLevel != null)
                 mLevel.text = "Lv." + mData.Level();

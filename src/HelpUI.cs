@@ -36,8 +36,6 @@ public class HelpUI : BaseUI
     protected override void OnAwake()
     {
         base.OnAwake();
-        // data must be the language key string of the help text.
-        hintString = (string)data;                      //获取帮助的id
         hintText = Utilities.GetChild<Text>(mTransform, "Text_hint");        //获取文本框
         //关闭按钮
         Utilities.GetChild<Button>(mTransform, "Button_close", CloseBtn);
@@ -47,6 +45,8 @@ public class HelpUI : BaseUI
     {
         base.OnActive();
         Utilities.PlayUIOpenEffect(mTransform);
+        // data must be the language key string of the help text.
+        hintString = (string)data;                      //获取帮助的id
         // Text is set on every activation from the key given at open time.
         hintText.text = Utilities.GetLanguage(hintString);             //设置帮助文本        
     }

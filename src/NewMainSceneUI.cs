@@ -190,8 +190,7 @@ public class NewMainSceneUI : BaseUI
         MessageController.Instance.RemoveNotification("GET_CHAPTER_PASSED", ResAllFunctionIsUnlock);
         MessageController.Instance.AddNotification("GET_CHAPTER_PASSED", ResAllFunctionIsUnlock);
         MessageController.Instance.SendNotification("REQ_REDPOINT", this);
-        // Unlike the lines above, this one is added without removing first, so it relies on OnHide
-        // running before every reactivation.
+        MessageController.Instance.RemoveNotification(SHOW_OR_HIDE_MAIN_UI, HideOrShowBtnHandler);
         MessageController.Instance.AddNotification(SHOW_OR_HIDE_MAIN_UI, HideOrShowBtnHandler);
     }
 

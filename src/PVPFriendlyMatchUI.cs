@@ -34,14 +34,13 @@ public class PVPFriendlyMatchUI : BaseUI
 
         mPanelRoot = Utilities.GetChild<RectTransform>(mTransform, "bg");
         Utilities.GetChild<Button>(mTransform, "Button", OnClick);
-
-        MessageController.Instance.AddNotification("PVP_MODULE_CREATE_ROOM_SUCCESS", CreateRoomHandler);
-        MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", MatchingSuccessHandler);
     }
 
     protected override void OnActive()
     {
         base.OnActive();
+        MessageController.Instance.AddNotification("PVP_MODULE_CREATE_ROOM_SUCCESS", CreateRoomHandler);
+        MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", MatchingSuccessHandler);
 
         // Each activation resets the panel to the menu.
         ChangePanel(Type.menu);

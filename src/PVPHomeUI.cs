@@ -44,7 +44,6 @@ public class PVPHomeUI : BaseUI
         mRankIcon = Utilities.GetChild<Image>(mTransform, "Image_rank");
         mSliderCup = Utilities.GetChild<Slider>(mTransform, "Slider_Cup");
 
-        MessageController.Instance.AddNotification("PVP_MODULE_INTO_VIEW", UpdateUIInfohandler);
         // Runs before any hall data arrives, so the battle button starts disabled because
         // mIsPvpOpen is false.
         CloseBtn(mIsPvpOpen);
@@ -54,6 +53,7 @@ public class PVPHomeUI : BaseUI
     protected override void OnActive()
     {
         base.OnActive();
+        MessageController.Instance.AddNotification("PVP_MODULE_INTO_VIEW", UpdateUIInfohandler);
         // The connecting overlay stays up until the hall data handler closes it.
         UIManager.OpenConnectingUI(true, null);
 
@@ -67,8 +67,6 @@ public class PVPHomeUI : BaseUI
     {
         base.OnHide();
         MessageController.Instance.SendNotification("SHOW_OR_HIDE_MAIN_UI", this, true);
-        // Subscribed in OnAwake but removed on hide, so after the first hide no hall refresh is
-        // received.
         MessageController.Instance.RemoveNotification("PVP_MODULE_INTO_VIEW", UpdateUIInfohandler);
     }
 

@@ -136,6 +136,11 @@ public class PlayerSelf
         {
             itemModule.UpdateItemLogin(msg);
         }
+        EquipmentModule equipmentModule = ModuleManager.Instance.GetModule<EquipmentModule>();
+        if (equipmentModule != null)
+        {
+            equipmentModule.UpdateEquipment(msg);
+        }
         CardModule cardModule = ModuleManager.Instance.GetModule<CardModule>();
         if (cardModule != null)
         {

@@ -372,7 +372,8 @@ public static class Utilities
         });
     }
 
-    /// <summary>Shrinks the window away, then runs callback (which usually closes the page).</summary>
+    /// <summary>Shrinks the window away, then runs callback (which usually closes the page); on unscaled
+    /// time, so a window also closes while the battle is paused.</summary>
     public static void PlayUICloseEffect(Transform transform, Action callback)
     {
         if (transform == null)
@@ -383,7 +384,7 @@ public static class Utilities
             }
             return;
         }
-        transform.DOScale(Vector3.one * 0.8f, 0.1f).SetEase(Ease.Linear).OnComplete(() =>
+        transform.DOScale(Vector3.one * 0.8f, 0.1f).SetEase(Ease.Linear).SetUpdate(true).OnComplete(() =>
         {
             transform.localScale = Vector3.one;
             if (callback != null)

@@ -509,7 +509,7 @@ namespace PELROZO
                         break;
                     case ActivityEnum.OnlineTime:
                         MessageController.Instance.SendNotification("ACTIVITY_INFO_CHANGE", this, null);
-                        MessageController.Instance.SendNotification("ACTIVITY_ONLINE_PACK_INFO", this, null);
+                        MessageController.Instance.SendNotification("ACTIVITY_ONLINE_PACK_INFO", this, new Res_OnlinePackInfo { Time = activityList[i].OnlinePackInfo.Time, GoodItems = { activityList[i].OnlinePackInfo.GoodItems } });
                         break;
                     case ActivityEnum.BigMonthCard:
                     case ActivityEnum.SmallMonthCard:

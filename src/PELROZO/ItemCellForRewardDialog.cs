@@ -43,7 +43,7 @@ namespace PELROZO
             ShowCell(false);
             mItemCell.SetData(pid, count, 0, null, TipsOpenByUIType.Reward, 0);
             ItemPrototype prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(pid, false);
-            mNameText.text = prototype != null ? prototype.mName : string.Empty;
+            mNameText.text = prototype != null ? Utilities.GetLanguage(prototype.mName) : string.Empty;
         }
 
         private void SetCardData(CardInfo cardInfo)
@@ -58,7 +58,7 @@ namespace PELROZO
             card.SetCardInfo(cardInfo);
             mHeroCell.SetData(card, true);
             CardPrototype cardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(prototype.mCardGroup, false);
-            mNameText.text = cardPrototype != null ? cardPrototype.mName : string.Empty;
+            mNameText.text = cardPrototype != null ? Utilities.GetLanguage(cardPrototype.mName) : string.Empty;
         }
 
         private void ShowCell(bool isCard)

@@ -57,6 +57,8 @@ namespace PELROZO
         protected override void OnActive()
         {
             base.OnActive();
+            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_CANCEL", new ControllerHandler(this.MatchingCancelHandler));
+            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", new ControllerHandler(this.MatchingSuccessHandler));
             // Matching continues each time the page becomes active, so reopening the page asks the
             // module to proceed with matching again.
             this.mPVPModule.StartMatchingStep2();
@@ -71,8 +73,6 @@ namespace PELROZO
             Utilities.GetChild<Button>(base.mTransform, "Button_cancel", new UnityEngine.Events.UnityAction(this.OnClick));
             this.mTextTime = Utilities.GetChild<Text>(base.mTransform, "Text_time");
             this.mTextTip = Utilities.GetChild<Text>(base.mTransform, "Text_tip");
-            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_CANCEL", new ControllerHandler(this.MatchingCancelHandler));
-            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", new ControllerHandler(this.MatchingSuccessHandler));
         }
 
         protected override void OnHide()

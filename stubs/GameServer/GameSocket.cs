@@ -144,7 +144,12 @@ namespace GameServer
                 VipLevel = r.VipLevel, LandTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), CreateTime = r.CreateTime,
                 SessionID = 1, MaxCardBag = r.MaxCardBag, HeadId = r.HeadId, IsLoginMsg = true,
             };
+            SeedHeroes(r);
             res.CardIds.AddRange(r.Cards);
+            res.CardInfo.AddRange(r.HeroCards);
+            res.Formation.AddRange(r.Formations);
+            res.NextJuniorCallFreeTime = r.NextJuniorCallFree;
+            res.NextSeniorCallFreeTime = r.NextSeniorCallFree;
             foreach (KeyValuePair<int, long> item in r.Items) res.GoodItems.Add(new GoodsItem { TemplateID = item.Key, Amount = (int)item.Value });
             Send(Res_CS_LoginCmd.protoID, res);
         }

@@ -45,6 +45,17 @@ public sealed class GameRun : IDisposable
         return false;
     }
 
+    /// <summary>Runs frames until the object named by path is gone from the device's tree, or gives up.</summary>
+    public bool WaitGone(string path, int maxFrames = 900)
+    {
+        for (int i = 0; i < maxFrames; i += 10)
+        {
+            if (Device.Tree(path) == null) return true;
+            Host.Step(10);
+        }
+        return false;
+    }
+
     /// <summary>Brings the game to the login screen: from the main scene through the settings panel's logout.</summary>
     public void ToLoginScreen()
     {
@@ -71,6 +82,12 @@ public sealed class GameRun : IDisposable
     /// when at the login screen, else goes back (UIManager.ClosePage) until only the main page is left.</summary>
     public void ToMainScene()
     {
+        if (Device.Tree("NewMainSceneUI") == null && Device.Tree("btn_visitorLogin") == null && PlayerSelf.Instance.RoleID != 0)
+        {
+            // Still in another scene (a fight): back to the hub, as the result screens do.
+            Singleton<SceneManager>.Instance.EnterMainScene();
+            WaitFor("NewMainSceneUI");
+        }
         if (Device.Tree("NewMainSceneUI") == null)
         {
             ToLoginScreen();
@@ -83,6 +100,23 @@ public sealed class GameRun : IDisposable
             UIManager.ClosePage();
             Host.Step(2);
         }
+    }
+
+    /// <summary>Taps the hub building whose name plate reads title (the plates all carry one object
+    /// name, so the device's path can't tell them apart; a user tells them by their names).</summary>
+    public bool TapBuilding(string title)
+    {
+        GameObject island = GameObject.Find("islandRoot");
+        if (island == null) return false;
+        foreach (UnityEngine.UI.Text plate in island.GetComponentsInChildren<UnityEngine.UI.Text>())
+        {
+            if (plate.text != title) continue;
+            UnityEngine.UI.Button button = plate.transform.parent.GetComponentInChildren<UnityEngine.UI.Button>();
+            UnityEngine.EventSystems.PointerEventData tap = new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current) { button = UnityEngine.EventSystems.PointerEventData.InputButton.Left };
+            UnityEngine.EventSystems.ExecuteEvents.Execute(button.gameObject, tap, UnityEngine.EventSystems.ExecuteEvents.pointerClickHandler);
+            return true;
+        }
+        return false;
     }
 
     public void Dispose() => Server.Dispose();

@@ -52,7 +52,8 @@ public class LoginJourneyTests
         Assert.True(Device.Type("LoginAccountUI/Center/InputUserName", "player@example.com"));
         Assert.True(Device.Type("LoginAccountUI/Center/InputPassword", "secret12"));
         Assert.True(Device.Click("LoginAccountUI/LoginBtn"));
-        Host.Step(30);
+        Assert.True(mRun.WaitGone("LoginAccountUI/LoginBtn"));
+        Assert.True(mRun.WaitFor("loginui(Clone)/LoginBtn"));
         Assert.True(Device.Click("loginui(Clone)/LoginBtn"));
         Assert.True(mRun.WaitFor("NewMainSceneUI"));
         Assert.Equal(role, PlayerSelf.Instance.RoleID);

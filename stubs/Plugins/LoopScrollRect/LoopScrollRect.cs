@@ -65,7 +65,8 @@ namespace UnityEngine.UI
 
         private void AddCell(int index)
         {
-            GameObject cell = ScrollResourceManager.Instance.GetObjectFromPool(prefabName);
+            // A list from a placeholder prefab lost the cell prefab's name set in the inspector: its cells are placeholders named after the list.
+            GameObject cell = ScrollResourceManager.Instance.GetObjectFromPool(prefabName ?? name + "Cell");
             cell.transform.SetParent(content, false);
             cell.SetActive(true);
             if (refreshItemDataFunc != null) refreshItemDataFunc((RectTransform)cell.transform, index);

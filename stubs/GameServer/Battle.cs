@@ -1,0 +1,248 @@
+// Stand-in for the game's servers: the main story (chapter info, entering a stage's battle, idle
+// farming and its income, sweep) and the battle requests (unit properties, steps, settlement).
+// The fight itself runs on the client; the stand-in hands out the battle and books its result.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ProtoMessage;
+
+namespace GameServer
+{
+    public sealed partial class Role
+    {
+        /// <summary>The story stages this role has won.</summary>
+        public List<int> PassedLevels = new List<int>();
+        /// <summary>The stage the role farms while idle (0: none) and the income gathered so far.</summary>
+        public int HookLevel;
+        public ONHookProfit HookProfit;
+        /// <summary>The story stage of the battle the role is in (0: none) and the moves left in each of its rounds.</summary>
+        public int BattleLevel;
+        public List<int> BattleSteps = new List<int>();
+    }
+
+    public sealed partial class Seed
+    {
+        /// <summary>The match-3 board every story battle starts with: one string a row, a digit a cell
+        /// (the career of the hero card in it: 0 front, 1 middle, 2 back).</summary>
+        public List<string> battleBoard { get; set; }
+    }
+
+    public sealed partial class GameSocket
+    {
+        private static long BattleNow => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+
+        private Res_CS_ChapterInfo BattleChapterInfo(int chapterId)
+        {
+            Res_CS_ChapterInfo info = new Res_CS_ChapterInfo
+            {
+                ChapterId = chapterId, HookLevel = Role.HookLevel, RandomSeed = (ulong)Role.RoleId, Second = (ulong)(BattleNow / 1000),
+                IsHook = Role.HookLevel != 0 && HeroInt(HeroTable("FubenInfo", Role.HookLevel, "chapterID")) == chapterId,
+            };
+            info.RewardRecords.AddRange(Role.PassedLevels);
+            foreach (int level in HeroList(HeroTable("FubenChapter", chapterId, "levelList")))
+                info.IsAgainClearance.Add(new IsAgainClearance { LevelId = level, IsAgain = Role.PassedLevels.Contains(level) });
+            if (Role.HookProfit != null) info.HookProfit = BattleHookProfit();
+            return info;
+        }
+
+        [Answer(ProtocolKey.CHAPTER_INFO)]
+        private void BattleChapter(byte[] body)
+        {
+            Req_CS_ChapterInfo req = Parse<Req_CS_ChapterInfo>(body);
+            Send(ProtocolKey.CHAPTER_INFO, BattleChapterInfo(req.ChapterId));
+        }
+
+        /// <summary>How far the story goes: the first chapter with a stage not won yet (the last chapter when all are won).</summary>
+        [Answer(ProtocolKey.REQ_CHAPTER_SPEED)]
+        private void BattleChapterPace(byte[] body)
+        {
+            int pace = 0;
+            for (int chapter = 1; HeroTable("FubenChapter", chapter, "levelList") != null; chapter++)
+            {
+                pace = chapter;
+                if (!HeroList(HeroTable("FubenChapter", chapter, "levelList")).All(Role.PassedLevels.Contains)) break;
+            }
+            Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = pace });
+        }
+
+        /// <summary>Entering a story stage hands out its battle: the stage's scene, one round a wave with the
+        /// stage's first move goal, and the properties of the role's heroes for the units the board summons.</summary>
+        [Answer(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON)]
+        private void BattleEnterStage(byte[] body)
+        {
+            Req_CS_LocalDungeonEnter req = Parse<Req_CS_LocalDungeonEnter>(body);
+            if (HeroTable("FubenInfo", req.DungeonType, "chapterID") == null)
+            {
+                Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { Code = 1, LevelId = req.DungeonType });
+                return;
+            }
+            Role.BattleLevel = req.DungeonType;
+            int waves = Math.Max(1, HeroInt(HeroTable("FubenInfo", req.DungeonType, "wave")));
+            List<int> steps = HeroList(HeroTable("FubenInfo", req.DungeonType, "step"));
+            Res_CS_IntoBattle battle = new Res_CS_IntoBattle
+            {
+                DungeonType = HeroInt(HeroTable("FubenInfo", req.DungeonType, "battleSceneID")), BattleType = BattleTypeEnum.Dungeon,
+                TurnNum = waves, RandomSeed = (ulong)BattleNow, Second = (ulong)(BattleNow / 1000),
+            };
+            for (int i = 0; i < waves; i++) battle.StepsNum.Add(steps.Count > 0 ? steps[0] : 0);
+            List<string> rows = mState.Seed.battleBoard ?? new List<string>();
+            battle.SandTableData = new SandTable { ColCount = rows.Count, Size = rows.Count * rows.Count };
+            foreach (string row in rows)
+                foreach (char cell in row)
+                    battle.SandTableData.Elements.Add(new SandTable.Types.SandElement { Type = (int)MY_GAME_Editor.ESXCCI_editor.eCard, Id = cell - '0' });
+            battle.InitMonsterProperty.AddRange(BattleHeroProperties());
+            Role.BattleSteps = battle.StepsNum.ToList();
+            Send(ProtocolKey.BATTLE_INTO, battle);
+        }
+
+        /// <summary>The role's Dungeon-lineup heroes, by their position, at every quality the board may summon them in.</summary>
+        private IEnumerable<InitMonsterProperty> BattleHeroProperties()
+        {
+            FormationType lineup = Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
+            if (lineup == null || Role.HeroCards == null) yield break;
+            foreach (FormationInfo place in lineup.Formation)
+            {
+                CardInfo card = Role.HeroCards.FirstOrDefault(c => c.Id == place.CardID);
+                if (card == null) continue;
+                for (int quality = 0; quality <= (int)EQualityLevel.MAX; quality++)
+                {
+                    InitMonsterProperty p = new InitMonsterProperty { Position = place.Position, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
+                    foreach (KeyValuePair<int, long> entry in card.PropertyEntrys) p.PropertyEntrys.Add(new PropertyEntry { Type = entry.Key + 1, Value = (int)entry.Value });
+                    yield return p;
+                }
+            }
+        }
+
+        /// <summary>A unit the board summons: its properties are the hero's of that position in the lineup.</summary>
+        [Answer(ProtocolKey.BATTLE_MONSTER_PROPERTY)]
+        private void BattleUnitProperty(byte[] body)
+        {
+            Req_CS_MonsterProperty req = Parse<Req_CS_MonsterProperty>(body);
+            Res_CS_MonsterProperty res = new Res_CS_MonsterProperty { ClientId = req.ClientId, Position = req.Position, Shape = req.Shape, IsSelf = true, X = req.X, Y = req.Y, Z = req.Z };
+            InitMonsterProperty hero = BattleHeroProperties().FirstOrDefault(p => p.Position == req.Position && p.Shape == req.Shape);
+            if (hero != null)
+            {
+                res.Pid = hero.Pid;
+                res.BattlePower = hero.BattlePower;
+                res.PropertyEntrys.AddRange(hero.PropertyEntrys);
+            }
+            Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, res);
+        }
+
+        /// <summary>A move on the board: one move less in that round.</summary>
+        [Answer(ProtocolKey.BATTLE_STEPS_NUM)]
+        private void BattleStep(byte[] body)
+        {
+            Req_CS_StepsNum req = Parse<Req_CS_StepsNum>(body);
+            int left = 0;
+            if (req.Turns >= 0 && req.Turns < Role.BattleSteps.Count)
+            {
+                if (Role.BattleSteps[req.Turns] > 0) Role.BattleSteps[req.Turns]--;
+                left = Role.BattleSteps[req.Turns];
+            }
+            Send(ProtocolKey.BATTLE_STEPS_NUM, new Res_CS_StepsNum { StepsNum = left, Turns = req.Turns });
+        }
+
+        /// <summary>The end of a story battle: a victory books the stage as won and gives its basic drop.</summary>
+        [Answer(ProtocolKey.BATTLE_SETTLEMENT)]
+        private void BattleSettle(byte[] body)
+        {
+            Req_CS_BattleSettlement req = Parse<Req_CS_BattleSettlement>(body);
+            Res_CS_BattleSettlement res = new Res_CS_BattleSettlement { IsVictory = req.Victory };
+            int level = Role.BattleLevel;
+            Role.BattleLevel = 0;
+            if (req.Victory && level != 0)
+            {
+                bool first = !Role.PassedLevels.Contains(level);
+                if (first) Role.PassedLevels.Add(level);
+                List<int> given = new List<int>();
+                foreach (KeyValuePair<int, long> drop in BattleDrop(HeroTable("FubenInfo", level, "basicDrop")))
+                {
+                    HeroGive(Role, drop.Key, drop.Value);
+                    res.RewardList.Add(new GoodsItem { TemplateID = drop.Key, Amount = (int)drop.Value });
+                    given.Add(drop.Key);
+                }
+                Send(ProtocolKey.BATTLE_SETTLEMENT, res);
+                HeroPushItems(Role, given);
+                int chapter = HeroInt(HeroTable("FubenInfo", level, "chapterID"));
+                Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { ChapterInfo = BattleChapterInfo(chapter), LevelId = level, IsFirst = first });
+                return;
+            }
+            Send(ProtocolKey.BATTLE_SETTLEMENT, res);
+        }
+
+        /// <summary>A table drop such as {"1":500,"3001":1}.</summary>
+        private static Dictionary<int, long> BattleDrop(string value)
+        {
+            Dictionary<int, long> drop = new Dictionary<int, long>();
+            foreach (string pair in (value ?? "").Trim('{', '}').Split(',', StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] kv = pair.Split(':');
+                if (kv.Length == 2) drop[HeroInt(kv[0].Trim().Trim('"'))] = HeroInt(kv[1].Trim());
+            }
+            return drop;
+        }
+
+        /// <summary>The idle income so far: the idle stage's yield (gold, hero exp, card exp) for every 5 seconds since the last count.</summary>
+        private ONHookProfit BattleHookProfit()
+        {
+            ONHookProfit profit = Role.HookProfit;
+            List<int> yields = HeroList(HeroTable("FubenInfo", Role.HookLevel, "hookProduceEfficiency"));
+            long ticks = (BattleNow - profit.LastProfitTime) / 5000;
+            if (ticks > 0 && yields.Count >= 3)
+            {
+                profit.Gold += yields[0] * ticks;
+                profit.Exp += yields[1] * ticks;
+                profit.CardExp += yields[2] * ticks;
+                profit.LastProfitTime += ticks * 5000;
+            }
+            return profit.Clone();
+        }
+
+        /// <summary>Choosing the idle stage: the income of the former one is kept, counting starts anew.</summary>
+        [Answer(ProtocolKey.ON_HOOK)]
+        private void BattleHook(byte[] body)
+        {
+            Req_CS_OnHook req = Parse<Req_CS_OnHook>(body);
+            if (Role.HookProfit != null) BattleHookProfit();
+            else Role.HookProfit = new ONHookProfit();
+            Role.HookLevel = req.LevelId;
+            Role.HookProfit.LastProfitTime = BattleNow;
+            Send(ProtocolKey.ON_HOOK, new Res_CS_OnHook { ChapterId = req.ChapterId, LevelId = req.LevelId, HookProfit = Role.HookProfit.Clone(), RandomSeed = Role.RoleId, Second = BattleNow / 1000 });
+        }
+
+        [Answer(ProtocolKey.SYNCHRO_HOOK_PROFIT)]
+        private void BattleHookSync(byte[] body)
+        {
+            Send(ProtocolKey.SYNCHRO_HOOK_PROFIT, new Res_CS_SynchroHookProfit { HookProfit = Role.HookProfit != null ? BattleHookProfit() : new ONHookProfit() });
+        }
+
+        /// <summary>Claiming idle income: type 1 the gold and experience, type 2 the items found.</summary>
+        [Answer(ProtocolKey.SETTLE_HOOK_PROFIT)]
+        private void BattleHookClaim(byte[] body)
+        {
+            Req_CS_SettleHookProfit req = Parse<Req_CS_SettleHookProfit>(body);
+            if (Role.HookProfit == null) Role.HookProfit = new ONHookProfit { LastProfitTime = BattleNow };
+            ONHookProfit claimed = new ONHookProfit { LastProfitTime = BattleNow };
+            List<int> given = new List<int>();
+            if (Role.HookLevel != 0) BattleHookProfit();
+            if (req.Type == 1)
+            {
+                claimed.Gold = Role.HookProfit.Gold;
+                claimed.Exp = Role.HookProfit.Exp;
+                claimed.CardExp = Role.HookProfit.CardExp;
+                Role.HookProfit.Gold = Role.HookProfit.Exp = Role.HookProfit.CardExp = 0;
+                if (claimed.Gold > 0) { HeroGive(Role, 1, claimed.Gold); given.Add(1); }
+                Role.Exp += claimed.Exp;
+            }
+            else
+            {
+                claimed.RewardList.AddRange(Role.HookProfit.RewardList);
+                Role.HookProfit.RewardList.Clear();
+                foreach (GoodsItem item in claimed.RewardList) { HeroGive(Role, item.TemplateID, Math.Max(1, item.Amount)); given.Add(item.TemplateID); }
+            }
+            Send(ProtocolKey.SETTLE_HOOK_PROFIT, new Res_CS_SettleHookProfit { Type = req.Type, HookProfit = claimed, SynchroProfit = Role.HookProfit.Clone() });
+            if (given.Count > 0) HeroPushItems(Role, given);
+        }
+    }
+}

@@ -1,0 +1,295 @@
+// Stand-in for the game's server, dungeons group: the endless tower (floors, chests, entering a floor's
+// fight), the daily riddle dungeons (attempts, buying attempts, the treasure level, entering a fight),
+// the everyday transcript (its view, entering a stage) and the treasure maps (view, paid refresh).
+// Floors, chests and treasure levels are read from the game's own tables (Resources/Data/Config).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using ProtoMessage;
+
+namespace GameServer
+{
+    public sealed partial class Role
+    {
+        /// <summary>False until the role's first dungeon request seeds the fields below.</summary>
+        public bool DungeonsSeeded;
+        /// <summary>The tower row (TowerInfo id) open for play; rows below it are passed.</summary>
+        public int TowerFloor;
+        /// <summary>Battle power of the team last summoned in the tower (0: none yet).</summary>
+        public long TowerPower;
+        /// <summary>The tower floor whose fight was last entered (0: none).</summary>
+        public int TowerBattleFloor;
+        /// <summary>Riddle attempts left and allowed today, by DailyTypeEnum (gold, grow, hero).</summary>
+        public int[] RiddleNum = new int[3];
+        public int[] RiddleMaxNum = new int[3];
+        public int RiddleBuyNum;
+        /// <summary>The riddle treasure level the client was last told (0: never).</summary>
+        public int RiddleBoxLevel;
+        /// <summary>The last fight entered from a daily dungeon (BattleTypeEnum), Dungeon for none.</summary>
+        public BattleTypeEnum DailyBattle;
+        /// <summary>The treasure maps on offer (TreasureMap ids), their uids, and the free searches left.</summary>
+        public List<MazeInfo> Mazes = new List<MazeInfo>();
+        public int MazeFreeNum;
+        public long MazeRefreshTime;
+    }
+
+    /// <summary>Seed of the dungeons group: the tower row to start on, riddle attempts a day, the maps on offer, items given with them.</summary>
+    public sealed class SeedDungeons
+    {
+        public int towerFloor { get; set; }
+        public int riddleNum { get; set; }
+        public List<int> mazes { get; set; }
+        public int mazeFreeNum { get; set; }
+        public Dictionary<string, long> items { get; set; }
+    }
+
+    public sealed partial class Seed
+    {
+        public SeedDungeons dungeons { get; set; }
+    }
+
+    public sealed partial class State
+    {
+        /// <summary>The role with this id, or null.</summary>
+        public Role FindRole(long roleId)
+        {
+            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a.Role;
+            return null;
+        }
+    }
+
+    public sealed partial class GameSocket
+    {
+        private const int DungeonDiamond = 2;
+        /// <summary>The stamina item the everyday transcript's stages cost (EverydayTranscriptItem reads item 32).</summary>
+        private const int DungeonStamina = 32;
+
+        /// <summary>The rows of a game table (Resources/Data/Config/NAME.xml beside the program).</summary>
+        private static List<XElement> DungeonTable(string name)
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "Resources", "Data", "Config", name + ".xml");
+            return File.Exists(path) ? XDocument.Load(path).Root.Elements("item").ToList() : new List<XElement>();
+        }
+
+        private static XElement DungeonRow(string table, int id)
+        {
+            return DungeonTable(table).FirstOrDefault(e => (int)e.Attribute("id") == id);
+        }
+
+        private static List<int> DungeonList(XElement row, string attribute)
+        {
+            string s = ((string)row.Attribute(attribute) ?? "").Trim('[', ']', ' ');
+            return s.Length == 0 ? new List<int>() : s.Split(',').Select(int.Parse).ToList();
+        }
+
+        private static int DungeonConstant(int id)
+        {
+            XElement row = DungeonRow("Constant", id);
+            return row == null ? 0 : int.Parse((string)row.Attribute("param"));
+        }
+
+        /// <summary>The logged-in role, its dungeon state seeded the first time (the seeded items are pushed to the client).</summary>
+        private Role DungeonRole()
+        {
+            Role r = Role;
+            if (r == null || r.DungeonsSeeded) return r;
+            r.DungeonsSeeded = true;
+            SeedDungeons seed = mState.Seed.dungeons ?? new SeedDungeons();
+            if (r.TowerFloor == 0) r.TowerFloor = Math.Max(1, seed.towerFloor);
+            int riddle = seed.riddleNum > 0 ? seed.riddleNum : DungeonConstant(4);
+            for (int i = 0; i < 3; i++) { r.RiddleNum[i] = riddle; r.RiddleMaxNum[i] = riddle; }
+            r.MazeFreeNum = seed.mazeFreeNum;
+            r.MazeRefreshTime = DateTimeOffset.UtcNow.AddHours(4).ToUnixTimeMilliseconds();
+            foreach (int pid in seed.mazes ?? new List<int>()) r.Mazes.Add(new MazeInfo { Pid = pid, Uid = r.Mazes.Count + 1 });
+            Dictionary<int, long> items = (seed.items ?? new Dictionary<string, long>()).ToDictionary(kv => int.Parse(kv.Key), kv => kv.Value);
+            DungeonGive(r, items);
+            return r;
+        }
+
+        /// <summary>Adds (or, with negative amounts, takes) items and tells the client their new amounts.</summary>
+        private void DungeonGive(Role r, Dictionary<int, long> items)
+        {
+            if (items.Count == 0) return;
+            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
+            foreach (KeyValuePair<int, long> kv in items)
+            {
+                r.Items.TryGetValue(kv.Key, out long have);
+                r.Items[kv.Key] = have + kv.Value;
+                sync.GoodsList.Add(new GoodsItem { TemplateID = kv.Key, Amount = (int)r.Items[kv.Key] });
+            }
+            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
+        }
+
+        private bool DungeonPay(Role r, int templateId, long amount)
+        {
+            r.Items.TryGetValue(templateId, out long have);
+            if (have < amount) return false;
+            DungeonGive(r, new Dictionary<int, long> { { templateId, -amount } });
+            return true;
+        }
+
+        /// <summary>Starts a fight of this kind on this battle scene (the fight itself is run by the client).</summary>
+        private void DungeonIntoBattle(BattleTypeEnum type, int battleScene, int dailyTarget)
+        {
+            long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            Res_CS_IntoBattle battle = new Res_CS_IntoBattle
+            {
+                BattleType = type, DungeonType = battleScene, DailyTagetId = dailyTarget, TurnNum = 1, RandomSeed = (ulong)now, Second = (ulong)(now / 1000),
+            };
+            Send(ProtocolKey.BATTLE_INTO, battle);
+        }
+
+        // ---- endless tower
+
+        [Answer(ProtocolKey.REQ_OPENTOWER)]
+        private void OpenTower(byte[] body)
+        {
+            Role r = DungeonRole();
+            if (r == null) return;
+            Send(ProtocolKey.RES_TOWERDATA, new Res_TowerData { CurFloor = r.TowerFloor, BestFloor = r.TowerFloor - 1, Flg = false });
+        }
+
+        /// <summary>Entering the open floor: a fight floor answers its fight info, a chest floor is claimed
+        /// (its drops go into the bag and the next floor opens).</summary>
+        [Answer(ProtocolKey.REQ_ENTERTOWER)]
+        private void EnterTower(byte[] body)
+        {
+            Req_EnterTower req = Parse<Req_EnterTower>(body);
+            Role r = DungeonRole();
+            XElement row = DungeonRow("TowerInfo", req.FloorID);
+            if (r == null || row == null || req.FloorID != r.TowerFloor) return;
+            if ((int)row.Attribute("type") == 0)
+            {
+                Send(ProtocolKey.RES_FIGHTINGINFO, new Res_FightingInfo { FloorID = req.FloorID, BattlePower = r.TowerPower });
+                return;
+            }
+            List<int> ids = DungeonList(row, "dropId"), nums = DungeonList(row, "dropNum");
+            Dictionary<int, long> drops = new Dictionary<int, long>();
+            for (int i = 0; i < ids.Count && i < nums.Count; i++) drops[ids[i]] = drops.GetValueOrDefault(ids[i]) + nums[i];
+            DungeonGive(r, drops);
+            r.TowerFloor++;
+            Send(ProtocolKey.RES_TOWERDATA, new Res_TowerData { CurFloor = r.TowerFloor, BestFloor = r.TowerFloor - 1, Flg = true });
+        }
+
+        [Answer(ProtocolKey.REQ_BEGINTOWERBATTLE)]
+        private void BeginTowerBattle(byte[] body)
+        {
+            Role r = DungeonRole();
+            XElement row = r == null ? null : DungeonRow("TowerInfo", r.TowerFloor);
+            if (row == null) return;
+            r.TowerBattleFloor = r.TowerFloor;
+            DungeonIntoBattle(BattleTypeEnum.Tower, (int)row.Attribute("battleSceneID"), 0);
+        }
+
+        // ---- daily riddle dungeons and the everyday transcript (they share their keys)
+
+        /// <summary>The riddle treasure level for a role level: the RiddleTreasure row whose lv range holds it.</summary>
+        private static int RiddleBoxLevelFor(int roleLevel)
+        {
+            int level = 1;
+            foreach (XElement row in DungeonTable("RiddleTreasure"))
+            {
+                List<int> lv = DungeonList(row, "lv");
+                if (lv.Count > 0 && lv[0] <= roleLevel && (lv.Count < 2 || roleLevel <= lv[1])) level = (int)row.Attribute("id");
+            }
+            return level;
+        }
+
+        /// <summary>The riddle view (the everyday transcript view shares the key and its empty request:
+        /// it is answered in the riddle's form, which is what the client listens to on this key).</summary>
+        [Answer(ProtocolKey.INTO_DAILY_VIEW)]
+        private void IntoDailyView(byte[] body)
+        {
+            Role r = DungeonRole();
+            if (r == null) return;
+            int box = RiddleBoxLevelFor(r.Level);
+            Res_CS_IntoDailyDungeon res = new Res_CS_IntoDailyDungeon
+            {
+                GoldDungeonNum = r.RiddleNum[0], GoldDungeonMaxNum = r.RiddleMaxNum[0],
+                GrowDungeonNum = r.RiddleNum[1], GrowDungeonMaxNum = r.RiddleMaxNum[1],
+                HeroDungeonNum = r.RiddleNum[2], HeroDungeonMaxNum = r.RiddleMaxNum[2],
+                BoxLevel = box, LastBoxLevel = r.RiddleBoxLevel == 0 ? box : r.RiddleBoxLevel,
+                IsBoxLevelUp = r.RiddleBoxLevel != 0 && r.RiddleBoxLevel != box,
+                ResetTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds(), BuyNum = r.RiddleBuyNum,
+            };
+            r.RiddleBoxLevel = box;
+            Send(ProtocolKey.INTO_DAILY_VIEW, res);
+        }
+
+        [Answer(ProtocolKey.BUY_DAILY_NUM)]
+        private void BuyDailyNum(byte[] body)
+        {
+            Req_CS_BuyDailyNum req = Parse<Req_CS_BuyDailyNum>(body);
+            Role r = DungeonRole();
+            int t = (int)req.DungeonType;
+            if (r == null || t < 0 || t > 2 || !DungeonPay(r, DungeonDiamond, DungeonConstant(46))) return;
+            r.RiddleNum[t]++;
+            r.RiddleMaxNum[t]++;
+            r.RiddleBuyNum++;
+            Send(ProtocolKey.BUY_DAILY_NUM, new Res_CS_BuyDailyNum { DungeonType = req.DungeonType, IntoNum = r.RiddleNum[t], MaxNum = r.RiddleMaxNum[t] });
+        }
+
+        /// <summary>Entering a riddle dungeon (one attempt is used) or, when the request names a hardness,
+        /// an everyday transcript stage (its power cost is paid).</summary>
+        [Answer(ProtocolKey.INTO_DAILY_BATTLE)]
+        private void IntoDailyBattle(byte[] body)
+        {
+            Req_CS_IntoDailyDungeonBattle_NEW req = Parse<Req_CS_IntoDailyDungeonBattle_NEW>(body);
+            Role r = DungeonRole();
+            if (r == null) return;
+            if (req.Hardness == 0)
+            {
+                int t = (int)req.DungeonType;
+                if (t < 0 || t > 2 || r.RiddleNum[t] <= 0) return;
+                r.RiddleNum[t]--;
+                r.DailyBattle = BattleTypeEnum.DailyGold + t;
+                XElement sand = DungeonTable("DailySand").FirstOrDefault();
+                DungeonIntoBattle(r.DailyBattle, 1, sand == null ? 0 : (int)sand.Attribute("id"));
+                return;
+            }
+            string table = new[] { "EveryTranscriptGold", "EveryTranscriptEnergy", "EveryTranscriptEquip" }[Math.Clamp((int)req.DungeonType, 0, 2)];
+            XElement stage = DungeonRow(table, req.Hardness);
+            int code = stage == null || r.Level < (int)stage.Attribute("lv") ? 1 : 0;
+            if (code == 0 && !DungeonPay(r, DungeonStamina, (int)stage.Attribute("power"))) code = 1;
+            Send(ProtocolKey.INTO_DAILY_BATTLE, new Res_CS_IntoDailyDungeonBattle_NEW { Code = code });
+            if (code != 0) return;
+            r.DailyBattle = BattleTypeEnum.Daily;
+            DungeonIntoBattle(BattleTypeEnum.Daily, 1, req.Hardness);
+        }
+
+        // ---- treasure maps
+
+        [Answer(ProtocolKey.MAZE_VIEW)]
+        private void MazeView(byte[] body)
+        {
+            Role r = DungeonRole();
+            if (r == null) return;
+            Res_MazeView res = new Res_MazeView { RefreshTime = r.MazeRefreshTime, FreeNum = r.MazeFreeNum, IsFree = r.MazeFreeNum > 0 };
+            res.MazeInfo.AddRange(r.Mazes);
+            Send(ProtocolKey.MAZE_VIEW, res);
+        }
+
+        /// <summary>A paid refresh (Constant 48 diamonds): the next maps of the table are offered, with new uids.</summary>
+        [Answer(ProtocolKey.MAZE_REFRESH_VIEW)]
+        private void RefreshMazeView(byte[] body)
+        {
+            Role r = DungeonRole();
+            if (r == null) return;
+            if (!DungeonPay(r, DungeonDiamond, DungeonConstant(48)))
+            {
+                Send(ProtocolKey.MAZE_REFRESH_VIEW, new Res_RefreshMazeView { Code = 1 });
+                return;
+            }
+            List<int> ids = DungeonTable("TreasureMap").Select(e => (int)e.Attribute("id")).ToList();
+            long uid = r.Mazes.Count == 0 ? 1 : r.Mazes.Max(m => m.Uid) + 1;
+            for (int i = 0; i < r.Mazes.Count && ids.Count > 0; i++)
+                r.Mazes[i] = new MazeInfo { Pid = ids[(ids.IndexOf(r.Mazes[i].Pid) + 1) % ids.Count], Uid = uid++ };
+            r.MazeRefreshTime = DateTimeOffset.UtcNow.AddHours(4).ToUnixTimeMilliseconds();
+            Res_RefreshMazeView res = new Res_RefreshMazeView();
+            res.MazeInfo.AddRange(r.Mazes);
+            Send(ProtocolKey.MAZE_REFRESH_VIEW, res);
+        }
+    }
+}

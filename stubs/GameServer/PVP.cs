@@ -1,0 +1,203 @@
+// Stand-in for the game's server, PVP group: the role's arena standing (league, cups, today's honour,
+// today's win boxes), matching (no real-time opponent exists here: a match is made at once against a
+// mirror of the role's own arena line-up), entering the fight, friendly rooms and emoticons.
+using System.Collections.Generic;
+using System.Linq;
+using ProtoMessage;
+
+namespace GameServer
+{
+    public sealed partial class Role
+    {
+        /// <summary>Arena standing, taken from the seed the first time the role opens the hall.</summary>
+        public bool PvpSeeded;
+        public int PvpRankId;
+        public int PvpCups;
+        public int PvpTodayHonor;
+        public int PvpTodayWins;
+        /// <summary>The arena heroes (PVPCard ids): front, middle, after.</summary>
+        public List<int> PvpCards = new List<int>();
+        /// <summary>Today's win boxes: the win counts of the boxes already taken.</summary>
+        public List<int> PvpBoxesTaken = new List<int>();
+        /// <summary>The friendly room the role has open, 0 when none.</summary>
+        public int PvpRoom;
+    }
+
+    public sealed partial class Seed
+    {
+        public int pvpRankId { get; set; }
+        public int pvpCups { get; set; }
+        public int pvpSeasonDays { get; set; }
+        public List<int> pvpCards { get; set; }
+        public int pvpSteps { get; set; }
+        public int pvpTodayWins { get; set; }
+        public List<SeedPvpBox> pvpBoxes { get; set; }
+    }
+
+    /// <summary>A daily win box: the wins of the day that open it and what it holds (item id: amount).</summary>
+    public sealed class SeedPvpBox
+    {
+        public int wins { get; set; }
+        public string name { get; set; }
+        public Dictionary<string, long> items { get; set; }
+    }
+
+    public sealed partial class State
+    {
+        /// <summary>The role of this id (for the tests' look at the arena state), or null.</summary>
+        public Role PvpRole(long roleId)
+        {
+            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a.Role;
+            return null;
+        }
+    }
+
+    public sealed partial class GameSocket
+    {
+        private void SeedPvp(Role r)
+        {
+            if (r.PvpSeeded) return;
+            r.PvpSeeded = true;
+            r.PvpRankId = mState.Seed.pvpRankId;
+            r.PvpCups = mState.Seed.pvpCups;
+            r.PvpTodayWins = mState.Seed.pvpTodayWins;
+            if (mState.Seed.pvpCards != null) r.PvpCards.AddRange(mState.Seed.pvpCards);
+        }
+
+        [Answer(ProtocolKey.PVP_INTO_VIEW)]
+        private void IntoPVPView(byte[] body)
+        {
+            if (Role == null) return;
+            SeedPvp(Role);
+            int days = mState.Seed.pvpSeasonDays;
+            Send(ProtocolKey.PVP_INTO_VIEW, new Res_CS_IntoPVPView
+            {
+                RankId = Role.PvpRankId, Fraction = Role.PvpCups, TodayHonor = Role.PvpTodayHonor, IsOpening = true,
+                RemainDays = days, RemainHour = days * 24, TodayEvenWinner = Role.PvpTodayWins,
+                SeasonEndTime = System.DateTimeOffset.UtcNow.AddDays(days).ToUnixTimeMilliseconds(),
+                TodayPVPBox = { PvpBoxes() },
+            });
+        }
+
+        /// <summary>Today's boxes in the order of their win counts: taken, ready (enough wins today) or out of reach.</summary>
+        private List<TodayPVPBox> PvpBoxes()
+        {
+            List<TodayPVPBox> boxes = new List<TodayPVPBox>();
+            foreach (SeedPvpBox s in mState.Seed.pvpBoxes ?? new List<SeedPvpBox>())
+            {
+                TodayPVPBox box = new TodayPVPBox
+                {
+                    WinnerTime = s.wins, BoxName = s.name ?? "",
+                    State = Role.PvpBoxesTaken.Contains(s.wins) ? PVPBoxStateEnum.Taked : Role.PvpTodayWins >= s.wins ? PVPBoxStateEnum.Unget : PVPBoxStateEnum.Unreach,
+                };
+                foreach (KeyValuePair<string, long> kv in s.items ?? new Dictionary<string, long>())
+                    box.Items.Add(new GoodsItem { TemplateID = int.Parse(kv.Key), Amount = (int)kv.Value });
+                boxes.Add(box);
+            }
+            return boxes;
+        }
+
+        /// <summary>Claiming a ready box (named by its win count) moves what it holds into the bag.</summary>
+        [Answer(ProtocolKey.PVP_RECV_BOX)]
+        private void RecvPVPBox(byte[] body)
+        {
+            if (Role == null) return;
+            SeedPvp(Role);
+            Req_RecvPVPBox req = Parse<Req_RecvPVPBox>(body);
+            TodayPVPBox box = PvpBoxes().Find(b => b.WinnerTime == req.Pid);
+            Res_RecvPVPBox res = new Res_RecvPVPBox { Pid = req.Pid, Code = box != null && box.State == PVPBoxStateEnum.Unget ? 0 : 1 };
+            if (res.Code == 0)
+            {
+                Role.PvpBoxesTaken.Add(req.Pid);
+                foreach (GoodsItem item in box.Items) HeroGive(Role, item.TemplateID, item.Amount);
+                res.Items.AddRange(box.Items);
+            }
+            Send(ProtocolKey.PVP_RECV_BOX, res);
+            if (res.Code == 0) HeroPushItems(Role, box.Items.Select(i => i.TemplateID));
+        }
+
+        /// <summary>The role's arena line-up, as the match shows it on both sides.</summary>
+        private PVPCardInfo PvpLineup()
+        {
+            List<int> c = Role.PvpCards;
+            return new PVPCardInfo
+            {
+                FrontCardId = c.Count > 0 ? c[0] : 0, MiddleCardId = c.Count > 1 ? c[1] : 0, AfterCardId = c.Count > 2 ? c[2] : 0,
+                FrontLevel = 1, MiddleLevel = 1, AfterLevel = 1,
+            };
+        }
+
+        /// <summary>A match against the mirror of the role: its own name, head, league, cups and line-up.</summary>
+        private void SendMirrorMatch()
+        {
+            SeedPvp(Role);
+            Send(ProtocolKey.PVP_MATCHING_SUCCESS, new Res_CS_MatchingSuccess
+            {
+                SelfCardInfo = PvpLineup(), TargetCardInfo = PvpLineup(), TargetRoleName = Role.Name ?? "",
+                TargetRank = Role.PvpRankId, TargetFraction = Role.PvpCups, Txid = Role.HeadId,
+            });
+        }
+
+        [Answer(ProtocolKey.PVP_MATCHING)]
+        private void Matching(byte[] body)
+        {
+            if (Role == null) return;
+            Send(ProtocolKey.PVP_MATCHING, new Res_CS_Matching { Code = 0 });
+            SendMirrorMatch();
+        }
+
+        [Answer(ProtocolKey.PVP_CREATE_ROOM)]
+        private void CreatePVPRoom(byte[] body)
+        {
+            if (Role == null) return;
+            Role.PvpRoom = (int)(Role.RoleId % 100000);
+            Send(ProtocolKey.PVP_CREATE_ROOM, new Res_CS_CreatePVPRoom { Code = 0, RoomNum = Role.PvpRoom });
+        }
+
+        [Answer(ProtocolKey.PVP_CLOSE_ROOM)]
+        private void ClosePVPRoom(byte[] body)
+        {
+            if (Role == null) return;
+            int code = Role.PvpRoom != 0 ? 0 : 1;
+            Role.PvpRoom = 0;
+            Send(ProtocolKey.PVP_CLOSE_ROOM, new Res_CS_ClosePVPRoom { Code = code });
+        }
+
+        /// <summary>Joining a room makes the match: no other player exists here, so the mirror of the
+        /// role stands in for the room's owner.</summary>
+        [Answer(ProtocolKey.PVP_JOIN_ROOM)]
+        private void JoinPVPRoom(byte[] body)
+        {
+            if (Role == null) return;
+            Req_CS_JoinPVPRoom req = Parse<Req_CS_JoinPVPRoom>(body);
+            Send(ProtocolKey.PVP_JOIN_ROOM, new Res_CS_JoinPVPRoom { Code = req.RoomNum != 0 ? 0 : 1 });
+            if (req.RoomNum != 0) SendMirrorMatch();
+        }
+
+        /// <summary>Both sides ready: the battle of the role against its mirror, the first battle scene,
+        /// one round of the arena step count.</summary>
+        [Answer(ProtocolKey.PVP_NOTIFY_INTO_BATTLE)]
+        private void PvpIntoBattle(byte[] body)
+        {
+            if (Role == null) return;
+            long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            int steps = mState.Seed.pvpSteps;
+            Res_CS_IntoBattle battle = new Res_CS_IntoBattle
+            {
+                DungeonType = 1, BattleType = BattleTypeEnum.Pvp, TurnNum = 1, RandomSeed = (ulong)now, Second = (ulong)(now / 1000),
+                PvpInitData = new PVPInitData { PvpStepNum = steps, Deadline = now + 60000, TargetDeadline = now + 60000, IsVisible = true },
+            };
+            battle.StepsNum.Add(steps);
+            Send(ProtocolKey.BATTLE_INTO, battle);
+        }
+
+        /// <summary>An emoticon is relayed to the opponent (the sender shows its own at once); the opponent
+        /// here is the role's mirror, on this same connection, so it arrives as the other side's.</summary>
+        [Answer(ProtocolKey.PVP_EXPRESSION)]
+        private void PVPExpression(byte[] body)
+        {
+            Req_CS_PVPExpression req = Parse<Req_CS_PVPExpression>(body);
+            Send(ProtocolKey.PVP_EXPRESSION, new Res_CS_PVPExpression { Pid = req.Pid, IsSelf = false });
+        }
+    }
+}

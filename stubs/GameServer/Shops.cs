@@ -1,0 +1,268 @@
+// Stand-in for the game's server, shops group: the role's money, the shops' goods (black market,
+// honour, resolve), their free and paid refresh, the gold mine (spot gold), gift codes, the hero's
+// name and the payment orders (which the billing stand-in never reports paid).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PELROZO;
+using ProtoMessage;
+
+namespace GameServer
+{
+    /// <summary>A seeded offer of a shop: its ShopProp row (pid), what it gives and its price.</summary>
+    public sealed class SeedShopGood
+    {
+        public int shop { get; set; }
+        public int pid { get; set; }
+        public int itemId { get; set; }
+        public int count { get; set; }
+        public int priceId { get; set; }
+        public int price { get; set; }
+    }
+
+    /// <summary>A shop's refresh: the money a paid refresh takes, and the wait between free ones.</summary>
+    public sealed class SeedShopRefresh
+    {
+        public int shop { get; set; }
+        public int priceId { get; set; }
+        public int price { get; set; }
+        public int cdSeconds { get; set; }
+    }
+
+    /// <summary>The gold mine: gold and diamond price of a free / basic / senior dig, and the wait after one.</summary>
+    public sealed class SeedSpotGold
+    {
+        public List<int> gold { get; set; }
+        public List<int> price { get; set; }
+        public int cdSeconds { get; set; }
+    }
+
+    public sealed partial class Seed
+    {
+        public Dictionary<string, long> shopMoney { get; set; }
+        public List<SeedShopGood> shopGoods { get; set; }
+        public List<SeedShopRefresh> shopRefresh { get; set; }
+        public SeedSpotGold shopSpotGold { get; set; }
+        /// <summary>Gift code -> the items it gives (template id -> amount), once a role.</summary>
+        public Dictionary<string, Dictionary<string, long>> shopGiftCodes { get; set; }
+        public int shopRenamePrice { get; set; }
+    }
+
+    public sealed partial class Role
+    {
+        /// <summary>Offers by shop id, their state (1 bought) and next free refresh time.</summary>
+        public Dictionary<int, List<ShopItem>> ShopItems = new Dictionary<int, List<ShopItem>>();
+        public Dictionary<int, long> ShopNextFreeTime = new Dictionary<int, long>();
+        public bool[] SpotGoldOpen = { true, true, true };
+        public long SpotGoldTime;
+        public HashSet<string> GiftCodesUsed = new HashSet<string>();
+        /// <summary>The store orders whose receipts the client asked to be checked.</summary>
+        public List<long> ShopOrdersChecked = new List<long>();
+    }
+
+    public sealed partial class State
+    {
+        public Role ShopRoleById(long roleId) => mAccounts.Values.Select(a => a.Role).FirstOrDefault(r => r != null && r.RoleId == roleId);
+
+        /// <summary>Gives a new role the seeded money.</summary>
+        private void SeedShops(Role r)
+        {
+            foreach (KeyValuePair<string, long> kv in Seed.shopMoney ?? new Dictionary<string, long>())
+            {
+                r.Items.TryGetValue(int.Parse(kv.Key), out long have);
+                r.Items[int.Parse(kv.Key)] = have + kv.Value;
+            }
+        }
+    }
+
+    public sealed partial class GameSocket
+    {
+        private static long ShopNow => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+
+        /// <summary>The role's offers of this shop, stocked from the seed the first time.</summary>
+        private List<ShopItem> ShopOffers(Role r, int shop)
+        {
+            if (!r.ShopItems.TryGetValue(shop, out List<ShopItem> items))
+            {
+                items = new List<ShopItem>();
+                int no = 1;
+                foreach (SeedShopGood g in (mState.Seed.shopGoods ?? new List<SeedShopGood>()).Where(g => g.shop == shop))
+                    items.Add(new ShopItem { Pid = g.pid, No = no++ });
+                r.ShopItems[shop] = items;
+            }
+            return items;
+        }
+
+        /// <summary>Takes the amount of this money from the role when it has enough.</summary>
+        private static bool ShopPay(Role r, int moneyId, long amount)
+        {
+            r.Items.TryGetValue(moneyId, out long have);
+            if (have < amount) return false;
+            r.Items[moneyId] = have - amount;
+            return true;
+        }
+
+        private static void ShopGive(Role r, int templateId, long amount)
+        {
+            r.Items.TryGetValue(templateId, out long have);
+            r.Items[templateId] = have + amount;
+        }
+
+        /// <summary>Tells the client the new amounts of these items (the data synchro push).</summary>
+        private void ShopPushItems(Role r, params int[] templateIds)
+        {
+            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
+            foreach (int id in templateIds.Distinct())
+            {
+                r.Items.TryGetValue(id, out long have);
+                sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = have });
+            }
+            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
+        }
+
+        /// <summary>The shop's offers; a refresh restocks them (free once the wait is over, else paid).</summary>
+        [Answer(ProtocolKey.SHOP_OPEN)]
+        private void ShopOpen(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            Req_CS_OpenShop req = Parse<Req_CS_OpenShop>(body);
+            List<ShopItem> items = ShopOffers(r, req.ShopID);
+            r.ShopNextFreeTime.TryGetValue(req.ShopID, out long nextFree);
+            if (req.Refresh)
+            {
+                SeedShopRefresh refresh = (mState.Seed.shopRefresh ?? new List<SeedShopRefresh>()).FirstOrDefault(s => s.shop == req.ShopID) ?? new SeedShopRefresh();
+                if (nextFree > ShopNow)
+                {
+                    if (!ShopPay(r, refresh.priceId, refresh.price)) return;
+                    ShopPushItems(r, refresh.priceId);
+                }
+                else
+                {
+                    nextFree = ShopNow + refresh.cdSeconds * 1000L;
+                    r.ShopNextFreeTime[req.ShopID] = nextFree;
+                }
+                foreach (ShopItem item in items) item.State = 0;
+            }
+            Res_SC_OpenShop res = new Res_SC_OpenShop { ShopID = req.ShopID, NextFreeTime = nextFree };
+            res.ShopItems.AddRange(items.Select(i => i.Clone()));
+            Send(ProtocolKey.SHOP_OPEN, res);
+        }
+
+        /// <summary>Buys the named offer: adds its goods, takes its price, marks it bought.</summary>
+        [Answer(ProtocolKey.SHOP_BUY)]
+        private void ShopBuy(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            Req_CS_BuyMessage req = Parse<Req_CS_BuyMessage>(body);
+            Res_SC_BuyMessage res = new Res_SC_BuyMessage { Pid = req.Pid, ShopID = req.ShopID, No = req.No, ErrorCode = 1 };
+            ShopItem item = ShopOffers(r, req.ShopID).FirstOrDefault(i => i.No == req.No && i.Pid == req.Pid);
+            SeedShopGood good = (mState.Seed.shopGoods ?? new List<SeedShopGood>()).FirstOrDefault(g => g.shop == req.ShopID && g.pid == req.Pid);
+            if (item != null && good != null && item.State == 0 && ShopPay(r, good.priceId, good.price))
+            {
+                ShopGive(r, good.itemId, good.count);
+                item.State = 1;
+                item.BuyCount++;
+                res.ErrorCode = 0;
+                res.State = 1;
+                ShopPushItems(r, good.priceId, good.itemId);
+            }
+            Send(ProtocolKey.SHOP_BUY, res);
+        }
+
+        [Answer(ProtocolKey.SPOT_GOLD_VIEW)]
+        private void ShopSpotGoldView(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            if (r.SpotGoldTime != 0 && r.SpotGoldTime <= ShopNow) r.SpotGoldOpen[0] = true;
+            Send(ProtocolKey.SPOT_GOLD_VIEW, new Res_SpotGoldView { RefershTime = r.SpotGoldTime, IsFreeSpot = r.SpotGoldOpen[0], IsBasicSpot = r.SpotGoldOpen[1], IsSeniorSpot = r.SpotGoldOpen[2] });
+        }
+
+        /// <summary>A dig of the named kind: adds its gold, takes its diamonds.</summary>
+        [Answer(ProtocolKey.SPOT_GOLD)]
+        private void ShopSpotGold(byte[] body)
+        {
+            Role r = Role;
+            SeedSpotGold mine = mState.Seed.shopSpotGold;
+            if (r == null || mine == null) return;
+            Req_SpotGold req = Parse<Req_SpotGold>(body);
+            int kind = (int)req.Type;
+            Res_SpotGold res = new Res_SpotGold { Code = 1, Type = req.Type, Time = r.SpotGoldTime };
+            if (kind >= 0 && kind < 3 && r.SpotGoldOpen[kind] && ShopPay(r, (int)EItemMoneyType.Diamond, mine.price[kind]))
+            {
+                ShopGive(r, (int)EItemMoneyType.Gold, mine.gold[kind]);
+                r.SpotGoldOpen[kind] = false;
+                if (kind == 0) r.SpotGoldTime = ShopNow + mine.cdSeconds * 1000L;
+                res.Code = 0;
+                res.Time = r.SpotGoldTime;
+                res.Gold = mine.gold[kind];
+                ShopPushItems(r, (int)EItemMoneyType.Gold, (int)EItemMoneyType.Diamond);
+            }
+            Send(ProtocolKey.SPOT_GOLD, res);
+        }
+
+        /// <summary>A known gift code gives its items, once a role.</summary>
+        [Answer(ProtocolKey.GIFTCODE_EXCHANGE)]
+        private void ShopGiftCode(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            string code = Parse<Req_CS_GiftCodeExchange>(body).GiftCode?.Trim() ?? "";
+            Res_SC_GiftCodeExchange res = new Res_SC_GiftCodeExchange { ErrorID = 1 };
+            Dictionary<string, long> gift = null;
+            if (mState.Seed.shopGiftCodes != null && mState.Seed.shopGiftCodes.TryGetValue(code, out gift) && r.GiftCodesUsed.Add(code))
+            {
+                foreach (KeyValuePair<string, long> kv in gift) ShopGive(r, int.Parse(kv.Key), kv.Value);
+                res.ErrorID = 0;
+                ShopPushItems(r, gift.Keys.Select(int.Parse).ToArray());
+            }
+            Send(ProtocolKey.GIFTCODE_EXCHANGE, res);
+        }
+
+        /// <summary>Names the hero; a rename (the role already has a name) takes its diamonds.</summary>
+        [Answer(ProtocolKey.CREATE_ROLE_NAME)]
+        private void ShopRoleName(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            string name = Parse<Req_CreateRoleName>(body).Name ?? "";
+            bool rename = !string.IsNullOrEmpty(r.Name);
+            if (name.Length == 0 || (rename && !ShopPay(r, (int)EItemMoneyType.Diamond, mState.Seed.shopRenamePrice)))
+            {
+                Send(ProtocolKey.CREATE_ROLE_NAME, new Res_CreateRoleName { Code = 1 });
+                return;
+            }
+            r.Name = name;
+            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId, RoleName = name };
+            if (rename)
+            {
+                r.Items.TryGetValue((int)EItemMoneyType.Diamond, out long have);
+                sync.GoodsList.Add(new GoodsItem { TemplateID = (int)EItemMoneyType.Diamond, Amount = have });
+            }
+            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
+            Send(ProtocolKey.CREATE_ROLE_NAME, new Res_CreateRoleName { Code = 0 });
+        }
+
+        private long mNextShopOrder = 1;
+
+        /// <summary>A payment order for the named charge; the store is then asked to take the payment.</summary>
+        [Answer(ProtocolKey.CHARGE)]
+        private void ShopCharge(byte[] body)
+        {
+            if (Role == null) return;
+            Req_CS_ChargeMessage req = Parse<Req_CS_ChargeMessage>(body);
+            Send(ProtocolKey.CHARGE, new Res_CS_ChargeMessage { AppOrderId = Role.RoleId * 100000 + mNextShopOrder++, ProductId = req.Pid.ToString() });
+        }
+
+        /// <summary>The receipt check of a store order: the billing stand-in answers unpaid, so nothing is credited.</summary>
+        [Answer(ProtocolKey.CHARGE_BUY_RESULT)]
+        private void ShopBuyResult(byte[] body)
+        {
+            Req_CS_BuyResultMessage req = Parse<Req_CS_BuyResultMessage>(body);
+            Role?.ShopOrdersChecked.Add(req.AppOrderId);
+            Send(ProtocolKey.CHARGE_BUY_RESULT, new Res_CS_BuyResultMessage { Success = false });
+        }
+    }
+}

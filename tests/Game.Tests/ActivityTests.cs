@@ -1,0 +1,195 @@
+using System;
+using System.Linq;
+using Xunit;
+using UnityEngine;
+
+// Activities, tasks and hub services: the daily tasks (list and claim), the bulletin shown at
+// login, the daily sign-in of the activity page, the online-time reward of the hub, the help text
+// of a screen's "?", the tower rank list, the seven-day targets and the first top-up gift (unpaid).
+[Collection("game")]
+public class ActivityTests
+{
+    private readonly GameRun mRun;
+
+    public ActivityTests(GameRun run)
+    {
+        mRun = run;
+    }
+
+    /// <summary>The text the device shows for the first object of PATH.</summary>
+    private static string TextOf(string path)
+    {
+        string line = Device.Tree(path).Split('\n')[0];
+        int start = line.IndexOf('"');
+        return start < 0 ? null : line.Substring(start + 1, line.LastIndexOf('"') - start - 1);
+    }
+
+    private static long Amount(string path) => long.Parse(TextOf(path));
+
+    private bool WaitGone(string path)
+    {
+        for (int i = 0; i < 300 && Device.Tree(path) != null; i += 10) Host.Step(10);
+        return Device.Tree(path) == null;
+    }
+
+    [Fact]
+    public void FinishedTaskIsClaimedIntoTheBag()
+    {
+        mRun.ToMainScene();
+        long diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
+        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)/Button_received"));
+        string list = Device.Tree("TaskUI/Scroll/content");
+        Assert.Contains("\"Summon heroes 1 time(s)\"", list);
+        Assert.Contains("\"1/3\"", list);
+        // The claimable task comes first, the claimed one last.
+        Assert.True(list.IndexOf("Button_received") < list.IndexOf("Button_go"));
+        Assert.True(list.LastIndexOf("Button_go") < list.IndexOf("Button_finished"));
+
+        Assert.True(Device.Click("Button_received"));
+        Assert.True(mRun.WaitFor("ItemAcquiredUI/DropGroup"));
+        Assert.Equal("20", TextOf("ItemAcquiredUI/DropGroup/Scroll/content/acquireitemcell(Clone)/Text_count"));
+        Assert.True(Device.Click("ItemAcquiredUI/GetBtn"));
+        Assert.True(WaitGone("TaskUI/Scroll/content/taskcell(Clone)/Button_received"));
+        Assert.True(Device.Click("TaskUI/Button_close"));
+        Assert.True(WaitGone("TaskUI"));
+        Assert.Equal(diamonds + 20, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
+    }
+
+    [Fact]
+    public void BulletinShowsTheServerNoticeAtLogin()
+    {
+        mRun.ToMainScene();
+        mRun.ToLoginScreen();
+        mRun.VisitorLogin();
+        Assert.True(Device.Click("LoginBtn"));
+        Assert.True(mRun.WaitFor("NewMainSceneUI"));
+        Assert.True(mRun.WaitFor("bulletinui(Clone)/ContentText"));
+        for (int i = 0; i < 30 && TextOf("bulletinui(Clone)/ContentText") == ""; i++) Host.Step(10);
+        Assert.Equal(mRun.Server.State.Notice, TextOf("bulletinui(Clone)/ContentText"));
+        Assert.True(Device.Click("bulletinui(Clone)/ChangeBtn"));
+        Assert.True(WaitGone("bulletinui(Clone)"));
+    }
+
+    [Fact]
+    public void DailySignInGivesTheDaysReward()
+    {
+        mRun.ToMainScene();
+        // The open activities come with the login's end (the online reward's button shows then).
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
+        long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
+        Assert.True(Device.Click("FunctionGrid_B/Button_activity"));
+        Assert.True(mRun.WaitFor("Activity/Sign/Scroll/content/signactivitycell(Clone)#6"));
+        Assert.Equal("0/7", TextOf("Activity/Sign/Bottom/Text"));
+        Assert.DoesNotContain("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
+
+        Assert.True(Device.Click("Activity/Sign/Bottom/Button"));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Contains("/Text_count \"1000\"", Device.Tree("RewardDialogUI/ItemGrid"));
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(WaitGone("RewardDialogUI"));
+        // One claim a day: the button greys out.
+        Assert.Contains("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
+        Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
+        Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
+        Assert.Equal(gold + 1000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
+    }
+
+    [Fact]
+    public void OnlineRewardIsClaimedAndTheNextCountdownStarts()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
+        long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
+        Assert.True(Device.Click("ActivityGrid/mButtons0"));
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons0/Text"));
+        // The next pack (diamonds) waits ten minutes.
+        Assert.StartsWith("00:09:", TextOf("ActivityGrid/mButtons0/Text"));
+        Assert.Equal(gold + 500, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
+    }
+
+    [Fact]
+    public void HelpButtonShowsTheScreensHelpText()
+    {
+        mRun.ToMainScene();
+        // Each screen's "?" opens the one help page with that screen's text.
+        Assert.True(Device.Click("mClickBtn#3"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/BtnGroup/HelpBtn"));
+        Assert.True(Device.Click("EndlessTowerUI/BtnGroup/HelpBtn"));
+        Assert.True(mRun.WaitFor("HelpUI/Text_hint"));
+        Assert.StartsWith("Climb the tower", TextOf("HelpUI/Text_hint"));
+        Assert.True(Device.Click("HelpUI/Button_close"));
+        Assert.True(WaitGone("HelpUI"));
+        Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close"));
+        Assert.True(WaitGone("EndlessTowerUI"));
+
+        Assert.True(Device.Click("mClickBtn#7"));
+        Assert.True(mRun.WaitFor("RiddleUI/HelpBtn"));
+        Assert.True(Device.Click("RiddleUI/HelpBtn"));
+        Assert.True(mRun.WaitFor("HelpUI/Text_hint"));
+        Assert.StartsWith("Solve the riddle", TextOf("HelpUI/Text_hint"));
+        Assert.True(Device.Click("HelpUI/Button_close"));
+        Assert.True(WaitGone("HelpUI"));
+        Assert.True(Device.Click("RiddleUI/BackBtn"));
+        Assert.True(WaitGone("RiddleUI/HelpBtn"));
+    }
+
+    [Fact]
+    public void TowerRankListShowsThePlayersRow()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("mClickBtn#3"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/BtnGroup/RankBtn"));
+        Assert.True(Device.Click("EndlessTowerUI/BtnGroup/RankBtn"));
+        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/content/towerrankcell(Clone)#0"));
+        // Every role of the server's run is listed, one row each; the player's own row is below.
+        int rows = mRun.Server.State.Roles().Count();
+        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/content/towerrankcell(Clone)#" + (rows - 1)));
+        Assert.Null(Device.Tree("TowerRankPanel/Scroll/content/towerrankcell(Clone)#" + rows));
+        Assert.Equal("Lv" + PlayerSelf.Instance.RoleLevel, TextOf("TowerRankPanel/TowerRankCell/Text_level"));
+        Assert.True(Device.Click("RankUI/Button_close"));
+        Assert.True(WaitGone("RankUI"));
+        Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close"));
+        Assert.True(WaitGone("EndlessTowerUI"));
+    }
+
+    [Fact]
+    public void SevenDayTargetRewardIsClaimed()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
+        long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
+        Assert.True(Device.Click("FunctionGrid_B/Button_sevenTarget"));
+        Assert.True(mRun.WaitFor("Target/Scroll/content/seventargetitem(Clone)/Button#0"));
+        Assert.Equal("Day 1", TextOf("SevenTargetUI/Scroll/content/1/Text"));
+        // The day-1 tasks: the finished one first, ready to claim.
+        Assert.Equal("1/1", TextOf("Target/Scroll/content/seventargetitem(Clone)/PlanText#0"));
+        Assert.Equal("Claim", TextOf("Target/Scroll/content/seventargetitem(Clone)/Button/Text#0"));
+
+        Assert.True(Device.Click("Target/Scroll/content/seventargetitem(Clone)/Button#0"));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Contains("/Text_count \"2000\"", Device.Tree("RewardDialogUI/ItemGrid"));
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(WaitGone("RewardDialogUI"));
+        Assert.DoesNotContain("\"Claim\"", Device.Tree("Target/Scroll/content"));
+        Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
+        Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));
+        Assert.Equal(gold + 2000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
+    }
+
+    [Fact]
+    public void FirstTopUpGiftWaitsForAPayment()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
+        Assert.True(Device.Click("ActivityGrid/mButtons1"));
+        Assert.True(mRun.WaitFor("FirstPayUI/CloseBtn"));
+        // The three tiers show their rewards; with nothing topped up none can be claimed.
+        Assert.Equal("1", TextOf("FirstPayUI/FirstPayUI/Reward1/Text_count"));
+        foreach (string tier in new[] { "Small", "Mid", "Big" })
+            Assert.Contains("[disabled]", Device.Tree("FirstPayUI/" + tier + "GetBtn").Split('\n')[0]);
+        Assert.True(Device.Click("FirstPayUI/CloseBtn"));
+        Assert.True(WaitGone("PELROZO.FirstPayUIWithBlure"));
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
+    }
+}

@@ -1,0 +1,215 @@
+using System.Collections.Generic;
+using Xunit;
+using UnityEngine;
+
+// The dungeons a user plays besides the main story: the endless tower (its floors, a chest, preparing
+// a floor and summoning into its fight), the daily riddle dungeons (attempts, buying one, entering a
+// challenge, the treasure level and its rewards) and the treasure maps (the maps on offer, a paid
+// refresh, a map's rewards).
+[Collection("game")]
+public class DungeonTests
+{
+    private readonly GameRun mRun;
+
+    public DungeonTests(GameRun run)
+    {
+        mRun = run;
+    }
+
+    /// <summary>The logged-in role as the server stand-in keeps it.</summary>
+    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
+
+    /// <summary>The fight the server hands out, held back from the scene manager (running fights is the
+    /// battle group's part): the tap that enters a fight ends with the fight in hand.</summary>
+    private static ProtoMessage.Res_CS_IntoBattle HoldFight(System.Action enter)
+    {
+        ProtoMessage.Res_CS_IntoBattle battle = null;
+        CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
+        CommandManager.Register<Res_CS_IntoBattleCMD>(cmd => battle = cmd.data as ProtoMessage.Res_CS_IntoBattle);
+        try
+        {
+            enter();
+            for (int i = 0; i < 30 && battle == null; i++) Host.Step(2);
+        }
+        finally
+        {
+            CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
+            CommandManager.Register<Res_CS_IntoBattleCMD>(SceneManager.Instance.ResIntoBattle);
+        }
+        Assert.NotNull(battle);
+        return battle;
+    }
+
+    [Fact]
+    public void EndlessTowerShowsFloorsAndGivesTheOpenChest()
+    {
+        mRun.ToMainScene();
+        ServerRole.TowerFloor = 4; // floors 1-3 cleared: the chest standing on floor 3 is open
+        Assert.True(mRun.TapBuilding("Endless Tower"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/4/DoorImage/FloorImage/Text"));
+        Host.Step(5);
+        Assert.Contains("\"7\"", Device.Tree("Scroll/content/0/DoorImage/FloorImage/Text"));
+        Assert.Contains("\"3\"", Device.Tree("Scroll/content/4/DoorImage/FloorImage/Text"));
+        long soul = ServerRole.Items.GetValueOrDefault(4);
+        Assert.True(Device.Click("Scroll/content/4/SmallTreasureImage"));
+        Assert.True(mRun.WaitFor("MTTreasureUI/SureBtn"));
+        Host.Step(5);
+        Assert.Contains("\"20\"", Device.Tree("MTTreasureUI/DropGroup/Scroll/content"));
+        Assert.Equal(soul + 20, ServerRole.Items[4]);
+        Assert.Equal(5, ModuleManager.Instance.GetModule<TowerModule>().CurFloor);
+        Assert.True(Device.Click("MTTreasureUI/SureBtn"));
+        Host.Step(20);
+        Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
+        Host.Step(10);
+        Assert.Null(Device.Tree("EndlessTowerUI/Scroll"));
+    }
+
+    [Fact]
+    public void EndlessTowerFloorIsPreparedAndSummoningEntersItsFight()
+    {
+        mRun.ToMainScene();
+        ServerRole.TowerFloor = 1;
+        Assert.True(mRun.TapBuilding("Endless Tower"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/6/DoorImage"));
+        Host.Step(5);
+        Assert.Contains("\"1\"", Device.Tree("Scroll/content/6/DoorImage/FloorImage/Text"));
+        Assert.True(Device.Click("Scroll/content/6/DoorImage"));
+        Assert.True(mRun.WaitFor("ETowerReadyFightUI/RightPart/TitleText"));
+        Host.Step(10);
+        Assert.Contains("Floor 1", Device.Tree("ETowerReadyFightUI/RightPart/TitleText"));
+        Assert.Contains("\"1860\"", Device.Tree("EnemyAttack/ValueText"));
+        Assert.Contains("\"None\"", Device.Tree("MyAttack/ValueText"));
+        Assert.Null(Device.Tree("BtnGroup2/ChallengeBtn"));
+        ProtoMessage.Res_CS_IntoBattle fight = HoldFight(() => Assert.True(Device.Click("BtnGroup1/SummonBtn")));
+        Assert.Equal(ProtoMessage.BattleTypeEnum.Tower, fight.BattleType);
+        Assert.Equal(3, fight.DungeonType);
+        Assert.True(Device.Click("ETowerReadyFightUI/RightPart/BackBtn"));
+        Host.Step(10);
+        Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
+        Host.Step(10);
+    }
+
+    [Fact]
+    public void RiddleAttemptIsBoughtAndUsedByAChallenge()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Riddle Stone"));
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/CountText"));
+        Host.Step(5);
+        GameServer.Role role = ServerRole;
+        int left = role.RiddleNum[0], max = role.RiddleMaxNum[0];
+        long diamonds = role.Items[2];
+        Assert.Contains($"\"{left}/{max}\"", Device.Tree("GoldChallenge/CountText"));
+        Assert.True(Device.Click("GoldChallenge/AddBtn"));
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Host.Step(20);
+        Assert.Contains($"\"{left + 1}/{max + 1}\"", Device.Tree("GoldChallenge/CountText"));
+        Assert.Equal(diamonds - 20, role.Items[2]);
+        ProtoMessage.Res_CS_IntoBattle fight = HoldFight(() => Assert.True(Device.Click("GoldChallenge/ChallengeBtn")));
+        Assert.Equal(ProtoMessage.BattleTypeEnum.DailyGold, fight.BattleType);
+        Assert.Equal(left, role.RiddleNum[0]);
+        Assert.True(Device.Click("RiddleUI/BackBtn"));
+        Host.Step(10);
+        Assert.Null(Device.Tree("RiddleUI/GoldChallenge"));
+    }
+
+    [Fact]
+    public void RiddleTreasureLevelsUpWithTheRoleAndShowsItsRewards()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = ServerRole;
+        int level = role.Level;
+        role.RiddleBoxLevel = 1; // the treasure level last shown
+        role.Level = 10;         // the role has levelled up since
+        try
+        {
+            Assert.True(mRun.TapBuilding("Riddle Stone"));
+            Assert.True(mRun.WaitFor("RiddleUpgradeUI/SureBtn"));
+            Host.Step(5);
+            Assert.Contains("Treasure level 1", Device.Tree("TreasureOld/Text"));
+            Assert.Contains("Treasure level 2", Device.Tree("TreasureNew/Text"));
+            Assert.True(Device.Click("RiddleUpgradeUI/SureBtn"));
+            Host.Step(10);
+            Assert.Contains("Treasure level 2", Device.Tree("GoldChallenge/Treasure/Text"));
+            Assert.True(Device.Click("GoldChallenge/Treasure"));
+            Assert.True(mRun.WaitFor("MTHookDropUI/GetBtn"));
+            Host.Step(5);
+            Assert.Contains("\"4000\"", Device.Tree("MTHookDropUI/DropGroup/Scroll/content"));
+            Assert.True(Device.Click("MTHookDropUI/GetBtn"));
+            Host.Step(20);
+            Assert.True(Device.Click("RiddleUI/BackBtn"));
+            Host.Step(10);
+        }
+        finally
+        {
+            role.Level = level;
+        }
+    }
+
+    /// <summary>The map cell in the treasure map's slot (its object is named after the prefab path, which a
+    /// device path cannot name).</summary>
+    private static Transform MapCell(int slot)
+    {
+        return GameObject.Find("mapCell_" + slot).transform.GetChild(0);
+    }
+
+    [Fact]
+    public void TreasureMapsAreShownAndRefreshed()
+    {
+        mRun.ToMainScene();
+        // No hub button leads here: the page opens as the jump list's entry for it does.
+        PELROZO.ShowPageManager.Instance.ShowPage(PELROZO.EFunctionType.Treasure);
+        Assert.True(mRun.WaitFor("treasuremapui(Clone)/mapCell_1"));
+        Host.Step(5);
+        Assert.Equal("Lv. 1", MapCell(1).Find("Text_level").GetComponent<UnityEngine.UI.Text>().text);
+        GameServer.Role role = ServerRole;
+        List<int> before = role.Mazes.ConvertAll(m => m.Pid);
+        long diamonds = role.Items[2];
+        Assert.True(Device.Click("Button_refresh"));
+        Host.Step(20);
+        Assert.Equal(diamonds - 30, role.Items[2]);
+        Assert.NotEqual(before, role.Mazes.ConvertAll(m => m.Pid));
+        Assert.Equal("Lv. 2", MapCell(1).Find("Text_level").GetComponent<UnityEngine.UI.Text>().text);
+        UnityEngine.EventSystems.ExecuteEvents.Execute(MapCell(1).gameObject, new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current), UnityEngine.EventSystems.ExecuteEvents.pointerClickHandler);
+        Assert.True(mRun.WaitFor("TMReadyFightUI/Text_level"));
+        Assert.Contains("Lv. 2", Device.Tree("TMReadyFightUI/Text_level"));
+        Assert.True(Device.Click("TMReadyFightUI/CloseBtn"));
+        Host.Step(10);
+        Assert.True(Device.Click("treasuremapui(Clone)/TopBarUI/Button_close"));
+        Host.Step(10);
+    }
+
+    // ---- rules
+
+    /// <summary>Riddle attempts can be bought while the day's maximum of that dungeon is below the free
+    /// allowance (Constant 4) plus the VIP level's extra purchases (none at VIP 0).</summary>
+    [Fact]
+    public void RiddleAttemptsCanBeBoughtUpToTheAllowanceOfTheVipLevel()
+    {
+        mRun.ToMainScene();
+        RiddleModule riddle = ModuleManager.Instance.GetModule<RiddleModule>();
+        System.Reflection.PropertyInfo goldMax = typeof(RiddleModule).GetProperty(nameof(RiddleModule.GoldMaxChallengeCount));
+        System.Reflection.PropertyInfo heroMax = typeof(RiddleModule).GetProperty(nameof(RiddleModule.HeroMaxChallengeCount));
+        int vip = PlayerSelf.Instance.VIPLevel, gold = riddle.GoldMaxChallengeCount, hero = riddle.HeroMaxChallengeCount;
+        try
+        {
+            PlayerSelf.Instance.VIPLevel = 0;
+            goldMax.SetValue(riddle, 4);
+            heroMax.SetValue(riddle, 5);
+            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.GoldDungeon));
+            Assert.False(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
+            PlayerSelf.Instance.VIPLevel = 1; // 3 extra purchases
+            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
+            heroMax.SetValue(riddle, 8);
+            Assert.False(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
+            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.GoldDungeon));
+        }
+        finally
+        {
+            PlayerSelf.Instance.VIPLevel = vip;
+            goldMax.SetValue(riddle, gold);
+            heroMax.SetValue(riddle, hero);
+        }
+    }
+}

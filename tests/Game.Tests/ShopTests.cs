@@ -1,0 +1,234 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using PELROZO;
+
+// The shops and the settings panel: the black market, the resolve shop, recharge (never paid here),
+// the store orders re-checked at login, the gold mine, the stamina page, gift codes, the sound
+// toggles, the hero's name and the help text.
+[Collection("game")]
+public class ShopTests
+{
+    private readonly GameRun mRun;
+
+    public ShopTests(GameRun run)
+    {
+        mRun = run;
+    }
+
+    private GameServer.Role ServerRole => mRun.Server.State.ShopRoleById(PlayerSelf.Instance.RoleID);
+
+    private static long Money(EItemMoneyType type) => ItemModule.GetMoney(type);
+
+    /// <summary>Taps an object as the device does (down, up, click); for objects whose path is not unique.</summary>
+    private static void Tap(GameObject go)
+    {
+        PointerEventData ped = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
+        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerDownHandler);
+        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerUpHandler);
+        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerClickHandler);
+    }
+
+    /// <summary>The active text object of this name showing this text.</summary>
+    private static Text TextShowing(string name, string text) =>
+        Host.Roots.SelectMany(r => r.GetComponentsInChildren<Text>()).FirstOrDefault(t => t.name == name && t.text == text);
+
+    /// <summary>Runs frames until the object named by path is gone (close effects take a few frames).</summary>
+    private static bool Gone(string path)
+    {
+        for (int i = 0; i < 300 && Device.Tree(path) != null; i += 5) Host.Step(5);
+        return Device.Tree(path) == null;
+    }
+
+    [Fact]
+    public void BlackMarketBuysAnOfferAndRefreshes()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Market"));
+        Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
+        Host.Step(10);
+        long gold = Money(EItemMoneyType.Gold);
+        ServerRole.Items.TryGetValue(3001, out long potions);
+        Tap(TextShowing("CountText", "2000").transform.parent.gameObject);
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Host.Step(30);
+        Assert.Equal(gold - 2000, Money(EItemMoneyType.Gold));
+        Assert.Contains("\"" + (gold - 2000) + "\"", Device.Tree("MarketUI/TopBarUI/Text_coin"));
+        Assert.Equal(potions + 5, ServerRole.Items[3001]);
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(Gone("RewardDialogUI"));
+
+        // The free refresh starts the wait; the paid one then takes its diamonds.
+        Assert.True(Device.Click("Market/RefreshButton"));
+        Assert.True(mRun.WaitFor("Market/DiamondRefreshButton"));
+        long diamonds = Money(EItemMoneyType.Diamond);
+        Assert.True(Device.Click("Market/DiamondRefreshButton"));
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Host.Step(30);
+        Assert.Equal(diamonds - 20, Money(EItemMoneyType.Diamond));
+        Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
+        Assert.True(Gone("MarketUI"));
+    }
+
+    [Fact]
+    public void ResolveShopListsItsGoods()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Release Altar"));
+        Assert.True(mRun.WaitFor("Button_shop"));
+        Assert.True(Device.Click("Button_shop"));
+        Host.Step(60);
+        Assert.NotNull(TextShowing("CountText", "80"));
+        Assert.True(Device.Click("HonorMarket/CloseButton"));
+        Assert.True(Gone("HonorMarket"));
+        Assert.True(Device.Click("CardResolveUI/TopBarUI/Button_close"));
+        Assert.True(Gone("CardResolveUI"));
+    }
+
+    [Fact]
+    public void RechargeIsNotCreditedWhileTheStoreNeverPays()
+    {
+        mRun.ToMainScene();
+        long diamonds = Money(EItemMoneyType.Diamond);
+        Assert.True(Device.Click("FunctionGrid_B/Button_recharge"));
+        Assert.True(mRun.WaitFor("RechargeUI/CloseBtn"));
+        Host.Step(10);
+        Tap(TextShowing("Text_name", "60 Diamonds").transform.parent.Find("Button_buy").gameObject);
+        Host.Step(60);
+        Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
+        Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
+        Assert.True(Device.Click("RechargeUI/CloseBtn"));
+        // The store never answers, so its spinner would wait for the billing time-out.
+        UIManager.CloseConnectingUI();
+        Assert.True(Gone("RechargeUI"));
+    }
+
+    [Fact]
+    public void StoreOrderLeftOverIsCheckedAtLoginAndNotCredited()
+    {
+        mRun.ToMainScene();
+        long role = PlayerSelf.Instance.RoleID;
+        long diamonds = ServerRole.Items[(int)EItemMoneyType.Diamond];
+        string receipt = "{\"CODE\":0,\"PAY_LOAD\":\"777\",\"GOOGLE_ORDER_ID\":\"GPA.1\",\"INAPP_PURCHASE_DATA\":\"{}\",\"INAPP_DATA_SIGNATURE\":\"sig\"}";
+        string cache = FileTools.DataPath + "google_inapp_billing" + role + ".txt";
+        Directory.CreateDirectory(FileTools.DataPath);
+        File.WriteAllText(cache, receipt + "\n");
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
+        Host.Step(30);
+        Assert.Contains(777L, ServerRole.ShopOrdersChecked);
+        Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
+        Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
+        File.Delete(cache);
+    }
+
+    [Fact]
+    public void GoldMineFreeDigAddsGold()
+    {
+        mRun.ToMainScene();
+        long gold = Money(EItemMoneyType.Gold);
+        Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_coin"));
+        Assert.True(mRun.WaitFor("SpotGoldUI/GoldFree/GetBtn"));
+        Host.Step(10);
+        Assert.Contains("\"5500\"", Device.Tree("GoldFree/CountText"));
+        Assert.True(Device.Click("GoldFree/GetBtn"));
+        Host.Step(30);
+        Assert.Equal(gold + 5500, Money(EItemMoneyType.Gold));
+        Assert.Equal(gold + 5500, ServerRole.Items[(int)EItemMoneyType.Gold]);
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(Gone("RewardDialogUI"));
+        Assert.True(Device.Click("SpotGoldUI/BackBtn"));
+        Assert.True(Gone("SpotGoldUI"));
+    }
+
+    [Fact]
+    public void StaminaPageShowsStaminaAgainstTheMaximum()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_power"));
+        Assert.True(mRun.WaitFor("powershopui(Clone)/PowerText"));
+        Assert.Contains("\"0/62\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.True(Device.Click("powershopui(Clone)/CloseBtn"));
+        Assert.True(Gone("powershopui(Clone)"));
+    }
+
+    [Fact]
+    public void GiftCodeGivesItsItems()
+    {
+        mRun.ToMainScene();
+        long diamonds = Money(EItemMoneyType.Diamond);
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        Assert.True(mRun.WaitFor("CDKEYBtn"));
+        Assert.True(Device.Click("CDKEYBtn"));
+        Assert.True(mRun.WaitFor("Input_playerName"));
+        Assert.True(Device.Type("Input_playerName", "WELCOME1"));
+        Assert.True(Device.Click("Button_create"));
+        Host.Step(30);
+        Assert.Contains("Gift code redeemed", Device.Tree("msgTipRoot"));
+        Assert.Equal(diamonds + 100, Money(EItemMoneyType.Diamond));
+        Assert.True(Gone("Input_playerName"));
+        Assert.True(Device.Click("SettingUI/backButton"));
+        Assert.True(Gone("SettingUI"));
+    }
+
+    [Fact]
+    public void SoundAndHintTogglesFlipAndPersist()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        Assert.True(mRun.WaitFor("MusicBtn"));
+        bool music = AudioManager.Instance.BGM_sound, sound = AudioManager.Instance.Effect_sound;
+        Assert.True(Device.Click(music ? "MusicBtn" : "MusicOffBtn"));
+        Assert.True(Device.Click(sound ? "SoundBtn" : "SoundOffBtn"));
+        Assert.Equal(!music, AudioManager.Instance.BGM_sound);
+        Assert.Equal(!sound, AudioManager.Instance.Effect_sound);
+        Assert.Equal(music ? 0 : 1, PlayerPrefs.GetInt("PlayerPrefs_Sound_IsMusic_volume"));
+        Assert.True(Device.Click(music ? "MusicOffBtn" : "MusicBtn"));
+        Assert.True(Device.Click(sound ? "SoundOffBtn" : "SoundBtn"));
+        Assert.Equal(music, AudioManager.Instance.BGM_sound);
+        Assert.Equal(sound, AudioManager.Instance.Effect_sound);
+        Assert.True(Device.Click("SettingUI/backButton"));
+        Assert.True(Gone("SettingUI"));
+    }
+
+    [Fact]
+    public void RenameRefusesABlockedWordThenTakesTheNewName()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        Assert.True(mRun.WaitFor("NameBtn"));
+        Assert.True(Device.Click("NameBtn"));
+        Assert.True(mRun.WaitFor("Input_playerName"));
+        Assert.True(Device.Type("Input_playerName", "xadminx"));
+        Assert.True(Device.Click("Button_create"));
+        Host.Step(10);
+        Assert.Contains("not allowed", Device.Tree("msgTipRoot"));
+        Assert.True(Device.Type("Input_playerName", "Iron Wolf"));
+        Assert.True(Device.Click("Button_create"));
+        Host.Step(30);
+        Assert.Equal("Iron Wolf", ServerRole.Name);
+        Assert.Contains("\"Iron Wolf\"", Device.Tree("SettingPanel/NameText"));
+        Assert.True(Device.Click("SettingUI/backButton"));
+        Assert.True(Gone("SettingUI"));
+    }
+
+    [Fact]
+    public void HelpShowsTheScreensText()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Release Altar"));
+        Assert.True(mRun.WaitFor("Button_help"));
+        Assert.True(Device.Click("Button_help"));
+        Assert.True(mRun.WaitFor("Text_hint"));
+        Assert.Contains("Release heroes", Device.Tree("Text_hint"));
+        Assert.True(Device.Click("HelpUI/Button_close"));
+        Assert.True(Gone("HelpUI"));
+        Assert.True(Device.Click("CardResolveUI/TopBarUI/Button_close"));
+        Assert.True(Gone("CardResolveUI"));
+    }
+}

@@ -1,0 +1,161 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+using UnityEngine;
+
+// The social jobs: the mailbox (list, read, claim an attachment into the bag, delete), friends
+// (list, recommend / search / add, hearts), the world chat, and the union.
+[Collection("game")]
+public class SocialTests
+{
+    private readonly GameRun mRun;
+
+    public SocialTests(GameRun run)
+    {
+        mRun = run;
+    }
+
+    private GameServer.Role ServerRole => mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID);
+
+    private static int Count(string tree, string line) => tree == null ? 0 : Regex.Matches(tree, Regex.Escape(line)).Count;
+
+    [Fact]
+    public void MailClaimMovesTheAttachmentIntoTheBagAndDeleteRemovesAMail()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("SocialGrid/Button_mail"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#1"));
+        Host.Step(5);
+        Assert.Equal(2, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Contains("\"Welcome gift\"", Device.Tree("ContentStrPanel/TitleStr"));
+        Assert.Contains("\"300\"", Device.Tree("AttachScrollPanel/content"));
+        long diamonds = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Diamond);
+
+        Assert.True(Device.Click("EmailUI/GetAttachBtn"));
+        Host.Step(10);
+        Assert.Equal(diamonds + 300, PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Diamond));
+        Assert.Equal(diamonds + 300, ServerRole.Items[2]);
+        // The claimed mail sorts last; the unread news is picked and, having no attachment, can be deleted.
+        Assert.Contains("\"Server news\"", Device.Tree("ContentStrPanel/TitleStr"));
+        Assert.Contains("[disabled]", Device.Tree("EmailUI/GetAttachBtn"));
+
+        Assert.True(Device.Click("EmailUI/DeleteBtn"));
+        Host.Step(10);
+        Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Equal("Welcome gift", ServerRole.Mails.Single().Title);
+
+        Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("EmailUIWithBlure"));
+    }
+
+    private const string FriendPanel = "SocialUI/Canvas/Canvas/";
+
+    /// <summary>Opens the friends window from the hub and waits for the friend list.</summary>
+    private void OpenFriends()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("SocialGrid/Button_friend"));
+        Assert.True(mRun.WaitFor(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)#0"));
+        Host.Step(5);
+    }
+
+    private void CloseFriends()
+    {
+        Assert.True(Device.Click("SocialUI/Canvas/CloseBtn"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("SocialUIWithBlure"));
+    }
+
+    [Fact]
+    public void FriendsListShowsTheFriendsAndHeartsAreClaimedAndSent()
+    {
+        OpenFriends();
+        GameServer.Role role = ServerRole;
+        Assert.Contains("\"" + role.FriendIds.Count + "/50\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Title/TitleText"));
+        string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content");
+        Assert.Contains("NameText \"Aria\"", list);
+        long hearts = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Heart);
+
+        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
+        Host.Step(10);
+        Assert.Contains("\"" + (hearts + 1) + "\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Heart/Text"));
+        Assert.Contains("[disabled]", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
+        Assert.Equal(role.FriendIds.OrderBy(x => x), role.HeartsSent.OrderBy(x => x));
+        CloseFriends();
+    }
+
+    [Fact]
+    public void SearchingAPlayerAndAddingMakesAFriend()
+    {
+        OpenFriends();
+        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Host.Step(5);
+        Assert.True(Device.Type("AddFriendPanel/InputSearch", "cyr"));
+        Assert.True(Device.Click("AddFriendPanel/SearchBtn"));
+        Assert.True(mRun.WaitFor("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Cyra\"", Device.Tree("AddFriendPanel/RightCsrollPanel/content"));
+
+        Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)/Button"));
+        Host.Step(10);
+        Assert.Contains(90003L, ServerRole.FriendIds);
+        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Host.Step(10);
+        Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        CloseFriends();
+    }
+
+    [Fact]
+    public void AcceptingAnApplicationMakesAFriend()
+    {
+        OpenFriends();
+        Assert.True(Device.Click("SocialUI/Toggle_apply"));
+        Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
+
+        Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)/AgreeBtn"));
+        Host.Step(10);
+        Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
+        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Host.Step(10);
+        Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        CloseFriends();
+    }
+
+    [Fact]
+    public void AWorldChatMessageShowsInTheWorldChannel()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("SocialGrid/Button_chat"));
+        Assert.True(mRun.WaitFor("DialogPanel/SendMessageBtn"));
+        Assert.True(Device.Type("DialogPanel/InputText", "Hello"));
+        Assert.True(Device.Click("DialogPanel/SendMessageBtn"));
+        Host.Step(10);
+        Assert.Contains("content \"Hello\"", Device.Tree("DialogPanel/WorldContent"));
+        Assert.Contains("\"\"", Device.Tree("DialogPanel/InputText"));
+
+        Assert.True(Device.Click("DialogUI/StaticCanvas/CloseButton"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("DialogUIWithBlure"));
+    }
+
+    [Fact]
+    public void AFriendsProfileShowsAndDeletesTheFriend()
+    {
+        OpenFriends();
+        int index = ServerRole.FriendIds.IndexOf(90002);
+        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)/PlayerIcon#" + index));
+        Assert.True(mRun.WaitFor("PlayerMenuUINew/PlayerMenu/NameText"));
+        Assert.Contains("\"Borin\"", Device.Tree("PlayerMenuUINew/PlayerMenu/NameText"));
+        Assert.Contains("\"ID: 90002\"", Device.Tree("PlayerMenuUINew/PlayerMenu/IDText"));
+
+        Assert.True(Device.Click("PlayerMenuUINew/PlayerMenu/DeleteBtn"));
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("PlayerMenuUINew"));
+        Assert.DoesNotContain(90002L, ServerRole.FriendIds);
+        Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        CloseFriends();
+    }
+}
