@@ -163,7 +163,7 @@ namespace GameServer
                     given.Add(drop.Key);
                 }
                 Send(ProtocolKey.BATTLE_SETTLEMENT, res);
-                HeroPushItems(Role, given);
+                PushItems(Role, given);
                 int chapter = HeroInt(HeroTable("FubenInfo", level, "chapterID"));
                 Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { ChapterInfo = BattleChapterInfo(chapter), LevelId = level, IsFirst = first });
                 return;
@@ -242,7 +242,7 @@ namespace GameServer
                 foreach (GoodsItem item in claimed.RewardList) { HeroGive(Role, item.TemplateID, Math.Max(1, item.Amount)); given.Add(item.TemplateID); }
             }
             Send(ProtocolKey.SETTLE_HOOK_PROFIT, new Res_CS_SettleHookProfit { Type = req.Type, HookProfit = claimed, SynchroProfit = Role.HookProfit.Clone() });
-            if (given.Count > 0) HeroPushItems(Role, given);
+            if (given.Count > 0) PushItems(Role, given);
         }
     }
 }

@@ -154,6 +154,19 @@ namespace GameServer
             Send(Res_CS_LoginCmd.protoID, res);
         }
 
+        /// <summary>Pushes the role's amounts of these items (gone ones in the remove list) in a data-synchro message.</summary>
+        private void PushItems(Role r, IEnumerable<int> templateIds)
+        {
+            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
+            foreach (int id in templateIds.Distinct())
+            {
+                r.Items.TryGetValue(id, out long have);
+                if (have > 0) sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = (int)have });
+                else { r.Items.Remove(id); sync.RemoveGoodsList.Add(new GoodsItem { TemplateID = id }); }
+            }
+            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
+        }
+
         /// <summary>Answers with the reply registered for this id; fields named as the request's are copied over.</summary>
         private void Generic(ushort id, byte[] body)
         {

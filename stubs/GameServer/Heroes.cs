@@ -75,19 +75,6 @@ namespace GameServer
             return true;
         }
 
-        /// <summary>Pushes the role's amounts of these items (gone ones in the remove list) in a data-synchro message.</summary>
-        private void HeroPushItems(Role r, IEnumerable<int> templateIds)
-        {
-            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
-            foreach (int id in templateIds.Distinct())
-            {
-                r.Items.TryGetValue(id, out long have);
-                if (have > 0) sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = (int)have });
-                else { r.Items.Remove(id); sync.RemoveGoodsList.Add(new GoodsItem { TemplateID = id }); }
-            }
-            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
-        }
-
         private static readonly Dictionary<string, XDocument> sHeroTables = new Dictionary<string, XDocument>();
 
         /// <summary>An attribute of a row of one of the game's tables (Resources/Data/Config/NAME.xml), or null.</summary>
@@ -139,7 +126,7 @@ namespace GameServer
             }
             for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
             card.Level++;
-            HeroPushItems(Role, items);
+            PushItems(Role, items);
             Send(ProtocolKey.CARD_UPGRADE, new Res_CardUpgrade { CardInfo = HeroStats(card) });
         }
 
@@ -161,7 +148,7 @@ namespace GameServer
             for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
-            HeroPushItems(Role, items);
+            PushItems(Role, items);
             Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { CardInfo = HeroStats(card) });
         }
 
@@ -182,7 +169,7 @@ namespace GameServer
             if (req.CostItemNum > 0) HeroTake(Role, item, req.CostItemNum);
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
-            HeroPushItems(Role, new[] { item });
+            PushItems(Role, new[] { item });
             Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { CardInfo = HeroStats(card) });
         }
 
@@ -220,7 +207,7 @@ namespace GameServer
                 card.Equipment.Remove(card.Equipment.First(e => e.Pid == pid));
                 HeroGive(Role, pid, 1);
             }
-            HeroPushItems(Role, changed);
+            PushItems(Role, changed);
             Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { CardInfo = card });
         }
 
@@ -242,7 +229,7 @@ namespace GameServer
                 HeroGive(Role, kv.Key, kv.Value);
                 res.GoodItem.Add(new GoodsItem { TemplateID = kv.Key, Amount = (int)kv.Value });
             }
-            HeroPushItems(Role, gained.Keys);
+            PushItems(Role, gained.Keys);
             Send(ProtocolKey.CARD_DECOMPOSE, res);
         }
 
@@ -268,7 +255,7 @@ namespace GameServer
             int bought = (Role.MaxCardBag - HeroInt(HeroTable("Constant", 38, "param")) - HeroInt(HeroTable("Vip", Role.VipLevel, "cardBagAdded"))) / Math.Max(1, add);
             if (add <= 0 || !HeroTake(Role, 2, (bought + 1L) * HeroInt(HeroTable("Constant", 36, "param")))) { Send(ProtocolKey.BUY_CARD_BAG, new Res_BuyCardbag { Code = 1 }); return; }
             Role.MaxCardBag += add;
-            HeroPushItems(Role, new[] { 2 });
+            PushItems(Role, new[] { 2 });
             Send(ProtocolKey.PLAYER_DATA_SYNC, new Res_SC_DataSynchroMessage { RoleID = Role.RoleId, CardBag = Role.MaxCardBag });
             Send(ProtocolKey.BUY_CARD_BAG, new Res_BuyCardbag { CardBag = Role.MaxCardBag });
         }
@@ -288,7 +275,7 @@ namespace GameServer
                 List<int> nums = HeroList(HeroTable("SummonCard", row, times >= 10 ? "tenTimesCostNum" : "oneTimeCostNum"));
                 int i = ids.IndexOf(req.ItemID);
                 if (i < 0 || i >= nums.Count || !HeroTake(Role, req.ItemID, nums[i])) { Send(ProtocolKey.SHOP_CALL_HERO, res); return; }
-                HeroPushItems(Role, new[] { req.ItemID });
+                PushItems(Role, new[] { req.ItemID });
             }
             else
             {
@@ -338,7 +325,7 @@ namespace GameServer
                     break;
             }
             if (!ok) res.ErrorCode = 1;
-            else HeroPushItems(Role, changed);
+            else PushItems(Role, changed);
             Send(ProtocolKey.ITEM_USE, res);
         }
 

@@ -113,7 +113,7 @@ namespace GameServer
                 res.Items.AddRange(box.Items);
             }
             Send(ProtocolKey.PVP_RECV_BOX, res);
-            if (res.Code == 0) HeroPushItems(Role, box.Items.Select(i => i.TemplateID));
+            if (res.Code == 0) PushItems(Role, box.Items.Select(i => i.TemplateID));
         }
 
         /// <summary>The role's arena line-up, as the match shows it on both sides.</summary>

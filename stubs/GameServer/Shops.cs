@@ -108,18 +108,6 @@ namespace GameServer
             r.Items[templateId] = have + amount;
         }
 
-        /// <summary>Tells the client the new amounts of these items (the data synchro push).</summary>
-        private void ShopPushItems(Role r, params int[] templateIds)
-        {
-            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
-            foreach (int id in templateIds.Distinct())
-            {
-                r.Items.TryGetValue(id, out long have);
-                sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = have });
-            }
-            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
-        }
-
         /// <summary>The shop's offers; a refresh restocks them (free once the wait is over, else paid).</summary>
         [Answer(ProtocolKey.SHOP_OPEN)]
         private void ShopOpen(byte[] body)
@@ -135,7 +123,7 @@ namespace GameServer
                 if (nextFree > ShopNow)
                 {
                     if (!ShopPay(r, refresh.priceId, refresh.price)) return;
-                    ShopPushItems(r, refresh.priceId);
+                    PushItems(r, new[] { refresh.priceId });
                 }
                 else
                 {
@@ -166,7 +154,7 @@ namespace GameServer
                 item.BuyCount++;
                 res.ErrorCode = 0;
                 res.State = 1;
-                ShopPushItems(r, good.priceId, good.itemId);
+                PushItems(r, new[] { good.priceId, good.itemId });
             }
             Send(ProtocolKey.SHOP_BUY, res);
         }
@@ -198,7 +186,7 @@ namespace GameServer
                 res.Code = 0;
                 res.Time = r.SpotGoldTime;
                 res.Gold = mine.gold[kind];
-                ShopPushItems(r, (int)EItemMoneyType.Gold, (int)EItemMoneyType.Diamond);
+                PushItems(r, new[] { (int)EItemMoneyType.Gold, (int)EItemMoneyType.Diamond });
             }
             Send(ProtocolKey.SPOT_GOLD, res);
         }
@@ -216,7 +204,7 @@ namespace GameServer
             {
                 foreach (KeyValuePair<string, long> kv in gift) ShopGive(r, int.Parse(kv.Key), kv.Value);
                 res.ErrorID = 0;
-                ShopPushItems(r, gift.Keys.Select(int.Parse).ToArray());
+                PushItems(r, gift.Keys.Select(int.Parse).ToArray());
             }
             Send(ProtocolKey.GIFTCODE_EXCHANGE, res);
         }

@@ -98,14 +98,6 @@ namespace GameServer
             return r;
         }
 
-        /// <summary>Tells the client the new amounts of these items (the data synchro push).</summary>
-        private void SocialPushItems(Role r, IEnumerable<int> templateIds)
-        {
-            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
-            foreach (int id in templateIds.Distinct()) sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = (int)r.Items[id] });
-            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
-        }
-
         [Answer(ProtocolKey.MAIL_MAILLIST)]
         private void MailList(byte[] body)
         {
@@ -142,7 +134,7 @@ namespace GameServer
                 }
                 mail.State = (int)MailState.Get;
             }
-            if (changed.Count > 0) SocialPushItems(r, changed);
+            if (changed.Count > 0) PushItems(r, changed);
             Res_CS_GetGoods res = new Res_CS_GetGoods { RoleID = r.RoleId, Success = changed.Count > 0 };
             res.MailList.AddRange(r.Mails.Select(m => m.Clone()));
             Send(ProtocolKey.MAIL_GET_GOODS, res);
@@ -285,7 +277,7 @@ namespace GameServer
                 else continue;
                 res.FriendRoleIDs.Add(id);
             }
-            if (req.Oper == 2 && res.FriendRoleIDs.Count > 0) SocialPushItems(r, new[] { SocialHeartItem });
+            if (req.Oper == 2 && res.FriendRoleIDs.Count > 0) PushItems(r, new[] { SocialHeartItem });
             Send(ProtocolKey.FRIEND_HEART_INFO, res);
         }
 

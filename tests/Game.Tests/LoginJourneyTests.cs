@@ -40,6 +40,7 @@ public class LoginJourneyTests
         Assert.True(Device.Type("InputPassword", "secret12"));
         Assert.True(Device.Type("InputSurePassword", "secret12"));
         Assert.True(Device.Click("RegisterBtn"));
+        Assert.True(mRun.WaitGone("RegisterBtn"));
         Assert.True(mRun.WaitFor("LoginBtn"));
         Assert.True(Device.Click("LoginBtn"));
         Assert.True(mRun.WaitFor("NewMainSceneUI"));
