@@ -68,6 +68,7 @@ namespace UnityEngine
             else if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
             {
                 var go = new GameObject(AssetName(path), false) { isAsset = true, placeholder = true };
+                GrowLayout(go, path);
                 asset = type == typeof(Object) || type == typeof(GameObject) ? go : go.GetComponent(type);
                 if (asset == null) return null;
             }
@@ -76,6 +77,37 @@ namespace UnityEngine
             asset.name = AssetName(path);
             loaded[key] = asset;
             return asset;
+        }
+
+        // A prefab's layout: the children the game enumerates rather than finds by name, a line each in
+        // <prefab path>.layout.txt: the child's path under the prefab and the full names of its components.
+        static void GrowLayout(GameObject go, string path)
+        {
+            var file = Path.Combine(Folder, path + ".layout.txt");
+            if (!File.Exists(file)) return;
+            foreach (var line in File.ReadAllLines(file))
+            {
+                var parts = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length == 0) continue;
+                Transform t = go.rect;
+                foreach (var name in parts[0].Split('/'))
+                {
+                    Transform next = null;
+                    foreach (var c in t.children) if (c.gameObject.name == name) { next = c; break; }
+                    t = next ?? t.MakeChild(name);
+                }
+                for (int i = 1; i < parts.Length; i++) t.gameObject.GetComponent(ComponentType(parts[i]));
+            }
+        }
+
+        static Type ComponentType(string fullName)
+        {
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                var t = a.GetType(fullName);
+                if (t != null) return t;
+            }
+            throw new InvalidOperationException("layout names an unknown component: " + fullName);
         }
 
         public static ResourceRequest LoadAsync(string path) => LoadAsync(path, typeof(Object));
