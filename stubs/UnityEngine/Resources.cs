@@ -30,6 +30,7 @@ namespace UnityEngine
     {
         static readonly string[] textExtensions = { ".txt", ".xml", ".json", ".bytes", "" };
         static readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
+        static Dictionary<string, string> layouts;
 
         internal static string Folder
         {
@@ -81,10 +82,17 @@ namespace UnityEngine
 
         // A prefab's layout: the children the game enumerates rather than finds by name, a line each in
         // <prefab path>.layout.txt: the child's path under the prefab and the full names of its components.
+        // Resources paths are not case-sensitive, as in Unity.
         static void GrowLayout(GameObject go, string path)
         {
-            var file = Path.Combine(Folder, path + ".layout.txt");
-            if (!File.Exists(file)) return;
+            if (layouts == null)
+            {
+                layouts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                if (Directory.Exists(Folder))
+                    foreach (var f in Directory.GetFiles(Folder, "*.layout.txt", SearchOption.AllDirectories))
+                        layouts[Path.GetRelativePath(Folder, f).Replace('\\', '/')] = f;
+            }
+            if (!layouts.TryGetValue(path + ".layout.txt", out var file)) return;
             foreach (var line in File.ReadAllLines(file))
             {
                 var parts = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);

@@ -4,8 +4,6 @@ using UnityEngine;
 
 // The main story and the battle it leads to: the chapter map, a stage's ready screen, entering its
 // battle (the HUD and the match-3 board), a move on the board, choosing the idle stage.
-// The story maps' stage points and the chapter page's chapter tiles are parts of their prefabs (art,
-// absent here); the tests give the placeholder prefabs those children, as the prefabs hold them.
 [Collection("game")]
 public class BattleTests
 {
@@ -17,15 +15,6 @@ public class BattleTests
     }
 
     private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
-    /// <summary>The story map's prefab holds the stage points of each map: map 1 gets three.</summary>
-    private static void GiveMapPoints()
-    {
-        GameObject map = (GameObject)ResourcesManager.Instance.GetResource("Prefab/UI/MainTranscript/MTCheckpointUI");
-        Transform group = map.transform.Find("DynamicCanvas/PointGruop/1");
-        // A placeholder grows the child and the component asked of it.
-        for (int i = 0; i < 3; i++) group.Find(i.ToString()).GetComponent<PELROZO.MTCheckpointCell>();
-    }
 
     /// <summary>The career (front, middle, back) of a hero card of this CardUpgrade row.</summary>
     private static int Career(int pid)
@@ -111,20 +100,10 @@ public class BattleTests
         UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.pointerUpHandler);
     }
 
-
-    /// <summary>The chapter page's prefab holds a tile a chapter of the page: page 1 has two.</summary>
-    private static void GiveChapterTiles()
-    {
-        GameObject page = (GameObject)ResourcesManager.Instance.GetResource("Prefab/UI/MainTranscript/MTChapterUI");
-        Transform group = page.transform.Find("DynamicCanvas/ChapterGroup");
-        for (int i = 1; i <= 2; i++) group.Find(i.ToString()).GetComponent<PELROZO.MTChapterCell>();
-    }
-
     /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0).</summary>
     private void OpenFirstStage()
     {
         GiveLineup();
-        GiveMapPoints();
         Assert.True(mRun.TapBuilding("Story"));
         Assert.True(mRun.WaitFor("PointGruop/1/0"));
         Host.Step(5);
@@ -213,8 +192,6 @@ public class BattleTests
     public void ChapterPageShowsChaptersAndOpensTheReachedOne()
     {
         mRun.ToMainScene();
-        GiveMapPoints();
-        GiveChapterTiles();
         Assert.True(mRun.TapBuilding("Story"));
         Assert.True(mRun.WaitFor("DynamicCanvas/BtnGroup/MapBtn"));
         Assert.True(Device.Click("DynamicCanvas/BtnGroup/MapBtn"));
