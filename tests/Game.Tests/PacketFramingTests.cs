@@ -5,9 +5,17 @@ using Xunit;
 
 // The game socket's framing, through CommandManager as Service uses it: a request goes out as
 // int32 body length | uint16 proto id | int64 role id | body; a reply comes in as
-// int32 body length | uint16 proto id | body and reaches the handler registered for its id.
+// int32 body length | uint16 proto id | body and reaches the handler the game registered for its id.
+[Collection("game")]
 public class PacketFramingTests
 {
+    private readonly GameRun mRun;
+
+    public PacketFramingTests(GameRun run)
+    {
+        mRun = run;
+    }
+
     [Fact]
     public void RequestIsFramedWithIdRoleAndBody()
     {
@@ -32,14 +40,13 @@ public class PacketFramingTests
         BitConverter.GetBytes(body.Length).CopyTo(frame, 0);
         BitConverter.GetBytes((ushort)Res_CS_HeartBeatCmd.protoID).CopyTo(frame, 4);
         body.CopyTo(frame, 6);
-        Command received = null;
-        CommandManager.UnRegister(Res_CS_HeartBeatCmd.protoID);
-        CommandManager.Register<Res_CS_HeartBeatCmd>(c => received = c);
+        mRun.ToMainScene();
+        long serverTime = Utilities.ServerTime;
 
         int handled = CommandManager.Process(new BufferReader().Load(frame, 0, frame.Length));
 
         Assert.Equal(Res_CS_HeartBeatCmd.protoID, handled);
-        Assert.Equal(42, (received.data as Res_CS_HeartBeat).Time);
-        CommandManager.UnRegister(Res_CS_HeartBeatCmd.protoID);
+        Assert.Equal(42, Utilities.ServerTime);
+        Utilities.ServerTime = serverTime;
     }
 }
