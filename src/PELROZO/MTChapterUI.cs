@@ -71,8 +71,6 @@ namespace PELROZO
         {
             base.OnHide();
             MessageController.Instance.RemoveNotification("GET_CHAPTER_INFO", OnGetChapterInfo);
-            
-            chapterCellDic.Clear();
 
             // Returns every unlock and fight effect created while the page was shown, so none stay
             // parented under the cells.
@@ -252,7 +250,15 @@ namespace PELROZO
 
 		private void OnClickHookBtn()
 		{
-            UIManager.ShowPage<MTHookUI>();
+            // The idle page shows one stage: the furthest one reached in the current chapter.
+            MainTranscriptModule module = ModuleManager.Instance.GetModule<MainTranscriptModule>();
+            int pointId = chapterPrototype.mLevelList[0];
+            foreach (int levelId in chapterPrototype.mLevelList)
+            {
+                if (module.GetPointState(levelId) != ECheckpointState.Lock)
+                    pointId = levelId;
+            }
+            UIManager.ShowPage<MTHookUI>(pointId);
         }
 
 		private void OnClickBackBtn()

@@ -1,5 +1,6 @@
 // Stand-in for the game's servers: the main story (chapter info, entering a stage's battle, idle
-// farming and its income, sweep) and the battle requests (unit properties, steps, settlement).
+// farming and its income, resetting and sweeping a chapter) and the battle requests (unit
+// properties, steps, settlement).
 // The fight itself runs on the client; the stand-in hands out the battle and books its result.
 using System;
 using System.Collections.Generic;
@@ -25,11 +26,15 @@ namespace GameServer
         /// <summary>The match-3 board every story battle starts with: one string a row, a digit a cell
         /// (the career of the hero card in it: 0 front, 1 middle, 2 back).</summary>
         public List<string> battleBoard { get; set; }
+        /// <summary>The story stages a new role has won (none when absent).</summary>
+        public List<int> storyPassed { get; set; }
     }
 
     public sealed partial class GameSocket
     {
         private static long BattleNow => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        /// <summary>The stamina item a chapter sweep costs (the sweep page counts item 32).</summary>
+        private const int BattleStamina = 32;
 
         private Res_CS_ChapterInfo BattleChapterInfo(int chapterId)
         {
@@ -52,9 +57,44 @@ namespace GameServer
             Send(ProtocolKey.CHAPTER_INFO, BattleChapterInfo(req.ChapterId));
         }
 
+        /// <summary>Resetting a chapter: its stages are no longer won; the chapter info is sent again.</summary>
+        [Answer(ProtocolKey.RESET_CHAPTER)]
+        private void BattleResetChapter(byte[] body)
+        {
+            Req_CS_ResetChapter req = Parse<Req_CS_ResetChapter>(body);
+            List<int> levels = HeroList(HeroTable("FubenChapter", req.ChapterId, "levelList"));
+            Role.PassedLevels.RemoveAll(levels.Contains);
+            Send(ProtocolKey.CHAPTER_INFO, BattleChapterInfo(req.ChapterId));
+        }
+
+        /// <summary>Sweeping a story chapter (the tower's sweep shares the key and gets the plain reply): the
+        /// chapter's sweep power is taken and every item of its sweep drop group given.</summary>
+        [Answer(ProtocolKey.REQ_SWEEPTOWER)]
+        private void BattleSweep(byte[] body)
+        {
+            Req_CS_CopySweep req = Parse<Req_CS_CopySweep>(body);
+            if (req.CopyType != (int)PELROZO.TranscriptType.MainTranscript)
+            {
+                Generic(ProtocolKey.REQ_SWEEPTOWER, body);
+                return;
+            }
+            Res_SC_CopySweep res = new Res_SC_CopySweep { CopyType = req.CopyType, ChapterID = req.ChapterID };
+            int group = HeroInt(HeroTable("FubenChapter", req.ChapterID, "sweepDropId"));
+            if (HeroTake(Role, BattleStamina, HeroInt(HeroTable("FubenChapter", req.ChapterID, "sweepPower"))))
+            {
+                foreach (System.Xml.Linq.XElement drop in DungeonTable("Drop").Where(e => (int)e.Attribute("groupId") == group))
+                {
+                    int id = (int)drop.Attribute("templateId"), num = (int)drop.Attribute("num");
+                    HeroGive(Role, id, num);
+                    res.RewardList[id] = res.RewardList.GetValueOrDefault(id) + num;
+                }
+            }
+            Send(ProtocolKey.REQ_SWEEPTOWER, res);
+            PushItems(Role, res.RewardList.Keys.Append(BattleStamina));
+        }
+
         /// <summary>How far the story goes: the first chapter with a stage not won yet (the last chapter when all are won).</summary>
-        [Answer(ProtocolKey.REQ_CHAPTER_SPEED)]
-        private void BattleChapterPace(byte[] body)
+        private int BattlePace()
         {
             int pace = 0;
             for (int chapter = 1; HeroTable("FubenChapter", chapter, "levelList") != null; chapter++)
@@ -62,7 +102,13 @@ namespace GameServer
                 pace = chapter;
                 if (!HeroList(HeroTable("FubenChapter", chapter, "levelList")).All(Role.PassedLevels.Contains)) break;
             }
-            Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = pace });
+            return pace;
+        }
+
+        [Answer(ProtocolKey.REQ_CHAPTER_SPEED)]
+        private void BattleChapterPace(byte[] body)
+        {
+            Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = BattlePace() });
         }
 
         /// <summary>Entering a story stage hands out its battle: the stage's scene, one round a wave with the

@@ -143,6 +143,7 @@ namespace GameServer
                 RoleId = r.RoleId, Name = r.Name ?? "", Level = r.Level, UserID = req.UserID, ServerID = req.ServerID, Exp = r.Exp,
                 VipLevel = r.VipLevel, LandTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), CreateTime = r.CreateTime,
                 SessionID = 1, MaxCardBag = r.MaxCardBag, HeadId = r.HeadId, IsLoginMsg = true,
+                ChapterPace = BattlePace(), CurrentChapterId = BattlePace(),
             };
             SeedHeroes(r);
             res.CardIds.AddRange(r.Cards);

@@ -144,8 +144,8 @@ public class BattleTests
     {
         mRun.ToMainScene();
         OpenFirstStage();
-        Assert.Contains("chapter_1_name", Device.Tree("DynamicCanvas/Title/Text"));
-        Assert.Contains("\"stage_10101_name\"", Device.Tree("MTReadyFightUI/RightPart/TitleText"));
+        Assert.Contains("\"Chapter 1: Whispering Woods\"", Device.Tree("DynamicCanvas/Title/Text"));
+        Assert.Contains("\"Forest Path\"", Device.Tree("MTReadyFightUI/RightPart/TitleText"));
         Assert.Contains("\"+100/5s\"", Device.Tree("OutputGroup/Gold/ValueText"));
         try
         {

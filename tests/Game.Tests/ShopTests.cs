@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -152,7 +153,7 @@ public class ShopTests
         mRun.ToMainScene();
         Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_power"));
         Assert.True(mRun.WaitFor("powershopui(Clone)/PowerText"));
-        Assert.Contains("\"0/62\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.Contains($"\"{ServerRole.Items.GetValueOrDefault(32)}/62\"", Device.Tree("powershopui(Clone)/PowerText"));
         Assert.True(Device.Click("powershopui(Clone)/CloseBtn"));
         Assert.True(Gone("powershopui(Clone)"));
     }

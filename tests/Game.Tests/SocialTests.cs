@@ -4,7 +4,7 @@ using Xunit;
 using UnityEngine;
 
 // The social jobs: the mailbox (list, read, claim an attachment into the bag, delete), friends
-// (list, recommend / search / add, hearts), the world chat, and the union.
+// (list, recommend / search / add, hearts), the chat and its channels, and the union.
 [Collection("game")]
 public class SocialTests
 {
@@ -103,6 +103,50 @@ public class SocialTests
         Host.Step(10);
         Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
         CloseFriends();
+    }
+
+    [Fact]
+    public void RecommendListShowsTheKnownPlayersWhoAreNotFriends()
+    {
+        OpenFriends();
+        GameServer.Role role = ServerRole;
+        // Cyra is no friend in the seed (another job makes her one).
+        role.FriendIds.Remove(90003);
+        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Assert.True(mRun.WaitFor("AddFriendPanel/LeftContent/0/NameText"));
+        Host.Step(5);
+        var strangers = mRun.Server.State.Seed.socialPlayers.Where(p => !role.FriendIds.Contains(p.id) && !role.BlackIds.Contains(p.id)).ToList();
+        string list = Device.Tree("AddFriendPanel/LeftContent");
+        for (int i = 0; i < strangers.Count; i++)
+        {
+            Assert.Contains($"LeftContent/{i}/NameText \"{strangers[i].name}\"", list);
+            Assert.Contains($"LeftContent/{i}/LvImage/GrandText \"{strangers[i].level}\"", list);
+        }
+        Assert.DoesNotContain($"LeftContent/{strangers.Count}/", list);
+        CloseFriends();
+    }
+
+    [Fact]
+    public void ChatChannelTabsSwitchTheChannel()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("SocialGrid/Button_chat"));
+        Assert.True(mRun.WaitFor("ChannelContent/WorldButton/Checked"));
+        Assert.NotNull(Device.Tree("DialogPanel/SendPanel"));
+
+        Assert.True(Device.Click("ChannelContent/SystemButton"));
+        Host.Step(5);
+        Assert.NotNull(Device.Tree("ChannelContent/SystemButton/Checked"));
+        Assert.Null(Device.Tree("ChannelContent/WorldButton/Checked"));
+        Assert.Contains(Utilities.GetLanguage("Key_22999"), Device.Tree("DialogPanel/TipText"));
+        Assert.Null(Device.Tree("DialogPanel/SendPanel"));
+
+        Assert.True(Device.Click("ChannelContent/WorldButton"));
+        Host.Step(5);
+        Assert.NotNull(Device.Tree("DialogPanel/SendPanel"));
+        Assert.True(Device.Click("DialogUI/StaticCanvas/CloseButton"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("DialogUIWithBlure"));
     }
 
     [Fact]
