@@ -20,10 +20,16 @@ public static class FileTools
         get { return AssetFilePath(); }
     }
 
-    /// <summary>Folder the shipped bundles are extracted to and app-private data is kept in; ends in '/'.</summary>
+    /// <summary>Folder the shipped bundles are extracted to and app-private data is kept in (made when first asked
+    /// for, as the callers write their files straight into it); ends in '/'.</summary>
     public static string DataPath
     {
-        get { return Application.persistentDataPath + "/data/"; }
+        get
+        {
+            string path = Application.persistentDataPath + "/data/";
+            Directory.CreateDirectory(path);
+            return path;
+        }
     }
 
     public static string AssetFilePath()

@@ -701,7 +701,7 @@ public partial class LoginModule : BaseObject, IUpdate
     private void ResLoginFromOthorUser(Command cmd)
     {
         IsOtherUserLogin = true;
-        TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, Utilities.GetLanguage("huodong_003"), () =>
+        TooltipManager.GetInstance().ShowTooltip(EPromptType.Single, string.Empty, Utilities.GetLanguage("code_103"), () =>
         {
             LogoutCurAccount();
         });

@@ -69,6 +69,14 @@ public class MarketUI : BaseUI
     protected override void OnActive()
     {
         base.OnActive();
+        // The recharge shop is the recharge page: opened for it, the market hands on to that page.
+        MarketUIParam param = data as MarketUIParam;
+        if (param != null && param.ShopType == EShopType.Recharge)
+        {
+            UIManager.ClosePage(this);
+            UIManager.ShowPage<RechargeUI>();
+            return;
+        }
         // Listeners are added on activation and removed in OnHide, so a hidden screen gets no shop
         // updates.
         MessageController.Instance.AddNotification("GET_SHOP_DATA", onGetShopData);

@@ -90,10 +90,6 @@ namespace PELROZO {
 			scrollRect.ClearCells ();
 			itemTipsPanel = null;
 			equipTipsPanel = null;
-			giftUI = null;
-			signUI = null;
-			investmentPlanUI = null;
-			monthCardUI = null;
 			//预设清空内存池
 			ScrollResourceManager.Instance.ClearScrollPool (signPrefabPath);
 			ScrollResourceManager.Instance.ClearScrollPool (investmentPrefabPath);

@@ -1,10 +1,14 @@
-// Stand-in for the game's server, activities group: daily tasks (view, claim), the open-activity
-// list pushed when the login completes (sign-in, online-time reward), claiming an activity reward
-// (sign-in), the online-time pack and the rank lists, answered from the role's state seeded from
+// Stand-in for the game's server, activities group: daily tasks (view, claim; progress counts the
+// actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
+// completes (every YYActivity row, filled from Charge, DaysTask, DaysTaskIntegral and InvestmentPlan;
+// money packs and month cards are never paid here), claiming an activity reward (sign-in, seven-day
+// targets), the online-time pack and the rank lists, answered from the role's state seeded from
 // seed.json (the activity* keys).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
+using Google.Protobuf;
 using ProtoMessage;
 
 namespace GameServer
@@ -30,33 +34,27 @@ namespace GameServer
         public List<ActivitySeedTask> activityTasks { get; set; }
         public List<ActivitySeedPack> activitySigns { get; set; }
         public List<ActivitySeedPack> activityOnlinePacks { get; set; }
-        public List<int> activityOpen { get; set; }
-        public List<ActivitySeedDayTask> activityDays { get; set; }
         public List<int> activityFirstPay { get; set; }
-    }
-
-    public sealed class ActivitySeedDayTask
-    {
-        public int pid { get; set; }
-        public int day { get; set; }
-        public int step { get; set; }
-        public int maxStep { get; set; }
-        public int item { get; set; }
-        public int num { get; set; }
     }
 
     public sealed partial class Role
     {
         public List<ActivitySeedTask> ActivityTasks;
         public Res_SignView ActivitySign;
-        public Res_7DaysInfo ActivityDays;
+        /// <summary>The actions counted as their answers went out, by Task.xml type (see ActivityCount).</summary>
+        public Dictionary<int, int> ActivityDone = new Dictionary<int, int>();
+        /// <summary>The DaysTask rows claimed and the InvestmentPlan rows bought or claimed.</summary>
+        public HashSet<int> ActivityDaysClaimed = new HashSet<int>();
+        public HashSet<int> ActivityInvested = new HashSet<int>();
         public int ActivityOnlineIndex;
         public long ActivityOnlineReadyTime;
     }
 
     public sealed partial class GameSocket
     {
-        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8;
+        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8, ActivityInvestment = 11;
+        /// <summary>Task.xml's types: 1 summon, 2 story stage won, 3 gold mine dig, 4 heart sent, 5 forge; DaysTask's 6 is the level reached.</summary>
+        private const int ActivityLevelType = 6;
 
         /// <summary>The role with its activity state, made from the seed the first time it is asked for.</summary>
         private Role ActivityRole()
@@ -73,9 +71,6 @@ namespace GameServer
                 pid++;
             }
             r.ActivitySign.NextSignId = 1;
-            r.ActivityDays = new Res_7DaysInfo { Day = 1 };
-            foreach (ActivitySeedDayTask d in s.activityDays ?? new List<ActivitySeedDayTask>())
-                r.ActivityDays.TaskInfo.Add(new DayTaskInfo { Pid = d.pid, Day = d.day, Step = d.step, MaxStep = d.maxStep, ItemId = d.item, Num = d.num, IsOpen = d.day <= 1, State = d.step >= d.maxStep ? PackStateEnum.Unget : PackStateEnum.Unreach });
             r.ActivityOnlineReadyTime = ActivityNow() + (ActivityOnlinePack(0)?.seconds ?? 0) * 1000L;
             return r;
         }
@@ -98,11 +93,54 @@ namespace GameServer
             Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
         }
 
+        /// <summary>Gives the reward list (reward, num) of a table's row into the bag and names it in the reply.</summary>
+        private void ActivityGiveRow(Role r, string table, int id, Res_AcquireActivityReward res)
+        {
+            List<int> items = HeroList(HeroTable(table, id, "reward")), nums = HeroList(HeroTable(table, id, "num"));
+            for (int i = 0; i < items.Count && i < nums.Count; i++)
+            {
+                ShopGive(r, items[i], nums[i]);
+                res.GoodItems.Add(new GoodsItem { TemplateID = items[i], Amount = nums[i] });
+            }
+            PushItems(r, items);
+        }
+
         private YYActivity ActivityOf(Role r, int pid)
         {
             YYActivity a = new YYActivity { Pid = pid, ActivityType = pid, OpenType = 0, StartTime = r.CreateTime, EndTime = ActivityNow() + 7L * 24 * 3600 * 1000 };
             if (pid == ActivitySign) a.SignInfos = r.ActivitySign;
-            if (pid == ActivitySevenDays) a.SevenDaysInfos = r.ActivityDays;
+            if (pid == ActivitySevenDays) a.SevenDaysInfos = ActivityDaysInfo(r);
+            // The seven-day points chests (DaysTaskIntegral); the client marks them reached from the points it holds.
+            if (pid == ActivitySevenDays + 1)
+            {
+                a.SevenDayTargetsTreasureInfo = new SevenDayTargetsTreasureInfo();
+                foreach (XElement row in DungeonTable("DaysTaskIntegral"))
+                    a.SevenDayTargetsTreasureInfo.Treasures.Add(new SevenDayTargetsTreasureInfo.Types.TreasureState { Idx = (int)row.Attribute("id") });
+            }
+            if (pid == ActivityInvestment)
+            {
+                a.InvestmentPlanInfo = new InvestmentPlanInfo();
+                foreach (XElement row in DungeonTable("InvestmentPlan"))
+                    a.InvestmentPlanInfo.ItemState.Add(new ItemState { Idx = (int)row.Attribute("id"), Status = r.ActivityInvested.Contains((int)row.Attribute("id")) ? 2 : 0 });
+            }
+            // Month cards (2 big, 3 small: the dearer and the cheaper Charge type-2 row) and the month, week and day
+            // packs (4, 5, 6: Charge types 5, 4, 3), all paid in money: nothing is bought here (the billing stand-in answers unpaid).
+            List<XElement> charges = DungeonTable("Charge");
+            if (pid == 2 || pid == 3)
+            {
+                List<XElement> cards = charges.Where(c => (int)c.Attribute("type") == 2).OrderByDescending(c => (double)c.Attribute("consumeCount")).ToList();
+                if (cards.Count > pid - 2) a.MonthCardInfo = new MonthCardInfo { CardId = (int)cards[pid - 2].Attribute("id") };
+            }
+            if (pid >= 4 && pid <= 6)
+            {
+                long refresh = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(pid == 6 ? 1 : pid == 5 ? 7 : 30)).ToUnixTimeMilliseconds();
+                foreach (XElement c in charges.Where(c => (int)c.Attribute("type") == 9 - pid))
+                {
+                    PackInfo pack = new PackInfo { Id = (int)c.Attribute("id"), ConsumeCount = (float)c.Attribute("consumeCount"), VipExp = (int)c.Attribute("vipExp"), BuyNum = (int)c.Attribute("limitNum"), MaxBuyNum = (int)c.Attribute("limitNum"), Name = (string)c.Attribute("enName"), RefreshTime = refresh };
+                    pack.Packs.Add(new GoodsItem { TemplateID = (int)c.Attribute("itemId"), Amount = (int)c.Attribute("itemNum") + (int)c.Attribute("giveItemNum") });
+                    a.PackInfos.Add(pack);
+                }
+            }
             // The first top-up gift tiers: nothing is topped up here (the billing stand-in answers unpaid).
             if (pid == ActivityFirstPay)
             {
@@ -119,6 +157,22 @@ namespace GameServer
             return a;
         }
 
+        /// <summary>The seven-day targets (DaysTask): a day's rows open from the role's creation; a row's step is the level
+        /// or its type's actions counted; it can be claimed once the step reaches term1.</summary>
+        private Res_7DaysInfo ActivityDaysInfo(Role r)
+        {
+            Res_7DaysInfo info = new Res_7DaysInfo { Day = (int)((ActivityNow() - r.CreateTime) / (24 * 3600 * 1000L)) + 1 };
+            foreach (XElement row in DungeonTable("DaysTask"))
+            {
+                int id = (int)row.Attribute("id"), type = (int)row.Attribute("taskType"), max = (int)row.Attribute("term1");
+                r.ActivityDone.TryGetValue(type, out int done);
+                int step = Math.Min(max, type == ActivityLevelType ? r.Level : done);
+                PackStateEnum state = r.ActivityDaysClaimed.Contains(id) ? PackStateEnum.Isget : step >= max ? PackStateEnum.Unget : PackStateEnum.Unreach;
+                info.TaskInfo.Add(new DayTaskInfo { Pid = id, Day = (int)row.Attribute("openDay"), Step = step, MaxStep = max, IsOpen = (int)row.Attribute("openDay") <= info.Day, State = state });
+            }
+            return info;
+        }
+
         private void ActivityPushList(Role r, IEnumerable<int> pids)
         {
             Res_OpenActivityList list = new Res_OpenActivityList();
@@ -132,7 +186,22 @@ namespace GameServer
         {
             Role r = ActivityRole();
             if (r == null) return;
-            ActivityPushList(r, mState.Seed.activityOpen ?? new List<int>());
+            ActivityPushList(r, DungeonTable("YYActivity").Select(row => (int)row.Attribute("id")));
+        }
+
+        /// <summary>Counts the actions the tasks name (Task.xml's types) as their answers go out: a summon's heroes,
+        /// a story stage won, a gold mine dig, the hearts sent, an equipment forged.</summary>
+        private void ActivityCount(IMessage message)
+        {
+            int type = 0, n = 1;
+            if (message is Res_SC_CallHeroMessage call) { type = 1; n = call.CardInfo.Count; }
+            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = 2;
+            else if (message is Res_SpotGold dig && dig.Code == 0) type = 3;
+            else if (message is Res_SC_HandleLoveMessage love && love.Oper == 1) { type = 4; n = love.FriendRoleIDs.Count; }
+            else if (message is Res_SC_UseItemMessage use && use.UseType == 2 && use.ErrorCode == 0) type = 5;
+            if (type == 0 || Role == null) return;
+            Role.ActivityDone.TryGetValue(type, out int done);
+            Role.ActivityDone[type] = done + n;
         }
 
         [Answer(ProtocolKey.TASK_VIEW)]
@@ -141,7 +210,12 @@ namespace GameServer
             Role r = ActivityRole();
             if (r == null) return;
             Res_TaskView res = new Res_TaskView { TaskRefreshTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds() };
-            foreach (ActivitySeedTask t in r.ActivityTasks) res.TaskInfo.Add(new TaskInfo { Id = t.id, FinishNum = t.finishNum, IsRecv = t.isRecv });
+            foreach (ActivitySeedTask t in r.ActivityTasks)
+            {
+                int task = HeroInt(HeroTable("DailyTask", t.id, "type"));
+                r.ActivityDone.TryGetValue(HeroInt(HeroTable("Task", task, "type")), out int done);
+                res.TaskInfo.Add(new TaskInfo { Id = t.id, FinishNum = Math.Min(t.finishNum + done, HeroInt(HeroTable("Task", task, "term1"))), IsRecv = t.isRecv });
+            }
             Send(ProtocolKey.TASK_VIEW, res);
         }
 
@@ -187,14 +261,13 @@ namespace GameServer
             }
             if (r != null && req.ActivityID == ActivitySevenDays && req.SubID.Count > 0)
             {
-                DayTaskInfo task = r.ActivityDays.TaskInfo.FirstOrDefault(x => x.Pid == req.SubID[0]);
+                DayTaskInfo task = ActivityDaysInfo(r).TaskInfo.FirstOrDefault(x => x.Pid == req.SubID[0]);
                 if (task != null && task.State == PackStateEnum.Unget)
                 {
-                    task.State = PackStateEnum.Isget;
-                    ActivityGive(r, task.ItemId, task.Num);
+                    r.ActivityDaysClaimed.Add(task.Pid);
+                    ActivityGiveRow(r, "DaysTask", task.Pid, res);
                     ActivityPushList(r, new[] { ActivitySevenDays });
                     res.Code = 0;
-                    res.GoodItems.Add(new GoodsItem { TemplateID = task.ItemId, Amount = task.Num });
                 }
             }
             Send(ProtocolKey.RECV_FIRST_PAY_PACK, res);

@@ -1,8 +1,9 @@
 // Stand-in for the game's socket server: frames are read as the client's Service/CommandManager write
 // them (int32 body length, uint16 proto id, int64 role id, protobuf body) and answered as the client
 // reads them (int32 body length, uint16 proto id, protobuf body). The login sequence and the heartbeat
-// are answered from the stand-in's state; any other request gets the reply the client registers for
-// its proto id, with the fields of the same name copied over from the request.
+// are answered from the stand-in's state, as is a dropped client's reconnect; a second login of an
+// account tells the first socket it was logged in elsewhere. Any other request gets the reply the
+// client registers for its proto id, with the fields of the same name copied over from the request.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -73,6 +74,7 @@ namespace GameServer
             catch (IOException) { }
             catch (ObjectDisposedException) { }
             mClient.Close();
+            lock (mState) if (mAccount != null && mAccount.Socket == this) mAccount.Socket = null;
         }
 
         private bool ReadFull(byte[] buffer, int count)
@@ -95,6 +97,7 @@ namespace GameServer
             BitConverter.GetBytes((ushort)id).CopyTo(frame, 4);
             body.CopyTo(frame, 6);
             mStream.Write(frame, 0, frame.Length);
+            ActivityCount(message);
         }
 
         private static T Parse<T>(byte[] body) where T : IMessage<T>, new()
@@ -109,6 +112,7 @@ namespace GameServer
             if (id == Req_CS_AccountInfoCmd.protoID) AccountInfo(Parse<Req_CS_AccountInfoMessage>(body));
             else if (id == Req_CG_CreateRoleCmd.protoID) CreateRole(Parse<Req_CG_CreateRoleMessage>(body));
             else if (id == Req_CS_LoginCmd.protoID) Login(Parse<Req_CS_LoginMessage>(body));
+            else if (id == Req_CS_ReconnectCmd.protoID) Reconnect(Parse<Req_CS_ReconnectMessage>(body));
             else if (id == Req_CS_HeartBeatCmd.protoID) Send(Res_CS_HeartBeatCmd.protoID, new Res_CS_HeartBeat { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
             else if (id == ProtocolKey.LOGIN_CONNECT_SUCCESS_CS) { }
             else if (sAnswers.TryGetValue(id, out MethodInfo answer)) answer.Invoke(this, new object[] { body });
@@ -152,6 +156,19 @@ namespace GameServer
             res.NextSeniorCallFreeTime = r.NextSeniorCallFree;
             foreach (KeyValuePair<int, long> item in r.Items) res.GoodItems.Add(new GoodsItem { TemplateID = item.Key, Amount = (int)item.Value });
             Send(Res_CS_LoginCmd.protoID, res);
+            GameSocket first = mAccount.Socket;
+            mAccount.Socket = this;
+            try { if (first != null && first != this) first.Send(ProtocolKey.RELOGIN_FROM_OTHER_USER, new Req_SC_ReLoginFromOthorUser()); }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+        }
+
+        /// <summary>A dropped client's new socket: the account of the role named takes it back.</summary>
+        private void Reconnect(Req_CS_ReconnectMessage req)
+        {
+            mAccount = mState.FindAccountByRole(req.RoleID);
+            if (mAccount != null) mAccount.Socket = this;
+            Send(Res_CS_ReconnectCmd.protoID, new Res_CS_ReconnectMessage { Success = mAccount != null });
         }
 
         /// <summary>Pushes the role's amounts of these items (gone ones in the remove list) in a data-synchro message.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for the game's servers: starts the HTTP and TCP listeners on 127.0.0.1 and runs until
-// standard input closes or a line "quit" is read.
+// standard input closes or a line "quit" is read; a line "drop" closes the game sockets, as a dropped
+// network does.
 using System;
 
 namespace GameServer
@@ -19,7 +20,10 @@ namespace GameServer
                 server.Start();
                 Console.WriteLine("game server stand-in: http://127.0.0.1:{0}/ tcp 127.0.0.1:{1}", server.HttpPort, server.TcpPort);
                 string line;
-                while ((line = Console.ReadLine()) != null && line.Trim() != "quit") { }
+                while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+                {
+                    if (line.Trim() == "drop") server.DropSockets();
+                }
             }
         }
     }

@@ -12,6 +12,7 @@ namespace GameServer
     {
         private readonly HttpListener mHttp = new HttpListener();
         private TcpListener mTcp;
+        private readonly System.Collections.Generic.List<TcpClient> mClients = new System.Collections.Generic.List<TcpClient>();
         private volatile bool mRunning;
 
         public int HttpPort { get; private set; }
@@ -36,7 +37,17 @@ namespace GameServer
             mRunning = true;
             Platform platform = new Platform(State, TcpPort);
             new Thread(() => { while (mRunning) { try { HttpListenerContext ctx = mHttp.GetContext(); ThreadPool.QueueUserWorkItem(_ => platform.Handle(ctx)); } catch (Exception) { } } }) { IsBackground = true }.Start();
-            new Thread(() => { while (mRunning) { try { TcpClient client = mTcp.AcceptTcpClient(); new Thread(() => new GameSocket(State, client).Run()) { IsBackground = true }.Start(); } catch (Exception) { } } }) { IsBackground = true }.Start();
+            new Thread(() => { while (mRunning) { try { TcpClient client = mTcp.AcceptTcpClient(); lock (mClients) mClients.Add(client); new Thread(() => new GameSocket(State, client).Run()) { IsBackground = true }.Start(); } catch (Exception) { } } }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Closes every game socket, as a dropped network does (the console's "drop").</summary>
+        public void DropSockets()
+        {
+            lock (mClients)
+            {
+                foreach (TcpClient client in mClients) client.Close();
+                mClients.Clear();
+            }
         }
 
         public void Dispose()

@@ -1,34 +1,16 @@
 // Stand-in for the game's server, shops group: the role's money, the shops' goods (black market,
-// honour, resolve), their free and paid refresh, the gold mine (spot gold), gift codes, the hero's
+// honour, resolve: ShopProp.xml's rows, each bought at most maxBuyCount times), their free and paid
+// refresh (ShopRefresh.xml), the gold mine (spot gold), gift codes, the hero's
 // name and the payment orders (which the billing stand-in never reports paid).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Linq;
 using PELROZO;
 using ProtoMessage;
 
 namespace GameServer
 {
-    /// <summary>A seeded offer of a shop: its ShopProp row (pid), what it gives and its price.</summary>
-    public sealed class SeedShopGood
-    {
-        public int shop { get; set; }
-        public int pid { get; set; }
-        public int itemId { get; set; }
-        public int count { get; set; }
-        public int priceId { get; set; }
-        public int price { get; set; }
-    }
-
-    /// <summary>A shop's refresh: the money a paid refresh takes, and the wait between free ones.</summary>
-    public sealed class SeedShopRefresh
-    {
-        public int shop { get; set; }
-        public int priceId { get; set; }
-        public int price { get; set; }
-        public int cdSeconds { get; set; }
-    }
-
     /// <summary>The gold mine: gold and diamond price of a free / basic / senior dig, and the wait after one.</summary>
     public sealed class SeedSpotGold
     {
@@ -40,8 +22,6 @@ namespace GameServer
     public sealed partial class Seed
     {
         public Dictionary<string, long> shopMoney { get; set; }
-        public List<SeedShopGood> shopGoods { get; set; }
-        public List<SeedShopRefresh> shopRefresh { get; set; }
         public SeedSpotGold shopSpotGold { get; set; }
         /// <summary>Gift code -> the items it gives (template id -> amount), once a role.</summary>
         public Dictionary<string, Dictionary<string, long>> shopGiftCodes { get; set; }
@@ -50,7 +30,7 @@ namespace GameServer
 
     public sealed partial class Role
     {
-        /// <summary>Offers by shop id, their state (1 bought) and next free refresh time.</summary>
+        /// <summary>Offers by shop id, their state (1 bought, until a refresh restocks it below its limit) and next free refresh time.</summary>
         public Dictionary<int, List<ShopItem>> ShopItems = new Dictionary<int, List<ShopItem>>();
         public Dictionary<int, long> ShopNextFreeTime = new Dictionary<int, long>();
         public bool[] SpotGoldOpen = { true, true, true };
@@ -79,15 +59,15 @@ namespace GameServer
     {
         private static long ShopNow => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
-        /// <summary>The role's offers of this shop, stocked from the seed the first time.</summary>
+        /// <summary>The role's offers of this shop, stocked from its ShopProp rows the first time.</summary>
         private List<ShopItem> ShopOffers(Role r, int shop)
         {
             if (!r.ShopItems.TryGetValue(shop, out List<ShopItem> items))
             {
                 items = new List<ShopItem>();
                 int no = 1;
-                foreach (SeedShopGood g in (mState.Seed.shopGoods ?? new List<SeedShopGood>()).Where(g => g.shop == shop))
-                    items.Add(new ShopItem { Pid = g.pid, No = no++ });
+                foreach (XElement g in DungeonTable("ShopProp").Where(g => (int)g.Attribute("shopId") == shop))
+                    items.Add(new ShopItem { Pid = (int)g.Attribute("id"), No = no++ });
                 r.ShopItems[shop] = items;
             }
             return items;
@@ -119,25 +99,27 @@ namespace GameServer
             r.ShopNextFreeTime.TryGetValue(req.ShopID, out long nextFree);
             if (req.Refresh)
             {
-                SeedShopRefresh refresh = (mState.Seed.shopRefresh ?? new List<SeedShopRefresh>()).FirstOrDefault(s => s.shop == req.ShopID) ?? new SeedShopRefresh();
+                XElement refresh = DungeonRow("ShopRefresh", req.ShopID);
+                if (refresh == null) return;
                 if (nextFree > ShopNow)
                 {
-                    if (!ShopPay(r, refresh.priceId, refresh.price)) return;
-                    PushItems(r, new[] { refresh.priceId });
+                    if (!ShopPay(r, (int)refresh.Attribute("refreshConsumeId"), (int)refresh.Attribute("refreshConsumeCount"))) return;
+                    PushItems(r, new[] { (int)refresh.Attribute("refreshConsumeId") });
                 }
                 else
                 {
-                    nextFree = ShopNow + refresh.cdSeconds * 1000L;
+                    nextFree = ShopNow + (int)refresh.Attribute("cdTime") * 1000L;
                     r.ShopNextFreeTime[req.ShopID] = nextFree;
                 }
-                foreach (ShopItem item in items) item.State = 0;
+                foreach (ShopItem item in items) item.State = item.BuyCount < (int)DungeonRow("ShopProp", item.Pid).Attribute("maxBuyCount") ? 0 : 1;
             }
             Res_SC_OpenShop res = new Res_SC_OpenShop { ShopID = req.ShopID, NextFreeTime = nextFree };
             res.ShopItems.AddRange(items.Select(i => i.Clone()));
             Send(ProtocolKey.SHOP_OPEN, res);
         }
 
-        /// <summary>Buys the named offer: adds its goods, takes its price, marks it bought.</summary>
+        /// <summary>Buys the named offer: adds its goods, takes its price, marks it bought; refused once bought, and
+        /// past its limit.</summary>
         [Answer(ProtocolKey.SHOP_BUY)]
         private void ShopBuy(byte[] body)
         {
@@ -146,15 +128,16 @@ namespace GameServer
             Req_CS_BuyMessage req = Parse<Req_CS_BuyMessage>(body);
             Res_SC_BuyMessage res = new Res_SC_BuyMessage { Pid = req.Pid, ShopID = req.ShopID, No = req.No, ErrorCode = 1 };
             ShopItem item = ShopOffers(r, req.ShopID).FirstOrDefault(i => i.No == req.No && i.Pid == req.Pid);
-            SeedShopGood good = (mState.Seed.shopGoods ?? new List<SeedShopGood>()).FirstOrDefault(g => g.shop == req.ShopID && g.pid == req.Pid);
-            if (item != null && good != null && item.State == 0 && ShopPay(r, good.priceId, good.price))
+            XElement good = DungeonRow("ShopProp", req.Pid);
+            if (item != null && good != null && item.State == 0 && item.BuyCount < (int)good.Attribute("maxBuyCount")
+                && ShopPay(r, (int)good.Attribute("consumeId"), (int)good.Attribute("consumeCount")))
             {
-                ShopGive(r, good.itemId, good.count);
+                ShopGive(r, (int)good.Attribute("itemId"), (int)good.Attribute("itemCount"));
                 item.State = 1;
                 item.BuyCount++;
                 res.ErrorCode = 0;
                 res.State = 1;
-                PushItems(r, new[] { good.priceId, good.itemId });
+                PushItems(r, new[] { (int)good.Attribute("consumeId"), (int)good.Attribute("itemId") });
             }
             Send(ProtocolKey.SHOP_BUY, res);
         }

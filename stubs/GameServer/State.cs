@@ -15,6 +15,8 @@ namespace GameServer
         public string Token;
         public string LoginTime;
         public Role Role;
+        /// <summary>The game socket the account last logged in on.</summary>
+        public GameSocket Socket;
     }
 
     public sealed partial class Role
@@ -66,6 +68,12 @@ namespace GameServer
         public Account FindAccountById(string id)
         {
             foreach (Account a in mAccounts.Values) if (a.Id == id) return a;
+            return null;
+        }
+
+        public Account FindAccountByRole(long roleId)
+        {
+            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a;
             return null;
         }
 

@@ -5,7 +5,9 @@ using UnityEngine;
 
 // Activities, tasks and hub services: the daily tasks (list and claim), the bulletin shown at
 // login, the daily sign-in of the activity page, the online-time reward of the hub, the help text
-// of a screen's "?", the tower rank list, the seven-day targets and the first top-up gift (unpaid).
+// of a screen's "?", the tower rank list, the seven-day targets and their points chests, the first
+// top-up gift (unpaid), the activity screen's month cards, packs and investment plan, and a task's
+// progress after its action.
 [Collection("game")]
 public class ActivityTests
 {
@@ -41,7 +43,8 @@ public class ActivityTests
         Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)/Button_received"));
         string list = Device.Tree("TaskUI/Scroll/content");
         Assert.Contains("\"Summon heroes 1 time(s)\"", list);
-        Assert.Contains("\"1/3\"", list);
+        mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID).ActivityDone.TryGetValue(2, out int won);
+        Assert.Contains("\"" + (1 + won) + "/3\"", list);
         // The claimable task comes first, the claimed one last.
         Assert.True(list.IndexOf("Button_received") < list.IndexOf("Button_go"));
         Assert.True(list.LastIndexOf("Button_go") < list.IndexOf("Button_finished"));
@@ -158,11 +161,14 @@ public class ActivityTests
     {
         mRun.ToMainScene();
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
-        long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
+        long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin"), diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
         Assert.True(Device.Click("FunctionGrid_B/Button_sevenTarget"));
         Assert.True(mRun.WaitFor("Target/Scroll/content/seventargetitem(Clone)/Button#0"));
         Assert.Equal("Day 1", TextOf("SevenTargetUI/Scroll/content/1/Text"));
-        // The day-1 tasks: the finished one first, ready to claim.
+        // The points chests of DaysTaskIntegral, at their points.
+        string chests = Device.Tree("IntegralGroup/Slider/TreasureGroup");
+        foreach (string points in new[] { "20", "60", "100" }) Assert.Contains("seventargetintegralitem/Text \"" + points + "\"", chests);
+        // The day-1 tasks: the finished one first (the level reached), ready to claim.
         Assert.Equal("1/1", TextOf("Target/Scroll/content/seventargetitem(Clone)/PlanText#0"));
         Assert.Equal("Claim", TextOf("Target/Scroll/content/seventargetitem(Clone)/Button/Text#0"));
 
@@ -175,6 +181,69 @@ public class ActivityTests
         Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));
         Assert.Equal(gold + 2000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
+        Assert.Equal(diamonds + 10, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
+    }
+
+    [Fact]
+    public void ActivityScreenShowsMonthCardsPacksAndTheInvestmentPlan()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
+        Assert.True(Device.Click("FunctionGrid_B/Button_activity"));
+        const string tabs = "ActivityUI/DynamicCanvas/Scroll/content/";
+        Assert.True(mRun.WaitFor(tabs + "6"));
+        Assert.Equal("Premium Monthly Card", TextOf(tabs + "1/Text"));
+        Assert.Equal("Investment Plan", TextOf(tabs + "6/Text"));
+
+        Assert.True(Device.Click(tabs + "1"));
+        Assert.Equal("$14.99", TextOf("Activity/MonthCard/Price/Text"));
+        Assert.True(Device.Click(tabs + "3"));
+        Assert.Equal("$9.99", TextOf("Activity/Gift/Scroll/content/0/Button/Text"));
+        Assert.Equal("Left to buy: 1", TextOf("Activity/Gift/Scroll/content/0/LimitText"));
+        Assert.True(Device.Click(tabs + "6"));
+        Assert.Equal("Clear chapter 1", TextOf("Activity/InvestmentPlan/Scroll/content/0/TargetImage/Text"));
+        Assert.Equal("200", TextOf("Activity/InvestmentPlan/Scroll/content/0/Scroll/content/itemcell(Clone)/Text_count"));
+        Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
+        Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
+    }
+
+    /// <summary>The task list's progress text of the task described so.</summary>
+    private static string TaskProgress(string description)
+    {
+        string list = Device.Tree("TaskUI/Scroll/content");
+        string rest = list.Substring(list.IndexOf("Text_des \"" + description + "\""));
+        return rest.Substring(rest.IndexOf("Text_task \"") + 11).Split('"')[0];
+    }
+
+    [Fact]
+    public void SendingHeartsMovesTheHeartsTask()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID);
+        role.HeartsSent.Clear();
+        role.ActivityDone.Remove(4);
+        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Host.Step(10);
+        Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
+        Assert.True(Device.Click("TaskUI/Button_close"));
+        Assert.True(WaitGone("TaskUI"));
+
+        Assert.True(Device.Click("SocialGrid/Button_friend"));
+        Assert.True(mRun.WaitFor("FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
+        Host.Step(10);
+        Assert.True(Device.Click("FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
+        Host.Step(10);
+        Assert.True(Device.Click("SocialUI/Canvas/CloseBtn"));
+        Assert.True(WaitGone("SocialUIWithBlure"));
+
+        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Host.Step(10);
+        Assert.Equal(Math.Min(2, role.FriendIds.Count) + "/2", TaskProgress("Send hearts to 2 friends"));
+        Assert.True(Device.Click("TaskUI/Button_close"));
+        Assert.True(WaitGone("TaskUI"));
+        role.ActivityDone.Remove(4);
     }
 
     [Fact]

@@ -1,9 +1,14 @@
+using System.IO;
+using System.Net.Sockets;
+using Google.Protobuf;
+using ProtoMessage;
 using Xunit;
 using UnityEngine;
 
 // The first jobs a user meets: the login screen, the user agreement, the visitor login, the start
 // button and the role the login creates, the main scene, registering an account (test server) and
-// logging in with it, and logging out from the settings panel.
+// logging in with it, logging out from the settings panel, reconnecting after the socket drops, and
+// being sent back to the login screen when the account logs in elsewhere.
 [Collection("game")]
 public class LoginJourneyTests
 {
@@ -58,5 +63,50 @@ public class LoginJourneyTests
         Assert.True(Device.Click("loginui(Clone)/LoginBtn"));
         Assert.True(mRun.WaitFor("NewMainSceneUI"));
         Assert.Equal(role, PlayerSelf.Instance.RoleID);
+    }
+
+    [Fact]
+    public void GameReconnectsAfterTheSocketDropsAndMailStillOpens()
+    {
+        mRun.ToMainScene();
+        mRun.Server.DropSockets();
+        Host.Step(30);
+        Assert.True(Device.Click("SocialGrid/Button_mail"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#0"));
+        Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
+        Assert.True(mRun.WaitGone("EmailUIWithBlure"));
+    }
+
+    /// <summary>Writes a request frame as the client does: body length, proto id, role id, body.</summary>
+    private static void Request(BinaryWriter writer, int id, long roleId, IMessage body)
+    {
+        byte[] bytes = body.ToByteArray();
+        writer.Write(bytes.Length);
+        writer.Write((ushort)id);
+        writer.Write(roleId);
+        writer.Write(bytes);
+    }
+
+    [Fact]
+    public void SecondLoginOfTheAccountSendsTheFirstBackWithANotice()
+    {
+        mRun.ToMainScene();
+        long role = PlayerSelf.Instance.RoleID;
+        GameServer.Account account = mRun.Server.State.FindAccountByRole(role);
+        // Another device logs in to the same account.
+        using (TcpClient other = new TcpClient("127.0.0.1", mRun.Server.TcpPort))
+        {
+            BinaryWriter writer = new BinaryWriter(other.GetStream());
+            Request(writer, ProtocolKey.GET_ACCOUNT_INFO_REQ, 0, new Req_CS_AccountInfoMessage { PlatformID = account.Id, ServerID = GameServer.State.ServerId });
+            Request(writer, ProtocolKey.LOGIN_CS, role, new Req_CS_LoginMessage { RoleID = role, ServerID = GameServer.State.ServerId });
+            Assert.True(mRun.WaitFor("SingleBtnPanel/_hintText"));
+            Assert.Contains("logged in on another device", Device.Tree("SingleBtnPanel/_hintText"));
+            Assert.True(Device.Click("SingleBtnPanel/_trueBtn"));
+            Assert.True(mRun.WaitFor("loginui(Clone)/LoginBtn"));
+            Assert.Null(Device.Tree("NewMainSceneUI"));
+        }
+        // Starting again takes the account back.
+        Assert.True(Device.Click("loginui(Clone)/LoginBtn"));
+        Assert.True(mRun.WaitFor("NewMainSceneUI"));
     }
 }

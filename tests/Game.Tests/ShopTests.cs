@@ -5,8 +5,10 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using PELROZO;
+using ProtoMessage;
 
-// The shops and the settings panel: the black market, the resolve shop, recharge (never paid here),
+// The shops and the settings panel: the black market and its offers' limits, the resolve shop,
+// recharge from the top bar and first top-up (never paid here),
 // the store orders re-checked at login, the gold mine, the stamina page, gift codes, the sound
 // toggles, the hero's name and the help text.
 [Collection("game")]
@@ -76,6 +78,55 @@ public class ShopTests
     }
 
     [Fact]
+    public void BlackMarketOfferIsNotSoldPastItsLimit()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Market"));
+        Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
+        Host.Step(10);
+        // ShopProp 102: five of item 1001 for 50 diamonds, three a day.
+        ShopItem offer = ServerRole.ShopItems[(int)EShopType.BlackMarket].First(i => i.Pid == 102);
+        ServerRole.Items.TryGetValue(1001, out long had);
+        int start = offer.BuyCount;
+        for (int bought = start; bought < 3; bought++)
+        {
+            if (offer.State == 1) Refresh();
+            Tap(TextShowing("CountText", "50").transform.parent.gameObject);
+            Assert.True(mRun.WaitFor("_trueBtn"));
+            Assert.True(Device.Click("_trueBtn"));
+            Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+            Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+            Assert.True(Gone("RewardDialogUI"));
+        }
+        Assert.Equal(had + 5 * (3 - start), ServerRole.Items[1001]);
+        // A refresh restocks the others; this offer stays sold out and takes no fourth purchase.
+        Refresh();
+        Assert.Equal(1, offer.State);
+        Assert.True(TextShowing("CountText", "50").transform.parent.parent.Find("Mask").gameObject.activeSelf);
+        Tap(TextShowing("CountText", "50").transform.parent.gameObject);
+        Host.Step(10);
+        Assert.Null(Device.Tree("_trueBtn"));
+        Assert.Equal(3, offer.BuyCount);
+        Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
+        Assert.True(Gone("MarketUI"));
+        // The next visit may take the free refresh again.
+        ServerRole.ShopNextFreeTime.Remove((int)EShopType.BlackMarket);
+    }
+
+    /// <summary>Refreshes the black market: free when its wait is over, else for diamonds.</summary>
+    private void Refresh()
+    {
+        if (Device.Tree("Market/RefreshButton") != null) Assert.True(Device.Click("Market/RefreshButton"));
+        else
+        {
+            Assert.True(Device.Click("Market/DiamondRefreshButton"));
+            Assert.True(mRun.WaitFor("_trueBtn"));
+            Assert.True(Device.Click("_trueBtn"));
+        }
+        Host.Step(30);
+    }
+
+    [Fact]
     public void ResolveShopListsItsGoods()
     {
         mRun.ToMainScene();
@@ -91,20 +142,31 @@ public class ShopTests
     }
 
     [Fact]
-    public void RechargeIsNotCreditedWhileTheStoreNeverPays()
+    public void RechargeIsReachedFromTheTopBarAndFirstPayAndABuyEndsUnpaid()
     {
         mRun.ToMainScene();
         long diamonds = Money(EItemMoneyType.Diamond);
-        Assert.True(Device.Click("FunctionGrid_B/Button_recharge"));
+        Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_diamond"));
         Assert.True(mRun.WaitFor("RechargeUI/CloseBtn"));
+        Assert.Null(Device.Tree("MarketUI"));
         Host.Step(10);
         Tap(TextShowing("Text_name", "60 Diamonds").transform.parent.Find("Button_buy").gameObject);
-        Host.Step(60);
+        Assert.NotNull(Device.Tree("ConnectingUI"));
+        // The store answers that nothing was paid: the spinner closes and nothing is credited.
+        Assert.True(Gone("ConnectingUI"));
+        Host.Step(10);
         Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
         Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
         Assert.True(Device.Click("RechargeUI/CloseBtn"));
-        // The store never answers, so its spinner would wait for the billing time-out.
-        UIManager.CloseConnectingUI();
+        Assert.True(Gone("RechargeUI"));
+
+        Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
+        Assert.True(Device.Click("ActivityGrid/mButtons1"));
+        Assert.True(mRun.WaitFor("FirstPayUI/SmallBuyBtn"));
+        Assert.True(Device.Click("FirstPayUI/SmallBuyBtn"));
+        Assert.True(mRun.WaitFor("RechargeUI/CloseBtn"));
+        Assert.Null(Device.Tree("FirstPayUI"));
+        Assert.True(Device.Click("RechargeUI/CloseBtn"));
         Assert.True(Gone("RechargeUI"));
     }
 
@@ -116,7 +178,6 @@ public class ShopTests
         long diamonds = ServerRole.Items[(int)EItemMoneyType.Diamond];
         string receipt = "{\"CODE\":0,\"PAY_LOAD\":\"777\",\"GOOGLE_ORDER_ID\":\"GPA.1\",\"INAPP_PURCHASE_DATA\":\"{}\",\"INAPP_DATA_SIGNATURE\":\"sig\"}";
         string cache = FileTools.DataPath + "google_inapp_billing" + role + ".txt";
-        Directory.CreateDirectory(FileTools.DataPath);
         File.WriteAllText(cache, receipt + "\n");
         mRun.ToLoginScreen();
         mRun.ToMainScene();
