@@ -42,15 +42,12 @@ public class CreateNameUI : BaseUI
 		mPlayerName = Utilities.GetChild<InputField> (mTransform, "Input_playerName");
 		mCreateNameBtn = Utilities.GetChild<Button> (mTransform, "Button_create", OnClick);
 		mCloseBtn = Utilities.GetChild<Button> (mTransform, "Button_close", OnClick);
-
-		// Registered on every awake but removed on every hide, so a page hidden and shown again
-		// without a fresh awake no longer receives the server reply.
-		MessageController.Instance.AddNotification (LoginModule.CREATE_NAME, ResCreateName);
 	}
 
 	protected override void OnActive ()
 	{
 		base.OnActive ();
+		MessageController.Instance.AddNotification (LoginModule.CREATE_NAME, ResCreateName);
 		// The cast throws unless the page data is a boxed bool; true means rename mode.
 		mIsShowClose = (bool)data;
 		if (mIsShowClose) {

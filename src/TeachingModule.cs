@@ -461,7 +461,7 @@ public class TeachingModule : BaseObject
         {
             NextTeaching();
             //第一个挑战知识竞赛的教学，闯关之路点击block位置
-            if (mIsVictory)
+            if (mIsVictory && LineTeachingID != 0)
             {
                 TeachingPrototype proto = PrototypeManager.GetInstance().GetPrototype<TeachingPrototype>(LineTeachingID, true);
                 if (proto.mUiOrPanelName == "MTCheckpointUI")
@@ -477,6 +477,11 @@ public class TeachingModule : BaseObject
         else
         {
             mIsNext = false;
+        }
+        // Step 0 is no step: the tutorial is over (its last step passed, or a rename outside it).
+        if (LineTeachingID == 0)
+        {
+            yield break;
         }
         // Two end-of-frame waits let the UI that triggered this finish building before
         // GameObject.Find runs.

@@ -17,6 +17,8 @@ namespace GameServer
         public List<FormationType> Formations = new List<FormationType>();
         public long NextJuniorCallFree;
         public long NextSeniorCallFree;
+        /// <summary>The tutorial step the client last synced (Teaching row id, 0 when done).</summary>
+        public int GuideId;
     }
 
     /// <summary>A seeded card: its CardUpgrade row (pid), level, and the equipment item ids it wears (each in its partType slot).</summary>
@@ -31,6 +33,8 @@ namespace GameServer
     {
         public List<SeedCard> heroCards { get; set; }
         public Dictionary<string, long> heroItems { get; set; }
+        /// <summary>The tutorial step (Teaching row) a new role starts at.</summary>
+        public int guideId { get; set; }
     }
 
     public sealed partial class GameSocket
@@ -40,6 +44,7 @@ namespace GameServer
         {
             if (r.HeroCards != null) return;
             r.HeroCards = new List<CardInfo>();
+            r.GuideId = mState.Seed.guideId;
             foreach (SeedCard s in mState.Seed.heroCards ?? new List<SeedCard>())
             {
                 CardInfo card = HeroNewCard(r, s.pid);
@@ -50,6 +55,9 @@ namespace GameServer
             }
             foreach (KeyValuePair<string, long> kv in mState.Seed.heroItems ?? new Dictionary<string, long>())
                 HeroGive(r, int.Parse(kv.Key), kv.Value);
+            // The head item of each hero the role owns (Card headID).
+            foreach (CardInfo card in r.HeroCards)
+                r.Items[HeroInt(HeroTable("Card", HeroInt(HeroTable("CardUpgrade", card.Pid, "cardGroup")), "headID"))] = 1;
         }
 
         /// <summary>A new card of this CardUpgrade row, at level 1, in the role's bag.</summary>
@@ -152,7 +160,8 @@ namespace GameServer
             Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { CardInfo = HeroStats(card) });
         }
 
-        /// <summary>Star-up: the material cards go, the card moves up one star (the next CardUpgrade row of its group).</summary>
+        /// <summary>Star-up: the material cards and the row's composition costs go, the card moves up one star (the next
+        /// CardUpgrade row of its group).</summary>
         [Answer(ProtocolKey.CARD_RISING_STAR)]
         private void HeroCardRisingStar(byte[] body)
         {
@@ -164,12 +173,18 @@ namespace GameServer
                 Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 });
                 return;
             }
+            List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemCost"));
+            List<int> nums = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemNum"));
+            for (int i = 0; i < items.Count && i < nums.Count; i++)
+            {
+                Role.Items.TryGetValue(items[i], out long have);
+                if (have < nums[i]) { Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 }); return; }
+            }
+            for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
             Role.HeroCards.RemoveAll(c => req.CostCardId.Contains(c.Id) && c.Id != card.Id);
-            int item = HeroInt(HeroTable("CardUpgrade", card.Pid, "upstarItem"));
-            if (req.CostItemNum > 0) HeroTake(Role, item, req.CostItemNum);
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
-            PushItems(Role, new[] { item });
+            PushItems(Role, items);
             Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { CardInfo = HeroStats(card) });
         }
 
@@ -296,8 +311,8 @@ namespace GameServer
         }
 
         /// <summary>Use an item: Sale takes it and gives its price in gold; Summon takes the shards (itemCostnum)
-        /// and gives the card (detailsId); Compound takes the material (equipCost of the next item per piece)
-        /// and gives the next item; Gift takes it.</summary>
+        /// and gives the card (detailsId); Compound takes the material (its itemCostnum pieces and equipCostnew gold
+        /// a merge) and gives the next item; Gift takes it.</summary>
         [Answer(ProtocolKey.ITEM_USE)]
         private void HeroUseItem(byte[] body)
         {
@@ -317,8 +332,9 @@ namespace GameServer
                     for (int i = 0; ok && i < num; i++) res.CardInfos.Add(HeroNewCard(Role, HeroInt(HeroTable("Item", id, "detailsId"))));
                     break;
                 case 2:
-                    ok = HeroTake(Role, id, num);
-                    if (ok) { HeroGive(Role, id + 1, num); changed.Add(id + 1); res.Items.Add(new GoodsItem { TemplateID = id + 1, Amount = num }); }
+                    long pieces = (long)HeroInt(HeroTable("Item", id, "itemCostnum")) * num, gold = (long)HeroInt(HeroTable("Item", id, "equipCostnew")) * num;
+                    ok = pieces > 0 && Role.Items.GetValueOrDefault(id) >= pieces && HeroTake(Role, 1, gold) && HeroTake(Role, id, pieces);
+                    if (ok) { HeroGive(Role, id + 1, num); changed.Add(1); changed.Add(id + 1); res.Items.Add(new GoodsItem { TemplateID = id + 1, Amount = num }); }
                     break;
                 default:
                     ok = HeroTake(Role, id, num);
@@ -327,6 +343,23 @@ namespace GameServer
             if (!ok) res.ErrorCode = 1;
             else PushItems(Role, changed);
             Send(ProtocolKey.ITEM_USE, res);
+        }
+
+        /// <summary>The client syncs the tutorial step it reached; the login reply hands it back.</summary>
+        [Answer(ProtocolKey.SYNCHRO_GUIDEID)]
+        private void HeroSyncGuide(byte[] body)
+        {
+            Role.GuideId = Parse<Req_CS_SynchroGuideId>(body).Id;
+        }
+
+        /// <summary>Change avatar: the role takes a head item it owns (Item ishead) as its head; else it keeps its own.</summary>
+        [Answer(ProtocolKey.CHANGE_PLAYER_HEAD)]
+        private void HeroChangeHead(byte[] body)
+        {
+            int head = Parse<Req_ChangeHeadMessage>(body).HeadItemTemplateID;
+            bool owned = Role.Items.ContainsKey(head) && HeroTable("Item", head, "ishead") == "1";
+            if (owned) Role.HeadId = head;
+            Send(ProtocolKey.CHANGE_PLAYER_HEAD, new Res_ChangeHeadMessage { HeadItemTemplateID = Role.HeadId, ErrorCode = owned ? 0 : 1 });
         }
 
         /// <summary>Save a formation: the role keeps the sent one (all six slots, 0 for an empty one) in place of the old one of that type.</summary>

@@ -157,13 +157,13 @@ namespace UnityEngine
             }
             return t;
         }
-        // A numbered series (star0, star1 ... mapCell_0 ...) grows its first ten members only, so that
-        // a scan "until the first missing index" over a placeholder ends.
+        // A numbered series (star0, star1 ... mapCell_0 ... star_Btn_00) grows its first ten members only, so
+        // that a scan "until the first missing index" over a placeholder ends.
         static bool Grows(string name)
         {
             int i = name.Length;
             while (i > 0 && char.IsDigit(name[i - 1])) i--;
-            return i == name.Length || name.Length - i > 2 || int.Parse(name.Substring(i)) < 10;
+            return i == name.Length || name.Length - i > 2 && name[i] != '0' || int.Parse(name.Substring(i)) < 10;
         }
         internal Transform MakeChild(string n)
         {

@@ -94,12 +94,24 @@ public sealed class GameRun : IDisposable
             VisitorLogin();
             Assert.True(Device.Click("LoginBtn"));
             Assert.True(WaitFor("NewMainSceneUI"));
+            NameTheHero();
         }
         for (int i = 0; i < 10; i++)
         {
             UIManager.ClosePage();
             Host.Step(2);
         }
+    }
+
+    /// <summary>A new role's tutorial opens the naming page over the hub (Teaching step 5): the user names the hero.</summary>
+    public void NameTheHero()
+    {
+        TeachingModule teaching = ModuleManager.Instance.GetModule<TeachingModule>();
+        for (int i = 0; i < 30 && teaching.LineID != 0 && Device.Tree("CreateNameUI/Button_create") == null; i++) Host.Step(2);
+        if (Device.Tree("CreateNameUI/Button_create") == null) return;
+        Assert.True(Device.Type("Input_playerName", "Visitor"));
+        Assert.True(Device.Click("Button_create"));
+        Assert.True(WaitGone("CreateNameUI"));
     }
 
     /// <summary>Taps the hub building whose name plate reads title (the plates all carry one object

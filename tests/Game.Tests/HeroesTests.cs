@@ -5,7 +5,8 @@ using UnityEngine;
 
 // The heroes jobs: the hero bag shows the role's cards and the item bag its items; a card's details: level-up,
 // lock, equipment off and on; drawing a card at the summon circle; summoning a card from shards (and the
-// received dialog); decomposing a card at the release altar; buying bag room; setting a formation.
+// received dialog); decomposing a card at the release altar; buying bag room; setting a formation; breaching a card
+// and raising a star; merging equipment at the forge; item tips and selling; the tutorial's naming; the avatar.
 [Collection("game")]
 public class HeroesTests
 {
@@ -61,13 +62,9 @@ public class HeroesTests
     public void CardLevelUpRaisesTheLevelAndTakesTheCost()
     {
         mRun.ToMainScene();
-        OpenHeroBag();
-        Assert.True(Device.Click("HeroBag/Scroll/content/herocell_herobag(Clone)#0"));
-        Assert.True(mRun.WaitFor("CardOperationUI/PanelContainer/CardBaseinfoPanel"));
-        string name = Device.Tree("CardDetailPanel/Text_cardName");
+        ProtoMessage.CardInfo card = OpenCard(c => c.Level == 1);
         GameServer.Role role = ServerRole;
-        int level = int.Parse(Device.Tree("CardBaseinfoPanel/Text_level").Split("\"Lv ")[1].Split('/')[0]);
-        ProtoMessage.CardInfo card = role.HeroCards.First(c => name.Contains($"\"{Localization(c.Pid)}\"") && c.Level == level);
+        int level = card.Level;
         long potions = role.Items[3001];
         Assert.True(Device.Click("CardBaseinfoPanel/Button_upgrade"));
         Host.Step(20);
@@ -137,7 +134,199 @@ public class HeroesTests
         Close("EndlessTowerUI");
     }
 
-    /// <summary>Opens the details of the first card in the hero bag that matches, stepping with the details' arrows.</summary>
+    [Fact]
+    public void CardDetailsShowTheServersStats()
+    {
+        mRun.ToMainScene();
+        ProtoMessage.CardInfo card = OpenCard(c => c.Level > 1);
+        Assert.Contains($"\"{card.PropertyEntrys[1]}\"", Device.Tree("Panel_information/Text_attack"));
+        Assert.Contains($"\"{card.PropertyEntrys[2]}\"", Device.Tree("Panel_information/Text_physicDefence"));
+        Close("CardOperationUI");
+        Close("HeroBag");
+    }
+
+    [Fact]
+    public void CardAtItsLevelCapBreachesIntoItsNextRow()
+    {
+        mRun.ToMainScene();
+        ProtoMessage.CardInfo card = OpenCard(c => Upgrade(c.Pid).mIsRising == 2 && c.Level >= Upgrade(c.Pid).mAdvanceLevelLimit);
+        CardUpgradePrototype row = Upgrade(card.Pid);
+        GameServer.Role role = ServerRole;
+        long gold = role.Items[1], shards = role.Items[row.mAdvanceItemCost[1]];
+        Assert.True(Device.Click("CardBaseinfoPanel/Button_advance"));
+        Assert.True(mRun.WaitFor("CardBreachPanel/Button_breach"));
+        Assert.True(Device.Click("CardBreachPanel/Button_breach"));
+        Assert.True(mRun.WaitFor("CardBreachSuccessPanel/Image_close"));
+        Assert.Equal(row.mAdvanceToCardID, card.Pid);
+        Assert.Equal(gold - row.mAdvanceItemNum[0], role.Items[1]);
+        Assert.Equal(shards - row.mAdvanceItemNum[1], role.Items[row.mAdvanceItemCost[1]]);
+        Assert.True(Device.Click("CardBreachSuccessPanel/Image_close"));
+        Assert.True(mRun.WaitGone("CardBreachSuccessPanel"));
+        Assert.Contains($"\"Lv {card.Level}/{Upgrade(card.Pid).mAdvanceLevelLimit}\"", Device.Tree("CardBaseinfoPanel/Text_level"));
+        Close("CardOperationUI");
+        Close("HeroBag");
+    }
+
+    [Fact]
+    public void CardRisesAStarWithACopyOfItself()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = ServerRole;
+        ProtoMessage.CardInfo card = OpenCard(c => c.Stars >= 4 && c.Level >= Upgrade(c.Pid).mAdvanceLevelLimit && role.HeroCards.Count(o => o.Pid == c.Pid) > 1);
+        CardUpgradePrototype row = Upgrade(card.Pid);
+        int cards = role.HeroCards.Count;
+        long shards = role.Items[row.mCompositionItemCost[0]];
+        Assert.True(Device.Click("ToggleGroup/Button_upgrade"));
+        Assert.True(mRun.WaitFor("CardUpgradePanel/Image_hero0"));
+        Assert.True(Device.Click("CardUpgradePanel/Image_hero0"));
+        Assert.True(mRun.WaitFor("CardUpgradeResBagUI/Scroll/content/herocell_upgradestar(Clone)#0"));
+        Assert.True(Device.Click("CardUpgradeResBagUI/Scroll/content/herocell_upgradestar(Clone)#0"));
+        Assert.True(Device.Click("CardUpgradeResBagUI/Button_Save"));
+        Assert.True(mRun.WaitGone("CardUpgradeResBagUI"));
+        Assert.True(Device.Click("CardUpgradePanel/Button_upgrade"));
+        Assert.True(mRun.WaitFor("CardUpgradeSuccessPanel/Image_close"));
+        Assert.Equal(row.mPid + 1, card.Pid);
+        Assert.Equal(row.mStars + 1, card.Stars);
+        Assert.Equal(cards - 1, role.HeroCards.Count);
+        Assert.Equal(shards - row.mCompositionItemNum[0], role.Items.GetValueOrDefault(row.mCompositionItemCost[0]));
+        Assert.True(Device.Click("CardUpgradeSuccessPanel/Image_close"));
+        Assert.True(mRun.WaitGone("CardUpgradeSuccessPanel"));
+        Close("CardOperationUI");
+        Assert.Contains($"Text_heroCount \"{cards - 1}/", Device.Tree("HeroBag/Text_heroCount"));
+        Close("HeroBag");
+    }
+
+    /// <summary>Merges the selected equipment at the forge: its material (the item before it) goes, itemCostnum a piece,
+    /// with the material's equipCostnew gold.</summary>
+    private void Forge(int target)
+    {
+        GameServer.Role role = ServerRole;
+        ItemPrototype material = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(target - 1);
+        long gold = role.Items[1], pieces = role.Items[material.mPid];
+        Assert.Contains($"\"{material.mEquipCostnew}\"", Device.Tree("CardEquipmentSynthesisUI/Text_needCoin"));
+        Assert.True(Device.Click("CardEquipmentSynthesisUI/Button_synthesis"));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Contains($"\"{Utilities.GetLanguage(PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(target).mName)}\"", Device.Tree("RewardDialogUI/ItemGrid"));
+        Assert.Equal(gold - material.mEquipCostnew, role.Items[1]);
+        Assert.Equal(pieces - material.mItemCostnum, role.Items.GetValueOrDefault(material.mPid));
+        Assert.Equal(1, role.Items[target]);
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
+    }
+
+    [Fact]
+    public void ForgeMergesAWeaponAndAnArmourPiece()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Forge"));
+        Assert.True(mRun.WaitFor("CardEquipmentSynthesisUI/Scroll/content/itemcell(Clone)#0"));
+        Forge(2001);
+        Assert.True(Device.Click("CardEquipmentSynthesisUI/Toggle_1"));
+        Host.Step(5);
+        Assert.True(Device.Click("CardEquipmentSynthesisUI/Scroll/content/itemcell(Clone)#0"));
+        Host.Step(5);
+        Forge(2003);
+        Close("CardEquipmentSynthesisUI");
+    }
+
+    [Fact]
+    public void ItemTipsOpenAndAnItemIsSold()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = ServerRole;
+        long gold = role.Items[1], potions = role.Items[3001];
+        Assert.True(Device.Click("Button_bag"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
+        Assert.True(Device.Click("Toggle_material"));
+        Host.Step(5);
+        for (int i = 0; !(Device.Tree("ItemTipsUI/Text_name") ?? "").Contains("Hero Potion"); i++)
+        {
+            Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)#" + i));
+            Assert.True(mRun.WaitFor("ItemTipsUI/Text_name"));
+            if (i == 0) Assert.Contains("\"<color=#6ff276>Gold</color>\"", Device.Tree("ItemTipsUI/Text_name"));
+        }
+        Assert.True(Device.Click("ItemTipsUI/ButtonGoup_Item/Button_Sell"));
+        Assert.True(mRun.WaitFor("ItemFunctionUI/Button_Function"));
+        Assert.True(Device.Type("ItemFunctionUI/Image_Num/Text_itemNum", "1"));
+        Assert.True(Device.Click("ItemFunctionUI/Button_Function"));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Equal(potions - 1, role.Items[3001]);
+        Assert.Equal(gold + PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(3001).mPrice, role.Items[1]);
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
+        Close("ItemBag");
+    }
+
+    [Fact]
+    public void ANewRoleNamesItsHeroInTheTutorial()
+    {
+        mRun.ToLoginScreen();
+        mRun.VisitorLogin();
+        Assert.True(Device.Click("btn_registerTest"));
+        Assert.True(mRun.WaitFor("RegisterBtn"));
+        Assert.True(Device.Type("InputUserName", "novice@example.com"));
+        Assert.True(Device.Type("InputPassword", "secret12"));
+        Assert.True(Device.Type("InputSurePassword", "secret12"));
+        Assert.True(Device.Click("RegisterBtn"));
+        Assert.True(mRun.WaitGone("RegisterBtn"));
+        Assert.True(mRun.WaitFor("LoginBtn"));
+        Assert.True(Device.Click("LoginBtn"));
+        Assert.True(mRun.WaitFor("CreateNameUI/Button_create"));
+        Assert.Null(Device.Tree("CreateNameUI/Button_close"));
+        GameServer.Role role = ServerRole;
+        long diamonds = role.Items[2];
+        Assert.True(Device.Type("Input_playerName", "Novice"));
+        Assert.True(Device.Click("Button_create"));
+        Assert.True(mRun.WaitGone("CreateNameUI"));
+        Assert.Equal("Novice", role.Name);
+        Assert.Equal(diamonds, role.Items[2]);
+        Assert.Equal(0, role.GuideId);
+        Assert.Equal(0, PlayerSelf.Instance.mTeachingID);
+    }
+
+    [Fact]
+    public void RenamingTwiceShowsTheNewName()
+    {
+        mRun.ToMainScene();
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        foreach (string name in new[] { "Grey Hawk", "Red Kite" })
+        {
+            Assert.True(mRun.WaitFor("NameBtn"));
+            Assert.True(Device.Click("NameBtn"));
+            Assert.True(mRun.WaitFor("CreateNameUI/Button_close"));
+            Assert.True(Device.Type("Input_playerName", name));
+            Assert.True(Device.Click("Button_create"));
+            Assert.True(mRun.WaitGone("CreateNameUI"));
+            Assert.Equal(name, ServerRole.Name);
+            Assert.Contains($"\"{name}\"", Device.Tree("SettingPanel/NameText"));
+        }
+        Assert.True(Device.Click("SettingUI/backButton"));
+        Assert.True(mRun.WaitGone("SettingUI"));
+    }
+
+    [Fact]
+    public void AvatarChangesToAnOwnedHead()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = ServerRole;
+        List<int> heads = role.Items.Keys.Where(id => PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(id).mIshead).ToList();
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        Assert.True(mRun.WaitFor("SettingPanel/Icon"));
+        Assert.True(Device.Click("SettingPanel/Icon"));
+        Assert.True(mRun.WaitFor("PlayerIconUI/PlayerIcon/Scroll/content/playericon(Clone)#0"));
+        Assert.Equal(heads.Count, Count(Device.Tree("PlayerIconUI/PlayerIcon/Scroll/content"), "playericon(Clone) [button]"));
+        int index = heads.IndexOf(role.HeadId) == 0 ? 1 : 0;
+        Assert.True(Device.Click("PlayerIconUI/PlayerIcon/Scroll/content/playericon(Clone)#" + index));
+        Assert.True(mRun.WaitGone("PlayerIconUI"));
+        Host.Step(10);
+        Assert.Equal(heads[index], role.HeadId);
+        Assert.Equal(heads[index], PlayerSelf.Instance.RoleHeadId);
+        Assert.True(Device.Click("SettingUI/backButton"));
+        Assert.True(mRun.WaitGone("SettingUI"));
+    }
+
+    /// <summary>Opens the details of the first card in the hero bag that matches, stepping with the details' arrows
+    /// (a card is told by its name, level and health as the details show them).</summary>
     private ProtoMessage.CardInfo OpenCard(System.Func<ProtoMessage.CardInfo, bool> match)
     {
         OpenHeroBag();
@@ -147,7 +336,8 @@ public class HeroesTests
         {
             string name = Device.Tree("CardDetailPanel/Text_cardName");
             int level = int.Parse(Device.Tree("CardBaseinfoPanel/Text_level").Split("\"Lv ")[1].Split('/')[0]);
-            ProtoMessage.CardInfo card = ServerRole.HeroCards.FirstOrDefault(c => match(c) && name.Contains($"\"{Localization(c.Pid)}\"") && c.Level == level);
+            string hp = Device.Tree("CardBaseinfoPanel/Panel_information/Text_hpmax");
+            ProtoMessage.CardInfo card = ServerRole.HeroCards.FirstOrDefault(c => match(c) && name.Contains($"\"{Localization(c.Pid)}\"") && c.Level == level && hp.Contains($"\"{c.PropertyEntrys[0]}\""));
             if (card != null) return card;
             Assert.True(Device.Click("CardOperationUI/Button_right"));
             Host.Step(40);
@@ -191,7 +381,7 @@ public class HeroesTests
         Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
         Assert.True(Device.Click("Toggle_debris"));
         Host.Step(5);
-        Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)"));
+        Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)#0"));
         Assert.True(mRun.WaitFor("ItemTipsUI/ButtonGoup_Item/Button_Summon"));
         Assert.True(Device.Click("ItemTipsUI/ButtonGoup_Item/Button_Summon"));
         Assert.True(mRun.WaitFor("ItemFunctionUI/Button_Function"));
@@ -276,5 +466,7 @@ public class HeroesTests
         Close("HeroBag");
     }
 
-    private static string Localization(int pid) => Utilities.GetLanguage(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(pid).mName);
+    private static CardUpgradePrototype Upgrade(int pid) => PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(pid);
+
+    private static string Localization(int pid) => Utilities.GetLanguage(Upgrade(pid).mName);
 }
