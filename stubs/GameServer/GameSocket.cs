@@ -150,6 +150,7 @@ namespace GameServer
                 ChapterPace = BattlePace(), CurrentChapterId = BattlePace(),
             };
             SeedHeroes(r);
+            res.GuideId = r.GuideId;
             res.CardIds.AddRange(r.Cards);
             res.CardInfo.AddRange(r.HeroCards);
             res.Formation.AddRange(r.Formations);
