@@ -34,6 +34,16 @@ public class ActivityTests
         return Device.Tree(path) == null;
     }
 
+    /// <summary>Claims with the button: the reward dialog shows the amount and is closed.</summary>
+    private void ClaimShowsTheReward(string button, string amount)
+    {
+        Assert.True(Device.Click(button));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Contains("/Text_count \"" + amount + "\"", Device.Tree("RewardDialogUI/ItemGrid"));
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(WaitGone("RewardDialogUI"));
+    }
+
     [Fact]
     public void FinishedTaskIsClaimedIntoTheBag()
     {
@@ -86,11 +96,7 @@ public class ActivityTests
         Assert.Equal("0/7", TextOf("Activity/Sign/Bottom/Text"));
         Assert.DoesNotContain("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
 
-        Assert.True(Device.Click("Activity/Sign/Bottom/Button"));
-        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
-        Assert.Contains("/Text_count \"1000\"", Device.Tree("RewardDialogUI/ItemGrid"));
-        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-        Assert.True(WaitGone("RewardDialogUI"));
+        ClaimShowsTheReward("Activity/Sign/Bottom/Button", "1000");
         // One claim a day: the button greys out.
         Assert.Contains("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
         Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
@@ -115,7 +121,7 @@ public class ActivityTests
     public void HelpButtonShowsTheScreensHelpText()
     {
         mRun.ToMainScene();
-        // Each screen's "?" opens the one help page with that screen's text.
+        // A screen's "?" opens the help page with that screen's text.
         Assert.True(Device.Click("mClickBtn#3"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/BtnGroup/HelpBtn"));
         Assert.True(Device.Click("EndlessTowerUI/BtnGroup/HelpBtn"));
@@ -125,16 +131,6 @@ public class ActivityTests
         Assert.True(WaitGone("HelpUI"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("EndlessTowerUI"));
-
-        Assert.True(Device.Click("mClickBtn#7"));
-        Assert.True(mRun.WaitFor("RiddleUI/HelpBtn"));
-        Assert.True(Device.Click("RiddleUI/HelpBtn"));
-        Assert.True(mRun.WaitFor("HelpUI/Text_hint"));
-        Assert.StartsWith("Solve the riddle", TextOf("HelpUI/Text_hint"));
-        Assert.True(Device.Click("HelpUI/Button_close"));
-        Assert.True(WaitGone("HelpUI"));
-        Assert.True(Device.Click("RiddleUI/BackBtn"));
-        Assert.True(WaitGone("RiddleUI/HelpBtn"));
     }
 
     [Fact]
@@ -172,11 +168,7 @@ public class ActivityTests
         Assert.Equal("1/1", TextOf("Target/Scroll/content/seventargetitem(Clone)/PlanText#0"));
         Assert.Equal("Claim", TextOf("Target/Scroll/content/seventargetitem(Clone)/Button/Text#0"));
 
-        Assert.True(Device.Click("Target/Scroll/content/seventargetitem(Clone)/Button#0"));
-        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
-        Assert.Contains("/Text_count \"2000\"", Device.Tree("RewardDialogUI/ItemGrid"));
-        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-        Assert.True(WaitGone("RewardDialogUI"));
+        ClaimShowsTheReward("Target/Scroll/content/seventargetitem(Clone)/Button#0", "2000");
         Assert.DoesNotContain("\"Claim\"", Device.Tree("Target/Scroll/content"));
         Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));

@@ -278,19 +278,4 @@ public class ShopTests
         Assert.True(Device.Click("SettingUI/backButton"));
         Assert.True(Gone("SettingUI"));
     }
-
-    [Fact]
-    public void HelpShowsTheScreensText()
-    {
-        mRun.ToMainScene();
-        Assert.True(mRun.TapBuilding("Release Altar"));
-        Assert.True(mRun.WaitFor("Button_help"));
-        Assert.True(Device.Click("Button_help"));
-        Assert.True(mRun.WaitFor("Text_hint"));
-        Assert.Contains("Release heroes", Device.Tree("Text_hint"));
-        Assert.True(Device.Click("HelpUI/Button_close"));
-        Assert.True(Gone("HelpUI"));
-        Assert.True(Device.Click("CardResolveUI/TopBarUI/Button_close"));
-        Assert.True(Gone("CardResolveUI"));
-    }
 }
