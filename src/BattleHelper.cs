@@ -691,7 +691,8 @@ public class BattleHelper
             for (int j = 0; j < count; ++j)
             {
                 FightUnit fg = CreateFightUnit(fullPath, (EQualityLevel)monsterPrototype.mQualityLevel, monsterPrototype.mSkillList);
-                fg.SetProtoID(monsterID);
+                // A monster borrows its card group's row (tombstone, close-up art).
+                fg.SetProtoID(monsterPrototype.mCardGroup);
                 fg.DeadEffectAudioID = monsterPrototype.mDeadSoundId;
                 // Monster data comes from local tables, so the unit is taken out of the wait list
                 // at once.

@@ -35,6 +35,7 @@ public class BattleModule : BaseObject, IUpdate
     private Res_CS_OpponentStepsNum mPVPEnemyStepCache;
     FightScene                      mScene                  = null;
     Res_CS_IntoBattle               mBattleInfo             = null;
+    bool                            mWaitPlay               = false;
 
     public bool IsInit { get { return mBattleInfo != null; } }
     public FightScene Scene { get { return mScene; } }
@@ -63,8 +64,17 @@ public class BattleModule : BaseObject, IUpdate
         this.AutoRegisterToModuleManager = true;
     }
 
+    /// <summary>
+    /// Play starts once every summoned unit has its data (CanPlayGame); until then it is tried
+    /// again each frame.
+    /// </summary>
     public void OnUpdate(float deltaTime)
     {
+        if (mWaitPlay && mBattleHelper.CanPlayGame(ref mScene.mBattleControllerList))
+        {
+            mWaitPlay = false;
+            mScene.ChangeSceneState(FightScene.EFightSceneState.Play);
+        }
     }
 
     protected override void OnLoad()
@@ -98,6 +108,11 @@ public class BattleModule : BaseObject, IUpdate
         }
         mPVPMonsterCache = null;
         mOverInfo = null;
+        if (mBattleHelper != null)
+        {
+            mBattleHelper.Release();
+            BattleHelper.Delete();
+        }
 
         CommandManager.UnRegister(Res_CS_MonsterPropertyCMD.protoID);
         CommandManager.UnRegister(Res_CS_StepsNumCMD.protoID);
@@ -117,6 +132,43 @@ public class BattleModule : BaseObject, IUpdate
         mBattleInfo = info;
         BattleHelper.Delete();
         mBattleHelper = new BattleHelper(info, scene);
+        mBattleHelper.RegisterEvent();
+        AddNotification("ADD_FIGHT_UNIT_BODY", AddFightUnitBodyHandler);
+        AddNotification("ADD_FIGHT_UNIT_BODY_FOR_DAILY", AddFightUnitBodyHandler);
+        AddNotification(START_BATTLE_STEP_TWO, StartBattleStepTwoHandler);
+    }
+
+    /// <summary>
+    /// A summon from the board or a helper slot: its fighters join the battle. In daily battles
+    /// only the summons a goal counts take the field (DailyTargetItem sends them on as
+    /// ADD_FIGHT_UNIT_BODY_FOR_DAILY), where they patrol.
+    /// </summary>
+    void AddFightUnitBodyHandler(Notification handler)
+    {
+        SummonInfo info = handler.Content as SummonInfo;
+        if (info == null || IsDailyBattle != (handler.Name == "ADD_FIGHT_UNIT_BODY_FOR_DAILY"))
+        {
+            return;
+        }
+        for (int i = 0; i < info.mSummonCount; i++)
+        {
+            FightUnit unit = info.mIsHelperMonster
+                ? mBattleHelper.CreateSelfFightUnitByAssistant(info.mCardUpgradeID, info.mQualityLevel, info.mCareerType)
+                : mBattleHelper.CreateSelfFightUnitBySanXiao(info.mCardUpgradeID, info.mQualityLevel);
+            if (IsDailyBattle)
+            {
+                (unit.Controller as FightController).ChangeState(EnumUnitStateType.FightDailyIdle);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The board has faded out: the summoned units fight.
+    /// </summary>
+    void StartBattleStepTwoHandler(Notification handler)
+    {
+        mWaitPlay = true;
+        OnUpdate(0);
     }
 
     public void RegisteBattleUnit(BattleController bc)

@@ -130,6 +130,9 @@ public class FightScene : Scene
         LoadSceneArt(mBattleModule.SceneConfig);
 
         UIManager.ShowPage<GameUI>(info);
+        // The first round's enemies and the units the server kept join once the HUD listens.
+        BattleHelper.GetInstance().LoadEmenyFromPrototypeDate(info, 0);
+        BattleHelper.GetInstance().LoadSelfFightUnitFromServer();
         // The HUD shows the match-3 board for this battle (GameUI.LoadConfigAndShowPanel).
         MessageController.Instance.SendNotification(SanXiaoSceneConstant.SET_SAN_XIAO_PANEL_CONFIG, this, info);
 

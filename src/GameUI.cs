@@ -513,7 +513,18 @@ public class GameUI : BaseUI
     private void ShowBeHitEffectHandler(Notification handler)
     {
         FightUnit fightUnit = handler.Sender as FightUnit;
-        int effectId = (int)handler.Content;
+        int effectId;
+        // A skill action sends the unit and the effect in a SkillEffectParam; a unit hit sends itself and the effect id.
+        PELROZO.LocalGame.SkillEffectParam param = handler.Content as PELROZO.LocalGame.SkillEffectParam;
+        if (param != null)
+        {
+            fightUnit = param.mShow;
+            effectId = param.mSkillEffectID;
+        }
+        else
+        {
+            effectId = (int)handler.Content;
+        }
         // The prefab must carry UiSpineAutoDelete. Play is called without a null check, and that
         // component is what removes the effect.
         EffectPrefabPrototype proto = PrototypeManager.GetInstance().GetPrototype<EffectPrefabPrototype>(effectId, true);

@@ -329,11 +329,14 @@ namespace GameServer
             Send(ProtocolKey.ITEM_USE, res);
         }
 
-        /// <summary>Save a formation: the role keeps the sent one (all six slots, 0 for an empty one) in place of the old one of that type.</summary>
+        /// <summary>Save a formation: the role keeps the sent one in place of the old one of that type; the client
+        /// sends all six slots, 0 for an empty one, which is left out (the client looks up the card of every slot it gets).</summary>
         [Answer(ProtocolKey.CHANGE_FORMATION)]
         private void HeroChangeFormation(byte[] body)
         {
             Req_ChangeFormation req = Parse<Req_ChangeFormation>(body);
+            foreach (FormationInfo empty in req.FormationType.Formation.Concat(req.FormationType.Assist).Where(p => p.CardID == 0).ToList())
+                if (!req.FormationType.Formation.Remove(empty)) req.FormationType.Assist.Remove(empty);
             Role.Formations.RemoveAll(f => f.Type == req.FormationType.Type);
             Role.Formations.Add(req.FormationType);
             Res_ChangeFormation res = new Res_ChangeFormation();

@@ -382,7 +382,8 @@ namespace UnityEngine
             {
                 if (ft.IsAbstract || ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null) return null;
                 var o = (Object)Activator.CreateInstance(ft, true);
-                o.name = name;
+                // An asset's own data (the sprite of a UISprite prefab) is named after the asset.
+                o.name = owner.isAsset ? owner.name : name;
                 return o;
             }
             // A list or array of engine objects (a scene's layers, a panel's buttons) gets a few

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UI): the device - a text view of the UI tree and taps/typing on it, driven by command lines.
+// Stand-in for the Unity engine (UI): the device - a text view of the UI tree and taps, typing and drags on it, driven by command lines.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -47,14 +47,12 @@ namespace UnityEngine
             bool rooted = path.StartsWith("/");
             var want = path.Trim('/').Split('/');
             var found = new List<Transform>();
+            // Compared as whole path strings, so names that hold a '/' (objects named after their prefab path) match too.
+            string tail = string.Join("/", want);
             foreach (var t in All())
             {
-                var names = new List<string>();
-                for (var p = t; p != null; p = p.parent) names.Add(p.name);
-                if (names.Count < want.Length || (rooted && names.Count != want.Length)) continue;
-                bool ok = true;
-                for (int i = 0; i < want.Length && ok; i++) ok = names[i] == want[want.Length - 1 - i];
-                if (ok) found.Add(t);
+                string full = PathOf(t);
+                if (rooted ? full == tail : full == tail || full.EndsWith("/" + tail)) found.Add(t);
             }
             return found;
         }
@@ -90,6 +88,14 @@ namespace UnityEngine
             else if (sel is InputField) sb.Append(" [input]");
             else if (sel is Slider) sb.Append(" [slider ").Append(((Slider)sel).value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)).Append(']');
             else if (Find<IPointerClickHandler>(go) != null || Find<IPointerDownHandler>(go) != null) sb.Append(" [click]");
+            var image = Find<Image>(go);
+            // A sprite the game set (a placeholder image's own blank sprite is named after its field).
+            if (image != null && image.sprite != null && image.sprite.name != "m_Sprite") sb.Append(" [sprite ").Append(image.sprite.name).Append(']');
+            if (sel == null && Find<IDragHandler>(go) != null)
+            {
+                var at = ScreenPoint(go);
+                sb.Append(" [drag ").Append(((int)at.x).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(',').Append(((int)at.y).ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(']');
+            }
             if (sel != null && sel.isActiveAndEnabled && !sel.IsInteractable()) sb.Append(" [disabled]");
             return sb.ToString();
         }
@@ -133,10 +139,12 @@ namespace UnityEngine
             return true;
         }
 
+        static Vector2 ScreenPoint(GameObject go) { return RectTransformUtility.WorldToScreenPoint(null, go.transform.position); }
+
         static void Tap(GameObject go)
         {
             var es = EventSystem.current;
-            var pos = RectTransformUtility.WorldToScreenPoint(null, go.transform.position);
+            var pos = ScreenPoint(go);
             var ped = new PointerEventData(es) { position = pos, pressPosition = pos, button = PointerEventData.InputButton.Left, clickCount = 1, clickTime = Time.unscaledTime };
             ped.pointerEnter = ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerEnterHandler) ?? go;
             if (ExecuteEvents.GetEventHandler<ISelectHandler>(go) != es.currentSelectedGameObject) es.SetSelectedGameObject(null, ped);
@@ -151,6 +159,53 @@ namespace UnityEngine
             ped.pointerPress = null;
             ped.rawPointerPress = null;
             if (go != null) ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerExitHandler);
+        }
+
+        /// <summary>A finger drags the object at PATH onto TARGET (an object's position, or a screen point "x,y"): down, begin
+        /// drag, drag, end drag, up, each to the handler up the hierarchy. An object under a switched-off raycaster takes no drag.</summary>
+        public static bool Drag(string path, string target)
+        {
+            string error;
+            var go = Resolve(path, out error);
+            if (go == null) return false;
+            Vector2 to;
+            var parts = (target ?? "").Split(',');
+            float x, y;
+            if (parts.Length == 2 && float.TryParse(parts[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x)
+                && float.TryParse(parts[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out y)) to = new Vector2(x, y);
+            else
+            {
+                var onto = Resolve(target, out error);
+                if (onto == null) return false;
+                to = ScreenPoint(onto);
+            }
+            for (var t = go.transform; t != null; t = t.parent)
+            {
+                var raycaster = Find<GraphicRaycaster>(t.gameObject);
+                if (raycaster != null && !raycaster.enabled) return false;
+            }
+            var es = EventSystem.current;
+            var from = ScreenPoint(go);
+            var ped = new PointerEventData(es) { position = from, pressPosition = from, button = PointerEventData.InputButton.Left };
+            var pressed = ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerDownHandler);
+            ped.pointerPress = pressed;
+            ped.rawPointerPress = go;
+            ped.pointerDrag = ExecuteEvents.GetEventHandler<IDragHandler>(go);
+            if (ped.pointerDrag != null)
+            {
+                ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.initializePotentialDrag);
+                ped.dragging = true;
+                ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.beginDragHandler);
+                ped.delta = to - ped.position;
+                ped.position = to;
+                ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.dragHandler);
+            }
+            if (pressed != null) ExecuteEvents.Execute(pressed, ped, ExecuteEvents.pointerUpHandler);
+            if (ped.pointerDrag != null) ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.endDragHandler);
+            ped.dragging = false;
+            ped.pointerPress = null;
+            ped.pointerDrag = null;
+            return true;
         }
 
         /// <summary>Types TEXT into the InputField at PATH (or the one it belongs to): its text is set (onValueChanged) and editing ends (onEndEdit).</summary>
@@ -190,7 +245,7 @@ namespace UnityEngine
 
         static string Unquote(string s) { s = s.Trim(); return s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s; }
 
-        /// <summary>Runs one device command line: tree [PATH] | click PATH | type PATH TEXT | wait N | quit. Returns false on quit.</summary>
+        /// <summary>Runs one device command line: tree [PATH] | click PATH | type PATH TEXT | drag PATH TARGET | wait N | quit. Returns false on quit.</summary>
         public static bool Execute(string line, TextWriter output)
         {
             string rest = (line ?? "").Trim();
@@ -226,6 +281,13 @@ namespace UnityEngine
                     output.WriteLine(Type(path, Unquote(rest)) ? "ok" : "not an input field (or not interactable): " + path);
                     break;
                 }
+                case "drag":
+                {
+                    string path = Token(ref rest), target = Unquote(rest);
+                    if (Resolve(path, out error) == null) { output.WriteLine(error); break; }
+                    output.WriteLine(Drag(path, target) ? "ok" : "no target, or the object takes no input now: " + target);
+                    break;
+                }
                 case "wait":
                 {
                     int n;
@@ -235,7 +297,7 @@ namespace UnityEngine
                     break;
                 }
                 default:
-                    output.WriteLine("unknown command: " + cmd + " (tree [PATH] | click PATH | type PATH TEXT | wait N | quit)");
+                    output.WriteLine("unknown command: " + cmd + " (tree [PATH] | click PATH | type PATH TEXT | drag PATH TARGET | wait N | quit)");
                     break;
             }
             output.Flush();
