@@ -156,7 +156,14 @@ public class PlayerSelf
     {
         if (msg.RoleLevel > 0)
         {
+            int oldLevel = RoleLevel;
             RoleLevel = msg.RoleLevel;
+            // A level gained shows the level-up popup (after a battle, back in the hub) and may unlock features.
+            if (RoleLevel > oldLevel)
+            {
+                ModuleManager.Instance.GetModule<PlayerUpGradeModule>().UpGrade(oldLevel);
+                MessageController.Instance.SendNotification("player_level_up", this, null);
+            }
         }
         if (msg.RoleLevel > 0 || msg.Exp != 0)
         {
@@ -172,7 +179,13 @@ public class PlayerSelf
         }
         if (msg.ChapterPace > 0)
         {
+            bool passed = msg.ChapterPace > mChapterPace;
             mChapterPace = msg.ChapterPace;
+            // A chapter finished: the features it unlocks are told (UnlockModule).
+            if (passed)
+            {
+                MessageController.Instance.SendNotification("GET_CHAPTER_PASSED", this, true);
+            }
         }
         if (msg.MaxAcceptChapterId > 0)
         {

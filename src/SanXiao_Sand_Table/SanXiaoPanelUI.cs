@@ -399,6 +399,12 @@ namespace SanXiao_Sand_Table
         ////无步数检测
         private void CheckQuickBattleWithoutSanXiao(System.Action noneStepCallback, System.Action hasStepCallback)
         {
+            // No no-step path (the next round's board): go on, the round brings its own steps.
+            if (noneStepCallback == null && hasStepCallback != null)
+            {
+                hasStepCallback();
+                return;
+            }
             //当前回合步数数据异常
             if (mCurRoundMaxStep <= 0)
             {
@@ -459,8 +465,7 @@ namespace SanXiao_Sand_Table
                 return;
             }
 
-            // Outside PvP, the next round is only set up while steps remain. The no-step branch
-            // gets a null callback.
+            // Outside PvP, the board comes back with the next round's steps.
             CheckQuickBattleWithoutSanXiao(null, () =>
             {
                 mTransform.localScale = Vector3.one * 0.8f;
@@ -1026,6 +1031,7 @@ namespace SanXiao_Sand_Table
             SanXiaoMoveHelper.GetInstance().Release();
             SanXiaoObjectManager.GetInstance().Release();
             SanXiaoTipsHelper.GetInstance().Release();
+            SanXiaoCompose.GetInstance().Release();
 
 
             // These unregistrations mirror the registrations in OnAwake, so handlers do not

@@ -56,13 +56,18 @@ namespace GameServer
         [Answer(ProtocolKey.REQ_CHAPTER_SPEED)]
         private void BattleChapterPace(byte[] body)
         {
+            Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = BattlePace() });
+        }
+
+        private int BattlePace()
+        {
             int pace = 0;
             for (int chapter = 1; HeroTable("FubenChapter", chapter, "levelList") != null; chapter++)
             {
                 pace = chapter;
                 if (!HeroList(HeroTable("FubenChapter", chapter, "levelList")).All(Role.PassedLevels.Contains)) break;
             }
-            Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = pace });
+            return pace;
         }
 
         /// <summary>Entering a story stage hands out its battle: the stage's scene, one round a wave with the
@@ -76,7 +81,6 @@ namespace GameServer
                 Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { Code = 1, LevelId = req.DungeonType });
                 return;
             }
-            Role.BattleLevel = req.DungeonType;
             int waves = Math.Max(1, HeroInt(HeroTable("FubenInfo", req.DungeonType, "wave")));
             List<int> steps = HeroList(HeroTable("FubenInfo", req.DungeonType, "step"));
             Res_CS_IntoBattle battle = new Res_CS_IntoBattle
@@ -85,6 +89,14 @@ namespace GameServer
                 TurnNum = waves, RandomSeed = (ulong)BattleNow, Second = (ulong)(BattleNow / 1000),
             };
             for (int i = 0; i < waves; i++) battle.StepsNum.Add(steps.Count > 0 ? steps[0] : 0);
+            BattleStart(battle);
+            Role.BattleLevel = req.DungeonType;
+        }
+
+        /// <summary>Hands out a battle (story, tower, riddle): the seeded board, the properties of the role's heroes
+        /// for the units the board summons, and its moves, which the stand-in counts down.</summary>
+        private void BattleStart(Res_CS_IntoBattle battle)
+        {
             List<string> rows = mState.Seed.battleBoard ?? new List<string>();
             battle.SandTableData = new SandTable { ColCount = rows.Count, Size = rows.Count * rows.Count };
             foreach (string row in rows)
@@ -92,6 +104,9 @@ namespace GameServer
                     battle.SandTableData.Elements.Add(new SandTable.Types.SandElement { Type = (int)MY_GAME_Editor.ESXCCI_editor.eCard, Id = cell - '0' });
             battle.InitMonsterProperty.AddRange(BattleHeroProperties());
             Role.BattleSteps = battle.StepsNum.ToList();
+            Role.BattleLevel = 0;
+            Role.TowerBattleFloor = 0;
+            Role.DailyBattle = BattleTypeEnum.Dungeon;
             Send(ProtocolKey.BATTLE_INTO, battle);
         }
 
@@ -143,7 +158,8 @@ namespace GameServer
             Send(ProtocolKey.BATTLE_STEPS_NUM, new Res_CS_StepsNum { StepsNum = left, Turns = req.Turns });
         }
 
-        /// <summary>The end of a story battle: a victory books the stage as won and gives its basic drop.</summary>
+        /// <summary>The end of a battle. A won story stage is booked as won and gives its basic drop and, as role exp,
+        /// the stamina it costs (powerNum); tower floors and riddles settle in the dungeons group.</summary>
         [Answer(ProtocolKey.BATTLE_SETTLEMENT)]
         private void BattleSettle(byte[] body)
         {
@@ -151,24 +167,49 @@ namespace GameServer
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement { IsVictory = req.Victory };
             int level = Role.BattleLevel;
             Role.BattleLevel = 0;
-            if (req.Victory && level != 0)
+            if (level == 0)
             {
+                Dictionary<int, long> drops = req.Victory ? DungeonSettle() : new Dictionary<int, long>();
+                BattleReward(res, drops, 0, 0);
+                return;
+            }
+            if (req.Victory)
+            {
+                int pace = BattlePace();
                 bool first = !Role.PassedLevels.Contains(level);
                 if (first) Role.PassedLevels.Add(level);
-                List<int> given = new List<int>();
-                foreach (KeyValuePair<int, long> drop in BattleDrop(HeroTable("FubenInfo", level, "basicDrop")))
-                {
-                    HeroGive(Role, drop.Key, drop.Value);
-                    res.RewardList.Add(new GoodsItem { TemplateID = drop.Key, Amount = (int)drop.Value });
-                    given.Add(drop.Key);
-                }
-                Send(ProtocolKey.BATTLE_SETTLEMENT, res);
-                PushItems(Role, given);
+                BattleReward(res, BattleDrop(HeroTable("FubenInfo", level, "basicDrop")), HeroInt(HeroTable("FubenInfo", level, "powerNum")), BattlePace() > pace ? BattlePace() : 0);
                 int chapter = HeroInt(HeroTable("FubenInfo", level, "chapterID"));
                 Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { ChapterInfo = BattleChapterInfo(chapter), LevelId = level, IsFirst = first });
                 return;
             }
             Send(ProtocolKey.BATTLE_SETTLEMENT, res);
+        }
+
+        /// <summary>The settlement reply with these drops, which go into the bag, and the role's exp, levels up
+        /// by RoleLevelUp rows (needExp to the next level; a level's rewardId/rewardNum go into the bag):
+        /// all pushed in the data synchro, with the chapter pace when it moved on (0: it did not).</summary>
+        private void BattleReward(Res_CS_BattleSettlement res, Dictionary<int, long> drops, int exp, int pace)
+        {
+            foreach (KeyValuePair<int, long> drop in drops)
+            {
+                HeroGive(Role, drop.Key, drop.Value);
+                res.RewardList.Add(new GoodsItem { TemplateID = drop.Key, Amount = (int)drop.Value });
+            }
+            Send(ProtocolKey.BATTLE_SETTLEMENT, res);
+            List<int> given = drops.Keys.ToList();
+            Role.Exp += exp;
+            int need;
+            while ((need = HeroInt(HeroTable("RoleLevelUp", Role.Level, "needExp"))) > 0 && Role.Exp >= need && HeroTable("RoleLevelUp", Role.Level + 1, "needExp") != null)
+            {
+                List<int> ids = HeroList(HeroTable("RoleLevelUp", Role.Level, "rewardId")), nums = HeroList(HeroTable("RoleLevelUp", Role.Level, "rewardNum"));
+                for (int i = 0; i < ids.Count && i < nums.Count; i++) { HeroGive(Role, ids[i], nums[i]); given.Add(ids[i]); }
+                Role.Exp -= need;
+                Role.Level++;
+            }
+            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = Role.RoleId, RoleLevel = Role.Level, Exp = Role.Exp, ChapterPace = pace };
+            foreach (int id in given.Distinct()) sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = (int)Role.Items.GetValueOrDefault(id) });
+            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
         }
 
         /// <summary>A table drop such as {"1":500,"3001":1}.</summary>

@@ -35,10 +35,13 @@ namespace GameServer
         public long MazeRefreshTime;
     }
 
-    /// <summary>Seed of the dungeons group: the tower row to start on, riddle attempts a day, the maps on offer, items given with them.</summary>
+    /// <summary>Seed of the dungeons group: the tower row to start on and the moves of a tower fight, riddle attempts a
+    /// day and the heroes (CardUpgrade rows: front, middle, back) of the riddle lineups, the maps on offer, items given with them.</summary>
     public sealed class SeedDungeons
     {
         public int towerFloor { get; set; }
+        public int towerSteps { get; set; }
+        public List<int> riddleCards { get; set; }
         public int riddleNum { get; set; }
         public List<int> mazes { get; set; }
         public int mazeFreeNum { get; set; }
@@ -108,6 +111,19 @@ namespace GameServer
             return r;
         }
 
+        /// <summary>The riddle lineups (one per daily dungeon, the heroes by their CardUpgrade rows), given with the role's formations at login.</summary>
+        private void DungeonLineups(Role r)
+        {
+            List<int> cards = mState.Seed.dungeons?.riddleCards ?? new List<int>();
+            for (int type = (int)BattleTypeEnum.DailyGold; type <= (int)BattleTypeEnum.DailyHero && cards.Count > 0; type++)
+            {
+                if (r.Formations.Any(f => f.Type == type)) continue;
+                FormationType lineup = new FormationType { Type = type };
+                for (int i = 0; i < cards.Count; i++) lineup.Formation.Add(new FormationInfo { Position = i, CardTemplateId = cards[i] });
+                r.Formations.Add(lineup);
+            }
+        }
+
         /// <summary>Adds (or, with negative amounts, takes) items and tells the client their new amounts.</summary>
         private void DungeonGive(Role r, Dictionary<int, long> items)
         {
@@ -130,15 +146,47 @@ namespace GameServer
             return true;
         }
 
-        /// <summary>Starts a fight of this kind on this battle scene (the fight itself is run by the client).</summary>
-        private void DungeonIntoBattle(BattleTypeEnum type, int battleScene, int dailyTarget)
+        /// <summary>Starts a fight of this kind on this battle scene with these moves (the fight itself is run by the client).</summary>
+        private void DungeonIntoBattle(BattleTypeEnum type, int battleScene, int dailyTarget, int steps)
         {
             long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             Res_CS_IntoBattle battle = new Res_CS_IntoBattle
             {
                 BattleType = type, DungeonType = battleScene, DailyTagetId = dailyTarget, TurnNum = 1, RandomSeed = (ulong)now, Second = (ulong)(now / 1000),
             };
-            Send(ProtocolKey.BATTLE_INTO, battle);
+            battle.StepsNum.Add(steps);
+            BattleStart(battle);
+        }
+
+        /// <summary>A won tower floor gives its drops and opens the next floor; a won riddle gives the chest of the
+        /// role's treasure level for the stars its moves earn (DailySand stage1/2/3: the most moves for 3/2/1 stars).</summary>
+        private Dictionary<int, long> DungeonSettle()
+        {
+            Role r = DungeonRole();
+            Dictionary<int, long> drops = new Dictionary<int, long>();
+            List<int> ids = new List<int>(), nums = new List<int>();
+            XElement floor = DungeonRow("TowerInfo", r.TowerBattleFloor);
+            int t = r.DailyBattle - BattleTypeEnum.DailyGold;
+            XElement sand = DungeonTable("DailySand").FirstOrDefault();
+            if (floor != null)
+            {
+                ids = DungeonList(floor, "dropId");
+                nums = DungeonList(floor, "dropNum");
+                if (r.TowerFloor == r.TowerBattleFloor) r.TowerFloor++;
+            }
+            else if (t >= 0 && t <= 2 && sand != null)
+            {
+                int used = (int)sand.Attribute("stage3") - r.BattleSteps.FirstOrDefault();
+                int stars = used <= (int)sand.Attribute("stage1") ? 3 : used <= (int)sand.Attribute("stage2") ? 2 : 1;
+                XElement chest = DungeonRow("RiddleTreasure", RiddleBoxLevelFor(r.Level));
+                string kind = new[] { "gold", "grow", "hero" }[t];
+                ids = DungeonList(chest, kind + "RewardId");
+                nums = DungeonList(chest, kind + "RewardCount" + (stars > 1 ? stars.ToString() : ""));
+            }
+            for (int i = 0; i < ids.Count && i < nums.Count; i++) drops[ids[i]] = drops.GetValueOrDefault(ids[i]) + nums[i];
+            r.TowerBattleFloor = 0;
+            r.DailyBattle = BattleTypeEnum.Dungeon;
+            return drops;
         }
 
         // ---- endless tower
@@ -179,8 +227,8 @@ namespace GameServer
             Role r = DungeonRole();
             XElement row = r == null ? null : DungeonRow("TowerInfo", r.TowerFloor);
             if (row == null) return;
+            DungeonIntoBattle(BattleTypeEnum.Tower, (int)row.Attribute("battleSceneID"), 0, Math.Max(1, mState.Seed.dungeons?.towerSteps ?? 0));
             r.TowerBattleFloor = r.TowerFloor;
-            DungeonIntoBattle(BattleTypeEnum.Tower, (int)row.Attribute("battleSceneID"), 0);
         }
 
         // ---- daily riddle dungeons and the everyday transcript (they share their keys)
@@ -244,9 +292,9 @@ namespace GameServer
                 int t = (int)req.DungeonType;
                 if (t < 0 || t > 2 || r.RiddleNum[t] <= 0) return;
                 r.RiddleNum[t]--;
-                r.DailyBattle = BattleTypeEnum.DailyGold + t;
                 XElement sand = DungeonTable("DailySand").FirstOrDefault();
-                DungeonIntoBattle(r.DailyBattle, 1, sand == null ? 0 : (int)sand.Attribute("id"));
+                DungeonIntoBattle(BattleTypeEnum.DailyGold + t, 1, sand == null ? 0 : (int)sand.Attribute("id"), sand == null ? 0 : (int)sand.Attribute("stage3"));
+                r.DailyBattle = BattleTypeEnum.DailyGold + t;
                 return;
             }
             string table = new[] { "EveryTranscriptGold", "EveryTranscriptEnergy", "EveryTranscriptEquip" }[Math.Clamp((int)req.DungeonType, 0, 2)];
@@ -255,8 +303,16 @@ namespace GameServer
             if (code == 0 && !DungeonPay(r, DungeonStamina, (int)stage.Attribute("power"))) code = 1;
             Send(ProtocolKey.INTO_DAILY_BATTLE, new Res_CS_IntoDailyDungeonBattle_NEW { Code = code });
             if (code != 0) return;
+            DungeonIntoBattle(BattleTypeEnum.Daily, 1, req.Hardness, 0);
             r.DailyBattle = BattleTypeEnum.Daily;
-            DungeonIntoBattle(BattleTypeEnum.Daily, 1, req.Hardness);
+        }
+
+        /// <summary>A riddle fight played again from the start (the client loads the same battle anew): its moves count from the start.</summary>
+        [Answer(ProtocolKey.BATTLE_DAILY_REPLAY)]
+        private void DailyReplay(byte[] body)
+        {
+            XElement sand = DungeonTable("DailySand").FirstOrDefault();
+            if (Role != null && sand != null) Role.BattleSteps = new List<int> { (int)sand.Attribute("stage3") };
         }
 
         // ---- treasure maps

@@ -145,6 +145,7 @@ namespace GameServer
                 SessionID = 1, MaxCardBag = r.MaxCardBag, HeadId = r.HeadId, IsLoginMsg = true,
             };
             SeedHeroes(r);
+            DungeonLineups(r);
             res.CardIds.AddRange(r.Cards);
             res.CardInfo.AddRange(r.HeroCards);
             res.Formation.AddRange(r.Formations);

@@ -3,7 +3,8 @@ using Xunit;
 using UnityEngine;
 
 // The main story and the battle it leads to: the chapter map, a stage's ready screen, entering its
-// battle (the HUD and the match-3 board), a move on the board, choosing the idle stage.
+// battle (the HUD and the match-3 board), pause, a move on the board, a won fight (its rewards, the
+// damage statistics, a level gained) and a lost one, choosing the idle stage.
 [Collection("game")]
 public class BattleTests
 {
@@ -15,61 +16,6 @@ public class BattleTests
     }
 
     private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
-    /// <summary>The career (front, middle, back) of a hero card of this CardUpgrade row.</summary>
-    private static int Career(int pid)
-    {
-        return PrototypeManager.GetInstance().GetPrototype<CardPrototype>(PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(pid).mCardGroup).mCardType;
-    }
-
-    /// <summary>The story lineup (front, middle, back) of heroes the server's role owns (a hero of a career it
-    /// lacks is given: other jobs take heroes away); true when both the server and the client have it.</summary>
-    private bool LineupReady(out ProtoMessage.FormationType lineup)
-    {
-        GameServer.Role role = ServerRole;
-        lineup = new ProtoMessage.FormationType { Type = (int)ProtoMessage.FormationTypeEnum.Dungeon };
-        for (int career = 0; career < 3; career++)
-        {
-            ProtoMessage.CardInfo card = role.HeroCards.FirstOrDefault(c => Career(c.Pid) == career);
-            if (card == null)
-            {
-                int pid = PrototypeManager.GetInstance().GetDataListByType<CardUpgradePrototype>().First(u => Career(u.mPid) == career).mPid;
-                role.HeroCards.Add(card = new ProtoMessage.CardInfo { Id = role.RoleId * 1000 + 900 + career, Pid = pid, Level = 1, Stars = 1 });
-            }
-            lineup.Formation.Add(new ProtoMessage.FormationInfo { Position = career, CardID = card.Id, CardTemplateId = card.Pid });
-        }
-        ProtoMessage.FormationType wanted = lineup;
-        bool clientHasIt = PlayerSelf.Instance.mFormationInfo.TryGetValue(ProtoMessage.FormationTypeEnum.Dungeon, out var places)
-            && wanted.Formation.All(p => places.Any(q => q.Position == p.Position && q.CardID == p.CardID));
-        return clientHasIt && role.Formations.Any(f => f.Equals(wanted));
-    }
-
-    /// <summary>Logs in again as the visitor (the role other jobs may have left for an account's).</summary>
-    private void Relogin()
-    {
-        mRun.ToLoginScreen();
-        mRun.VisitorLogin();
-        Assert.True(Device.Click("LoginBtn"));
-        Assert.True(mRun.WaitFor("NewMainSceneUI"));
-        mRun.ToMainScene();
-    }
-
-    /// <summary>The fight needs a story lineup: when the role lacks it, the server's role gets it and the
-    /// player logs in again to receive it.</summary>
-    private void GiveLineup()
-    {
-        if (LineupReady(out ProtoMessage.FormationType lineup)) return;
-        Relogin();
-        if (LineupReady(out lineup)) return;
-        ServerRole.Formations.RemoveAll(f => f.Type == lineup.Type);
-        ServerRole.Formations.Add(lineup);
-        Relogin();
-    }
-
-    private static SanXiao_Sand_Table.SanXiaoCard CardAt(int index)
-    {
-        return SanXiao_Sand_Table.SanXiaoObjectManager.GetInstance().mCellInfoList[index].CardObject;
-    }
 
     /// <summary>The board, rows by '/': a cell is its card's career and compose level ('.' no card).</summary>
     private static string Board()
@@ -86,24 +32,21 @@ public class BattleTests
         return sb.ToString();
     }
 
-    /// <summary>A finger drags the card of cell from onto cell to and lets go.</summary>
-    private static void DragCard(int from, int to)
+    /// <summary>The device path of the card in this cell (the board's cards share one name; the device tells them
+    /// apart by their order, which changes as a touched card is raised to the top).</summary>
+    private static string CardPath(int cell)
     {
-        GameObject card = CardAt(from).gameObject;
-        Vector3 target = CardAt(to).transform.position;
-        var finger = new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current) { button = UnityEngine.EventSystems.PointerEventData.InputButton.Left, position = card.transform.position };
-        UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.pointerDownHandler);
-        UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.beginDragHandler);
-        finger.position = target;
-        UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.dragHandler);
-        UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.endDragHandler);
-        UnityEngine.EventSystems.ExecuteEvents.Execute(card, finger, UnityEngine.EventSystems.ExecuteEvents.pointerUpHandler);
+        Transform card = SanXiao_Sand_Table.SanXiaoObjectManager.GetInstance().mCellInfoList[cell].CardObject.transform;
+        int n = 0;
+        for (int i = 0; i < card.GetSiblingIndex(); i++)
+            if (card.parent.GetChild(i).name == card.name && card.parent.GetChild(i).gameObject.activeSelf) n++;
+        return "SanXiaoCard#" + n;
     }
 
-    /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0).</summary>
+    /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0), with a story lineup.</summary>
     private void OpenFirstStage()
     {
-        GiveLineup();
+        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Story"));
         Assert.True(mRun.WaitFor("PointGruop/1/0"));
         Host.Step(5);
@@ -119,26 +62,6 @@ public class BattleTests
         Host.Step(40);
     }
 
-    /// <summary>After a failed check in a battle: back to the hub, so the next jobs find it.</summary>
-    private void EnsureHub()
-    {
-        if (Device.Tree("NewMainSceneUI") != null) return;
-        SceneManager.Instance.EnterMainScene();
-        mRun.WaitFor("NewMainSceneUI");
-    }
-
-    /// <summary>Pause, exit, confirm: back to the hub.</summary>
-    private void LeaveBattle()
-    {
-        Assert.True(Device.Click("GameUI/ButtonPause"));
-        Assert.True(mRun.WaitFor("ButtonExit"));
-        Assert.True(Device.Click("ButtonExit"));
-        Assert.True(mRun.WaitFor("_trueBtn"));
-        Assert.True(Device.Click("_trueBtn"));
-        Assert.True(mRun.WaitFor("NewMainSceneUI"));
-        Host.Step(30);
-    }
-
     [Fact]
     public void StoryStageChallengeOpensItsBattleAndBoard()
     {
@@ -147,15 +70,16 @@ public class BattleTests
         Assert.Contains("chapter_1_name", Device.Tree("DynamicCanvas/Title/Text"));
         Assert.Contains("\"stage_10101_name\"", Device.Tree("MTReadyFightUI/RightPart/TitleText"));
         Assert.Contains("\"+100/5s\"", Device.Tree("OutputGroup/Gold/ValueText"));
-        try
-        {
-            Challenge();
-            Assert.Equal(10101, ServerRole.BattleLevel);
-            Assert.NotNull(Device.Tree("GameUI/BattlePanel/DungeonBattleUI"));
-            Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
-            LeaveBattle();
-        }
-        finally { EnsureHub(); }
+        Challenge();
+        Assert.Equal(10101, ServerRole.BattleLevel);
+        Assert.NotNull(Device.Tree("GameUI/BattlePanel/DungeonBattleUI"));
+        Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        // Pause, then exit and confirm: back to the hub.
+        Assert.True(Device.Click("GameUI/ButtonPause"));
+        Assert.True(mRun.WaitFor("PauseUI/ButtonContinue"));
+        Assert.True(Device.Click("PauseUI/ButtonContinue"));
+        Assert.True(mRun.WaitGone("PauseUI"));
+        mRun.LeaveFight();
     }
 
     [Fact]
@@ -163,29 +87,82 @@ public class BattleTests
     {
         mRun.ToMainScene();
         OpenFirstStage();
+        Challenge();
+        string start = "000010102020/101020200000/202000001010/000010102020/101020200000/202000001010";
+        Assert.Equal(start, Board());
+        // A card dropped onto a card of its own kind goes back: nothing moves, no move is spent.
+        Assert.True(Device.Drag(CardPath(0), CardPath(1)));
+        Host.Step(30);
+        Assert.Equal(start, Board());
+        Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        // The middle card of row 0 onto row 1's back card: row 1 now starts with three middle cards.
+        Assert.True(Device.Drag(CardPath(2), CardPath(8)));
+        Host.Step(60);
+        for (int i = 0; i < 20 && ServerRole.BattleSteps[0] == 20; i++) Host.Step(5);
+        Assert.Contains("\"19\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        Assert.Equal(19, ServerRole.BattleSteps[0]);
+        string[] rows = Board().Split('/');
+        // The three are gone but one, which stands a level up where the move ended; the back card took
+        // the middle one's place (the cards that fall in and their matches are random).
+        Assert.Equal("11", rows[1].Substring(4, 2));
+        Assert.Equal("20", rows[0].Substring(4, 2));
+        mRun.LeaveFight();
+    }
+
+    [Fact]
+    public void StoryFightIsWonByTheSummonedHeroesAndPaysItsRewards()
+    {
+        mRun.ToMainScene();
+        long gold = ModuleManager.Instance.GetModule<PELROZO.ItemModule>().GetCanPileItemsCount(1);
+        int level = PlayerSelf.Instance.RoleLevel;
+        // The win's exp (the stage's 6 stamina) completes the level, whose reward holds gold too.
+        RoleLevelUpPrototype up = PrototypeManager.GetInstance().GetPrototype<RoleLevelUpPrototype>(level);
+        ServerRole.Exp = up.mNeedExp - 6;
+        OpenFirstStage();
+        Challenge();
+        mRun.SummonAll();
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Dungeon_Victory_panel", 1800));
+        Assert.Contains("Text_count \"500\"", Device.Tree("Dungeon_Victory_panel/RewardGrid"));
+        Assert.Contains(10101, ServerRole.PassedLevels);
+        // The damage each hero dealt and took.
+        Assert.True(Device.Click("GameOverUI/ButtonBattleInfo"));
+        Assert.True(mRun.WaitFor("CollectHurtUI/Grid"));
+        Assert.Equal(3, Device.Tree("CollectHurtUI/Grid").Split('\n').Count(l => l.Contains("/AttackText ")));
+        Assert.True(Device.Click("CollectHurtUI/CloseButton"));
+        Assert.True(mRun.WaitGone("CollectHurtUI"));
+        mRun.LeaveFight();
+        Assert.Contains($"\"{gold + 500 + up.mRewardNum[up.mRewardId.IndexOf(1)]}\"", Device.Tree("NewMainSceneUI/TopBarUI/Text_coin"));
+        Assert.True(mRun.WaitFor("LuckyUI"));
+        Assert.Equal(level + 1, PlayerSelf.Instance.RoleLevel);
+    }
+
+    [Fact]
+    public void StoryFightLostShowsTheDefeatPanel()
+    {
+        mRun.ToMainScene();
+        OpenFirstStage();
+        // Heroes of one hit point and no attack.
+        var stats = ServerRole.HeroCards.ToDictionary(c => c, c => new[] { c.PropertyEntrys[0], c.PropertyEntrys[1] });
+        foreach (var card in stats.Keys)
+        {
+            card.PropertyEntrys[0] = 1;
+            card.PropertyEntrys[1] = 0;
+        }
         try
         {
             Challenge();
-            string start = "000010102020/101020200000/202000001010/000010102020/101020200000/202000001010";
-            Assert.Equal(start, Board());
-            // A card dropped onto a card of its own kind goes back: nothing moves, no move is spent.
-            DragCard(0, 1);
-            Host.Step(30);
-            Assert.Equal(start, Board());
-            Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
-            // The middle card of row 0 onto row 1's back card: row 1 now starts with three middle cards.
-            DragCard(2, 8);
-            Host.Step(60);
-            Assert.Contains("\"19\"", Device.Tree("SanXiaoPanel/Text_Step"));
-            Assert.Equal(19, ServerRole.BattleSteps[0]);
-            string[] rows = Board().Split('/');
-            // The three are gone but one, which stands a level up where the move ended; the front cards
-            // above fell into their places.
-            Assert.Equal("000011", rows[1].Substring(0, 6));
-            Assert.Equal("20", rows[0].Substring(4, 2));
-            LeaveBattle();
         }
-        finally { EnsureHub(); }
+        finally
+        {
+            foreach (var entry in stats)
+            {
+                entry.Key.PropertyEntrys[0] = entry.Value[0];
+                entry.Key.PropertyEntrys[1] = entry.Value[1];
+            }
+        }
+        mRun.SummonAll();
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Dungeon_Defeat_panel", 1800));
+        mRun.LeaveFight();
     }
 
     [Fact]

@@ -1,11 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 using UnityEngine;
 
 // The dungeons a user plays besides the main story: the endless tower (its floors, a chest, preparing
-// a floor and summoning into its fight), the daily riddle dungeons (attempts, buying one, entering a
-// challenge, the treasure level and its rewards) and the treasure maps (the maps on offer, a paid
-// refresh, a map's rewards).
+// a floor and winning its fight), the daily riddle dungeons (attempts, buying one, entering a
+// challenge, playing it again, winning it, the treasure level and its rewards) and the treasure maps
+// (the maps on offer, a paid refresh, a map's rewards).
 [Collection("game")]
 public class DungeonTests
 {
@@ -18,27 +19,6 @@ public class DungeonTests
 
     /// <summary>The logged-in role as the server stand-in keeps it.</summary>
     private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
-    /// <summary>The fight the server hands out, held back from the scene manager (running fights is the
-    /// battle group's part): the tap that enters a fight ends with the fight in hand.</summary>
-    private static ProtoMessage.Res_CS_IntoBattle HoldFight(System.Action enter)
-    {
-        ProtoMessage.Res_CS_IntoBattle battle = null;
-        CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
-        CommandManager.Register<Res_CS_IntoBattleCMD>(cmd => battle = cmd.data as ProtoMessage.Res_CS_IntoBattle);
-        try
-        {
-            enter();
-            for (int i = 0; i < 30 && battle == null; i++) Host.Step(2);
-        }
-        finally
-        {
-            CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
-            CommandManager.Register<Res_CS_IntoBattleCMD>(SceneManager.Instance.ResIntoBattle);
-        }
-        Assert.NotNull(battle);
-        return battle;
-    }
 
     [Fact]
     public void EndlessTowerShowsFloorsAndGivesTheOpenChest()
@@ -65,9 +45,10 @@ public class DungeonTests
     }
 
     [Fact]
-    public void EndlessTowerFloorIsPreparedAndSummoningEntersItsFight()
+    public void EndlessTowerFloorIsPreparedAndWonByItsSummons()
     {
         mRun.ToMainScene();
+        mRun.SaveLineup();
         ServerRole.TowerFloor = 1;
         Assert.True(mRun.TapBuilding("Endless Tower"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/6/DoorImage"));
@@ -80,11 +61,33 @@ public class DungeonTests
         Assert.Contains("\"1860\"", Device.Tree("EnemyAttack/ValueText"));
         Assert.Contains("\"None\"", Device.Tree("MyAttack/ValueText"));
         Assert.Null(Device.Tree("BtnGroup2/ChallengeBtn"));
-        ProtoMessage.Res_CS_IntoBattle fight = HoldFight(() => Assert.True(Device.Click("BtnGroup1/SummonBtn")));
-        Assert.Equal(ProtoMessage.BattleTypeEnum.Tower, fight.BattleType);
-        Assert.Equal(3, fight.DungeonType);
-        Assert.True(Device.Click("ETowerReadyFightUI/RightPart/BackBtn"));
-        Host.Step(10);
+        // Heroes of ten times their attack, so that the floor's boss falls soon.
+        var attack = ServerRole.HeroCards.ToDictionary(c => c, c => c.PropertyEntrys[1]);
+        foreach (var card in attack.Keys) card.PropertyEntrys[1] *= 10;
+        try
+        {
+            Assert.True(Device.Click("BtnGroup1/SummonBtn"));
+            Assert.True(mRun.WaitFor("GameUI/BattlePanel/TowerBattleUI/TextEnemyPower"));
+        }
+        finally
+        {
+            foreach (var entry in attack) entry.Key.PropertyEntrys[1] = entry.Value;
+        }
+        Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot"));
+        Host.Step(40);
+        Assert.Contains("\"1860\"", Device.Tree("TowerBattleUI/TextEnemyPower"));
+        mRun.SummonAll();
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Tower_Victory_panel", 1800));
+        Assert.Contains("Text_count \"300\"", Device.Tree("Tower_Victory_panel/RewardGrid"));
+        mRun.LeaveFight();
+        // The tower shows its next floor open.
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Endless Tower"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/5/DoorImage"));
+        Host.Step(5);
+        Assert.Equal(2, ServerRole.TowerFloor);
+        Assert.Contains("\"2\"", Device.Tree("Scroll/content/5/DoorImage/FloorImage/Text"));
+        Assert.Contains("[sprite tower_door_open]", Device.Tree("Scroll/content/5/DoorImage"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
         Host.Step(10);
     }
@@ -93,6 +96,7 @@ public class DungeonTests
     public void RiddleAttemptIsBoughtAndUsedByAChallenge()
     {
         mRun.ToMainScene();
+        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/CountText"));
         Host.Step(5);
@@ -106,12 +110,64 @@ public class DungeonTests
         Host.Step(20);
         Assert.Contains($"\"{left + 1}/{max + 1}\"", Device.Tree("GoldChallenge/CountText"));
         Assert.Equal(diamonds - 20, role.Items[2]);
-        ProtoMessage.Res_CS_IntoBattle fight = HoldFight(() => Assert.True(Device.Click("GoldChallenge/ChallengeBtn")));
-        Assert.Equal(ProtoMessage.BattleTypeEnum.DailyGold, fight.BattleType);
+        EnterRiddle();
         Assert.Equal(left, role.RiddleNum[0]);
-        Assert.True(Device.Click("RiddleUI/BackBtn"));
-        Host.Step(10);
-        Assert.Null(Device.Tree("RiddleUI/GoldChallenge"));
+        Assert.Equal(ProtoMessage.BattleTypeEnum.DailyGold, ModuleManager.Instance.GetModule<BattleModule>().BattleType);
+        mRun.LeaveFight();
+    }
+
+    /// <summary>From the riddle view into the gold riddle's fight.</summary>
+    private void EnterRiddle()
+    {
+        if (ServerRole.RiddleNum[0] == 0) ServerRole.RiddleNum[0] = 1;
+        Assert.True(Device.Click("GoldChallenge/ChallengeBtn"));
+        Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot"));
+        Host.Step(40);
+        // Its goal: ten middle heroes at the first level.
+        Assert.Contains("Text_count \"10\"", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
+        Assert.Contains("table_102", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
+    }
+
+    [Fact]
+    public void RiddleFightIsPlayedAgainFromTheStart()
+    {
+        mRun.ToMainScene();
+        mRun.SaveLineup();
+        Assert.True(mRun.TapBuilding("Riddle Stone"));
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
+        EnterRiddle();
+        mRun.Summon("table_102");
+        Host.Step(60);
+        Assert.Contains("Text_count \"9\"", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
+        Assert.Contains("\"1\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        Assert.True(Device.Click("GameUI/ButtonAgain"));
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Assert.True(mRun.WaitGone("SanXiaoPanel/objectRoot"));
+        Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot"));
+        Host.Step(40);
+        Assert.Contains("Text_count \"10\"", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
+        Assert.Contains("\"0\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        Assert.Equal(30, ServerRole.BattleSteps[0]);
+        mRun.LeaveFight();
+    }
+
+    [Fact]
+    public void RiddleGoldFightIsWonBySummoningItsGoal()
+    {
+        mRun.ToMainScene();
+        mRun.SaveLineup();
+        Assert.True(mRun.TapBuilding("Riddle Stone"));
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
+        EnterRiddle();
+        long gold = ServerRole.Items[1];
+        for (int i = 0; i < 10; i++) mRun.Summon("table_102");
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Daily_Victory_panel", 300));
+        // Ten moves earn the three-star chest of treasure level 1.
+        Assert.Contains("\"Moves used: 10\"", Device.Tree("Daily_Victory_panel/Text"));
+        Assert.Contains("Text_count \"5000\"", Device.Tree("Daily_Victory_panel/RewardGrid"));
+        Assert.Equal(gold + 5000, ServerRole.Items[1]);
+        mRun.LeaveFight();
     }
 
     [Fact]

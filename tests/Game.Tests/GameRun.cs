@@ -84,9 +84,7 @@ public sealed class GameRun : IDisposable
     {
         if (Device.Tree("NewMainSceneUI") == null && Device.Tree("btn_visitorLogin") == null && PlayerSelf.Instance.RoleID != 0)
         {
-            // Still in another scene (a fight): back to the hub, as the result screens do.
-            Singleton<SceneManager>.Instance.EnterMainScene();
-            WaitFor("NewMainSceneUI");
+            LeaveFight(); // still in a fight (a job that failed there)
         }
         if (Device.Tree("NewMainSceneUI") == null)
         {
@@ -100,6 +98,77 @@ public sealed class GameRun : IDisposable
             UIManager.ClosePage();
             Host.Step(2);
         }
+    }
+
+    /// <summary>Leaves a fight as a user does, back to the hub: the result screen's button, or pause, exit and confirm.</summary>
+    public void LeaveFight()
+    {
+        for (int i = 0; i < 90 && Device.Tree("GameOverUI/Button") == null && Device.Tree("GameUI/ButtonPause") == null; i++) Host.Step(10);
+        if (Device.Tree("GameOverUI/Button") != null) Assert.True(Device.Click("GameOverUI/Button"));
+        else
+        {
+            Assert.True(Device.Click("GameUI/ButtonPause"));
+            Assert.True(WaitFor("PauseUI/ButtonExit"));
+            Assert.True(Device.Click("PauseUI/ButtonExit"));
+            Assert.True(WaitFor("_trueBtn"));
+            Assert.True(Device.Click("_trueBtn"));
+        }
+        Assert.True(WaitFor("NewMainSceneUI"));
+        Host.Step(60); // the page of the feature the fight came from opens again
+    }
+
+    /// <summary>From the hub: the story lineup, which every fight uses, is saved on the first stage's ready screen (the
+    /// first front, middle and back hero) unless the player has one.</summary>
+    public void SaveLineup()
+    {
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(ProtoMessage.FormationTypeEnum.Dungeon, out var lineup) && lineup.Count >= 3) return;
+        Assert.True(TapBuilding("Story"));
+        Assert.True(WaitFor("PointGruop/1/0"));
+        Host.Step(5);
+        Assert.True(Device.Click("PointGruop/1/0"));
+        Assert.True(WaitFor("MTReadyFightUI/LeftPart/ChangeBtn"));
+        Assert.True(Device.Click("MTReadyFightUI/LeftPart/ChangeBtn"));
+        Assert.True(WaitFor("FormationUI/model_1"));
+        foreach (string slot in new[] { "model_0", "model_1", "model_2" })
+        {
+            Assert.True(Device.Click("FormationUI/" + slot));
+            Host.Step(5);
+            Assert.True(Device.Click("herocell(Clone)#0"));
+            Host.Step(5);
+        }
+        Assert.True(Device.Click("FormationUI/Button_close"));
+        Assert.True(WaitGone("FormationUI"));
+        ToMainScene();
+    }
+
+    /// <summary>Drags a board card of this hero (table_101 front, 102 middle, 103 back; any when null) at the first
+    /// level off the board, as a finger summons it; the board takes no input while its cards move, so it tries again.</summary>
+    public void Summon(string hero = null)
+    {
+        for (int tries = 0; tries < 60; tries++)
+        {
+            int card = -1, pick = -1;
+            bool white = false;
+            foreach (string line in (Device.Tree("SanXiaoPanel/objectRoot") ?? "").Split('\n'))
+            {
+                if (line.Contains("/SanXiaoCard [")) { card++; white = false; }
+                else if (line.Contains("/SanXiaoCard/QImage")) white = line.Contains("[sprite sanxiaocell_0]");
+                else if (line.Contains("/SanXiaoCard/spineroot/prefab/ui/hero/") && pick < 0 && white && (hero == null || line.EndsWith(hero))) pick = card;
+            }
+            if (pick >= 0 && Device.Drag("SanXiaoCard#" + pick, "400,0"))
+            {
+                Host.Step(3);
+                return;
+            }
+            Host.Step(5);
+        }
+        Assert.Fail("no card to summon");
+    }
+
+    /// <summary>Summons until the moves run out (the fight starts).</summary>
+    public void SummonAll()
+    {
+        for (int i = 0; i < 60 && !Device.Tree("SanXiaoPanel/Text_Step").Contains("\"0\""); i++) Summon();
     }
 
     /// <summary>Taps the hub building whose name plate reads title (the plates all carry one object

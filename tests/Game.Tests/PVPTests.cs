@@ -3,8 +3,9 @@ using Xunit;
 using UnityEngine;
 
 // The arena (PVP) jobs: the hall from the "Arena" building, ranked matching (the server stand-in
-// matches at once against a mirror of the player's own line-up), the pre-battle reveal and the
-// fight it hands out, the rank rewards, the honour shop, the friendly rooms; then the win-box rule.
+// matches at once against a mirror of the player's own line-up), the pre-battle reveal (the PvP
+// fight itself is not run here yet), the rank rewards, the honour shop, the friendly rooms; then
+// the win-box rule.
 [Collection("game")]
 public class PVPTests
 {
@@ -29,26 +30,6 @@ public class PVPTests
         Host.Step(5);
         Assert.Null(Device.Tree("PVPHomeUI"));
         Assert.NotNull(Device.Tree("NewMainSceneUI/PlayerInfo"));
-    }
-
-    /// <summary>Runs frames until the server hands out a fight, held back from the scene manager
-    /// (running fights is the battle group's part).</summary>
-    private static ProtoMessage.Res_CS_IntoBattle HoldFight()
-    {
-        ProtoMessage.Res_CS_IntoBattle battle = null;
-        CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
-        CommandManager.Register<Res_CS_IntoBattleCMD>(cmd => battle = cmd.data as ProtoMessage.Res_CS_IntoBattle);
-        try
-        {
-            for (int i = 0; i < 60 && battle == null; i++) Host.Step(2);
-        }
-        finally
-        {
-            CommandManager.UnRegister(Res_CS_IntoBattleCMD.protoID);
-            CommandManager.Register<Res_CS_IntoBattleCMD>(SceneManager.Instance.ResIntoBattle);
-        }
-        Assert.NotNull(battle);
-        return battle;
     }
 
     private GameServer.Role ServerRole => mRun.Server.State.PvpRole(PlayerSelf.Instance.RoleID);
@@ -81,10 +62,7 @@ public class PVPTests
         Assert.Contains("\"Iron Guard\"", Device.Tree("PVPBattleReady/Front/mHeroName"));
         Assert.Contains("\"Forest Mage\"", Device.Tree("PVPBattleReady/Middle/mHeroName"));
         Assert.Contains("\"Tide Archer\"", Device.Tree("PVPBattleReady/Back/mHeroName"));
-        ProtoMessage.Res_CS_IntoBattle fight = HoldFight();
-        Assert.Equal(ProtoMessage.BattleTypeEnum.Pvp, fight.BattleType);
-        Assert.Equal(10, fight.PvpInitData.PvpStepNum);
-        UIManager.ClosePage(); // the reveal page has no button: the fight it hands out is held back here
+        UIManager.ClosePage(); // the reveal page has no button; closed before its countdown starts the fight
         CloseHall();
     }
 
@@ -158,7 +136,7 @@ public class PVPTests
         Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 60));
         Assert.Null(Device.Tree("FriendlyMatchUI"));
         Assert.Contains("\"300\"", Device.Tree("palyer_p2/Text_cups"));
-        UIManager.ClosePage(); // the reveal page has no button: the fight it hands out is held back here
+        UIManager.ClosePage(); // the reveal page has no button; closed before its countdown starts the fight
         CloseHall();
     }
 

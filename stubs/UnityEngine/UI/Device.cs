@@ -200,8 +200,8 @@ namespace UnityEngine
                 ped.position = to;
                 ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.dragHandler);
             }
-            if (pressed != null) ExecuteEvents.Execute(pressed, ped, ExecuteEvents.pointerUpHandler);
             if (ped.pointerDrag != null) ExecuteEvents.Execute(ped.pointerDrag, ped, ExecuteEvents.endDragHandler);
+            if (pressed != null) ExecuteEvents.Execute(pressed, ped, ExecuteEvents.pointerUpHandler);
             ped.dragging = false;
             ped.pointerPress = null;
             ped.pointerDrag = null;
