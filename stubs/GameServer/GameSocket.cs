@@ -151,6 +151,7 @@ namespace GameServer
             };
             SeedHeroes(r);
             res.GuideId = r.GuideId;
+            DungeonLineups(r);
             res.CardIds.AddRange(r.Cards);
             res.CardInfo.AddRange(r.HeroCards);
             res.Formation.AddRange(r.Formations);
