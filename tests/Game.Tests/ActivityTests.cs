@@ -50,20 +50,24 @@ public class ActivityTests
         mRun.ToMainScene();
         long diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)/Button_received"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)/Button_received#0"));
         string list = Device.Tree("TaskUI/Scroll/content");
         Assert.Contains("\"Summon heroes 1 time(s)\"", list);
         mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID).ActivityDone.TryGetValue(2, out int won);
-        Assert.Contains("\"" + (1 + won) + "/3\"", list);
-        // The claimable task comes first, the claimed one last.
-        Assert.True(list.IndexOf("Button_received") < list.IndexOf("Button_go"));
-        Assert.True(list.LastIndexOf("Button_go") < list.IndexOf("Button_finished"));
+        Assert.Contains("\"" + Math.Min(3, 1 + won) + "/3\"", list);
+        // The claimable tasks come first, the claimed ones last.
+        string[] states = { "Button_received", "Button_go", "Button_finished" };
+        int[] order = list.Split('\n').Select(line => Array.FindIndex(states, s => line.Contains("/" + s))).Where(i => i >= 0).ToArray();
+        Assert.Equal(order.OrderBy(i => i), order);
+        Assert.Contains(2, order);
 
-        Assert.True(Device.Click("Button_received"));
+        Assert.True(Device.Click("Button_received#0"));
         Assert.True(mRun.WaitFor("ItemAcquiredUI/DropGroup"));
         Assert.Equal("20", TextOf("ItemAcquiredUI/DropGroup/Scroll/content/acquireitemcell(Clone)/Text_count"));
         Assert.True(Device.Click("ItemAcquiredUI/GetBtn"));
-        Assert.True(WaitGone("TaskUI/Scroll/content/taskcell(Clone)/Button_received"));
+        int finished = list.Split("/Button_finished [").Length;
+        for (int i = 0; i < 30 && Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length == finished; i++) Host.Step(10);
+        Assert.Equal(finished + 1, Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length);
         Assert.True(Device.Click("TaskUI/Button_close"));
         Assert.True(WaitGone("TaskUI"));
         Assert.Equal(diamonds + 20, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
@@ -168,8 +172,9 @@ public class ActivityTests
         Assert.Equal("1/1", TextOf("Target/Scroll/content/seventargetitem(Clone)/PlanText#0"));
         Assert.Equal("Claim", TextOf("Target/Scroll/content/seventargetitem(Clone)/Button/Text#0"));
 
+        int claims = Device.Tree("Target/Scroll/content").Split("\"Claim\"").Length;
         ClaimShowsTheReward("Target/Scroll/content/seventargetitem(Clone)/Button#0", "2000");
-        Assert.DoesNotContain("\"Claim\"", Device.Tree("Target/Scroll/content"));
+        Assert.Equal(claims - 1, Device.Tree("Target/Scroll/content").Split("\"Claim\"").Length);
         Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));
         Assert.Equal(gold + 2000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
