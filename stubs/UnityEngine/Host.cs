@@ -24,7 +24,6 @@ namespace UnityEngine
 
         // ---- the contract ----
         public static IEnumerable<GameObject> Roots => roots.FindAll(g => !g.destroyed);
-        public static bool IsPlaceholder(GameObject go) => (object)go != null && go.placeholder;
         public static void SetPersistentDataPath(string path) => Application.SetPersistentDataPath(path);
 
         public static void Step(int n)
@@ -222,12 +221,8 @@ namespace UnityEngine
         }
 
         // ---- Invoke ----
-        internal static void AddInvoke(MonoBehaviour owner, string method, float time, float rate) =>
-            invokes.Add(new InvokeEntry { owner = owner, method = method, due = Time.time + time, rate = rate });
         internal static void CancelInvokes(MonoBehaviour owner, string method) =>
             invokes.RemoveAll(i => i.owner == (object)owner && (method == null || i.method == method));
-        internal static bool IsInvoking(MonoBehaviour owner, string method) =>
-            invokes.Exists(i => i.owner == (object)owner && (method == null || i.method == method));
 
         static void RunInvokes()
         {

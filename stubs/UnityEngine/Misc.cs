@@ -17,16 +17,12 @@ namespace UnityEngine
         public static float deltaTime => inFixed ? fdt : dt;
         public static float unscaledTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
-        public static float smoothDeltaTime => deltaTime;
         public static float fixedTime { get; private set; }
         public static float fixedDeltaTime { get => fdt; set => fdt = value > 0 ? value : fdt; }
-        public static float fixedUnscaledTime => fixedTime;
         public static float maximumDeltaTime { get; set; } = 1f / 3f;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
-        public static float timeSinceLevelLoad => time - levelLoadTime;
         public static float realtimeSinceStartup => (float)(clock.Elapsed.TotalSeconds + skipped);
-        public static bool inFixedTimeStep => inFixed;
 
         // Real time since the last frame, at least minDelta (frames stepped by Host.Step count as 1/30 s each).
         internal static void BeginFrame(float minDelta)
@@ -52,25 +48,17 @@ namespace UnityEngine
     public interface ILogger
     {
         bool logEnabled { get; set; }
-        LogType filterLogType { get; set; }
-        void Log(object message);
     }
 
     public class Logger : ILogger
     {
         public bool logEnabled { get; set; } = true;
-        public LogType filterLogType { get; set; } = LogType.Log;
-        public void Log(object message) => Debug.Write(LogType.Log, message);
-        public void Log(LogType type, object message) => Debug.Write(type, message);
-        public void LogError(string tag, object message) => Debug.Write(LogType.Error, tag + ": " + message);
-        public void LogWarning(string tag, object message) => Debug.Write(LogType.Warning, tag + ": " + message);
     }
 
     public static class Debug
     {
         static readonly Logger logger = new Logger();
         public static ILogger unityLogger => logger;
-        public static bool isDebugBuild => true;
 
         internal static void Write(LogType type, object message)
         {
@@ -82,22 +70,9 @@ namespace UnityEngine
         }
 
         public static void Log(object message) => Write(LogType.Log, message);
-        public static void Log(object message, Object context) => Write(LogType.Log, message);
-        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args));
         public static void LogWarning(object message) => Write(LogType.Warning, message);
-        public static void LogWarning(object message, Object context) => Write(LogType.Warning, message);
-        public static void LogWarningFormat(string format, params object[] args) => Write(LogType.Warning, string.Format(format, args));
         public static void LogError(object message) => Write(LogType.Error, message);
-        public static void LogError(object message, Object context) => Write(LogType.Error, message);
-        public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args));
         public static void LogException(Exception exception) => Write(LogType.Exception, exception);
-        public static void LogException(Exception exception, Object context) => Write(LogType.Exception, exception);
-        public static void Assert(bool condition) { if (!condition) Write(LogType.Assert, "Assertion failed"); }
-        public static void Assert(bool condition, object message) { if (!condition) Write(LogType.Assert, message); }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0f) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void Break() { }
     }
 
     public enum RuntimePlatform
@@ -105,7 +80,6 @@ namespace UnityEngine
         OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17
     }
     public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
-    public enum SystemLanguage { Chinese = 6, English = 10, Unknown = 42, ChineseSimplified = 40, ChineseTraditional = 41 }
 
     public static class Application
     {
@@ -137,26 +111,16 @@ namespace UnityEngine
         static string Sub(string name) { var p = Path.Combine(persistentDataPath, name); Directory.CreateDirectory(p); return p; }
         public static string streamingAssetsPath => Sub("StreamingAssets");
         public static string dataPath => Sub("Data");
-        public static string temporaryCachePath => Sub("Cache");
         public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
         public static bool isMobilePlatform => false;
         public static bool isEditor => false;
         public static bool isPlaying => true;
-        public static bool isFocused => true;
-        public static bool runInBackground { get; set; } = true;
         public static string version => "1.0.0";
-        public static string unityVersion => "2018.4.0f1";
-        public static string identifier => "com.game.client";
-        public static string productName => "Game";
-        public static string companyName => "Game";
         public static int targetFrameRate { get; set; } = 30;
-        public static SystemLanguage systemLanguage => SystemLanguage.English;
         public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
         public static bool isQuitting { get; private set; }
         public static void Quit() { if (isQuitting) return; isQuitting = true; quitting?.Invoke(); }
-        public static void Quit(int exitCode) => Quit();
         public static void OpenURL(string url) { }
-        internal static void RaiseLowMemory() => lowMemory?.Invoke();
         internal static void RaiseLog(string text, string stack, LogType type) => logMessageReceived?.Invoke(text, stack, type);
     }
 
@@ -191,25 +155,15 @@ namespace UnityEngine
         public static string GetString(string key) => GetString(key, "");
         public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var e) && e.ValueKind == JsonValueKind.String ? e.GetString() : defaultValue;
         public static bool HasKey(string key) => Values.ContainsKey(key);
-        public static void DeleteKey(string key) { if (Values.Remove(key)) Save(); }
-        public static void DeleteAll() { Values.Clear(); Save(); }
     }
 
     public static class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
-    public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5, Landscape = 3 }
-    public struct Resolution { public int width, height, refreshRate; }
 
     public static class Screen
     {
         public static int width { get; private set; } = 1280;
         public static int height { get; private set; } = 720;
-        public static float dpi => 96f;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
-        public static bool fullScreen { get; set; }
-        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        public static Rect safeArea => new Rect(0, 0, width, height);
-        public static Resolution currentResolution => new Resolution { width = width, height = height, refreshRate = 60 };
-        public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
     }
 
     public static class SystemInfo
@@ -227,73 +181,33 @@ namespace UnityEngine
             }
         }
         public static string deviceModel => "PC";
-        public static string deviceName => Environment.MachineName;
         public static string operatingSystem => System.Runtime.InteropServices.RuntimeInformation.OSDescription;
-        public static int systemMemorySize => 8192;
-        public static int graphicsMemorySize => 1024;
-        public static string graphicsDeviceName => "Headless";
-        public static int processorCount => Environment.ProcessorCount;
-        public static string processorType => System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture.ToString();
         public static bool supportsImageEffects => true;
-        public static bool supportsRenderTextures => true;
-        public static bool SupportsRenderTextureFormat(RenderTextureFormat format) => true;
     }
-
-    public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, A = 97, D = 100, S = 115, W = 119, Mouse0 = 323, Mouse1 = 324 }
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
-    public struct Touch { public int fingerId; public Vector2 position, deltaPosition; public TouchPhase phase; public int tapCount; }
 
     // No keyboard, mouse or touch here: nothing is ever pressed.
     public static class Input
     {
-        public static Vector3 mousePosition => Vector3.zero;
-        public static int touchCount => 0;
-        public static bool touchSupported => false;
-        public static bool multiTouchEnabled { get; set; }
-        public static bool anyKey => false;
-        public static bool anyKeyDown => false;
-        public static Touch GetTouch(int index) => throw new ArgumentException("Index out of bounds.");
         public static bool GetMouseButton(int button) => false;
-        public static bool GetMouseButtonDown(int button) => false;
-        public static bool GetMouseButtonUp(int button) => false;
-        public static bool GetKey(KeyCode key) => false;
-        public static bool GetKeyDown(KeyCode key) => false;
-        public static bool GetKeyUp(KeyCode key) => false;
-        public static bool GetKeyDown(string name) => false;
-        public static float GetAxis(string axisName) => 0f;
-        public static bool GetButtonDown(string buttonName) => false;
     }
 
     public struct LayerMask
     {
         static readonly string[] names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-        int mask;
-        public int value { get => mask; set => mask = value; }
-        public static implicit operator int(LayerMask m) => m.mask;
-        public static implicit operator LayerMask(int i) => new LayerMask { mask = i };
         public static int NameToLayer(string layerName) => Array.IndexOf(names, layerName) is int i && i >= 0 && layerName != "" ? i : -1;
-        public static string LayerToName(int layer) => layer >= 0 && layer < names.Length ? names[layer] : "";
-        public static int GetMask(params string[] layerNames) { int m = 0; foreach (var n in layerNames) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
     }
 
     public static class Gizmos
     {
         public static Color color { get; set; } = Color.white;
-        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
         public static void DrawLine(Vector3 from, Vector3 to) { }
         public static void DrawSphere(Vector3 center, float radius) { }
-        public static void DrawWireSphere(Vector3 center, float radius) { }
-        public static void DrawCube(Vector3 center, Vector3 size) { }
-        public static void DrawWireCube(Vector3 center, Vector3 size) { }
     }
 
     // Immediate-mode GUI: nothing is drawn and nothing is clicked.
     public static class GUI
     {
-        public static Color color { get; set; } = Color.white;
         public static bool Button(Rect position, string text) => false;
-        public static void Label(Rect position, string text) { }
-        public static void Box(Rect position, string text) { }
     }
 }
 
@@ -302,10 +216,6 @@ namespace UnityEngine.Profiling
     public static class Profiler
     {
         public static bool enabled { get; set; }
-        public static void BeginSample(string name) { }
-        public static void EndSample() { }
-        public static long GetTotalAllocatedMemoryLong() => GC.GetTotalMemory(false);
-        public static long GetMonoUsedSizeLong() => GC.GetTotalMemory(false);
     }
 }
 
@@ -316,25 +226,13 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         internal string sceneName;
-        public string name => sceneName;
-        public bool isLoaded => sceneName != null;
-        public bool IsValid() => sceneName != null;
-        public int buildIndex => -1;
-        public GameObject[] GetRootGameObjects() => new List<GameObject>(Host.Roots).FindAll(g => !g.dontDestroy).ToArray();
     }
 
     // Loading a scene by name destroys the roots not kept with DontDestroyOnLoad and gives an empty scene, next frame.
     public static class SceneManager
     {
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
-        public static int sceneCount => 1;
-        public static Scene GetActiveScene() => new Scene { sceneName = Host.LoadedSceneName ?? "Boot" };
-        public static void LoadScene(string sceneName) => Host.LoadScene(sceneName);
-        public static void LoadScene(string sceneName, LoadSceneMode mode) => Host.LoadScene(sceneName);
-        public static void LoadScene(int sceneBuildIndex) => Host.LoadScene("Scene" + sceneBuildIndex);
         public static AsyncOperation LoadSceneAsync(string sceneName) => Host.LoadScene(sceneName);
-        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) => Host.LoadScene(sceneName);
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => Host.LoadScene("Scene" + sceneBuildIndex);
         internal static void RaiseLoaded(string name) => sceneLoaded?.Invoke(new Scene { sceneName = name }, LoadSceneMode.Single);
     }
 }
@@ -345,11 +243,5 @@ namespace UnityEngine
     {
         public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
         public static ScriptableObject CreateInstance(Type type) => (ScriptableObject)Activator.CreateInstance(type, true);
-        public static ScriptableObject CreateInstance(string className)
-        {
-            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
-                foreach (var t in a.GetTypes()) if (t.Name == className && typeof(ScriptableObject).IsAssignableFrom(t)) return CreateInstance(t);
-            return null;
-        }
     }
 }

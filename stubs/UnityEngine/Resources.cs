@@ -22,7 +22,6 @@ namespace UnityEngine
             }
         }
         public byte[] bytes => data;
-        public long dataSize => data.Length;
         public override string ToString() => text;
     }
 
@@ -119,7 +118,6 @@ namespace UnityEngine
         }
 
         public static ResourceRequest LoadAsync(string path) => LoadAsync(path, typeof(Object));
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path, typeof(T));
         public static ResourceRequest LoadAsync(string path, Type type)
         {
             var r = new ResourceRequest { result = Load(path, type) };
@@ -129,7 +127,6 @@ namespace UnityEngine
 
         // The text assets of a folder (art assets don't exist here).
         public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
-        public static T[] LoadAll<T>(string path) where T : Object => Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o);
         public static Object[] LoadAll(string path, Type systemTypeInstance)
         {
             var list = new List<Object>();
@@ -179,38 +176,16 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         public static AssetBundle LoadFromFile(string path) => null;
-        public static AssetBundle LoadFromFile(string path, uint crc) => null;
-        public static AssetBundle LoadFromFile(string path, uint crc, ulong offset) => null;
         public static AssetBundleCreateRequest LoadFromFileAsync(string path) { var r = new AssetBundleCreateRequest(); r.Complete(); return r; }
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc) => LoadFromFileAsync(path);
         public static AssetBundle LoadFromMemory(byte[] binary) => null;
-        public static AssetBundle LoadFromMemory(byte[] binary, uint crc) => null;
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) => LoadFromFileAsync(null);
-        public static void UnloadAllAssetBundles(bool unloadAllObjects) { }
-
-        public bool isStreamedSceneAssetBundle => false;
         public Object LoadAsset(string name) => null;
         public Object LoadAsset(string name, Type type) => null;
         public T LoadAsset<T>(string name) where T : Object => null;
         public AssetBundleRequest LoadAssetAsync(string name) => Done();
-        public AssetBundleRequest LoadAssetAsync(string name, Type type) => Done();
-        public AssetBundleRequest LoadAssetAsync<T>(string name) => Done();
-        public AssetBundleRequest LoadAllAssetsAsync() => Done();
         public AssetBundleRequest LoadAllAssetsAsync<T>() => Done();
-        public AssetBundleRequest LoadAllAssetsAsync(Type type) => Done();
-        public Object[] LoadAllAssets() => new Object[0];
-        public T[] LoadAllAssets<T>() where T : Object => new T[0];
         public string[] GetAllAssetNames() => new string[0];
-        public string[] GetAllScenePaths() => new string[0];
-        public bool Contains(string name) => false;
         public void Unload(bool unloadAllLoadedObjects) { destroyed = true; }
         static AssetBundleRequest Done() { var r = new AssetBundleRequest(); r.Complete(); return r; }
-    }
-
-    public struct Hash128
-    {
-        public bool isValid => false;
-        public override string ToString() => "00000000000000000000000000000000";
     }
 
     public class AssetBundleManifest : Object
@@ -218,7 +193,5 @@ namespace UnityEngine
         public string[] GetAllAssetBundles() => new string[0];
         public string[] GetAllAssetBundlesWithVariant() => new string[0];
         public string[] GetAllDependencies(string assetBundleName) => new string[0];
-        public string[] GetDirectDependencies(string assetBundleName) => new string[0];
-        public Hash128 GetAssetBundleHash(string assetBundleName) => new Hash128();
     }
 }

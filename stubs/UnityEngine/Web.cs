@@ -17,7 +17,6 @@ namespace UnityEngine
         Texture2D tex;
 
         public WWW(string url) : this(url, null, null) { }
-        public WWW(string url, byte[] postData) : this(url, postData, null) { }
         public WWW(string url, byte[] postData, Dictionary<string, string> headers)
         {
             this.url = url;
@@ -60,25 +59,15 @@ namespace UnityEngine
         }
 
         public string url { get; }
-        public bool isDone => done;
         public override bool keepWaiting => !done;
-        public float progress => done ? 1f : 0f;
-        public float uploadProgress => done ? 1f : 0f;
-        public int bytesDownloaded => data?.Length ?? 0;
         public string error => done ? err : null;
         public byte[] bytes => done && data != null ? data : new byte[0];
-        public string text => done && data != null ? Encoding.UTF8.GetString(data) : "";
         public Dictionary<string, string> responseHeaders { get; } = new Dictionary<string, string>();
         public Texture2D texture { get { if (tex == null) { tex = new Texture2D(2, 2); tex.LoadImage(bytes); } return tex; } }
-        public Texture2D textureNonReadable => texture;
         public AssetBundle assetBundle => null;
-        public AudioClip GetAudioClip() => new AudioClip { name = url };
-        public void LoadImageIntoTexture(Texture2D t) => t.LoadImage(bytes);
         public void Dispose() { }
 
         public static string EscapeURL(string s) => EscapeURL(s, Encoding.UTF8);
         public static string EscapeURL(string s, Encoding e) => s == null ? null : System.Web.HttpUtility.UrlEncode(s, e);
-        public static string UnEscapeURL(string s) => s == null ? null : System.Web.HttpUtility.UrlDecode(s, Encoding.UTF8);
-        public static string UnEscapeURL(string s, Encoding e) => s == null ? null : System.Web.HttpUtility.UrlDecode(s, e);
     }
 }

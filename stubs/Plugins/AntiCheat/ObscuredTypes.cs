@@ -16,7 +16,6 @@ namespace CodeStage.AntiCheat.ObscuredTypes
         public static implicit operator ObscuredInt(int value) { return new ObscuredInt(value); }
         public static implicit operator int(ObscuredInt value) { return value.value; }
         public static ObscuredInt operator ++(ObscuredInt input) { return new ObscuredInt(input.value + 1); }
-        public static ObscuredInt operator --(ObscuredInt input) { return new ObscuredInt(input.value - 1); }
 
         public bool Equals(ObscuredInt other) { return value == other.value; }
         public override bool Equals(object obj) { return obj is ObscuredInt o && Equals(o); }
@@ -35,9 +34,6 @@ namespace CodeStage.AntiCheat.ObscuredTypes
         }
 
         public static implicit operator ObscuredLong(long value) { return new ObscuredLong(value); }
-        public static implicit operator long(ObscuredLong value) { return value.value; }
-        public static ObscuredLong operator ++(ObscuredLong input) { return new ObscuredLong(input.value + 1); }
-        public static ObscuredLong operator --(ObscuredLong input) { return new ObscuredLong(input.value - 1); }
 
         public bool Equals(ObscuredLong other) { return value == other.value; }
         public override bool Equals(object obj) { return obj is ObscuredLong o && Equals(o); }

@@ -5,27 +5,9 @@ namespace DG.Tweening
 {
     public static class TweenSettingsExtensions
     {
-        public static T OnStart<T>(this T t, TweenCallback action) where T : Tween
-        {
-            if (t != null && t.active) t.onStart = action;
-            return t;
-        }
-
-        public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
-        {
-            if (t != null && t.active) t.onUpdate = action;
-            return t;
-        }
-
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween
         {
             if (t != null && t.active) t.onComplete = action;
-            return t;
-        }
-
-        public static T OnKill<T>(this T t, TweenCallback action) where T : Tween
-        {
-            if (t != null && t.active) t.onKill = action;
             return t;
         }
 

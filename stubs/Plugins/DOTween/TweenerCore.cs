@@ -69,7 +69,6 @@ namespace DG.Tweening.Plugins.Options
 
     public struct FloatOptions : IPlugOptions
     {
-        public bool snapping;
     }
 
     public struct NoOptions : IPlugOptions

@@ -13,8 +13,6 @@ namespace Facebook.Unity
     public interface IResult
     {
         string Error { get; }
-        IDictionary<string, object> ResultDictionary { get; }
-        string RawResult { get; }
         bool Cancelled { get; }
     }
 
@@ -25,12 +23,7 @@ namespace Facebook.Unity
 
     public class AccessToken
     {
-        /// <summary>Always null: nobody is logged in.</summary>
-        public static AccessToken CurrentAccessToken { get; private set; }
-
         public string TokenString { get; private set; }
-        public DateTime ExpirationTime { get; private set; }
-        public IEnumerable<string> Permissions { get; private set; }
         public string UserId { get; private set; }
         public DateTime? LastRefresh { get; private set; }
     }
@@ -69,8 +62,6 @@ namespace Facebook.Unity
         {
             public AccessToken AccessToken => null;
             public string Error => "Facebook sign-in is not available";
-            public IDictionary<string, object> ResultDictionary => new Dictionary<string, object>();
-            public string RawResult => string.Empty;
             public bool Cancelled => false;
         }
     }

@@ -113,16 +113,4 @@ namespace MiniJson
 
 namespace Facebook.MiniJSON
 {
-    public static class Json
-    {
-        public static object Deserialize(string json)
-        {
-            return MiniJson.Json.Deserialize(json);
-        }
-
-        public static string Serialize(object obj)
-        {
-            return MiniJson.Json.Serialize(obj);
-        }
-    }
 }

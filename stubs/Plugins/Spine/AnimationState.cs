@@ -235,7 +235,6 @@ namespace Spine
         public float Delay { get; set; }
 
         public TrackEntry Next { get; internal set; }
-        public bool IsComplete => TrackTime >= Animation.Duration;
 
         public event AnimationState.TrackEntryDelegate Start, Interrupt, End, Dispose, Complete;
 

@@ -67,8 +67,6 @@ namespace Spine.Unity
             get { Initialize(false); return stateValue; }
         }
 
-        public AnimationState AnimationState => state;
-
         /// <summary>Overwriting builds a new AnimationState, so the tracks playing before are dropped.</summary>
         public override void Initialize(bool overwrite)
         {

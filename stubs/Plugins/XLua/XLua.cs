@@ -37,7 +37,6 @@ namespace XLua
             return new InvalidOperationException("xLua hotfix bridges are not available");
         }
 
-        public void __Gen_Delegate_Imp6(object p0, object p1) { throw NoLua(); }
         public void __Gen_Delegate_Imp7(object p0) { throw NoLua(); }
         public void __Gen_Delegate_Imp26(object p0, object p1, object p2) { throw NoLua(); }
         public void __Gen_Delegate_Imp44(object p0, object p1, object p2, object p3) { throw NoLua(); }

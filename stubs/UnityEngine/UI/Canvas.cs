@@ -5,7 +5,6 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
-    [Flags] public enum AdditionalCanvasShaderChannels { None = 0, TexCoord1 = 1, TexCoord2 = 2, TexCoord3 = 4, Normal = 8, Tangent = 16 }
 
     public interface ICanvasRaycastFilter { bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera); }
 
@@ -15,18 +14,9 @@ namespace UnityEngine
         public static event WillRenderCanvases willRenderCanvases;
         public RenderMode renderMode { get; set; }
         public Camera worldCamera { get; set; }
-        public float planeDistance { get; set; } = 100f;
         public bool overrideSorting { get; set; }
         public int sortingOrder { get; set; }
-        public int sortingLayerID { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
-        public bool pixelPerfect { get; set; }
         public float scaleFactor { get; set; } = 1f;
-        public float referencePixelsPerUnit { get; set; } = 100f;
-        public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
-        public bool isRootCanvas { get { var p = transform.parent; return p == null || p.GetComponentInParent<Canvas>() == null; } }
-        public Canvas rootCanvas { get { Canvas r = this; for (var t = transform.parent; t != null; t = t.parent) { var c = t.GetComponent<Canvas>(); if (c != null) r = c; } return r; } }
-        public int renderOrder { get { return sortingOrder; } }
         // The canvas covers the whole screen (camera viewports are full-screen here).
         public Rect pixelRect { get { return new Rect(0, 0, Screen.width, Screen.height); } }
         public static void ForceUpdateCanvases() { if (willRenderCanvases != null) willRenderCanvases(); }
@@ -43,20 +33,8 @@ namespace UnityEngine
 
     public sealed class CanvasRenderer : Component
     {
-        Color m_Color = Color.white;
         float m_Alpha = 1f;
-        public bool cull { get; set; }
-        public bool hasMoved { get { return false; } }
-        public int absoluteDepth { get { return -1; } }
-        public int materialCount { get; set; }
-        public Color GetColor() { return m_Color; }
-        public void SetColor(Color color) { m_Color = color; }
-        public float GetAlpha() { return m_Alpha; }
         public void SetAlpha(float alpha) { m_Alpha = alpha; }
-        public void SetMaterial(Material material, int index) { }
-        public void SetMaterial(Material material, Texture texture) { }
-        public void SetTexture(Texture texture) { }
-        public void Clear() { }
     }
 
     public static class RectTransformUtility
@@ -79,7 +57,6 @@ namespace UnityEngine
             localPoint = rect.InverseTransformPoint(world);
             return true;
         }
-        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint) { return RectangleContainsScreenPoint(rect, screenPoint, null); }
         public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
         {
             Vector2 lp;

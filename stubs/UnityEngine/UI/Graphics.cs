@@ -5,16 +5,13 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public enum CanvasUpdate { Prelayout = 0, Layout = 1, PostLayout = 2, PreRender = 3, LatePreRender = 4, MaxUpdateValue = 5 }
-    public interface ICanvasElement { void Rebuild(CanvasUpdate executing); Transform transform { get; } void LayoutComplete(); void GraphicUpdateComplete(); bool IsDestroyed(); }
-    public interface IMeshModifier { void ModifyMesh(VertexHelper verts); }
+    public interface ICanvasElement { }
     public interface IMaterialModifier { Material GetModifiedMaterial(Material baseMaterial); }
 
     public abstract class Graphic : UIBehaviour, ICanvasElement
     {
         [SerializeField] protected Material m_Material;
         [SerializeField] Color m_Color = Color.white;
-        [SerializeField] bool m_RaycastTarget = true;
         RectTransform m_RectTransform;
         CanvasRenderer m_CanvasRenderer;
         protected bool m_VertsDirty, m_MaterialDirty, m_LayoutDirty;
@@ -23,8 +20,6 @@ namespace UnityEngine.UI
 
         public static Material defaultGraphicMaterial { get; set; }
         public virtual Color color { get { return m_Color; } set { if (m_Color != value) { m_Color = value; SetVerticesDirty(); } } }
-        public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
-        public int depth { get { return -1; } }
         public RectTransform rectTransform { get { if (m_RectTransform == null) m_RectTransform = transform as RectTransform; return m_RectTransform; } }
         public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
         public CanvasRenderer canvasRenderer { get { if (m_CanvasRenderer == null) { m_CanvasRenderer = GetComponent<CanvasRenderer>() ?? gameObject.AddComponent<CanvasRenderer>(); } return m_CanvasRenderer; } }
@@ -45,14 +40,6 @@ namespace UnityEngine.UI
         public virtual void SetLayoutDirty() { m_LayoutDirty = true; }
         public virtual void SetVerticesDirty() { m_VertsDirty = true; }
         public virtual void SetMaterialDirty() { m_MaterialDirty = true; }
-        public virtual void Rebuild(CanvasUpdate update)
-        {
-            if (update != CanvasUpdate.PreRender) return;
-            if (m_VertsDirty) { var vh = new VertexHelper(); OnPopulateMesh(vh); foreach (var c in GetComponents<Component>()) { var mm = c as IMeshModifier; if (mm != null) mm.ModifyMesh(vh); } m_VertsDirty = false; }
-            m_MaterialDirty = false;
-        }
-        public virtual void LayoutComplete() { }
-        public virtual void GraphicUpdateComplete() { }
         protected virtual void OnPopulateMesh(VertexHelper vh)
         {
             var r = GetPixelAdjustedRect();
@@ -64,45 +51,25 @@ namespace UnityEngine.UI
             vh.AddVert(new Vector3(r.xMax, r.yMin), c, new Vector2(1f, 0f));
             vh.AddTriangle(0, 1, 2); vh.AddTriangle(2, 3, 0);
         }
-        protected virtual void UpdateGeometry() { Rebuild(CanvasUpdate.PreRender); }
-        protected virtual void UpdateMaterial() { }
         public virtual void SetNativeSize() { }
-        public virtual bool Raycast(Vector2 sp, Camera eventCamera) { return isActiveAndEnabled && raycastTarget; }
-        public Vector2 PixelAdjustPoint(Vector2 point) { return point; }
         public Rect GetPixelAdjustedRect() { return rectTransform != null ? rectTransform.rect : new Rect(); }
-        public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) { CrossFadeColor(targetColor, duration, ignoreTimeScale, useAlpha, true); }
-        public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha, bool useRGB)
-        {
-            var c = canvasRenderer.GetColor();
-            if (useRGB) { c.r = targetColor.r; c.g = targetColor.g; c.b = targetColor.b; }
-            if (useAlpha) c.a = targetColor.a;
-            canvasRenderer.SetColor(c);
-        }
-        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { canvasRenderer.SetAlpha(alpha); }
         protected override void OnEnable() { base.OnEnable(); SetAllDirty(); }
     }
 
-    public interface IClippable { GameObject gameObject { get; } void RecalculateClipping(); RectTransform rectTransform { get; } }
-    public interface IMaskable { void RecalculateMasking(); }
+    public interface IClippable { }
+    public interface IMaskable { }
 
     public abstract class MaskableGraphic : Graphic, IClippable, IMaskable, IMaterialModifier
     {
-        [SerializeField] bool m_Maskable = true;
         [Serializable] public class CullStateChangedEvent : Events.UnityEvent<bool> { }
         public CullStateChangedEvent onCullStateChanged = new CullStateChangedEvent();
-        public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
         public virtual Material GetModifiedMaterial(Material baseMaterial) { return baseMaterial; }
-        public virtual void RecalculateClipping() { }
-        public virtual void RecalculateMasking() { }
-        public virtual void Cull(Rect clipRect, bool validRect) { }
-        public virtual void SetClipRect(Rect clipRect, bool validRect) { }
     }
 
     public interface ILayoutElement
     {
-        void CalculateLayoutInputHorizontal(); void CalculateLayoutInputVertical();
-        float minWidth { get; } float preferredWidth { get; } float flexibleWidth { get; }
-        float minHeight { get; } float preferredHeight { get; } float flexibleHeight { get; }
+        float minWidth { get; } float preferredWidth { get; }
+        float minHeight { get; } float preferredHeight { get; }
         int layoutPriority { get; }
     }
 
@@ -140,14 +107,10 @@ namespace UnityEngine.UI
         public FontStyle fontStyle { get; set; }
         public float pixelsPerUnit { get { var c = canvas; return c == null ? 1f : c.scaleFactor; } }
 
-        public virtual void CalculateLayoutInputHorizontal() { }
-        public virtual void CalculateLayoutInputVertical() { }
         public virtual float minWidth { get { return 0; } }
         public virtual float preferredWidth { get { return cachedTextGeneratorForLayout.GetPreferredWidth(m_Text, GetGenerationSettings(Vector2.zero)) / pixelsPerUnit; } }
-        public virtual float flexibleWidth { get { return -1; } }
         public virtual float minHeight { get { return 0; } }
         public virtual float preferredHeight { get { return cachedTextGeneratorForLayout.GetPreferredHeight(m_Text, GetGenerationSettings(new Vector2(GetPixelAdjustedRect().size.x, 0f))) / pixelsPerUnit; } }
-        public virtual float flexibleHeight { get { return -1; } }
         public virtual int layoutPriority { get { return 0; } }
 
         public TextGenerationSettings GetGenerationSettings(Vector2 extents)
@@ -162,12 +125,6 @@ namespace UnityEngine.UI
                 pivot = rt != null ? rt.pivot : new Vector2(0.5f, 0.5f), generateOutOfBounds = false
             };
         }
-        public static Vector2 GetTextAnchorPivot(TextAnchor anchor)
-        {
-            int i = (int)anchor;
-            return new Vector2((i % 3) * 0.5f, 1f - (i / 3) * 0.5f);
-        }
-        public void FontTextureChanged() { SetAllDirty(); }
         protected override void OnPopulateMesh(VertexHelper toFill)
         {
             toFill.Clear();
@@ -186,14 +143,6 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic, ILayoutElement, ICanvasRaycastFilter
     {
-        public enum Type { Simple, Sliced, Tiled, Filled }
-        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
-        public enum OriginHorizontal { Left, Right }
-        public enum OriginVertical { Bottom, Top }
-        public enum Origin90 { BottomLeft, TopLeft, TopRight, BottomRight }
-        public enum Origin180 { Bottom, Left, Top, Right }
-        public enum Origin360 { Bottom, Right, Top, Left }
-
         [SerializeField] Sprite m_Sprite;
         Sprite m_OverrideSprite;
         float m_FillAmount = 1f;
@@ -201,16 +150,8 @@ namespace UnityEngine.UI
 
         public Sprite sprite { get { return m_Sprite; } set { if (m_Sprite != value) { m_Sprite = value; SetAllDirty(); } } }
         public Sprite overrideSprite { get { return m_OverrideSprite != null ? m_OverrideSprite : sprite; } set { m_OverrideSprite = value; SetAllDirty(); } }
-        public Type type { get; set; }
-        public bool preserveAspect { get; set; }
-        public bool fillCenter { get; set; } = true;
-        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
         public float fillAmount { get { return m_FillAmount; } set { m_FillAmount = Mathf.Clamp01(value); SetVerticesDirty(); } }
-        public bool fillClockwise { get; set; } = true;
-        public int fillOrigin { get; set; }
-        public float alphaHitTestMinimumThreshold { get; set; }
         public float pixelsPerUnit { get { return 1f; } }
-        public bool hasBorder { get { return false; } }
         public override Texture mainTexture { get { var s = overrideSprite; return s != null ? s.texture : null; } }
 
         // The blank sprites here have no size, so the native size is the current size.
@@ -224,14 +165,10 @@ namespace UnityEngine.UI
             rectTransform.sizeDelta = size / pixelsPerUnit;
             SetAllDirty();
         }
-        public virtual void CalculateLayoutInputHorizontal() { }
-        public virtual void CalculateLayoutInputVertical() { }
         public virtual float minWidth { get { return 0; } }
         public virtual float preferredWidth { get { var s = overrideSprite; return s == null ? 0 : s.rect.size.x / pixelsPerUnit; } }
-        public virtual float flexibleWidth { get { return -1; } }
         public virtual float minHeight { get { return 0; } }
         public virtual float preferredHeight { get { var s = overrideSprite; return s == null ? 0 : s.rect.size.y / pixelsPerUnit; } }
-        public virtual float flexibleHeight { get { return -1; } }
         public virtual int layoutPriority { get { return 0; } }
         public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera) { return true; }
     }
@@ -259,16 +196,10 @@ namespace UnityEngine.UI
         readonly List<int> m_Indices = new List<int>();
         public VertexHelper() { }
         public int currentVertCount { get { return m_Verts.Count; } }
-        public int currentIndexCount { get { return m_Indices.Count; } }
         public void Clear() { m_Verts.Clear(); m_Indices.Clear(); }
         public void Dispose() { Clear(); }
         public void PopulateUIVertex(ref UIVertex vertex, int i) { vertex = m_Verts[i]; }
-        public void SetUIVertex(UIVertex vertex, int i) { m_Verts[i] = vertex; }
         public void AddVert(Vector3 position, Color32 color, Vector2 uv0) { var v = UIVertex.simpleVert; v.position = position; v.color = color; v.uv0 = uv0; m_Verts.Add(v); }
-        public void AddVert(Vector3 position, Color32 color, Vector2 uv0, Vector2 uv1, Vector3 normal, Vector4 tangent)
-        {
-            m_Verts.Add(new UIVertex { position = position, color = color, uv0 = uv0, uv1 = uv1, normal = normal, tangent = tangent });
-        }
         public void AddVert(UIVertex v) { m_Verts.Add(v); }
         public void AddTriangle(int idx0, int idx1, int idx2) { m_Indices.Add(idx0); m_Indices.Add(idx1); m_Indices.Add(idx2); }
         public void AddUIVertexQuad(UIVertex[] verts)
@@ -277,8 +208,5 @@ namespace UnityEngine.UI
             for (int i = 0; i < 4; i++) AddVert(verts[i]);
             AddTriangle(start, start + 1, start + 2); AddTriangle(start + 2, start + 3, start);
         }
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices) { m_Verts.AddRange(verts); m_Indices.AddRange(indices); }
-        public void AddUIVertexTriangleStream(List<UIVertex> verts) { for (int i = 0; i < verts.Count; i++) { m_Indices.Add(m_Verts.Count); m_Verts.Add(verts[i]); } }
-        public void GetUIVertexStream(List<UIVertex> stream) { stream.Clear(); foreach (var i in m_Indices) stream.Add(m_Verts[i]); }
     }
 }

@@ -8,20 +8,16 @@ namespace UnityEngine.UI
     public interface ILayoutController { void SetLayoutHorizontal(); void SetLayoutVertical(); }
     public interface ILayoutGroup : ILayoutController { }
     public interface ILayoutSelfController : ILayoutController { }
-    public interface ILayoutIgnorer { bool ignoreLayout { get; } }
+    public interface ILayoutIgnorer { }
 
     public class LayoutElement : UIBehaviour, ILayoutElement, ILayoutIgnorer
     {
         protected LayoutElement() { }
         public virtual bool ignoreLayout { get; set; }
-        public virtual void CalculateLayoutInputHorizontal() { }
-        public virtual void CalculateLayoutInputVertical() { }
         public virtual float minWidth { get; set; } = -1;
         public virtual float minHeight { get; set; } = -1;
         public virtual float preferredWidth { get; set; } = -1;
         public virtual float preferredHeight { get; set; } = -1;
-        public virtual float flexibleWidth { get; set; } = -1;
-        public virtual float flexibleHeight { get; set; } = -1;
         public virtual int layoutPriority { get; set; } = 1;
     }
 
@@ -46,8 +42,6 @@ namespace UnityEngine.UI
                 return list;
             }
         }
-        public virtual void CalculateLayoutInputHorizontal() { Calc(0); }
-        public virtual void CalculateLayoutInputVertical() { Calc(1); }
         protected abstract void Calc(int axis);
         protected void Set(int axis, float min, float preferred)
         {
@@ -55,10 +49,8 @@ namespace UnityEngine.UI
         }
         public virtual float minWidth { get { Calc(0); return m_Min.x; } }
         public virtual float preferredWidth { get { Calc(0); return m_Preferred.x; } }
-        public virtual float flexibleWidth { get { return -1; } }
         public virtual float minHeight { get { Calc(1); return m_Min.y; } }
         public virtual float preferredHeight { get { Calc(1); return m_Preferred.y; } }
-        public virtual float flexibleHeight { get { return -1; } }
         public virtual int layoutPriority { get { return 0; } }
         public virtual void SetLayoutHorizontal() { }
         public virtual void SetLayoutVertical() { }
@@ -67,8 +59,6 @@ namespace UnityEngine.UI
     public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
     {
         public float spacing { get; set; }
-        public bool childForceExpandWidth { get; set; } = true;
-        public bool childForceExpandHeight { get; set; } = true;
         public bool childControlWidth { get; set; } = true;
         public bool childControlHeight { get; set; } = true;
         protected void CalcAlongAxis(int axis, bool isVertical)
@@ -87,12 +77,6 @@ namespace UnityEngine.UI
         }
     }
 
-    public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup
-    {
-        protected HorizontalLayoutGroup() { }
-        protected override void Calc(int axis) { CalcAlongAxis(axis, false); }
-    }
-
     public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
     {
         protected VerticalLayoutGroup() { }
@@ -101,17 +85,12 @@ namespace UnityEngine.UI
 
     public class GridLayoutGroup : LayoutGroup
     {
-        public enum Corner { UpperLeft, UpperRight, LowerLeft, LowerRight }
-        public enum Axis { Horizontal, Vertical }
         public enum Constraint { Flexible, FixedColumnCount, FixedRowCount }
         int m_ConstraintCount = 2;
         protected GridLayoutGroup() { }
-        public Corner startCorner { get; set; }
-        public Axis startAxis { get; set; }
         public Vector2 cellSize { get; set; } = new Vector2(100, 100);
         public Vector2 spacing { get; set; }
         public Constraint constraint { get; set; }
-        public int constraintCount { get { return m_ConstraintCount; } set { m_ConstraintCount = Math.Max(1, value); } }
 
         protected override void Calc(int axis)
         {
@@ -153,13 +132,10 @@ namespace UnityEngine.UI
     {
         public static float GetMinSize(RectTransform rect, int axis) { return axis == 0 ? GetMinWidth(rect) : GetMinHeight(rect); }
         public static float GetPreferredSize(RectTransform rect, int axis) { return axis == 0 ? GetPreferredWidth(rect) : GetPreferredHeight(rect); }
-        public static float GetFlexibleSize(RectTransform rect, int axis) { return axis == 0 ? GetFlexibleWidth(rect) : GetFlexibleHeight(rect); }
         public static float GetMinWidth(RectTransform rect) { return GetLayoutProperty(rect, e => e.minWidth, 0); }
         public static float GetPreferredWidth(RectTransform rect) { return Mathf.Max(GetLayoutProperty(rect, e => e.minWidth, 0), GetLayoutProperty(rect, e => e.preferredWidth, 0)); }
-        public static float GetFlexibleWidth(RectTransform rect) { return GetLayoutProperty(rect, e => e.flexibleWidth, 0); }
         public static float GetMinHeight(RectTransform rect) { return GetLayoutProperty(rect, e => e.minHeight, 0); }
         public static float GetPreferredHeight(RectTransform rect) { return Mathf.Max(GetLayoutProperty(rect, e => e.minHeight, 0), GetLayoutProperty(rect, e => e.preferredHeight, 0)); }
-        public static float GetFlexibleHeight(RectTransform rect) { return GetLayoutProperty(rect, e => e.flexibleHeight, 0); }
         public static float GetLayoutProperty(RectTransform rect, Func<ILayoutElement, float> property, float defaultValue)
         {
             ILayoutElement source;
@@ -207,19 +183,14 @@ namespace UnityEngine.UI
                 if (lc != null) { lc.SetLayoutHorizontal(); lc.SetLayoutVertical(); }
             }
         }
-        public static void MarkLayoutForRebuild(RectTransform rect) { }
     }
 
     public class GraphicRaycaster : BaseRaycaster
     {
-        public enum BlockingObjects { None, TwoD, ThreeD, All }
         protected GraphicRaycaster() { }
-        public bool ignoreReversedGraphics { get; set; } = true;
-        public BlockingObjects blockingObjects { get; set; }
         public override Camera eventCamera
         {
             get { var c = GetComponentInParent<Canvas>(); return c == null || c.renderMode == RenderMode.ScreenSpaceOverlay ? null : c.worldCamera; }
         }
-        public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
     }
 }

@@ -17,24 +17,17 @@ namespace UnityEngine.UI
     {
         [Flags] public enum Mode { None = 0, Horizontal = 1, Vertical = 2, Automatic = 3, Explicit = 4 }
         public Mode mode { get; set; }
-        public Selectable selectOnUp { get; set; }
-        public Selectable selectOnDown { get; set; }
-        public Selectable selectOnLeft { get; set; }
-        public Selectable selectOnRight { get; set; }
         public static Navigation defaultNavigation { get { return new Navigation { mode = Mode.Automatic }; } }
     }
 
     public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
     {
-        public enum Transition { None, ColorTint, SpriteSwap, Animation }
         Graphic m_TargetGraphic;
         bool m_Interactable = true;
         Navigation m_Navigation = Navigation.defaultNavigation;
         protected Selectable() { }
 
         public Navigation navigation { get { return m_Navigation; } set { m_Navigation = value; } }
-        public Transition transition { get; set; } = Transition.ColorTint;
-        public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
         public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
         // Unity's editor points targetGraphic at the object's Image when the component is made; here that happens on first use.
         public Image image
@@ -55,12 +48,6 @@ namespace UnityEngine.UI
                 }
             }
             return true;
-        }
-        public virtual void Select()
-        {
-            var es = EventSystem.current;
-            if (es == null || es.alreadySelecting) return;
-            es.SetSelectedGameObject(gameObject);
         }
         public virtual void OnPointerDown(PointerEventData eventData)
         {
@@ -83,21 +70,17 @@ namespace UnityEngine.UI
         public ButtonClickedEvent onClick { get { return m_OnClick; } set { m_OnClick = value; } }
         void Press() { if (!IsActive() || !IsInteractable()) return; m_OnClick.Invoke(); }
         public virtual void OnPointerClick(PointerEventData eventData) { if (eventData.button == PointerEventData.InputButton.Left) Press(); }
-        public virtual void OnSubmit(BaseEventData eventData) { Press(); }
     }
 
     public class Toggle : Selectable, IPointerClickHandler, ISubmitHandler
     {
-        public enum ToggleTransition { None, Fade }
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
-        public ToggleTransition toggleTransition = ToggleTransition.Fade;
         Graphic m_Graphic;
         ToggleGroup m_Group;
         bool m_IsOn;
         public ToggleEvent onValueChanged = new ToggleEvent();
         protected Toggle() { }
 
-        public Graphic graphic { get { return m_Graphic; } set { m_Graphic = value; PlayEffect(); } }
         public ToggleGroup group { get { return m_Group; } set { SetToggleGroup(value, true); } }
         public bool isOn { get { return m_IsOn; } set { Set(value, true); } }
         public void SetIsOnWithoutNotify(bool value) { Set(value, false); }
@@ -125,7 +108,6 @@ namespace UnityEngine.UI
         protected override void OnDisable() { SetToggleGroup(null, false); base.OnDisable(); }
         void InternalToggle() { if (!IsActive() || !IsInteractable()) return; isOn = !isOn; }
         public virtual void OnPointerClick(PointerEventData eventData) { if (eventData.button == PointerEventData.InputButton.Left) InternalToggle(); }
-        public virtual void OnSubmit(BaseEventData eventData) { InternalToggle(); }
     }
 
     public class ToggleGroup : UIBehaviour
@@ -146,14 +128,6 @@ namespace UnityEngine.UI
         public void UnregisterToggle(Toggle toggle) { m_Toggles.Remove(toggle); }
         public void RegisterToggle(Toggle toggle) { if (!m_Toggles.Contains(toggle)) m_Toggles.Add(toggle); }
         public bool AnyTogglesOn() { return m_Toggles.Find(x => x.isOn) != null; }
-        public IEnumerable<Toggle> ActiveToggles() { return m_Toggles.Where(x => x.isOn); }
-        public void SetAllTogglesOff(bool sendCallback = true)
-        {
-            bool old = m_AllowSwitchOff;
-            m_AllowSwitchOff = true;
-            foreach (var t in m_Toggles.ToArray()) { if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false); }
-            m_AllowSwitchOff = old;
-        }
     }
 
     public class InputField : Selectable, IPointerClickHandler, ISubmitHandler
@@ -182,10 +156,8 @@ namespace UnityEngine.UI
         public bool isFocused { get; private set; }
         public int caretPosition { get; set; }
         public char asteriskChar { get; set; } = '*';
-        public bool multiLine { get { return lineType != LineType.SingleLine; } }
 
         public string text { get { return m_Text; } set { SetText(value, true); } }
-        public void SetTextWithoutNotify(string value) { SetText(value, false); }
 
         // As in Unity: the validator (onValidateInput, or the character validation) and the limit apply to text set from code too.
         void SetText(string value, bool sendCallback)
@@ -225,9 +197,7 @@ namespace UnityEngine.UI
         }
         public void ActivateInputField() { if (IsInteractable() && !readOnly) isFocused = true; }
         public void DeactivateInputField() { if (!isFocused) return; isFocused = false; onEndEdit.Invoke(m_Text); }
-        public void ForceLabelUpdate() { UpdateLabel(); }
         public virtual void OnPointerClick(PointerEventData eventData) { if (eventData.button == PointerEventData.InputButton.Left) ActivateInputField(); }
-        public virtual void OnSubmit(BaseEventData eventData) { ActivateInputField(); }
         public override void OnDeselect(BaseEventData eventData) { DeactivateInputField(); base.OnDeselect(eventData); }
         protected override void OnDisable() { DeactivateInputField(); base.OnDisable(); }
     }
@@ -243,18 +213,15 @@ namespace UnityEngine.UI
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
         protected Slider() { }
         public RectTransform fillRect { get { return m_FillRect; } set { m_FillRect = value; UpdateVisuals(); } }
-        public RectTransform handleRect { get { return m_HandleRect; } set { m_HandleRect = value; UpdateVisuals(); } }
         public Direction direction { get; set; }
         public float minValue { get { return m_MinValue; } set { m_MinValue = value; Set(m_Value); } }
         public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; Set(m_Value); } }
-        public bool wholeNumbers { get { return m_WholeNumbers; } set { m_WholeNumbers = value; Set(m_Value); } }
         public virtual float value { get { return m_WholeNumbers ? Mathf.Round(m_Value) : m_Value; } set { Set(value); } }
         public float normalizedValue
         {
             get { return Mathf.Approximately(minValue, maxValue) ? 0 : Mathf.InverseLerp(minValue, maxValue, value); }
             set { this.value = Mathf.Lerp(minValue, maxValue, value); }
         }
-        public void SetValueWithoutNotify(float input) { Set(input, false); }
         protected virtual void Set(float input, bool sendCallback = true)
         {
             float v = Mathf.Clamp(input, minValue, maxValue);
@@ -280,28 +247,9 @@ namespace UnityEngine.UI
 
     public class Scrollbar : Selectable, IBeginDragHandler, IDragHandler, IInitializePotentialDragHandler
     {
-        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
-        [Serializable] public class ScrollEvent : UnityEvent<float> { }
-        float m_Value, m_Size = 0.2f;
-        public ScrollEvent onValueChanged { get; set; } = new ScrollEvent();
+        float m_Size = 0.2f;
         protected Scrollbar() { }
-        public RectTransform handleRect { get; set; }
-        public Direction direction { get; set; }
-        public int numberOfSteps { get; set; }
         public float size { get { return m_Size; } set { m_Size = Mathf.Clamp01(value); } }
-        public float value
-        {
-            get { float v = m_Value; if (numberOfSteps > 1) v = Mathf.Round(v * (numberOfSteps - 1)) / (numberOfSteps - 1); return v; }
-            set { Set(value, true); }
-        }
-        public virtual void SetValueWithoutNotify(float input) { Set(input, false); }
-        void Set(float input, bool sendCallback)
-        {
-            float old = m_Value;
-            m_Value = Mathf.Clamp01(input);
-            if (old == value) return;
-            if (sendCallback) onValueChanged.Invoke(value);
-        }
         public virtual void OnBeginDrag(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) { eventData.useDragThreshold = false; }
@@ -309,24 +257,14 @@ namespace UnityEngine.UI
 
     public class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IEndDragHandler, IDragHandler, IScrollHandler
     {
-        public enum MovementType { Unrestricted, Elastic, Clamped }
-        public enum ScrollbarVisibility { Permanent, AutoHide, AutoHideAndExpandViewport }
         [Serializable] public class ScrollRectEvent : UnityEvent<Vector2> { }
         [SerializeField] RectTransform m_Content;
         [SerializeField] RectTransform m_Viewport;
         protected ScrollRect() { }
         public RectTransform content { get { return m_Content; } set { m_Content = value; } }
-        public RectTransform viewport { get { return m_Viewport; } set { m_Viewport = value; } }
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
-        public MovementType movementType { get; set; } = MovementType.Elastic;
-        public float elasticity { get; set; } = 0.1f;
-        public bool inertia { get; set; } = true;
-        public float decelerationRate { get; set; } = 0.135f;
-        public float scrollSensitivity { get; set; } = 1f;
         public Vector2 velocity { get; set; }
-        public Scrollbar horizontalScrollbar { get; set; }
-        public Scrollbar verticalScrollbar { get; set; }
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
         protected RectTransform viewRect { get { return m_Viewport != null ? m_Viewport : (RectTransform)transform; } }
 
@@ -354,7 +292,6 @@ namespace UnityEngine.UI
             float np = contentMin + Ax.Get(m_Content.rect.size, axis) * Ax.Get(m_Content.pivot, axis);
             if (Mathf.Abs(Ax.Get(p, axis) - np) > 0.01f) { m_Content.anchoredPosition = Ax.Set(p, axis, np); onValueChanged.Invoke(normalizedPosition); }
         }
-        public virtual void StopMovement() { velocity = Vector2.zero; }
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) { velocity = Vector2.zero; }
         public virtual void OnBeginDrag(PointerEventData eventData) { }
         public virtual void OnEndDrag(PointerEventData eventData) { }
@@ -368,6 +305,5 @@ namespace UnityEngine.UI
             m_Content.anchoredPosition += d;
             onValueChanged.Invoke(normalizedPosition);
         }
-        public virtual void OnScroll(PointerEventData data) { }
     }
 }

@@ -12,16 +12,7 @@ namespace UnityEngine
     public class Font : Object
     {
         public Font() { }
-        public Font(string name) { this.name = name; }
         public Material material { get; set; }
-        public int fontSize { get { return 16; } }
-        public bool dynamic { get { return true; } }
-        public int lineHeight { get { return fontSize; } }
-        public string[] fontNames { get; set; }
-        public bool HasCharacter(char c) { return true; }
-        public void RequestCharactersInTexture(string characters, int size = 0, FontStyle style = FontStyle.Normal) { }
-        public static Font CreateDynamicFontFromOSFont(string fontname, int size) { return new Font(fontname); }
-        public static event Action<Font> textureRebuilt;
     }
 
     public struct UIVertex
@@ -30,12 +21,12 @@ namespace UnityEngine
         public Vector3 normal;
         public Vector4 tangent;
         public Color32 color;
-        public Vector2 uv0, uv1, uv2, uv3;
+        public Vector2 uv0, uv1;
         public static UIVertex simpleVert = new UIVertex { position = Vector3.zero, normal = Vector3.back, tangent = new Vector4(1f, 0f, 0f, -1f), color = new Color32(255, 255, 255, 255) };
     }
 
     public struct UICharInfo { public Vector2 cursorPos; public float charWidth; }
-    public struct UILineInfo { public int startCharIdx; public int height; public float topY; public float leading; }
+    public struct UILineInfo { public int startCharIdx; public int height; public float topY; }
 
     public struct TextGenerationSettings
     {
@@ -67,23 +58,11 @@ namespace UnityEngine
         readonly List<UILineInfo> m_Lines = new List<UILineInfo>();
         Rect m_Extents;
         public TextGenerator() { }
-        public TextGenerator(int initialCapacity) { }
         public IList<UIVertex> verts { get { return m_Verts; } }
         public IList<UICharInfo> characters { get { return m_Chars; } }
         public IList<UILineInfo> lines { get { return m_Lines; } }
-        public int vertexCount { get { return m_Verts.Count; } }
-        public int characterCount { get { return m_Chars.Count; } }
-        public int characterCountVisible { get { return Math.Max(0, m_Chars.Count - 1); } }
-        public int lineCount { get { return m_Lines.Count; } }
         public int fontSizeUsedForBestFit { get; private set; }
-        public Rect rectExtents { get { return m_Extents; } }
         public void Invalidate() { m_Verts.Clear(); m_Chars.Clear(); m_Lines.Clear(); }
-        public UIVertex[] GetVerticesArray() { return m_Verts.ToArray(); }
-        public UICharInfo[] GetCharactersArray() { return m_Chars.ToArray(); }
-        public UILineInfo[] GetLinesArray() { return m_Lines.ToArray(); }
-        public void GetVertices(List<UIVertex> vertices) { vertices.Clear(); vertices.AddRange(m_Verts); }
-        public void GetCharacters(List<UICharInfo> characters) { characters.Clear(); characters.AddRange(m_Chars); }
-        public void GetLines(List<UILineInfo> lines) { lines.Clear(); lines.AddRange(m_Lines); }
         public bool PopulateWithErrors(string str, TextGenerationSettings settings, GameObject context) { return Populate(str, settings); }
 
         public bool Populate(string str, TextGenerationSettings settings)
