@@ -221,7 +221,9 @@ namespace GameServer
                 if (first) Role.PassedLevels.Add(level);
                 BattleReward(res, BattleDrop(HeroTable("FubenInfo", level, "basicDrop")), HeroInt(HeroTable("FubenInfo", level, "powerNum")), BattlePace() > pace ? BattlePace() : 0);
                 int chapter = HeroInt(HeroTable("FubenInfo", level, "chapterID"));
-                Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { ChapterInfo = BattleChapterInfo(chapter), LevelId = level, IsFirst = first });
+                // A map chapter's info goes out as the enter reply (whose TEACHING_START moves the hub's guide on); the
+                // tutorial battle's prologue (chapter 0) has no map, its guide goes on from the result screen.
+                if (chapter != 0) Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { ChapterInfo = BattleChapterInfo(chapter), LevelId = level, IsFirst = first });
                 return;
             }
             Send(ProtocolKey.BATTLE_SETTLEMENT, res);

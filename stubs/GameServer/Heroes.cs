@@ -33,8 +33,6 @@ namespace GameServer
     {
         public List<SeedCard> heroCards { get; set; }
         public Dictionary<string, long> heroItems { get; set; }
-        /// <summary>The tutorial step (Teaching row) a new role starts at.</summary>
-        public int guideId { get; set; }
     }
 
     public sealed partial class GameSocket
@@ -44,7 +42,7 @@ namespace GameServer
         {
             if (r.HeroCards != null) return;
             r.HeroCards = new List<CardInfo>();
-            r.GuideId = mState.Seed.guideId;
+            r.GuideId = 1; // the tutorial from its first step, the tutorial battle (LoginModule.EnterSceneAfterLoadXmlData)
             foreach (SeedCard s in mState.Seed.heroCards ?? new List<SeedCard>())
             {
                 CardInfo card = HeroNewCard(r, s.pid);
@@ -58,6 +56,14 @@ namespace GameServer
             // The head item of each hero the role owns (Card headID).
             foreach (CardInfo card in r.HeroCards)
                 r.Items[HeroInt(HeroTable("Card", HeroInt(HeroTable("CardUpgrade", card.Pid, "cardGroup")), "headID"))] = 1;
+            // The story lineup every fight uses, the tutorial battle at the first login too: the first hero of each career.
+            FormationType lineup = new FormationType { Type = (int)FormationTypeEnum.Dungeon };
+            for (int career = 0; career < 3; career++)
+            {
+                CardInfo card = r.HeroCards.FirstOrDefault(c => HeroInt(HeroTable("Card", HeroInt(HeroTable("CardUpgrade", c.Pid, "cardGroup")), "cardType")) == career);
+                if (card != null) lineup.Formation.Add(new FormationInfo { Position = career, CardID = card.Id, CardTemplateId = card.Pid });
+            }
+            r.Formations.Add(lineup);
         }
 
         /// <summary>A new card of this CardUpgrade row, at level 1, in the role's bag.</summary>

@@ -46,7 +46,6 @@ public class BattleTests
     /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0), with a story lineup.</summary>
     private void OpenFirstStage()
     {
-        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Story"));
         Assert.True(mRun.WaitFor("PointGruop/1/0"));
         Host.Step(5);

@@ -48,7 +48,6 @@ public class DungeonTests
     public void EndlessTowerFloorIsPreparedAndWonByItsSummons()
     {
         mRun.ToMainScene();
-        mRun.SaveLineup();
         ServerRole.TowerFloor = 1;
         Assert.True(mRun.TapBuilding("Endless Tower"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/6/DoorImage"));
@@ -96,7 +95,6 @@ public class DungeonTests
     public void RiddleAttemptIsBoughtAndUsedByAChallenge()
     {
         mRun.ToMainScene();
-        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/CountText"));
         Host.Step(5);
@@ -132,7 +130,6 @@ public class DungeonTests
     public void RiddleFightIsPlayedAgainFromTheStart()
     {
         mRun.ToMainScene();
-        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
         EnterRiddle();
@@ -156,7 +153,6 @@ public class DungeonTests
     public void RiddleGoldFightIsWonBySummoningItsGoal()
     {
         mRun.ToMainScene();
-        mRun.SaveLineup();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
         EnterRiddle();

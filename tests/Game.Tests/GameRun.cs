@@ -91,14 +91,30 @@ public sealed class GameRun : IDisposable
             ToLoginScreen();
             VisitorLogin();
             Assert.True(Device.Click("LoginBtn"));
-            Assert.True(WaitFor("NewMainSceneUI"));
-            NameTheHero();
+            EnterTheGame();
         }
         for (int i = 0; i < 10; i++)
         {
             UIManager.ClosePage();
             Host.Step(2);
         }
+    }
+
+    /// <summary>After the start button, to the hub: a new role plays the tutorial battle first (Teaching steps 1-4: the
+    /// guided move, the card it made dragged off, the fight, the result screen's way back), then names its hero.</summary>
+    public void EnterTheGame()
+    {
+        for (int i = 0; i < 90 && Device.Tree("NewMainSceneUI") == null && Device.Tree("TeachingUI/DialogueText") == null; i++) Host.Step(10);
+        if (Device.Tree("NewMainSceneUI") == null)
+        {
+            Assert.True(Device.Drag("SanXiaoCard#2", "SanXiaoCard#8"));
+            for (int i = 0; i < 60 && !(Device.Tree("TeachingUI/DialogueText") ?? "").Contains(Utilities.GetLanguage("teaching_2")); i++) Host.Step(5);
+            Summon(null, 1);
+            Assert.True(WaitFor("GameOverUI/Button", 1800));
+            Assert.True(Device.Click("GameOverUI/Button"));
+        }
+        Assert.True(WaitFor("NewMainSceneUI"));
+        NameTheHero();
     }
 
     /// <summary>A new role's tutorial opens the naming page over the hub (Teaching step 5): the user names the hero.</summary>
@@ -129,43 +145,19 @@ public sealed class GameRun : IDisposable
         Host.Step(60); // the page of the feature the fight came from opens again
     }
 
-    /// <summary>From the hub: the story lineup, which every fight uses, is saved on the first stage's ready screen (the
-    /// first front, middle and back hero) unless the player has one.</summary>
-    public void SaveLineup()
-    {
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(ProtoMessage.FormationTypeEnum.Dungeon, out var lineup) && lineup.Count >= 3) return;
-        Assert.True(TapBuilding("Story"));
-        Assert.True(WaitFor("PointGruop/1/0"));
-        Host.Step(5);
-        Assert.True(Device.Click("PointGruop/1/0"));
-        Assert.True(WaitFor("MTReadyFightUI/LeftPart/ChangeBtn"));
-        Assert.True(Device.Click("MTReadyFightUI/LeftPart/ChangeBtn"));
-        Assert.True(WaitFor("FormationUI/model_1"));
-        foreach (string slot in new[] { "model_0", "model_1", "model_2" })
-        {
-            Assert.True(Device.Click("FormationUI/" + slot));
-            Host.Step(5);
-            Assert.True(Device.Click("herocell(Clone)#0"));
-            Host.Step(5);
-        }
-        Assert.True(Device.Click("FormationUI/Button_close"));
-        Assert.True(WaitGone("FormationUI"));
-        ToMainScene();
-    }
-
-    /// <summary>Drags a board card of this hero (table_101 front, 102 middle, 103 back; any when null) at the first
+    /// <summary>Drags a board card of this hero (table_101 front, 102 middle, 103 back; any when null) at this compose
     /// level off the board, as a finger summons it; the board takes no input while its cards move, so it tries again.</summary>
-    public void Summon(string hero = null)
+    public void Summon(string hero = null, int level = 0)
     {
         for (int tries = 0; tries < 60; tries++)
         {
             int card = -1, pick = -1;
-            bool white = false;
+            bool fits = false;
             foreach (string line in (Device.Tree("SanXiaoPanel/objectRoot") ?? "").Split('\n'))
             {
-                if (line.Contains("/SanXiaoCard [")) { card++; white = false; }
-                else if (line.Contains("/SanXiaoCard/QImage")) white = line.Contains("[sprite sanxiaocell_0]");
-                else if (line.Contains("/SanXiaoCard/spineroot/prefab/ui/hero/") && pick < 0 && white && (hero == null || line.EndsWith(hero))) pick = card;
+                if (line.Contains("/SanXiaoCard [")) { card++; fits = false; }
+                else if (line.Contains("/SanXiaoCard/QImage")) fits = line.Contains($"[sprite sanxiaocell_{level}]");
+                else if (line.Contains("/SanXiaoCard/spineroot/prefab/ui/hero/") && pick < 0 && fits && (hero == null || line.EndsWith(hero))) pick = card;
             }
             if (pick >= 0 && Device.Drag("SanXiaoCard#" + pick, "400,0"))
             {

@@ -6,7 +6,7 @@ using UnityEngine;
 // The heroes jobs: the hero bag shows the role's cards and the item bag its items; a card's details: level-up,
 // lock, equipment off and on; drawing a card at the summon circle; summoning a card from shards (and the
 // received dialog); decomposing a card at the release altar; buying bag room; setting a formation; breaching a card
-// and raising a star; merging equipment at the forge; item tips and selling; the tutorial's naming; the avatar.
+// and raising a star; merging equipment at the forge; item tips and selling; the tutorial (battle, naming); the avatar.
 [Collection("game")]
 public class HeroesTests
 {
@@ -258,7 +258,7 @@ public class HeroesTests
     }
 
     [Fact]
-    public void ANewRoleNamesItsHeroInTheTutorial()
+    public void ANewRolePlaysTheTutorialBattleThenNamesItsHero()
     {
         mRun.ToLoginScreen();
         mRun.VisitorLogin();
@@ -271,9 +271,22 @@ public class HeroesTests
         Assert.True(mRun.WaitGone("RegisterBtn"));
         Assert.True(mRun.WaitFor("LoginBtn"));
         Assert.True(Device.Click("LoginBtn"));
+        // The first login enters the tutorial battle (stage 1000) at Teaching step 1, a guided move; the move syncs
+        // step 2, the guided drag of the card it made summons its hero (step 3), the won fight shows its result (step 4).
+        Assert.True(mRun.WaitFor("TeachingUI/DialogueText"));
+        GameServer.Role role = ServerRole;
+        Assert.Equal(1, role.GuideId);
+        Assert.True(Device.Drag("SanXiaoCard#2", "SanXiaoCard#8"));
+        for (int i = 0; i < 60 && role.GuideId != 2; i++) Host.Step(5);
+        Assert.Equal(2, role.GuideId);
+        mRun.Summon(null, 1);
+        Assert.True(mRun.WaitFor("GameOverUI/Button", 1800));
+        Assert.Contains(1000, role.PassedLevels);
+        Assert.Equal(4, role.GuideId);
+        Assert.True(Device.Click("GameOverUI/Button"));
+        // Back in the hub, step 5: the naming page, which can't be closed.
         Assert.True(mRun.WaitFor("CreateNameUI/Button_create"));
         Assert.Null(Device.Tree("CreateNameUI/Button_close"));
-        GameServer.Role role = ServerRole;
         long diamonds = role.Items[2];
         Assert.True(Device.Type("Input_playerName", "Novice"));
         Assert.True(Device.Click("Button_create"));
@@ -352,6 +365,7 @@ public class HeroesTests
         mRun.ToMainScene();
         ProtoMessage.CardInfo card = OpenCard(c => c.Equipment.Count > 0);
         int pid = card.Equipment[0].Pid;
+        long spare = ServerRole.Items.GetValueOrDefault(pid);
         string slot = "CardEquipmentPanel/equipmentPoint_" + card.Equipment[0].Idx;
         Assert.True(Device.Click("ToggleGroup/Button_equipment"));
         Assert.True(mRun.WaitFor(slot));
@@ -360,12 +374,12 @@ public class HeroesTests
         Host.Step(20);
         Assert.DoesNotContain("ItemCell [button]", Device.Tree(slot));
         Assert.Empty(card.Equipment);
-        Assert.Equal(1, ServerRole.Items[pid]);
+        Assert.Equal(spare + 1, ServerRole.Items[pid]);
         Assert.True(Device.Click("CardEquipmentPanel/Button_dress"));
         Host.Step(20);
         Assert.Contains("ItemCell [button]", Device.Tree(slot));
         Assert.Contains(card.Equipment, e => e.Pid == pid);
-        Assert.False(ServerRole.Items.ContainsKey(pid));
+        Assert.Equal(spare, ServerRole.Items.GetValueOrDefault(pid));
         Close("CardOperationUI");
         Close("HeroBag");
     }
@@ -430,7 +444,10 @@ public class HeroesTests
         Assert.True(mRun.WaitFor("CardResolveUI/Scroll/content"));
         Host.Step(10);
         long soul = role.Items.GetValueOrDefault(4);
-        Assert.True(Device.Click("CardResolveUI/Scroll/content/herocell_resolve(Clone)#0"));
+        // A card in no lineup (the altar keeps those).
+        HeadCell[] cells = GameObject.Find("CardResolveUI").GetComponentsInChildren<HeadCell>();
+        int free = System.Array.FindIndex(cells, c => !PlayerSelf.Instance.mFormationInfo[ProtoMessage.FormationTypeEnum.Dungeon].Exists(f => f.CardID == c.mCardInfo.Id));
+        Assert.True(Device.Click("CardResolveUI/Scroll/content/herocell_resolve(Clone)#" + free));
         Host.Step(5);
         Assert.True(Device.Click("CardResolveUI/Button_resolve"));
         Assert.True(mRun.WaitFor("AwardPanel/_closeBtn"));

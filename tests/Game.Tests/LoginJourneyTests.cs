@@ -26,7 +26,7 @@ public class LoginJourneyTests
         mRun.VisitorLogin();
         Assert.Contains("\"Local\"", Device.Tree("txt_serverName"));
         Assert.True(Device.Click("LoginBtn"));
-        Assert.True(mRun.WaitFor("NewMainSceneUI"));
+        mRun.EnterTheGame();
         Assert.NotEqual(0, PlayerSelf.Instance.RoleID);
     }
 
@@ -48,7 +48,7 @@ public class LoginJourneyTests
         Assert.True(mRun.WaitGone("RegisterBtn"));
         Assert.True(mRun.WaitFor("LoginBtn"));
         Assert.True(Device.Click("LoginBtn"));
-        Assert.True(mRun.WaitFor("NewMainSceneUI"));
+        mRun.EnterTheGame();
         long role = PlayerSelf.Instance.RoleID;
 
         mRun.ToLoginScreen();
