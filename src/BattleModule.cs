@@ -136,6 +136,12 @@ public class BattleModule : BaseObject, IUpdate
         AddNotification("ADD_FIGHT_UNIT_BODY", AddFightUnitBodyHandler);
         AddNotification("ADD_FIGHT_UNIT_BODY_FOR_DAILY", AddFightUnitBodyHandler);
         AddNotification(START_BATTLE_STEP_TWO, StartBattleStepTwoHandler);
+        // The PVP replies cached while the scene loaded go to the new helper.
+        if (!mIsPvpLodingComplete)
+        {
+            mBattleHelper.AddFightUnitByServerCache(mPVPMonsterCache);
+            JoinPVPBattleSceneComplete();
+        }
     }
 
     /// <summary>
@@ -490,6 +496,7 @@ public class BattleModule : BaseObject, IUpdate
                 mOverInfo.mPVPAddHonor = Msgdata.HonorPointer;
                 mOverInfo.mPVPAddExtraCups = Msgdata.StreakFraction;
                 mOverInfo.mIsMaxHonor = Msgdata.IsMaxHonor;
+                mOverInfo.mRankId = Msgdata.RankId;
             }
         }
         MessageController.Instance.SendNotification(GAMEOVER, this, mOverInfo);

@@ -263,12 +263,12 @@ public class FightScenePrloadConfig : BasePrloadConfig
 
 
         FormationModules formationModule = ModuleManager.Instance.GetModule<FormationModules>();
-        // Only careers 0 to 2 get portrait pools, and a missing CardPrototype throws here, unlike
-        // in OnLoadResource.
+        // Only careers 0 to 2 of the battle's lineup get portrait pools, and a missing prototype
+        // throws here, unlike in OnLoadResource.
         for (int i = 0; i < 3; i++)
         {
             ECareerTypeID career = (ECareerTypeID)i;
-            int pid = formationModule.GetCardPidByCareer(career);
+            int pid = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(formationModule.GetCardUpgradePidByCareer(mBattleInfo.BattleType, career)).mCardGroup;
             CardPrototype prototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(pid);
             string headUrl = "Prefab/UI/" + prototype.mTable_res;
             GameObjectManager.Instance.ExtendPool(headUrl, cellCount / 3, true);

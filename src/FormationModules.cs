@@ -113,9 +113,9 @@ public class FormationModules : BaseObject
             {
                 if (formationInfo[i].Position == (int)career)
                 {
-                    // Daily formations store the template id directly. The others store an owned
-                    // card id that is looked up to get its Pid.
-                    if (formationType == BattleTypeEnum.DailyGrow || formationType == BattleTypeEnum.DailyGold || formationType == BattleTypeEnum.DailyHero)
+                    // Daily and PVP formations store the template id directly. The others store an
+                    // owned card id that is looked up to get its Pid.
+                    if (formationType == BattleTypeEnum.DailyGrow || formationType == BattleTypeEnum.DailyGold || formationType == BattleTypeEnum.DailyHero || formationType == BattleTypeEnum.Pvp)
                     {
                         return formationInfo[i].CardTemplateId;
                     }
@@ -138,17 +138,18 @@ public class FormationModules : BaseObject
 
         // Positions 0, 1 and 2 are front, middle and after.
         ProtoMessage.FormationInfo front = new ProtoMessage.FormationInfo();
-        front.CardTemplateId = successData.SelfCardInfo.FrontCardId;
+        front.CardTemplateId = PrototypeManager.GetInstance().GetPrototype<PVPCardPrototype>(successData.SelfCardInfo.FrontCardId).mCardPid;
         front.Position = 0;
         FormationInfo.Add(front);
         ProtoMessage.FormationInfo middle = new ProtoMessage.FormationInfo();
-        middle.CardTemplateId = successData.SelfCardInfo.MiddleCardId;
+        middle.CardTemplateId = PrototypeManager.GetInstance().GetPrototype<PVPCardPrototype>(successData.SelfCardInfo.MiddleCardId).mCardPid;
         middle.Position = 1;
         FormationInfo.Add(middle);
         ProtoMessage.FormationInfo after = new ProtoMessage.FormationInfo();
-        after.CardTemplateId = successData.SelfCardInfo.AfterCardId;
+        after.CardTemplateId = PrototypeManager.GetInstance().GetPrototype<PVPCardPrototype>(successData.SelfCardInfo.AfterCardId).mCardPid;
         after.Position = 2;
         FormationInfo.Add(after);
+        PlayerSelf.Instance.mFormationInfo[(FormationTypeEnum)BattleTypeEnum.Pvp] = FormationInfo;
     }
 
 

@@ -85,7 +85,7 @@ public class PvpRankCell : MonoBehaviour
             ItemPrototype proto = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mItem.BaseInfo.Headico, true);
             if (proto != null)
             {
-                mPlayerIcon.SetDataByHeadItem(proto);
+                mPlayerIcon.SetDataByHeadItem(proto, null, new PlayerInfoEntity { RoleID = mItem.BaseInfo.RoleID, Level = mItem.BaseInfo.Level });
             }
             mNameText.text = mItem.BaseInfo.Nickname;
         }

@@ -3,7 +3,7 @@ using ProtoMessage;
 /// <summary>
 /// Model名称：RankModule
 /// Asks for one page of a rank list; the reply is announced with "GET_RANK_LIST" (content:
-/// Res_SC_GetRankListMessage). Rank types: 1 story, 3 tower, 5 high, 10 PVP (see the rank panels).
+/// Res_SC_GetRankListMessage). Rank types: 1 story, 2 PVP, 3 tower, 4 PVP last season, 5 high (ERankingType + 1).
 /// </summary>
 public class RankModule : BaseObject
 {

@@ -312,21 +312,23 @@ namespace GameServer
         }
 
         /// <summary>A page of a rank list: the roles of this run, by their score in that list (tower: the
-        /// tower row reached; PVP: the cups; else the level), the asker's own row among them.</summary>
+        /// tower row reached; PVP: the cups; else the level), the asker's own row among them. No last PVP
+        /// season is kept: that list is empty and the asker unranked in it.</summary>
         [Answer(ProtocolKey.RANK_LIST)]
         private void ActivityRankList(byte[] body)
         {
             Req_CS_GetRankListMessage req = Parse<Req_CS_GetRankListMessage>(body);
             Res_SC_GetRankListMessage res = new Res_SC_GetRankListMessage { RankType = req.RankType };
-            List<Role> roles = mState.Roles().OrderByDescending(x => ActivityScore(x, req.RankType)).ThenBy(x => x.RoleId).ToList();
+            List<Role> roles = mState.Roles().Where(x => req.RankType != 4).OrderByDescending(x => ActivityScore(x, req.RankType)).ThenBy(x => x.RoleId).ToList();
             for (int i = Math.Max(1, req.Start); i <= Math.Min(req.End, roles.Count); i++)
                 res.RankList.Add(ActivityRankItem(roles[i - 1], i, req.RankType));
             int self = roles.FindIndex(x => x.RoleId == req.RoleID);
-            if (self >= 0) res.SelfRankinfo = ActivityRankItem(roles[self], self + 1, req.RankType);
+            Role me = self >= 0 ? roles[self] : Role;
+            if (me != null) res.SelfRankinfo = ActivityRankItem(me, self + 1, req.RankType);
             Send(ProtocolKey.RANK_LIST, res);
         }
 
-        private static long ActivityScore(Role r, int rankType) => rankType == 3 ? r.TowerFloor : rankType == 10 ? r.PvpCups : r.Level;
+        private static long ActivityScore(Role r, int rankType) => rankType == 3 ? r.TowerFloor : rankType == 2 ? r.PvpCups : rankType == 4 ? 0 : r.Level;
 
         private static RankItem ActivityRankItem(Role r, int ranking, int rankType)
         {

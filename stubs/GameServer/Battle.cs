@@ -134,7 +134,7 @@ namespace GameServer
             Role.BattleLevel = req.DungeonType;
         }
 
-        /// <summary>Hands out a battle (story, tower, riddle): the seeded board, the properties of the role's heroes
+        /// <summary>Hands out a battle (story, tower, riddle, PVP): the seeded board, the properties of the role's heroes
         /// for the units the board summons, and its moves, which the stand-in counts down.</summary>
         private void BattleStart(Res_CS_IntoBattle battle)
         {
@@ -148,28 +148,32 @@ namespace GameServer
             Role.BattleLevel = 0;
             Role.TowerBattleFloor = 0;
             Role.DailyBattle = BattleTypeEnum.Dungeon;
+            Role.PvpHearts = battle.BattleType == BattleTypeEnum.Pvp ? new[] { 3, 3 } : null;
             Send(ProtocolKey.BATTLE_INTO, battle);
         }
 
-        /// <summary>The role's Dungeon-lineup heroes, by their position, at every quality the board may summon them in.</summary>
+        /// <summary>The role's Dungeon-lineup heroes (in a PVP fight its arena heroes, PVPCard rows, at level 1), by their
+        /// position, at every quality the board may summon them in.</summary>
         private IEnumerable<InitMonsterProperty> BattleHeroProperties()
         {
             FormationType lineup = Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
-            if (lineup == null || Role.HeroCards == null) yield break;
-            foreach (FormationInfo place in lineup.Formation)
+            IEnumerable<(int Position, CardInfo Card)> heroes = Role.PvpHearts != null
+                ? Role.PvpCards.Select((id, i) => (i, HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 })))
+                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, Role.HeroCards?.FirstOrDefault(c => c.Id == p.CardID)));
+            foreach ((int position, CardInfo card) in heroes)
             {
-                CardInfo card = Role.HeroCards.FirstOrDefault(c => c.Id == place.CardID);
                 if (card == null) continue;
                 for (int quality = 0; quality <= (int)EQualityLevel.MAX; quality++)
                 {
-                    InitMonsterProperty p = new InitMonsterProperty { Position = place.Position, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
+                    InitMonsterProperty p = new InitMonsterProperty { Position = position, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
                     foreach (KeyValuePair<int, long> entry in card.PropertyEntrys) p.PropertyEntrys.Add(new PropertyEntry { Type = entry.Key + 1, Value = (int)entry.Value });
                     yield return p;
                 }
             }
         }
 
-        /// <summary>A unit the board summons: its properties are the hero's of that position in the lineup.</summary>
+        /// <summary>A unit the board summons: its properties are the hero's of that position in the lineup; in a PVP fight
+        /// the mirror summons the same.</summary>
         [Answer(ProtocolKey.BATTLE_MONSTER_PROPERTY)]
         private void BattleUnitProperty(byte[] body)
         {
@@ -183,6 +187,7 @@ namespace GameServer
                 res.PropertyEntrys.AddRange(hero.PropertyEntrys);
             }
             Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, res);
+            if (Role.PvpHearts != null) Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, new Res_CS_MonsterProperty(res) { IsSelf = false });
         }
 
         /// <summary>A move on the board: one move less in that round.</summary>
@@ -197,14 +202,20 @@ namespace GameServer
                 left = Role.BattleSteps[req.Turns];
             }
             Send(ProtocolKey.BATTLE_STEPS_NUM, new Res_CS_StepsNum { StepsNum = left, Turns = req.Turns });
+            PvpStep(left, req.Turns);
         }
 
         /// <summary>The end of a battle. A won story stage is booked as won and gives its basic drop and, as role exp,
-        /// the stamina it costs (powerNum); tower floors and riddles settle in the dungeons group.</summary>
+        /// the stamina it costs (powerNum); tower floors and riddles settle in the dungeons group, PVP fights in theirs.</summary>
         [Answer(ProtocolKey.BATTLE_SETTLEMENT)]
         private void BattleSettle(byte[] body)
         {
             Req_CS_BattleSettlement req = Parse<Req_CS_BattleSettlement>(body);
+            if (Role.PvpHearts != null)
+            {
+                PvpSettle(req.Victory);
+                return;
+            }
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement { IsVictory = req.Victory };
             int level = Role.BattleLevel;
             Role.BattleLevel = 0;

@@ -113,7 +113,11 @@ namespace GameServer
             else if (id == Req_CG_CreateRoleCmd.protoID) CreateRole(Parse<Req_CG_CreateRoleMessage>(body));
             else if (id == Req_CS_LoginCmd.protoID) Login(Parse<Req_CS_LoginMessage>(body));
             else if (id == Req_CS_ReconnectCmd.protoID) Reconnect(Parse<Req_CS_ReconnectMessage>(body));
-            else if (id == Req_CS_HeartBeatCmd.protoID) Send(Res_CS_HeartBeatCmd.protoID, new Res_CS_HeartBeat { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+            else if (id == Req_CS_HeartBeatCmd.protoID)
+            {
+                Send(Res_CS_HeartBeatCmd.protoID, new Res_CS_HeartBeat { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+                PvpHeartbeat();
+            }
             else if (id == ProtocolKey.LOGIN_CONNECT_SUCCESS_CS) { }
             else if (sAnswers.TryGetValue(id, out MethodInfo answer)) answer.Invoke(this, new object[] { body });
             else Generic(id, body);

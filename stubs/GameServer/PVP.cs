@@ -1,6 +1,9 @@
 // Stand-in for the game's server, PVP group: the role's arena standing (league, cups, today's honour,
-// today's win boxes), matching (no real-time opponent exists here: a match is made at once against a
-// mirror of the role's own arena line-up), entering the fight, friendly rooms and emoticons.
+// today's win boxes), matching (no real-time opponent exists here: a match is made against a mirror of
+// the role's own arena line-up, on its first heartbeat a second or more after it was asked for), the
+// fight against that mirror (its summons, moves, rounds and hearts) and its settlement, friendly rooms
+// and emoticons.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using ProtoMessage;
@@ -21,6 +24,12 @@ namespace GameServer
         public List<int> PvpBoxesTaken = new List<int>();
         /// <summary>The friendly room the role has open, 0 when none.</summary>
         public int PvpRoom;
+        /// <summary>When the ranked match not yet made was asked for (ms), 0 when none.</summary>
+        public long PvpMatchAsked;
+        /// <summary>The hearts of the role and of its mirror in the PVP fight it is in; null when in none.</summary>
+        public int[] PvpHearts;
+        /// <summary>PVP wins in a row.</summary>
+        public int PvpStreak;
     }
 
     public sealed partial class Seed
@@ -31,6 +40,10 @@ namespace GameServer
         public List<int> pvpCards { get; set; }
         public int pvpSteps { get; set; }
         public int pvpTodayWins { get; set; }
+        /// <summary>The cups a PVP win gives and a loss takes, the cups added from the second win in a row, the honour of a win.</summary>
+        public int pvpWinCups { get; set; }
+        public int pvpStreakCups { get; set; }
+        public int pvpWinHonor { get; set; }
         public List<SeedPvpBox> pvpBoxes { get; set; }
     }
 
@@ -40,16 +53,6 @@ namespace GameServer
         public int wins { get; set; }
         public string name { get; set; }
         public Dictionary<string, long> items { get; set; }
-    }
-
-    public sealed partial class State
-    {
-        /// <summary>The role of this id (for the tests' look at the arena state), or null.</summary>
-        public Role PvpRole(long roleId)
-        {
-            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a.Role;
-            return null;
-        }
     }
 
     public sealed partial class GameSocket
@@ -143,6 +146,22 @@ namespace GameServer
         {
             if (Role == null) return;
             Send(ProtocolKey.PVP_MATCHING, new Res_CS_Matching { Code = 0 });
+            Role.PvpMatchAsked = BattleNow;
+        }
+
+        [Answer(ProtocolKey.PVP_MATCHING_CANCEL)]
+        private void MatchingCancel(byte[] body)
+        {
+            if (Role == null) return;
+            Role.PvpMatchAsked = 0;
+            Send(ProtocolKey.PVP_MATCHING_CANCEL, new Res_CS_MatchingCancel { Code = 0 });
+        }
+
+        /// <summary>The role's heartbeat: a match asked for a second ago or more is made now.</summary>
+        private void PvpHeartbeat()
+        {
+            if (Role == null || Role.PvpMatchAsked == 0 || BattleNow - Role.PvpMatchAsked < 1000) return;
+            Role.PvpMatchAsked = 0;
             SendMirrorMatch();
         }
 
@@ -175,12 +194,12 @@ namespace GameServer
         }
 
         /// <summary>Both sides ready: the battle of the role against its mirror, the first battle scene,
-        /// one round of the arena step count.</summary>
+        /// the seeded board, a round of the arena step count, a minute for the round's moves.</summary>
         [Answer(ProtocolKey.PVP_NOTIFY_INTO_BATTLE)]
         private void PvpIntoBattle(byte[] body)
         {
             if (Role == null) return;
-            long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            long now = BattleNow;
             int steps = mState.Seed.pvpSteps;
             Res_CS_IntoBattle battle = new Res_CS_IntoBattle
             {
@@ -188,7 +207,71 @@ namespace GameServer
                 PvpInitData = new PVPInitData { PvpStepNum = steps, Deadline = now + 60000, TargetDeadline = now + 60000, IsVisible = true },
             };
             battle.StepsNum.Add(steps);
-            Send(ProtocolKey.BATTLE_INTO, battle);
+            BattleStart(battle);
+        }
+
+        /// <summary>A move in a PVP fight: the mirror makes one too; when the moves are spent the heroes fight.</summary>
+        private void PvpStep(int left, int turn)
+        {
+            if (Role.PvpHearts == null) return;
+            Send(ProtocolKey.BATTLE_OPPONENT_STEPS_NUM, new Res_CS_OpponentStepsNum { StepsNum = left, Turns = turn });
+            if (left == 0) Send(ProtocolKey.BATTLE_SIGNAL, new Res_CS_BattleSignal { BattleFlag = BattleFlagEnum.Begin });
+        }
+
+        /// <summary>The round's time is up: its moves left are spent.</summary>
+        [Answer(ProtocolKey.BATTLE_CONSUMES_TIME)]
+        private void PvpTimeUp(byte[] body)
+        {
+            if (Role?.PvpHearts == null) return;
+            int turn = Role.BattleSteps.Count - 1;
+            Role.BattleSteps[turn] = 0;
+            Send(ProtocolKey.BATTLE_STEPS_NUM, new Res_CS_StepsNum { StepsNum = 0, Turns = turn });
+            PvpStep(0, turn);
+        }
+
+        /// <summary>A round's end: the side that lost it loses a heart, the next round has the arena step count.</summary>
+        [Answer(ProtocolKey.BATTLE_ROUND_OUTCOME)]
+        private void PvpRoundOutcome(byte[] body)
+        {
+            Req_CS_RoundOutcome req = Parse<Req_CS_RoundOutcome>(body);
+            if (Role?.PvpHearts == null) return;
+            Role.PvpHearts[req.IsVictory ? 1 : 0]--;
+            int steps = mState.Seed.pvpSteps;
+            Role.BattleSteps.Add(steps);
+            long end = BattleNow + 60000;
+            Send(ProtocolKey.BATTLE_ROUND_OUTCOME, new Res_CS_RoundOutcome
+            {
+                TurnNum = Role.BattleSteps.Count - 1, SelfHp = Role.PvpHearts[0], TargetHp = Role.PvpHearts[1],
+                SelfStep = steps, TargetStep = steps, SelfEndTime = end, TargetEndTime = end, IsVisible = true,
+            });
+        }
+
+        /// <summary>Running away from a PVP fight loses it.</summary>
+        [Answer(ProtocolKey.BATTLE_EXIT)]
+        private void PvpRunAway(byte[] body)
+        {
+            if (Role?.PvpHearts != null) PvpSettle(false);
+        }
+
+        /// <summary>The end of a PVP fight. A win gives the seed's cups (and its streak cups from the second win in a
+        /// row) and honour (item 10) up to the day's cap (Constant 22); a loss takes the cups; the league is the
+        /// PVPProfit row of the cups.</summary>
+        private void PvpSettle(bool victory)
+        {
+            Role.PvpHearts = null;
+            Role.PvpStreak = victory ? Role.PvpStreak + 1 : 0;
+            int streak = Role.PvpStreak > 1 ? mState.Seed.pvpStreakCups : 0, cups = mState.Seed.pvpWinCups + streak;
+            int honor = victory ? Math.Min(mState.Seed.pvpWinHonor, DungeonConstant(22) - Role.PvpTodayHonor) : 0;
+            Role.PvpCups = Math.Max(0, Role.PvpCups + (victory ? cups : -cups));
+            Role.PvpTodayHonor += honor;
+            Role.PvpTodayWins += victory ? 1 : 0;
+            Role.PvpRankId = (int?)DungeonTable("PVPProfit").LastOrDefault(e => (int)e.Attribute("rankMin") <= Role.PvpCups)?.Attribute("id") ?? Role.PvpRankId;
+            Res_CS_BattleSettlement res = new Res_CS_BattleSettlement
+            {
+                IsVictory = victory, FractionChange = cups, StreakFraction = streak, HonorPointer = honor,
+                IsMaxHonor = Role.PvpTodayHonor >= DungeonConstant(22), Fraction = Role.PvpCups, RankId = Role.PvpRankId,
+            };
+            BattleReward(res, honor > 0 ? new Dictionary<int, long> { { 10, honor } } : new Dictionary<int, long>(), 0, 0);
         }
 
         /// <summary>An emoticon is relayed to the opponent (the sender shows its own at once); the opponent

@@ -112,19 +112,25 @@ public sealed class GameRun : IDisposable
         Assert.True(WaitGone("CreateNameUI"));
     }
 
-    /// <summary>Leaves a fight as a user does, back to the hub: the result screen's button, or pause, exit and confirm.</summary>
+    /// <summary>Leaves a fight as a user does, back to the hub: the result screen's button, or pause, exit and confirm
+    /// (a PVP fight: its exit and confirm, which lose it, then the result screen's button).</summary>
     public void LeaveFight()
     {
-        for (int i = 0; i < 90 && Device.Tree("GameOverUI/Button") == null && Device.Tree("GameUI/ButtonPause") == null; i++) Host.Step(10);
-        if (Device.Tree("GameOverUI/Button") != null) Assert.True(Device.Click("GameOverUI/Button"));
-        else
+        for (int i = 0; i < 90 && Device.Tree("GameOverUI/Button") == null && Device.Tree("GameUI/ButtonPause") == null && Device.Tree("PVPBattleUI/Button_Exit") == null; i++) Host.Step(10);
+        if (Device.Tree("GameOverUI/Button") == null)
         {
-            Assert.True(Device.Click("GameUI/ButtonPause"));
-            Assert.True(WaitFor("PauseUI/ButtonExit"));
-            Assert.True(Device.Click("PauseUI/ButtonExit"));
+            bool pvp = Device.Click("PVPBattleUI/Button_Exit");
+            if (!pvp)
+            {
+                Assert.True(Device.Click("GameUI/ButtonPause"));
+                Assert.True(WaitFor("PauseUI/ButtonExit"));
+                Assert.True(Device.Click("PauseUI/ButtonExit"));
+            }
             Assert.True(WaitFor("_trueBtn"));
             Assert.True(Device.Click("_trueBtn"));
+            Assert.True(!pvp || WaitFor("GameOverUI/Button"));
         }
+        if (Device.Tree("GameOverUI/Button") != null) Assert.True(Device.Click("GameOverUI/Button"));
         Assert.True(WaitFor("NewMainSceneUI"));
         Host.Step(60); // the page of the feature the fight came from opens again
     }

@@ -2,10 +2,10 @@ using System.Linq;
 using Xunit;
 using UnityEngine;
 
-// The arena (PVP) jobs: the hall from the "Arena" building, ranked matching (the server stand-in
-// matches at once against a mirror of the player's own line-up), the pre-battle reveal (the PvP
-// fight itself is not run here yet), the rank rewards, the honour shop, the friendly rooms; then
-// the win-box rule.
+// The arena (PVP) jobs: the hall from the "Arena" building; ranked matching (the server stand-in
+// matches on a heartbeat against a mirror of the player's own line-up), its cancel, the pre-battle
+// reveal and the fight against the mirror, with emoticons, to its result pages; the rank rewards,
+// the honour shop, the friendly rooms (a join reaches the fight); the PVP and union rank lists.
 [Collection("game")]
 public class PVPTests
 {
@@ -32,7 +32,10 @@ public class PVPTests
         Assert.NotNull(Device.Tree("NewMainSceneUI/PlayerInfo"));
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.PvpRole(PlayerSelf.Instance.RoleID);
+    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
+
+    /// <summary>The hearts the fight's HUD shows, both sides.</summary>
+    private static int Hearts() => (Device.Tree("PVPBattleUI") ?? "").Split('\n').Count(l => l.Contains("/heartMy/") || l.Contains("/heartEnemy/"));
 
     [Fact]
     public void HallShowsLeagueCupsHonourAndSeason()
@@ -40,29 +43,73 @@ public class PVPTests
         mRun.ToMainScene();
         OpenHall();
         Assert.Contains("\"Bronze League\"", Device.Tree("PVPHomeUI/Text_rankName"));
-        Assert.Contains("\"300/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
-        Assert.Contains("[slider 0.3]", Device.Tree("PVPHomeUI/Slider_Cup"));
-        Assert.Contains("\"0/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
+        Assert.Contains($"\"{ServerRole.PvpCups}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
+        Assert.Contains($"[slider {ServerRole.PvpCups / 1000f}]", Device.Tree("PVPHomeUI/Slider_Cup"));
+        Assert.Contains($"\"{ServerRole.PvpTodayHonor}/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
         Assert.Contains("\"12 days left\"", Device.Tree("PVPHomeUI/Text_days"));
         Assert.DoesNotContain("[disabled]", Device.Tree("PVPHomeUI/Button_battle"));
         CloseHall();
     }
 
+    /// <summary>A ranked match, cancelled once, then found: the reveal of the mirrored line-up, the fight (a move a
+    /// round here: one back hero a side), an emoticon on both sides, a round that costs one side a heart, then
+    /// running away, which loses: the result pages with the cups and honour, back in the hub, and the hall with
+    /// the new cups.</summary>
     [Fact]
-    public void RankedMatchRevealsTheMirroredLineup()
+    public void RankedMatchIsCancelledThenFoughtToItsResultPages()
     {
         mRun.ToMainScene();
         OpenHall();
         Assert.True(Device.Click("PVPHomeUI/Button_battle"));
-        Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 60));
-        Assert.Null(Device.Tree("PVPFindEnemy"));
-        Assert.Contains("\"300\"", Device.Tree("palyer_p2/Text_cups"));
-        Assert.Contains("\"???\"", Device.Tree("PVPBattleReady/Front/mHeroName"));
-        Host.Step(90);
-        Assert.Contains("\"Iron Guard\"", Device.Tree("PVPBattleReady/Front/mHeroName"));
-        Assert.Contains("\"Forest Mage\"", Device.Tree("PVPBattleReady/Middle/mHeroName"));
-        Assert.Contains("\"Tide Archer\"", Device.Tree("PVPBattleReady/Back/mHeroName"));
-        UIManager.ClosePage(); // the reveal page has no button; closed before its countdown starts the fight
+        Assert.True(mRun.WaitFor("PVPFindEnemy/Button_cancel"));
+        Assert.True(Device.Click("PVPFindEnemy/Button_cancel"));
+        Assert.True(mRun.WaitGone("PVPFindEnemy"));
+        Assert.Equal(0, ServerRole.PvpMatchAsked);
+        GameServer.Seed seed = mRun.Server.State.Seed;
+        int steps = seed.pvpSteps, cups = ServerRole.PvpCups, honor = ServerRole.PvpTodayHonor;
+        seed.pvpSteps = 1;
+        try
+        {
+            Assert.True(Device.Click("PVPHomeUI/Button_battle"));
+            Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 450));
+            Assert.Null(Device.Tree("PVPFindEnemy"));
+            Assert.Contains($"\"{cups}\"", Device.Tree("palyer_p2/Text_cups"));
+            Host.Step(90);
+            Assert.Contains("\"Iron Guard\"", Device.Tree("PVPBattleReady/Front/mHeroName"));
+            Assert.Contains("\"Forest Mage\"", Device.Tree("PVPBattleReady/Middle/mHeroName"));
+            Assert.Contains("\"Tide Archer\"", Device.Tree("PVPBattleReady/Back/mHeroName"));
+            Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot", 600));
+            Assert.True(Device.Click("GameUI/ButtonExpression"));
+            Assert.True(mRun.WaitFor("ExpressionTipUI/dianzanBtn"));
+            Assert.True(Device.Click("ExpressionTipUI/dianzanBtn"));
+            Assert.True(mRun.WaitFor("GameUI/EnemyExpression/Spine"));
+            Assert.NotNull(Device.Tree("GameUI/MyExpression/Spine"));
+            Assert.Equal(6, Hearts());
+            mRun.Summon("table_103");
+            for (int i = 0; i < 120 && Hearts() == 6; i++) Host.Step(10);
+            Assert.Equal(5, Hearts());
+            Assert.Equal(5, ServerRole.PvpHearts.Sum());
+            Assert.Equal(2, ServerRole.BattleSteps.Count);
+        }
+        finally
+        {
+            seed.pvpSteps = steps;
+        }
+        Assert.True(Device.Click("PVPBattleUI/Button_Exit"));
+        Assert.True(mRun.WaitFor("_trueBtn"));
+        Assert.True(Device.Click("_trueBtn"));
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/PVP_over_panel_A"));
+        Assert.True(Device.Click("GameOverUI"));
+        Assert.True(mRun.WaitFor("PVP_over_panel_B/Text_cup_add"));
+        Assert.Contains("\"-30\"", Device.Tree("PVP_over_panel_B/Text_cup_add"));
+        Assert.Contains("\"+0\"", Device.Tree("PVP_over_panel_B/Text_honor_add"));
+        Assert.True(Device.Click("GameOverUI"));
+        Assert.True(mRun.WaitFor("NewMainSceneUI", 900));
+        Host.Step(60);
+        mRun.ToMainScene();
+        OpenHall();
+        Assert.Contains($"\"{cups - 30}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
+        Assert.Contains($"\"{honor}/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
         CloseHall();
     }
 
@@ -123,7 +170,7 @@ public class PVPTests
     }
 
     [Fact]
-    public void JoiningAFriendlyRoomLeadsToTheReveal()
+    public void JoiningAFriendlyRoomLeadsToTheFight()
     {
         mRun.ToMainScene();
         OpenHall();
@@ -135,36 +182,36 @@ public class PVPTests
         Assert.True(Device.Click("FriendlyMatchJoinPanel/Button"));
         Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 60));
         Assert.Null(Device.Tree("FriendlyMatchUI"));
-        Assert.Contains("\"300\"", Device.Tree("palyer_p2/Text_cups"));
-        UIManager.ClosePage(); // the reveal page has no button; closed before its countdown starts the fight
-        CloseHall();
+        Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot", 600));
+        Assert.Contains("\"10\"", Device.Tree("SanXiaoPanel/Text_Step"));
+        Assert.Contains("\"Enemy moves 10/10\"", Device.Tree("PVPBattleUI/Text_enemyStep"));
+        mRun.LeaveFight();
     }
 
-    // Rules under the jobs. Today's win boxes (their claim button lives in a hall panel no page
-    // hosts here, so the module is driven directly once the hall has loaded the boxes): a claim of a
-    // ready box marks that box taken and moves what it holds into the bag, the next box becomes the
-    // current one; a claim the server refuses (too few wins today) changes nothing.
+    /// <summary>The rank lists from the hall: the PVP list by cups (the player's own row with its level; no last
+    /// season is kept, so the player is unranked there) and the union list with its unions' names, levels and icons.</summary>
     [Fact]
-    public void ClaimedWinBoxIsTakenAndTheNextBecomesCurrent()
+    public void RankListsShowCupsAndUnions()
     {
         mRun.ToMainScene();
         OpenHall();
-        PVPModule pvp = ModuleManager.Instance.GetModule<PVPModule>();
-        PELROZO.ItemModule items = ModuleManager.Instance.GetModule<PELROZO.ItemModule>();
-        Assert.Equal(1, pvp.GetCurPvpBoxInfo().WinnerTime);
-        Assert.Equal(0, pvp.BoxCount());
-        long gold = items.GetCanPileItemsCount(1);
-
-        pvp.OpenBox(1);
+        Assert.True(Device.Click("PVPHomeUI/Button_rank"));
+        Assert.True(mRun.WaitFor("PvpRankPanel/Scroll/content/pvprankcell(Clone)"));
+        string self = Device.Tree("PvpRankPanel/PvpRankCell");
+        Assert.Contains($"Text_ranking \"{ServerRole.PvpCups}\"", self);
+        Assert.Contains($"LvText \"Lv.{PlayerSelf.Instance.RoleLevel}\"", self);
+        Assert.True(Device.Click("PvpRankPanel/Button_last"));
         Host.Step(15);
-        Assert.Equal(1, pvp.BoxCount());
-        Assert.Equal(3, pvp.GetCurPvpBoxInfo().WinnerTime);
-        Assert.Equal(gold + 2000, items.GetCanPileItemsCount(1));
-
-        pvp.OpenBox(3);
-        Host.Step(15);
-        Assert.Equal(1, pvp.BoxCount());
-        Assert.Equal(3, pvp.GetCurPvpBoxInfo().WinnerTime);
+        Assert.Null(Device.Tree("PvpRankPanel/Scroll/content/pvprankcell(Clone)"));
+        Assert.Contains(Utilities.GetLanguage("paihangbang_003"), Device.Tree("PvpRankPanel/PvpRankCell/Text_rank"));
+        Assert.True(Device.Click("RankUI/Button_union"));
+        Assert.True(mRun.WaitFor("UnionRankPanel/Scroll/content/unionrankcell(Clone)#1"));
+        string unions = Device.Tree("UnionRankPanel/Scroll/content");
+        Assert.Contains("Text_name \"Dawn Guard\"", unions);
+        Assert.Contains("Text_level \"Lv3\"", unions);
+        Assert.Contains("[sprite union_icon_1]", unions);
+        Assert.True(Device.Click("RankUI/Button_close"));
+        Assert.True(mRun.WaitGone("RankUI"));
         CloseHall();
     }
 }
