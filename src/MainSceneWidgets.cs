@@ -20,6 +20,20 @@ public class MainScenePlayerInfoWidget : MonoBehaviour
 
     private void OnEnable()
     {
+        Refresh(null);
+        MessageController.Instance.AddNotification(LoginModule.CREATE_NAME, Refresh);
+        MessageController.Instance.AddNotification("player_level_up", Refresh);
+    }
+
+    private void OnDisable()
+    {
+        MessageController.Instance.RemoveNotification(LoginModule.CREATE_NAME, Refresh);
+        MessageController.Instance.RemoveNotification("player_level_up", Refresh);
+    }
+
+    /// <summary>A new name or level shows at once.</summary>
+    private void Refresh(Notification notification)
+    {
         mNameText.text = PlayerSelf.Instance.RoleName;
         mLevelText.text = PlayerSelf.Instance.RoleLevel.ToString();
     }

@@ -126,6 +126,7 @@ public sealed class GameRun : IDisposable
         Assert.True(Device.Type("Input_playerName", "Visitor"));
         Assert.True(Device.Click("Button_create"));
         Assert.True(WaitGone("CreateNameUI"));
+        Assert.Contains("Text_name \"Visitor\"", Device.Tree("NewMainSceneUI/PlayerInfo"));
     }
 
     /// <summary>Leaves a fight as a user does, back to the hub: the result screen's button, or pause, exit and confirm
