@@ -32,6 +32,7 @@ public class TowerModule : BaseObject
         base.OnLoad();
         CommandManager.Register<Res_TowerDataCMD>(ResTowerData);
         CommandManager.Register<Res_FightingInfoCMD>(ResFightingInfo);
+        CommandManager.Register<Res_SC_CopySweepCMD>(ResSweepTranscript);
 
     }
 
@@ -111,6 +112,20 @@ public class TowerModule : BaseObject
         (cmd.data as Req_CS_CopySweep).CopyType = (int)type;
         (cmd.data as Req_CS_CopySweep).ChapterID = id;
         cmd.Send();
+    }
+
+    /// <summary>
+    /// The sweep's drops, shown as received (the bag itself follows the data synchro).
+    /// </summary>
+    private void ResSweepTranscript(Command cmd)
+    {
+        Res_SC_CopySweep res = cmd.data as Res_SC_CopySweep;
+        Google.Protobuf.Collections.RepeatedField<GoodsItem> list = new Google.Protobuf.Collections.RepeatedField<GoodsItem>();
+        foreach (KeyValuePair<int, long> reward in res.RewardList)
+        {
+            list.Add(new GoodsItem { TemplateID = reward.Key, Amount = reward.Value });
+        }
+        ModuleManager.Instance.GetModule<ItemModule>().ShowItemAcquiredUI(list);
     }
 
     /// <summary>

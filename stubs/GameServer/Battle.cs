@@ -19,6 +19,8 @@ namespace GameServer
         /// <summary>The story stage of the battle the role is in (0: none) and the moves left in each of its rounds.</summary>
         public int BattleLevel;
         public List<int> BattleSteps = new List<int>();
+        /// <summary>Since when the stamina bar refills (ms; 0: it is full).</summary>
+        public long PowerSince;
     }
 
     public sealed partial class Seed
@@ -28,6 +30,8 @@ namespace GameServer
         public List<string> battleBoard { get; set; }
         /// <summary>The story stages a new role has won (none when absent).</summary>
         public List<int> storyPassed { get; set; }
+        /// <summary>The seconds a point of stamina takes to come back (no table says).</summary>
+        public int powerSeconds { get; set; }
     }
 
     public sealed partial class GameSocket
@@ -80,8 +84,10 @@ namespace GameServer
             }
             Res_SC_CopySweep res = new Res_SC_CopySweep { CopyType = req.CopyType, ChapterID = req.ChapterID };
             int group = HeroInt(HeroTable("FubenChapter", req.ChapterID, "sweepDropId"));
+            BattlePower(Role);
             if (HeroTake(Role, BattleStamina, HeroInt(HeroTable("FubenChapter", req.ChapterID, "sweepPower"))))
             {
+                BattlePower(Role);
                 foreach (System.Xml.Linq.XElement drop in DungeonTable("Drop").Where(e => (int)e.Attribute("groupId") == group))
                 {
                     int id = (int)drop.Attribute("templateId"), num = (int)drop.Attribute("num");
@@ -91,6 +97,16 @@ namespace GameServer
             }
             Send(ProtocolKey.REQ_SWEEPTOWER, res);
             PushItems(Role, res.RewardList.Keys.Append(BattleStamina));
+        }
+
+        /// <summary>Stamina comes back a point every seed powerSeconds while below the role level's bar (RoleLevelUp power),
+        /// counted from when it fell below (what the data synchro's PowerRecoverBeginTime tells).</summary>
+        private void BattlePower(Role r)
+        {
+            long cap = HeroInt(HeroTable("RoleLevelUp", r.Level, "power")), have = r.Items.GetValueOrDefault(BattleStamina);
+            long step = mState.Seed.powerSeconds * 1000L, points = r.PowerSince > 0 && step > 0 ? Math.Min(Math.Max(cap - have, 0), (BattleNow - r.PowerSince) / step) : 0;
+            if (points > 0) r.Items[BattleStamina] = have += points;
+            r.PowerSince = have >= cap ? 0 : r.PowerSince > 0 ? r.PowerSince + points * step : BattleNow;
         }
 
         /// <summary>How far the story goes: the first chapter with a stage not won yet (the last chapter when all are won).</summary>

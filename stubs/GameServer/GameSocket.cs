@@ -150,6 +150,7 @@ namespace GameServer
                 ChapterPace = BattlePace(), CurrentChapterId = BattlePace(),
             };
             SeedHeroes(r);
+            BattlePower(r);
             res.GuideId = r.GuideId;
             DungeonLineups(r);
             res.CardIds.AddRange(r.Cards);

@@ -53,6 +53,7 @@ namespace GameServer
             }
             foreach (KeyValuePair<string, long> kv in mState.Seed.heroItems ?? new Dictionary<string, long>())
                 HeroGive(r, int.Parse(kv.Key), kv.Value);
+            r.Items[BattleStamina] = HeroInt(HeroTable("RoleLevelUp", r.Level, "power")); // stamina: the level's full bar
             // The head item of each hero the role owns (Card headID).
             foreach (CardInfo card in r.HeroCards)
                 r.Items[HeroInt(HeroTable("Card", HeroInt(HeroTable("CardUpgrade", card.Pid, "cardGroup")), "headID"))] = 1;

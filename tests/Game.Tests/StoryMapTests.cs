@@ -88,16 +88,8 @@ public class StoryMapTests
     public void SweepingAClearedChapterTakesItsPowerAndGivesItsDrops()
     {
         mRun.ToMainScene();
-        if (ModuleManager.Instance.GetModule<PELROZO.ItemModule>().GetCanPileItemsCount(32) < 18)
-        {
-            // The role gets a full stamina bar and logs in again to have it.
-            ServerRole.Items[32] = 62;
-            mRun.ToLoginScreen();
-            mRun.VisitorLogin();
-            Assert.True(Device.Click("LoginBtn"));
-            Assert.True(mRun.WaitFor("NewMainSceneUI"));
-            mRun.ToMainScene();
-        }
+        // A role's stamina starts as its level's full bar (RoleLevelUp power); no refill is under way.
+        ServerRole.PowerSince = 0;
         Passed(Chapter1);
         try
         {
@@ -110,14 +102,22 @@ public class StoryMapTests
             Assert.Contains("\"18\"", Device.Tree("MTChapterSweepUI/PowerText"));
 
             Assert.True(Device.Click("MTChapterSweepUI/SweepBtn"));
-            Host.Step(10);
-            // Chapter 1's sweep power is 18; its sweep drop group gives 300 gold and a potion.
+            // Chapter 1's sweep power is 18; its sweep drop group gives 300 gold and a potion, shown as received.
+            Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+            Assert.Contains("Text_count \"300\"", Device.Tree("RewardDialogUI/ItemGrid"));
             Assert.Equal(power - 18, items[32]);
             Assert.Equal(gold + 300, items[1]);
             Assert.Equal(potions + 1, items[3001]);
             Assert.Contains($"\"{power - 18}/", Device.Tree("MTChapterSweepUI/TopBarUI/Text_power"));
             Assert.Contains($"\"{gold + 300}\"", Device.Tree("MTChapterSweepUI/TopBarUI/Text_coin"));
             Assert.Equal(potions + 1, ModuleManager.Instance.GetModule<PELROZO.ItemModule>().GetCanPileItemsCount(3001));
+            Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+            // Stamina comes back a point every powerSeconds: after 18 points' time a second sweep finds the bar as it was.
+            ServerRole.PowerSince -= 18 * mRun.Server.State.Seed.powerSeconds * 1000L;
+            Assert.True(Device.Click("MTChapterSweepUI/SweepBtn"));
+            Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+            Assert.Equal(power - 18, items[32]);
+            Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
 
             // Challenging instead enters the chapter; the chapter page opens again from the map.
             Assert.True(Device.Click("MTChapterSweepUI/ChallengeBtn"));
