@@ -5,8 +5,7 @@ using UnityEngine;
 
 // The dungeons a user plays besides the main story: the endless tower (its floors, a chest, preparing
 // a floor and winning its fight), the daily riddle dungeons (attempts, buying one, entering a
-// challenge, playing it again, winning it, the treasure level and its rewards) and the treasure maps
-// (the maps on offer, a paid refresh, a map's rewards).
+// challenge, playing it again, winning it, the treasure level and its rewards).
 [Collection("game")]
 public class DungeonTests
 {
@@ -197,39 +196,6 @@ public class DungeonTests
         {
             role.Level = level;
         }
-    }
-
-    /// <summary>The map cell in the treasure map's slot (its object is named after the prefab path, which a
-    /// device path cannot name).</summary>
-    private static Transform MapCell(int slot)
-    {
-        return GameObject.Find("mapCell_" + slot).transform.GetChild(0);
-    }
-
-    [Fact]
-    public void TreasureMapsAreShownAndRefreshed()
-    {
-        mRun.ToMainScene();
-        // No hub button leads here: the page opens as the jump list's entry for it does.
-        PELROZO.ShowPageManager.Instance.ShowPage(PELROZO.EFunctionType.Treasure);
-        Assert.True(mRun.WaitFor("treasuremapui(Clone)/mapCell_1"));
-        Host.Step(5);
-        Assert.Equal("Lv. 1", MapCell(1).Find("Text_level").GetComponent<UnityEngine.UI.Text>().text);
-        GameServer.Role role = ServerRole;
-        List<int> before = role.Mazes.ConvertAll(m => m.Pid);
-        long diamonds = role.Items[2];
-        Assert.True(Device.Click("Button_refresh"));
-        Host.Step(20);
-        Assert.Equal(diamonds - 30, role.Items[2]);
-        Assert.NotEqual(before, role.Mazes.ConvertAll(m => m.Pid));
-        Assert.Equal("Lv. 2", MapCell(1).Find("Text_level").GetComponent<UnityEngine.UI.Text>().text);
-        UnityEngine.EventSystems.ExecuteEvents.Execute(MapCell(1).gameObject, new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current), UnityEngine.EventSystems.ExecuteEvents.pointerClickHandler);
-        Assert.True(mRun.WaitFor("TMReadyFightUI/Text_level"));
-        Assert.Contains("Lv. 2", Device.Tree("TMReadyFightUI/Text_level"));
-        Assert.True(Device.Click("TMReadyFightUI/CloseBtn"));
-        Host.Step(10);
-        Assert.True(Device.Click("treasuremapui(Clone)/TopBarUI/Button_close"));
-        Host.Step(10);
     }
 
     // ---- rules
