@@ -100,7 +100,7 @@ namespace GameServer
         }
 
         /// <summary>Stamina comes back a point every seed powerSeconds while below the role level's bar (RoleLevelUp power),
-        /// counted from when it fell below (what the data synchro's PowerRecoverBeginTime tells).</summary>
+        /// counted from when it fell below (the data synchro's PowerRecoverBeginTime; the client reads none).</summary>
         private void BattlePower(Role r)
         {
             long cap = HeroInt(HeroTable("RoleLevelUp", r.Level, "power")), have = r.Items.GetValueOrDefault(BattleStamina);
