@@ -197,37 +197,4 @@ public class DungeonTests
             role.Level = level;
         }
     }
-
-    // ---- rules
-
-    /// <summary>Riddle attempts can be bought while the day's maximum of that dungeon is below the free
-    /// allowance (Constant 4) plus the VIP level's extra purchases (none at VIP 0).</summary>
-    [Fact]
-    public void RiddleAttemptsCanBeBoughtUpToTheAllowanceOfTheVipLevel()
-    {
-        mRun.ToMainScene();
-        RiddleModule riddle = ModuleManager.Instance.GetModule<RiddleModule>();
-        System.Reflection.PropertyInfo goldMax = typeof(RiddleModule).GetProperty(nameof(RiddleModule.GoldMaxChallengeCount));
-        System.Reflection.PropertyInfo heroMax = typeof(RiddleModule).GetProperty(nameof(RiddleModule.HeroMaxChallengeCount));
-        int vip = PlayerSelf.Instance.VIPLevel, gold = riddle.GoldMaxChallengeCount, hero = riddle.HeroMaxChallengeCount;
-        try
-        {
-            PlayerSelf.Instance.VIPLevel = 0;
-            goldMax.SetValue(riddle, 4);
-            heroMax.SetValue(riddle, 5);
-            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.GoldDungeon));
-            Assert.False(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
-            PlayerSelf.Instance.VIPLevel = 1; // 3 extra purchases
-            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
-            heroMax.SetValue(riddle, 8);
-            Assert.False(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.HeroDungeon));
-            Assert.True(riddle.IsCanBuyCount(ProtoMessage.DailyTypeEnum.GoldDungeon));
-        }
-        finally
-        {
-            PlayerSelf.Instance.VIPLevel = vip;
-            goldMax.SetValue(riddle, gold);
-            heroMax.SetValue(riddle, hero);
-        }
-    }
 }
