@@ -602,8 +602,10 @@ public partial class LoginModule : BaseObject, IUpdate
     {
         MessageController.Instance.RemoveAllNotification();
         CommandManager.UnRegisterAll();
+        Singleton<Service>.Instance.Initialize();
         AddNotificationAndRegisterCmd();
         ModuleManager.Instance.ReloadAllModules(false);
+        PELROZO.ShowPageManager.Release();
         Game.Instance.ReLoginGame();
     }
 

@@ -38,6 +38,14 @@ namespace PELROZO
                 return mInstance;
             }
         }
+
+        /// <summary>
+        /// Drops the instance, so the next access registers ChangeScene again and takes the reloaded TeachingModule.
+        /// </summary>
+        public static void Release()
+        {
+            mInstance = null;
+        }
         /// <summary>
         /// 要跳转的功能
         /// </summary>
@@ -61,7 +69,7 @@ namespace PELROZO
                 }
             }
 
-            // Registered once, on first access to Instance, so later login completions go to
+            // Registered on first access to Instance (again after Release), so later login completions go to
             // ChangeScene for the pending page.
             MessageController.Instance.AddNotification(LoginModule.LOGIN_COMPLETE, ChangeScene, false);
         }
