@@ -1,6 +1,7 @@
 using System.IO;
 using System.Net.Sockets;
 using Google.Protobuf;
+using PELROZO;
 using ProtoMessage;
 using Xunit;
 using UnityEngine;
@@ -75,6 +76,34 @@ public class LoginJourneyTests
         Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#0"));
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Assert.True(mRun.WaitGone("EmailUIWithBlure"));
+    }
+
+    [Fact]
+    public void GameReconnectsAfterALogoutAndALoginAgain()
+    {
+        mRun.ToMainScene();
+        mRun.ToLoginScreen();
+        mRun.VisitorLogin();
+        Assert.True(Device.Click("LoginBtn"));
+        mRun.EnterTheGame();
+        // Each drop is followed by a reconnect, after which a gift code (made unused again) is redeemed.
+        for (int drop = 0; drop < 2; drop++)
+        {
+            mRun.Server.DropSockets();
+            Host.Step(30);
+            mRun.Server.State.ShopRoleById(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
+            long diamonds = ItemModule.GetMoney(EItemMoneyType.Diamond);
+            Assert.True(Device.Click("PlayerInfo/Button_icon"));
+            Assert.True(mRun.WaitFor("CDKEYBtn"));
+            Assert.True(Device.Click("CDKEYBtn"));
+            Assert.True(mRun.WaitFor("Input_playerName"));
+            Assert.True(Device.Type("Input_playerName", "WELCOME1"));
+            Assert.True(Device.Click("Button_create"));
+            for (int i = 0; i < 30 && ItemModule.GetMoney(EItemMoneyType.Diamond) == diamonds; i++) Host.Step(10);
+            Assert.Equal(diamonds + 100, ItemModule.GetMoney(EItemMoneyType.Diamond));
+            Assert.True(Device.Click("SettingUI/backButton"));
+            Assert.True(mRun.WaitGone("SettingUI"));
+        }
     }
 
     /// <summary>Writes a request frame as the client does: body length, proto id, role id, body.</summary>
