@@ -86,9 +86,11 @@ public class LoginJourneyTests
         mRun.VisitorLogin();
         Assert.True(Device.Click("LoginBtn"));
         mRun.EnterTheGame();
-        // Each drop is followed by a reconnect, after which a gift code (made unused again) is redeemed.
+        // Each drop is followed by a reconnect, after which a gift code (made unused again) is redeemed. The second
+        // drop comes after the 15 seconds in which a reconnect that never got back to Normal still tries again.
         for (int drop = 0; drop < 2; drop++)
         {
+            if (drop > 0) System.Threading.Thread.Sleep(16000);
             mRun.Server.DropSockets();
             Host.Step(30);
             mRun.Server.State.ShopRoleById(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
