@@ -823,8 +823,14 @@ public class BattleHelper
 
         UpdateMonsterCount(EnumFightCamp.Self);
         UpdateMonsterCount(EnumFightCamp.Enemy);
+        CheckRoundEnd(camp);
+    }
 
-        // A camp reaching zero units ends the round.
+    /// <summary>
+    /// A camp reaching zero units ends the round; so does a camp with none when play starts.
+    /// </summary>
+    public void CheckRoundEnd(EnumFightCamp camp)
+    {
         if (mFightScene.mCampFightUnitCamp[camp].Count == 0)
         {//一个回合完结
             if (mBattleInfo.BattleType == BattleTypeEnum.Dungeon || mBattleInfo.BattleType == BattleTypeEnum.Tower)

@@ -74,6 +74,9 @@ public class BattleModule : BaseObject, IUpdate
         {
             mWaitPlay = false;
             mScene.ChangeSceneState(FightScene.EFightSceneState.Play);
+            // A side that summoned no hero loses the round at once, the own side first.
+            mBattleHelper.CheckRoundEnd(EnumFightCamp.Self);
+            if (mScene.CurFightSceneState == FightScene.EFightSceneState.Play) mBattleHelper.CheckRoundEnd(EnumFightCamp.Enemy);
         }
     }
 

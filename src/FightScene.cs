@@ -54,6 +54,9 @@ public class FightScene : Scene
         Time.timeScale = Singleton<SceneManager>.Instance.TimeScale;
 
         mCampFightUnitCamp = new Dictionary<EnumFightCamp, List<FightUnit>>();
+        // Both camp lists exist from the start: play may begin with a camp that summoned nobody.
+        mCampFightUnitCamp.Add(EnumFightCamp.Self, new List<FightUnit>(50));
+        mCampFightUnitCamp.Add(EnumFightCamp.Enemy, new List<FightUnit>(50));
         mOverInfo = new GameOverInfo();
         // Capacity is reserved up front to avoid growing the list while many units are added.
         mBattleControllerList = new List<BattleController>(200);

@@ -88,13 +88,13 @@ public class MTHookUI : BaseUI
     /// </summary>
     private void setHookRewardUI()
     {
-        // Index 0 is gold, 1 card exp and 2 hero exp; a non-empty list must have at least three
+        // Index 0 is gold, 1 hero exp and 2 card exp; a non-empty list must have at least three
         // entries, or the indexing throws.
         if (prototype.mHookProduceEfficiency.Count > 0)
         {
             goldText.text = string.Format("+{0}/5s", prototype.mHookProduceEfficiency[0]);
-            cardExpText.text = string.Format("+{0}/5s", prototype.mHookProduceEfficiency[1]);
-            heroExpText.text = string.Format("+{0}/5s", prototype.mHookProduceEfficiency[2]);
+            cardExpText.text = string.Format("+{0}/5s", prototype.mHookProduceEfficiency[2]);
+            heroExpText.text = string.Format("+{0}/5s", prototype.mHookProduceEfficiency[1]);
         }
 
         int dorpGroutId = prototype.mHookDropId;

@@ -95,9 +95,13 @@ namespace PELROZO
             base.OnActive();
 
             //消息监听
+            // Removed first: a re-show without a hide (UIManager uncovering the map) would add a
+            // second copy, which OnHide leaves behind.
+            MessageController.Instance.RemoveNotification("UPDATE_CHAPTER_INFO", OnUpdateChapterInfo);
+            MessageController.Instance.RemoveNotification("UPDATE_CHAPTER_UI", OnUpdateChapterUI);
+            MessageController.Instance.RemoveNotification("CHANGE_TRANSCRIPT_UI_SHOW", OnChangeUIShow);
+            MessageController.Instance.RemoveNotification("CHANGE_TRANSCRIPT_POINT_SHOW", OnChangePointShow);
             MessageController.Instance.AddNotification("UPDATE_CHAPTER_INFO", OnUpdateChapterInfo);
-            // Listeners are added on every activation and removed in OnHide, so each pair must
-            // stay matched or handlers fire twice.
             MessageController.Instance.AddNotification("UPDATE_CHAPTER_UI", OnUpdateChapterUI);
             MessageController.Instance.AddNotification("CHANGE_TRANSCRIPT_UI_SHOW", OnChangeUIShow);
             MessageController.Instance.AddNotification("CHANGE_TRANSCRIPT_POINT_SHOW", OnChangePointShow);

@@ -128,6 +128,7 @@ namespace PELROZO
             // 处于战斗教学过程时需要终止页面的跳转
             if (mTeachingModule.CurrentPid == 4 || Page_pid == EFunctionType.None)
             {
+                this.Page_pid = EFunctionType.None;
                 return;
             }
             else if (Page_pid == EFunctionType.PvpTianTi)

@@ -32,6 +32,8 @@ namespace GameServer
         public List<int> storyPassed { get; set; }
         /// <summary>The seconds a point of stamina takes to come back (no table says).</summary>
         public int powerSeconds { get; set; }
+        /// <summary>The most heroes a battle keeps at its end, shown on the victory panel (no table says).</summary>
+        public int monsterRetainNum { get; set; }
     }
 
     public sealed partial class GameSocket
@@ -127,7 +129,8 @@ namespace GameServer
             Send(ProtocolKey.REQ_CHAPTER_SPEED, new Res_CS_ChapterSpeed { ChapterId = BattlePace() });
         }
 
-        /// <summary>Entering a story stage hands out its battle: the stage's scene, one round a wave with the
+        /// <summary>Entering a story stage takes its stamina (powerNum; too little is refused with code 6, the client's
+        /// error tip) and hands out its battle: the stage's scene, one round a wave with the
         /// stage's first move goal, and the properties of the role's heroes for the units the board summons.</summary>
         [Answer(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON)]
         private void BattleEnterStage(byte[] body)
@@ -138,6 +141,15 @@ namespace GameServer
                 Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { Code = 1, LevelId = req.DungeonType });
                 return;
             }
+            BattlePower(Role);
+            if (!HeroTake(Role, BattleStamina, HeroInt(HeroTable("FubenInfo", req.DungeonType, "powerNum"))))
+            {
+                Send(ProtocolKey.SCENE_ENTER_LOCAL_DUNGEON, new Res_CS_LocalDungeonEnter { Code = 6, LevelId = req.DungeonType });
+                Send(ProtocolKey.PLAYER_DATA_SYNC, new Res_SC_DataSynchroMessage { RoleID = Role.RoleId, Code = 6 });
+                return;
+            }
+            BattlePower(Role);
+            PushItems(Role, new[] { BattleStamina });
             int waves = Math.Max(1, HeroInt(HeroTable("FubenInfo", req.DungeonType, "wave")));
             List<int> steps = HeroList(HeroTable("FubenInfo", req.DungeonType, "step"));
             Res_CS_IntoBattle battle = new Res_CS_IntoBattle
@@ -151,7 +163,7 @@ namespace GameServer
         }
 
         /// <summary>Hands out a battle (story, tower, riddle, PVP): the seeded board, the properties of the role's heroes
-        /// for the units the board summons, and its moves, which the stand-in counts down.</summary>
+        /// for the units the board summons, the seed's count of heroes it keeps, and its moves, which the stand-in counts down.</summary>
         private void BattleStart(Res_CS_IntoBattle battle)
         {
             List<string> rows = mState.Seed.battleBoard ?? new List<string>();
@@ -160,6 +172,7 @@ namespace GameServer
                 foreach (char cell in row)
                     battle.SandTableData.Elements.Add(new SandTable.Types.SandElement { Type = (int)MY_GAME_Editor.ESXCCI_editor.eCard, Id = cell - '0' });
             battle.InitMonsterProperty.AddRange(BattleHeroProperties());
+            battle.MonsterRetainNum = mState.Seed.monsterRetainNum;
             Role.BattleSteps = battle.StepsNum.ToList();
             Role.BattleLevel = 0;
             Role.TowerBattleFloor = 0;
@@ -202,6 +215,7 @@ namespace GameServer
                 res.BattlePower = hero.BattlePower;
                 res.PropertyEntrys.AddRange(hero.PropertyEntrys);
             }
+            if (Role.TowerBattleFloor != 0) Role.TowerPower += res.BattlePower;
             Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, res);
             if (Role.PvpHearts != null) Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, new Res_CS_MonsterProperty(res) { IsSelf = false });
         }

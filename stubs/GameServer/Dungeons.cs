@@ -221,12 +221,15 @@ namespace GameServer
             Send(ProtocolKey.RES_TOWERDATA, new Res_TowerData { CurFloor = r.TowerFloor, BestFloor = r.TowerFloor - 1, Flg = true });
         }
 
+        /// <summary>A tower fight: summoning anew (ReCall) drops the kept team's power; the power of the heroes
+        /// summoned in tower fights adds up to it.</summary>
         [Answer(ProtocolKey.REQ_BEGINTOWERBATTLE)]
         private void BeginTowerBattle(byte[] body)
         {
             Role r = DungeonRole();
             XElement row = r == null ? null : DungeonRow("TowerInfo", r.TowerFloor);
             if (row == null) return;
+            if (Parse<Req_BeginTowerBattle>(body).ReCall) r.TowerPower = 0;
             DungeonIntoBattle(BattleTypeEnum.Tower, (int)row.Attribute("battleSceneID"), 0, Math.Max(1, mState.Seed.dungeons?.towerSteps ?? 0));
             r.TowerBattleFloor = r.TowerFloor;
         }

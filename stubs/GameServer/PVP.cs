@@ -265,7 +265,7 @@ namespace GameServer
             Role.PvpCups = Math.Max(0, Role.PvpCups + (victory ? cups : -cups));
             Role.PvpTodayHonor += honor;
             Role.PvpTodayWins += victory ? 1 : 0;
-            Role.PvpRankId = (int?)DungeonTable("PVPProfit").LastOrDefault(e => (int)e.Attribute("rankMin") <= Role.PvpCups)?.Attribute("id") ?? Role.PvpRankId;
+            Role.PvpRankId = (int)DungeonTable("PVPProfit").Last(e => (int)e.Attribute("rankMin") <= Role.PvpCups).Attribute("id");
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement
             {
                 IsVictory = victory, FractionChange = cups, StreakFraction = streak, HonorPointer = honor,
