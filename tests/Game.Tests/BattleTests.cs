@@ -165,6 +165,21 @@ public class BattleTests
     }
 
     [Fact]
+    public void StoryFightWithEveryMoveSpentOnMergesIsLost()
+    {
+        mRun.ToMainScene();
+        // The first stage open again (a won stage's map point opens no ready screen).
+        bool won = ServerRole.PassedLevels.Remove(10101);
+        OpenFirstStage();
+        Challenge();
+        // Auto play spends the moves on merges: no hero is summoned, so the fight is lost as it starts.
+        Assert.True(Device.Click("GameUI/ButtonAuto"));
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Dungeon_Defeat_panel", 6000));
+        mRun.LeaveFight();
+        if (won) ServerRole.PassedLevels.Add(10101);
+    }
+
+    [Fact]
     public void ChapterPageShowsChaptersAndOpensTheReachedOne()
     {
         mRun.ToMainScene();
