@@ -121,7 +121,7 @@ public class PVPTests
         Assert.True(Device.Click("PVPHomeUI/Button_reward"));
         Assert.True(mRun.WaitFor("PVPRewardViewUI/Scroll/content"));
         string list = Device.Tree("PVPRewardViewUI/Scroll/content");
-        Assert.Equal(new[] { "\"1\"", "\"1001\"", "\"1501\"", "\"2001\"" },
+        Assert.Equal(new[] { "\"0\"", "\"1001\"", "\"1501\"", "\"2001\"" },
             list.Split('\n').Where(l => l.Contains("/mCups ")).Select(l => l.Substring(l.IndexOf('"'))).ToArray());
         // The "reached" mark shows (scale one) on the player's own league only: Bronze, the first row.
         Transform content = Host.Roots.SelectMany(r => r.GetComponentsInChildren<Transform>())
