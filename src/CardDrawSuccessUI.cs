@@ -209,12 +209,14 @@ public class CardDrawSuccessUI : BaseUI
     }
 
     /// <summary>
-    /// Flags and the per-open lists are reset so the next opening rebuilds them in OnAwake; the
-    /// draw amount and summon lists are not cleared here.
+    /// Flags and the per-open lists are reset and the page object is destroyed, so the next opening
+    /// instantiates it again and rebuilds them in OnAwake; the draw amount and summon lists are not
+    /// cleared here.
     /// </summary>
     protected override void OnHide()
     {
         base.OnHide();
+        GameObject.Destroy(mGameObject);
 
         mMsg = null;
         mIsChoseAll = false;

@@ -714,16 +714,16 @@ public class FightUnit : Unit
 					{
 						return;
 					}
-					// Rand(99) is compared against dodge, so the dodge stat acts like a percent
-					// chance; with the 500 field default, every common hit is dodged.
+					// Rand(9999) is compared against dodge, which is in hundredths of a percent as
+					// crit is (the 500 field default is 5%).
 					ulong randValue = 0;
 					if (BattleHelper.GetInstance().mBattleInfo.BattleType == BattleTypeEnum.Pvp)
 					{
-						randValue = SuperRandom.GetInstance(SuperRandom.ERandomType.PVP_Battle).Rand(99);
+						randValue = SuperRandom.GetInstance(SuperRandom.ERandomType.PVP_Battle).Rand(9999);
  					}
 					else
 					{
-						randValue = SuperRandom.GetInstance(SuperRandom.ERandomType.Battle).Rand(99);
+						randValue = SuperRandom.GetInstance(SuperRandom.ERandomType.Battle).Rand(9999);
 					}
 
 					// A dodged hit returns early, with no HP change, hit event or death check.

@@ -169,7 +169,7 @@ namespace GameServer
         }
 
         /// <summary>The role's Dungeon-lineup heroes (in a PVP fight its arena heroes, PVPCard rows, at level 1), by their
-        /// position, at every quality the board may summon them in.</summary>
+        /// position, at every quality the board may summon them in (its CardShape row's percentages).</summary>
         private IEnumerable<InitMonsterProperty> BattleHeroProperties()
         {
             FormationType lineup = Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
@@ -182,10 +182,18 @@ namespace GameServer
                 for (int quality = 0; quality <= (int)EQualityLevel.MAX; quality++)
                 {
                     InitMonsterProperty p = new InitMonsterProperty { Position = position, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
-                    foreach (KeyValuePair<int, long> entry in card.PropertyEntrys) p.PropertyEntrys.Add(new PropertyEntry { Type = entry.Key + 1, Value = (int)entry.Value });
+                    foreach (KeyValuePair<int, long> entry in card.PropertyEntrys) p.PropertyEntrys.Add(new PropertyEntry { Type = entry.Key + 1, Value = (int)(entry.Value * BattleShape(quality, entry.Key) / 100) });
                     yield return p;
                 }
             }
+        }
+
+        /// <summary>The CardShape row's percentage (id = the shape) of a property, as the card details scale them: hp, atk,
+        /// df, atkDistance and moveSpeed; 100 for the others and for a shape with no row.</summary>
+        private static long BattleShape(int shape, int property)
+        {
+            string name = new[] { "hp", "atk", "df", null, null, null, "atkDistance", "moveSpeed" }[property];
+            return name != null && HeroTable("CardShape", shape, name) != null ? HeroInt(HeroTable("CardShape", shape, name)) : 100;
         }
 
         /// <summary>A unit the board summons: its properties are the hero's of that position in the lineup; in a PVP fight

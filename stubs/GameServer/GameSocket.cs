@@ -162,7 +162,7 @@ namespace GameServer
             res.Formation.AddRange(r.Formations);
             res.NextJuniorCallFreeTime = r.NextJuniorCallFree;
             res.NextSeniorCallFreeTime = r.NextSeniorCallFree;
-            foreach (KeyValuePair<int, long> item in r.Items) res.GoodItems.Add(new GoodsItem { TemplateID = item.Key, Amount = (int)item.Value });
+            foreach (KeyValuePair<int, long> item in r.Items) res.GoodItems.AddRange(ItemGoods(r, item.Key, item.Value));
             Send(Res_CS_LoginCmd.protoID, res);
             GameSocket first = mAccount.Socket;
             mAccount.Socket = this;
@@ -185,11 +185,22 @@ namespace GameServer
             Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
             foreach (int id in templateIds.Distinct())
             {
+                r.PiecesSent.TryGetValue(id, out long sent);
                 r.Items.TryGetValue(id, out long have);
-                if (have > 0) sync.GoodsList.Add(new GoodsItem { TemplateID = id, Amount = (int)have });
-                else { r.Items.Remove(id); sync.RemoveGoodsList.Add(new GoodsItem { TemplateID = id }); }
+                sync.GoodsList.AddRange(ItemGoods(r, id, have));
+                for (long k = have + 1; k <= sent; k++) sync.RemoveGoodsList.Add(new GoodsItem { TemplateID = id, Id = id * 1000L + k });
+                if (have <= 0) { r.Items.Remove(id); sync.RemoveGoodsList.Add(new GoodsItem { TemplateID = id }); }
             }
             Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
+        }
+
+        /// <summary>An item's bag entries: a stacking one its amount; a non-stacking one (Item stackLimit 1, which the
+        /// item module keys by instance id) an entry a piece, each its own id (template id * 1000 + its number).</summary>
+        private static IEnumerable<GoodsItem> ItemGoods(Role r, int id, long have)
+        {
+            if (HeroTable("Item", id, "stackLimit") != "1") return have > 0 ? new[] { new GoodsItem { TemplateID = id, Amount = (int)have } } : new GoodsItem[0];
+            r.PiecesSent[id] = have;
+            return Enumerable.Range(1, (int)have).Select(k => new GoodsItem { TemplateID = id, Amount = 1, Id = id * 1000L + k }).ToList();
         }
 
         /// <summary>Answers with the reply registered for this id; fields named as the request's are copied over.</summary>

@@ -17,6 +17,8 @@ namespace GameServer
         public List<FormationType> Formations = new List<FormationType>();
         public long NextJuniorCallFree;
         public long NextSeniorCallFree;
+        /// <summary>How many pieces of each non-stacking item the client was last sent (their instance ids).</summary>
+        public Dictionary<int, long> PiecesSent = new Dictionary<int, long>();
         /// <summary>The tutorial step the client last synced (Teaching row id, 0 when done).</summary>
         public int GuideId;
     }
@@ -47,9 +49,9 @@ namespace GameServer
             {
                 CardInfo card = HeroNewCard(r, s.pid);
                 card.Level = Math.Max(1, s.level);
-                HeroStats(card);
                 foreach (int pid in s.equipment ?? new List<int>())
                     card.Equipment.Add(new EquipmentInfo { Pid = pid, Idx = HeroInt(HeroTable("Item", pid, "partType")), Equiped = true, Owner = card.Id, Id = r.NextCardId++ });
+                HeroStats(card);
             }
             foreach (KeyValuePair<string, long> kv in mState.Seed.heroItems ?? new Dictionary<string, long>())
                 HeroGive(r, int.Parse(kv.Key), kv.Value);
@@ -113,13 +115,22 @@ namespace GameServer
         private static int HeroInt(string value) => int.TryParse(value, out int v) ? v : 0;
 
         /// <summary>The card's properties (0 hp, 1 attack, 2 defence, 3 crit, 4 dodge, 5 attack speed, 6 attack
-        /// distance, 7 move speed) from its CardUpgrade row, the growths times the levels above 1.</summary>
+        /// distance, 7 move speed) from its CardUpgrade row, the growths times the levels above 1, and its worn
+        /// equipment's (Item propertyType, 1 hp, 2 attack ..., and propertyTypeNum); its fight value the Card row's
+        /// fightValue scaled by its health, attack and defence over the Card row's.</summary>
         private static CardInfo HeroStats(CardInfo card)
         {
             string[] names = { "hp", "attack", "physicscDefence", "crit", "dodge", "attackSpeed", "attackDistance", "moveSpeed" };
             for (int i = 0; i < names.Length; i++)
                 card.PropertyEntrys[i] = HeroInt(HeroTable("CardUpgrade", card.Pid, names[i])) + (long)HeroInt(HeroTable("CardUpgrade", card.Pid, names[i] + "Growth")) * (card.Level - 1);
-            card.FightValue = HeroInt(HeroTable("Card", HeroInt(HeroTable("CardUpgrade", card.Pid, "cardGroup")), "fightValue"));
+            foreach (EquipmentInfo e in card.Equipment)
+            {
+                List<int> types = HeroList(HeroTable("Item", e.Pid, "propertyType")), nums = HeroList(HeroTable("Item", e.Pid, "propertyTypeNum"));
+                for (int i = 0; i < types.Count && i < nums.Count; i++) card.PropertyEntrys[types[i] - 1] += nums[i];
+            }
+            int group = HeroInt(HeroTable("CardUpgrade", card.Pid, "cardGroup"));
+            long baseSum = HeroInt(HeroTable("Card", group, "hp")) + HeroInt(HeroTable("Card", group, "attack")) + HeroInt(HeroTable("Card", group, "defence"));
+            card.FightValue = HeroInt(HeroTable("Card", group, "fightValue")) * (card.PropertyEntrys[0] + card.PropertyEntrys[1] + card.PropertyEntrys[2]) / Math.Max(1, baseSum);
             return card;
         }
 
@@ -230,7 +241,7 @@ namespace GameServer
                 HeroGive(Role, pid, 1);
             }
             PushItems(Role, changed);
-            Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { CardInfo = card });
+            Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { CardInfo = HeroStats(card) });
         }
 
         /// <summary>Decompose: the cards go and give the yield of their level (CardResolve) and stars (CardResolveStar).</summary>
@@ -282,8 +293,9 @@ namespace GameServer
             Send(ProtocolKey.BUY_CARD_BAG, new Res_BuyCardbag { CardBag = Role.MaxCardBag });
         }
 
-        /// <summary>Draw: CallTimes new cards, the first-star CardUpgrade rows in turn; a call with an item
-        /// takes the SummonCard row's cost of that item, a free call sets the next free time (cdTime).</summary>
+        /// <summary>Draw: CallTimes new cards, the first-star CardUpgrade rows in turn, each paying the SummonCard row's
+        /// rewardItemNum of its rewardItemID; a call with an item takes the row's cost of that item, a free call sets
+        /// the next free time (cdTime).</summary>
         [Answer(ProtocolKey.SHOP_CALL_HERO)]
         private void HeroCallHero(byte[] body)
         {
@@ -306,6 +318,9 @@ namespace GameServer
             }
             List<int> pids = HeroFirstStarRows();
             for (int n = 0; n < times && pids.Count > 0; n++) res.CardInfo.Add(HeroNewCard(Role, pids[(int)(Role.NextCardId % pids.Count)]));
+            int reward = HeroInt(HeroTable("SummonCard", row, "rewardItemID"));
+            HeroGive(Role, reward, (long)HeroInt(HeroTable("SummonCard", row, "rewardItemNum")) * res.CardInfo.Count);
+            PushItems(Role, new[] { reward });
             res.NextJuniorCallFreeTime = Role.NextJuniorCallFree;
             res.NextSeniorCallFreeTime = Role.NextSeniorCallFree;
             Send(ProtocolKey.SHOP_CALL_HERO, res);
@@ -318,7 +333,8 @@ namespace GameServer
         }
 
         /// <summary>Use an item: Sale takes it and gives its price in gold; Summon takes the shards (itemCostnum)
-        /// and gives the card (detailsId); Compound takes the material (its itemCostnum pieces and equipCostnew gold
+        /// and gives the card (detailsId), or takes the chests (itemCostnum) and gives every row of their Drop group
+        /// (giftId), answered as a Gift so the client shows the items; an item with neither is refused; Compound takes the material (its itemCostnum pieces and equipCostnew gold
         /// a merge) and gives the next item; Gift takes it.</summary>
         [Answer(ProtocolKey.ITEM_USE)]
         private void HeroUseItem(byte[] body)
@@ -335,8 +351,18 @@ namespace GameServer
                     if (ok) { HeroGive(Role, 1, (long)HeroInt(HeroTable("Item", id, "price")) * num); changed.Add(1); res.Items.Add(new GoodsItem { TemplateID = 1, Amount = HeroInt(HeroTable("Item", id, "price")) * num }); }
                     break;
                 case 1:
-                    ok = HeroTake(Role, id, (long)HeroInt(HeroTable("Item", id, "itemCostnum")) * num);
-                    for (int i = 0; ok && i < num; i++) res.CardInfos.Add(HeroNewCard(Role, HeroInt(HeroTable("Item", id, "detailsId"))));
+                    int card = HeroInt(HeroTable("Item", id, "detailsId")), gift = HeroInt(HeroTable("Item", id, "giftId")), cost = HeroInt(HeroTable("Item", id, "itemCostnum"));
+                    ok = (card != 0 || gift != 0) && cost > 0 && HeroTake(Role, id, (long)cost * num);
+                    for (int i = 0; ok && card != 0 && i < num; i++) res.CardInfos.Add(HeroNewCard(Role, card));
+                    HeroTable("Drop", 0, "id");
+                    foreach (XElement drop in sHeroTables["Drop"].Root.Elements("item").Where(e => ok && gift != 0 && (string)e.Attribute("groupId") == gift.ToString()))
+                    {
+                        int t = HeroInt((string)drop.Attribute("templateId")), n = HeroInt((string)drop.Attribute("num")) * num;
+                        HeroGive(Role, t, n);
+                        changed.Add(t);
+                        res.Items.Add(new GoodsItem { TemplateID = t, Amount = n });
+                        res.UseType = (int)PELROZO.EItemUstType.Gift;
+                    }
                     break;
                 case 2:
                     long pieces = (long)HeroInt(HeroTable("Item", id, "itemCostnum")) * num, gold = (long)HeroInt(HeroTable("Item", id, "equipCostnew")) * num;

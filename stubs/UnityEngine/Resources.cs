@@ -80,7 +80,8 @@ namespace UnityEngine
         }
 
         // A prefab's layout: the children the game enumerates rather than finds by name, a line each in
-        // <prefab path>.layout.txt: the child's path under the prefab and the full names of its components.
+        // <prefab path>.layout.txt: the child's path under the prefab and the full names of its components
+        // ("inactive" among them: the child starts inactive, as in the prefab).
         // Resources paths are not case-sensitive, as in Unity.
         static void GrowLayout(GameObject go, string path)
         {
@@ -103,7 +104,9 @@ namespace UnityEngine
                     foreach (var c in t.children) if (c.gameObject.name == name) { next = c; break; }
                     t = next ?? t.MakeChild(name);
                 }
-                for (int i = 1; i < parts.Length; i++) t.gameObject.GetComponent(ComponentType(parts[i]));
+                for (int i = 1; i < parts.Length; i++)
+                    if (parts[i] == "inactive") t.gameObject.SetActive(false);
+                    else t.gameObject.GetComponent(ComponentType(parts[i]));
             }
         }
 
