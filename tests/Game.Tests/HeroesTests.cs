@@ -4,9 +4,9 @@ using Xunit;
 using UnityEngine;
 
 // The heroes jobs: the hero bag shows the role's cards and the item bag its items; a card's details: level-up,
-// lock, equipment off and on; drawing a card at the summon circle; summoning a card from shards (and the
-// received dialog); decomposing a card at the release altar; buying bag room; setting a formation; breaching a card
-// and raising a star; merging equipment at the forge; item tips and selling; the tutorial (battle, naming); the avatar.
+// lock, equipment off and on; two draws in a row at the summon circle; summoning a card from shards (and the
+// received dialog); opening a chest; decomposing a card at the release altar; buying bag room; setting a formation;
+// breaching a card and raising a star; merging equipment at the forge; item tips and selling; the tutorial (battle, naming); the avatar.
 [Collection("game")]
 public class HeroesTests
 {
@@ -76,26 +76,28 @@ public class HeroesTests
     }
 
     [Fact]
-    public void DrawingACardAddsItToTheHeroBag()
+    public void TwoDrawsInARowEachShowTheServersCard()
     {
         mRun.ToMainScene();
-        int cards = ServerRole.HeroCards.Count;
+        GameServer.Role role = ServerRole;
+        int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Summon Circle"));
         Assert.True(mRun.WaitFor("CardDrawUI/Button_callOneGeneralFree"));
-        Assert.True(Device.Click("Button_callOneGeneralFree"));
-        Assert.True(mRun.WaitFor("CardDrawSuccessUI/Button_0"));
-        Assert.Equal(cards + 1, ServerRole.HeroCards.Count);
-        Assert.Null(Device.Tree("CardDrawUI/Button_callOneGeneralFree"));
-        Assert.Contains("Text_freeTimeGeneral \"Free in", Device.Tree("CardDrawUI"));
-        Assert.True(Device.Click("CardDrawSuccessUI/Button_0"));
-        Assert.True(mRun.WaitFor("CardDrawSuccessUI/Button_next_0"));
-        Assert.True(Device.Click("CardDrawSuccessUI/Button_next_0"));
-        Host.Step(10);
-        Assert.Null(Device.Tree("CardDrawSuccessUI"));
+        foreach (string call in new[] { "Button_callOneGeneralFree", "Button_callOneAdvancedFree" })
+        {
+            long leaf = role.Items.GetValueOrDefault(11);
+            Assert.True(Device.Click("CardDrawUI/" + call));
+            Assert.True(mRun.WaitFor("CardDrawSuccessUI/Button_0"));
+            Assert.Contains($"[sprite card_{Upgrade(role.HeroCards[^1].Pid).mCardGroup}]", Device.Tree("CardDrawSuccessUI/Button_0/Image_icon"));
+            Assert.Null(Device.Tree("CardDrawUI/" + call));
+            Assert.True(Device.Click("CardDrawSuccessUI/Button_0"));
+            Assert.True(mRun.WaitFor("CardDrawSuccessUI/Button_next_0"));
+            Assert.True(Device.Click("CardDrawSuccessUI/Button_next_0"));
+            Assert.True(mRun.WaitGone("CardDrawSuccessUI"));
+            if (call.Contains("Advanced")) Assert.Equal(leaf + PrototypeManager.GetInstance().GetPrototype<SummonCardPrototype>(2).mRewardItemNum, role.Items[11]);
+        }
+        Assert.Equal(cards + 2, role.HeroCards.Count);
         Close("CardDrawUI");
-        OpenHeroBag();
-        Assert.Contains($"Text_heroCount \"{cards + 1}/", Device.Tree("HeroBag/Text_heroCount"));
-        Close("HeroBag");
     }
 
     [Fact]
@@ -252,6 +254,41 @@ public class HeroesTests
         Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
         Assert.Equal(potions - 1, role.Items[3001]);
         Assert.Equal(gold + PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(3001).mPrice, role.Items[1]);
+        Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
+        Close("ItemBag");
+    }
+
+    [Fact]
+    public void AChestOpensAndGivesItsDropGroup()
+    {
+        mRun.ToMainScene();
+        GameServer.Role role = ServerRole;
+        ItemPrototype chest = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(3002);
+        List<DropPrototype> drops = PrototypeManager.GetInstance().GetDataListByType<DropPrototype>().Cast<DropPrototype>().Where(d => d.mGroupId == chest.mGiftId).ToList();
+        long chests = role.Items[3002];
+        Dictionary<int, long> had = drops.ToDictionary(d => d.mTemplateId, d => role.Items.GetValueOrDefault(d.mTemplateId));
+        Assert.True(Device.Click("Button_bag"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
+        Assert.True(Device.Click("Toggle_material"));
+        Host.Step(5);
+        for (int i = 0; !(Device.Tree("ItemTipsUI/Text_name") ?? "").Contains("Starter Chest"); i++)
+        {
+            Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)#" + i));
+            Assert.True(mRun.WaitFor("ItemTipsUI/Text_name"));
+        }
+        Assert.True(Device.Click("ItemTipsUI/ButtonGoup_Item/Button_Summon"));
+        Assert.True(mRun.WaitFor("ItemFunctionUI/Button_Function"));
+        Assert.True(Device.Type("ItemFunctionUI/Image_Num/Text_itemNum", "1"));
+        Assert.True(Device.Click("ItemFunctionUI/Button_Function"));
+        Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
+        Assert.Equal(chests - chest.mItemCostnum, role.Items.GetValueOrDefault(3002));
+        string received = Device.Tree("RewardDialogUI/ItemGrid");
+        foreach (DropPrototype drop in drops)
+        {
+            Assert.Equal(had[drop.mTemplateId] + drop.mNum, role.Items[drop.mTemplateId]);
+            Assert.Contains($"Text_name \"{Utilities.GetLanguage(PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(drop.mTemplateId).mName)}\"", received);
+        }
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(mRun.WaitGone("RewardDialogUI"));
         Close("ItemBag");
