@@ -334,8 +334,8 @@ namespace GameServer
 
         /// <summary>Use an item: Sale takes it and gives its price in gold; Summon takes the shards (itemCostnum)
         /// and gives the card (detailsId), or takes the chests (itemCostnum) and gives every row of their Drop group
-        /// (giftId), answered as a Gift so the client shows the items; an item with neither is refused; Compound takes the material (its itemCostnum pieces and equipCostnew gold
-        /// a merge) and gives the next item; Gift takes it.</summary>
+        /// (giftId), answered as a Gift so the client shows the items; an item with neither is refused; Compound takes
+        /// the material (its itemCostnum pieces and equipCostnew gold a merge) and gives the next item; Gift takes it.</summary>
         [Answer(ProtocolKey.ITEM_USE)]
         private void HeroUseItem(byte[] body)
         {
