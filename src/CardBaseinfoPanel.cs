@@ -596,8 +596,6 @@ public class CardBaseinfoPanel : BasePanel
             mButtonUpgrade.gameObject.SetActive(false);
             mButtonAdvance.gameObject.SetActive(true);
         }
-        // FightValue is indexed by mShapeIndex, so the card must carry at least mShapeIndex + 1
-        // fight values or this throws.
         mFightValue.text = card.Info().FightValue.ToString();
         CardLevelUpPrototype nextLevel = PrototypeManager.GetInstance().
             GetPrototype<CardLevelUpPrototype>(getCurCardProtoType(card).Level());
