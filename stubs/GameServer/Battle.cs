@@ -321,39 +321,5 @@ namespace GameServer
             Role.HookProfit.LastProfitTime = BattleNow;
             Send(ProtocolKey.ON_HOOK, new Res_CS_OnHook { ChapterId = req.ChapterId, LevelId = req.LevelId, HookProfit = Role.HookProfit.Clone(), RandomSeed = Role.RoleId, Second = BattleNow / 1000 });
         }
-
-        [Answer(ProtocolKey.SYNCHRO_HOOK_PROFIT)]
-        private void BattleHookSync(byte[] body)
-        {
-            Send(ProtocolKey.SYNCHRO_HOOK_PROFIT, new Res_CS_SynchroHookProfit { HookProfit = Role.HookProfit != null ? BattleHookProfit() : new ONHookProfit() });
-        }
-
-        /// <summary>Claiming idle income: type 1 the gold and experience, type 2 the items found.</summary>
-        [Answer(ProtocolKey.SETTLE_HOOK_PROFIT)]
-        private void BattleHookClaim(byte[] body)
-        {
-            Req_CS_SettleHookProfit req = Parse<Req_CS_SettleHookProfit>(body);
-            if (Role.HookProfit == null) Role.HookProfit = new ONHookProfit { LastProfitTime = BattleNow };
-            ONHookProfit claimed = new ONHookProfit { LastProfitTime = BattleNow };
-            List<int> given = new List<int>();
-            if (Role.HookLevel != 0) BattleHookProfit();
-            if (req.Type == 1)
-            {
-                claimed.Gold = Role.HookProfit.Gold;
-                claimed.Exp = Role.HookProfit.Exp;
-                claimed.CardExp = Role.HookProfit.CardExp;
-                Role.HookProfit.Gold = Role.HookProfit.Exp = Role.HookProfit.CardExp = 0;
-                if (claimed.Gold > 0) { HeroGive(Role, 1, claimed.Gold); given.Add(1); }
-                Role.Exp += claimed.Exp;
-            }
-            else
-            {
-                claimed.RewardList.AddRange(Role.HookProfit.RewardList);
-                Role.HookProfit.RewardList.Clear();
-                foreach (GoodsItem item in claimed.RewardList) { HeroGive(Role, item.TemplateID, Math.Max(1, item.Amount)); given.Add(item.TemplateID); }
-            }
-            Send(ProtocolKey.SETTLE_HOOK_PROFIT, new Res_CS_SettleHookProfit { Type = req.Type, HookProfit = claimed, SynchroProfit = Role.HookProfit.Clone() });
-            if (given.Count > 0) PushItems(Role, given);
-        }
     }
 }

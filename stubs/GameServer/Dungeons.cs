@@ -1,6 +1,5 @@
 // Stand-in for the game's server, dungeons group: the endless tower (floors, chests, entering a floor's
-// fight), the daily riddle dungeons (attempts, buying attempts, the treasure level, entering a fight),
-// the everyday transcript (its view, entering a stage) and the treasure maps (view, paid refresh).
+// fight) and the daily riddle dungeons (attempts, buying attempts, the treasure level, entering a fight).
 // Floors, chests and treasure levels are read from the game's own tables (Resources/Data/Config).
 using System;
 using System.Collections.Generic;
@@ -29,22 +28,16 @@ namespace GameServer
         public int RiddleBoxLevel;
         /// <summary>The last fight entered from a daily dungeon (BattleTypeEnum), Dungeon for none.</summary>
         public BattleTypeEnum DailyBattle;
-        /// <summary>The treasure maps on offer (TreasureMap ids), their uids, and the free searches left.</summary>
-        public List<MazeInfo> Mazes = new List<MazeInfo>();
-        public int MazeFreeNum;
-        public long MazeRefreshTime;
     }
 
     /// <summary>Seed of the dungeons group: the tower row to start on and the moves of a tower fight, riddle attempts a
-    /// day and the heroes (CardUpgrade rows: front, middle, back) of the riddle lineups, the maps on offer, items given with them.</summary>
+    /// day and the heroes (CardUpgrade rows: front, middle, back) of the riddle lineups, items given with them.</summary>
     public sealed class SeedDungeons
     {
         public int towerFloor { get; set; }
         public int towerSteps { get; set; }
         public List<int> riddleCards { get; set; }
         public int riddleNum { get; set; }
-        public List<int> mazes { get; set; }
-        public int mazeFreeNum { get; set; }
         public Dictionary<string, long> items { get; set; }
     }
 
@@ -66,8 +59,6 @@ namespace GameServer
     public sealed partial class GameSocket
     {
         private const int DungeonDiamond = 2;
-        /// <summary>The stamina item the everyday transcript's stages cost (EverydayTranscriptItem reads item 32).</summary>
-        private const int DungeonStamina = 32;
 
         /// <summary>The rows of a game table (Resources/Data/Config/NAME.xml beside the program).</summary>
         private static List<XElement> DungeonTable(string name)
@@ -103,9 +94,6 @@ namespace GameServer
             if (r.TowerFloor == 0) r.TowerFloor = Math.Max(1, seed.towerFloor);
             int riddle = seed.riddleNum > 0 ? seed.riddleNum : DungeonConstant(4);
             for (int i = 0; i < 3; i++) { r.RiddleNum[i] = riddle; r.RiddleMaxNum[i] = riddle; }
-            r.MazeFreeNum = seed.mazeFreeNum;
-            r.MazeRefreshTime = DateTimeOffset.UtcNow.AddHours(4).ToUnixTimeMilliseconds();
-            foreach (int pid in seed.mazes ?? new List<int>()) r.Mazes.Add(new MazeInfo { Pid = pid, Uid = r.Mazes.Count + 1 });
             Dictionary<int, long> items = (seed.items ?? new Dictionary<string, long>()).ToDictionary(kv => int.Parse(kv.Key), kv => kv.Value);
             DungeonGive(r, items);
             return r;
@@ -231,7 +219,7 @@ namespace GameServer
             r.TowerBattleFloor = r.TowerFloor;
         }
 
-        // ---- daily riddle dungeons and the everyday transcript (they share their keys)
+        // ---- daily riddle dungeons
 
         /// <summary>The riddle treasure level for a role level: the RiddleTreasure row whose lv range holds it.</summary>
         private static int RiddleBoxLevelFor(int roleLevel)
@@ -279,8 +267,7 @@ namespace GameServer
             Send(ProtocolKey.BUY_DAILY_NUM, new Res_CS_BuyDailyNum { DungeonType = req.DungeonType, IntoNum = r.RiddleNum[t], MaxNum = r.RiddleMaxNum[t] });
         }
 
-        /// <summary>Entering a riddle dungeon (one attempt is used) or, when the request names a hardness,
-        /// an everyday transcript stage (its power cost is paid).</summary>
+        /// <summary>Entering a riddle dungeon (one attempt is used).</summary>
         [Answer(ProtocolKey.INTO_DAILY_BATTLE)]
         private void IntoDailyBattle(byte[] body)
         {
@@ -295,16 +282,7 @@ namespace GameServer
                 XElement sand = DungeonTable("DailySand").FirstOrDefault();
                 DungeonIntoBattle(BattleTypeEnum.DailyGold + t, 1, sand == null ? 0 : (int)sand.Attribute("id"), sand == null ? 0 : (int)sand.Attribute("stage3"));
                 r.DailyBattle = BattleTypeEnum.DailyGold + t;
-                return;
             }
-            string table = new[] { "EveryTranscriptGold", "EveryTranscriptEnergy", "EveryTranscriptEquip" }[Math.Clamp((int)req.DungeonType, 0, 2)];
-            XElement stage = DungeonRow(table, req.Hardness);
-            int code = stage == null || r.Level < (int)stage.Attribute("lv") ? 1 : 0;
-            if (code == 0 && !DungeonPay(r, DungeonStamina, (int)stage.Attribute("power"))) code = 1;
-            Send(ProtocolKey.INTO_DAILY_BATTLE, new Res_CS_IntoDailyDungeonBattle_NEW { Code = code });
-            if (code != 0) return;
-            DungeonIntoBattle(BattleTypeEnum.Daily, 1, req.Hardness, 0);
-            r.DailyBattle = BattleTypeEnum.Daily;
         }
 
         /// <summary>A riddle fight played again from the start (the client loads the same battle anew): its moves count from the start.</summary>
@@ -313,39 +291,6 @@ namespace GameServer
         {
             XElement sand = DungeonTable("DailySand").FirstOrDefault();
             if (Role != null && sand != null) Role.BattleSteps = new List<int> { (int)sand.Attribute("stage3") };
-        }
-
-        // ---- treasure maps
-
-        [Answer(ProtocolKey.MAZE_VIEW)]
-        private void MazeView(byte[] body)
-        {
-            Role r = DungeonRole();
-            if (r == null) return;
-            Res_MazeView res = new Res_MazeView { RefreshTime = r.MazeRefreshTime, FreeNum = r.MazeFreeNum, IsFree = r.MazeFreeNum > 0 };
-            res.MazeInfo.AddRange(r.Mazes);
-            Send(ProtocolKey.MAZE_VIEW, res);
-        }
-
-        /// <summary>A paid refresh (Constant 48 diamonds): the next maps of the table are offered, with new uids.</summary>
-        [Answer(ProtocolKey.MAZE_REFRESH_VIEW)]
-        private void RefreshMazeView(byte[] body)
-        {
-            Role r = DungeonRole();
-            if (r == null) return;
-            if (!DungeonPay(r, DungeonDiamond, DungeonConstant(48)))
-            {
-                Send(ProtocolKey.MAZE_REFRESH_VIEW, new Res_RefreshMazeView { Code = 1 });
-                return;
-            }
-            List<int> ids = DungeonTable("TreasureMap").Select(e => (int)e.Attribute("id")).ToList();
-            long uid = r.Mazes.Count == 0 ? 1 : r.Mazes.Max(m => m.Uid) + 1;
-            for (int i = 0; i < r.Mazes.Count && ids.Count > 0; i++)
-                r.Mazes[i] = new MazeInfo { Pid = ids[(ids.IndexOf(r.Mazes[i].Pid) + 1) % ids.Count], Uid = uid++ };
-            r.MazeRefreshTime = DateTimeOffset.UtcNow.AddHours(4).ToUnixTimeMilliseconds();
-            Res_RefreshMazeView res = new Res_RefreshMazeView();
-            res.MazeInfo.AddRange(r.Mazes);
-            Send(ProtocolKey.MAZE_REFRESH_VIEW, res);
         }
     }
 }

@@ -100,25 +100,6 @@ namespace GameServer
             return boxes;
         }
 
-        /// <summary>Claiming a ready box (named by its win count) moves what it holds into the bag.</summary>
-        [Answer(ProtocolKey.PVP_RECV_BOX)]
-        private void RecvPVPBox(byte[] body)
-        {
-            if (Role == null) return;
-            SeedPvp(Role);
-            Req_RecvPVPBox req = Parse<Req_RecvPVPBox>(body);
-            TodayPVPBox box = PvpBoxes().Find(b => b.WinnerTime == req.Pid);
-            Res_RecvPVPBox res = new Res_RecvPVPBox { Pid = req.Pid, Code = box != null && box.State == PVPBoxStateEnum.Unget ? 0 : 1 };
-            if (res.Code == 0)
-            {
-                Role.PvpBoxesTaken.Add(req.Pid);
-                foreach (GoodsItem item in box.Items) HeroGive(Role, item.TemplateID, item.Amount);
-                res.Items.AddRange(box.Items);
-            }
-            Send(ProtocolKey.PVP_RECV_BOX, res);
-            if (res.Code == 0) PushItems(Role, box.Items.Select(i => i.TemplateID));
-        }
-
         /// <summary>The role's arena line-up, as the match shows it on both sides.</summary>
         private PVPCardInfo PvpLineup()
         {

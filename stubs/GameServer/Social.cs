@@ -21,7 +21,7 @@ namespace GameServer
         public long UnionId;
     }
 
-    /// <summary>A seeded union: its id, name, level, chairman and members (socialPlayers ids).</summary>
+    /// <summary>A seeded union: its id, name and level.</summary>
     public sealed class SeedUnion
     {
         public long id { get; set; }
@@ -29,8 +29,6 @@ namespace GameServer
         public int level { get; set; }
         /// <summary>The union's icon (Union/union_icon_N).</summary>
         public int avatar { get; set; }
-        public string announcement { get; set; }
-        public List<long> members { get; set; }
     }
 
     /// <summary>A seeded mail: who sent it, its title and text, and its attachment (item id -> amount).</summary>
@@ -318,62 +316,6 @@ namespace GameServer
         }
 
         private List<SeedUnion> SocialUnions => mState.Seed.socialUnions ?? new List<SeedUnion>();
-
-        /// <summary>A union's info; the role counts as a member of the union it joined.</summary>
-        private FactionInfo SocialUnionInfo(SeedUnion u, Role r)
-        {
-            List<long> members = u.members ?? new List<long>();
-            FriendInfo chairman = members.Count > 0 ? SocialFriendInfo(members[0]) : null;
-            return new FactionInfo
-            {
-                FactionID = u.id, Name = u.name ?? "", Level = Math.Max(1, u.level), Announcement = u.announcement ?? "", CurBossID = -1,
-                ChairmanRoleID = chairman?.Id ?? 0, ChairmanName = chairman?.Name ?? "", MemberNum = members.Count + (r != null && r.UnionId == u.id ? 1 : 0),
-            };
-        }
-
-        /// <summary>The unions whose name holds the word, or whose id it is; every union for an empty word.</summary>
-        [Answer(ProtocolKey.FACTION_REQ_CS_FACTIONPROMOTE)]
-        private void UnionPromote(byte[] body)
-        {
-            string key = Parse<Req_CS_FactionPromote>(body).FactionNameOrID ?? "";
-            Role r = SocialRole();
-            Res_SC_FactionPromote res = new Res_SC_FactionPromote();
-            res.FactionInfo.AddRange(SocialUnions.Where(u => (u.name ?? "").IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0 || u.id.ToString() == key).Select(u => SocialUnionInfo(u, r)));
-            Send(ProtocolKey.FACTION_REQ_CS_FACTIONPROMOTE, res);
-        }
-
-        /// <summary>Joins the union at once (the stand-in's unions accept every application) and pushes its info.</summary>
-        [Answer(ProtocolKey.FACTION_REQ_CS_FACTIONAPPLY)]
-        private void UnionApply(byte[] body)
-        {
-            long id = Parse<Req_CS_FactionApply>(body).FactionID;
-            Role r = SocialRole();
-            SeedUnion u = SocialUnions.FirstOrDefault(x => x.id == id);
-            if (r == null) return;
-            if (u != null && r.UnionId == 0) r.UnionId = u.id;
-            Send(ProtocolKey.FACTION_REQ_CS_FACTIONAPPLY, new Res_SC_FactionApply { FactionID = id, ErrorCode = u != null && r.UnionId == u.id ? 0 : 1 });
-            if (u != null && r.UnionId == u.id) Send(ProtocolKey.FACTION_RES_SC_FACTIONUPDATE, new Res_SC_FactionUpdate { FactionInfo = SocialUnionInfo(u, r) });
-        }
-
-        /// <summary>The members of the role's union (itself included); there are no pending applications.</summary>
-        [Answer(ProtocolKey.FACTION_REQ_CS_FACTIONAPPLYORMEMBERLIST)]
-        private void UnionMembers(byte[] body)
-        {
-            Req_CS_FactionApplyOrMemberList req = Parse<Req_CS_FactionApplyOrMemberList>(body);
-            Role r = SocialRole();
-            SeedUnion u = SocialUnions.FirstOrDefault(x => r != null && x.id == r.UnionId);
-            Res_SC_FactionApplyOrMemberList res = new Res_SC_FactionApplyOrMemberList { IsApply = req.IsApply, ErrorCode = u == null ? 1 : 0 };
-            if (u != null && !req.IsApply)
-            {
-                foreach (long id in u.members ?? new List<long>())
-                {
-                    FriendInfo f = SocialFriendInfo(id);
-                    res.MemberList.Add(new FactionMemberOrApplyInfo { RoleID = f.Id, NickName = f.Name, Level = f.Level, HeadID = f.HeadID });
-                }
-                res.MemberList.Add(new FactionMemberOrApplyInfo { RoleID = r.RoleId, NickName = r.Name ?? "", Level = r.Level, HeadID = r.HeadId, VipLevel = r.VipLevel });
-            }
-            Send(ProtocolKey.FACTION_REQ_CS_FACTIONAPPLYORMEMBERLIST, res);
-        }
 
         /// <summary>The unions by level, highest first; the role's own union is its row.</summary>
         [Answer(ProtocolKey.FACTION_REQ_CS_FACTIONRANKINFO)]

@@ -61,8 +61,6 @@ namespace UnityEngine.UI
 
     public abstract class MaskableGraphic : Graphic, IClippable, IMaskable, IMaterialModifier
     {
-        [Serializable] public class CullStateChangedEvent : Events.UnityEvent<bool> { }
-        public CullStateChangedEvent onCullStateChanged = new CullStateChangedEvent();
         public virtual Material GetModifiedMaterial(Material baseMaterial) { return baseMaterial; }
     }
 
