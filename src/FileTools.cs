@@ -37,12 +37,6 @@ public static class FileTools
         return Application.persistentDataPath + "/Resources";
     }
 
-    /// <summary>The build's own content folder.</summary>
-    public static string AppContentPath()
-    {
-        return Application.streamingAssetsPath;
-    }
-
     public static string GetPlatformName()
     {
         switch (Application.platform)
@@ -77,12 +71,6 @@ public static class FileTools
             return persistentPath;
         }
         return GetAssetBundlePlatformPath() + name;
-    }
-
-    /// <summary>The resource list on the resource server, relative to its address.</summary>
-    public static string GetResourceInfoXmlPathURL()
-    {
-        return "AssetBundles/" + GetPlatformName() + "/ResourcesConfig.xml";
     }
 
     /// <summary>The file's bytes, or null when it does not exist.</summary>

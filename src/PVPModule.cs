@@ -29,8 +29,6 @@ public class PVPModule : BaseObject, IUpdate
     public int mTodayHonor = 0;
     public Res_CS_MatchingSuccess matchingInfo;
     public int mTodayWinTime = 0;
-    // Today's win boxes, in the order of the win counts that open them.
-    Google.Protobuf.Collections.RepeatedField<TodayPVPBox> mTodayPVPBox;
     // Ladder (tianti) challenge: ranks and name kept from the mirror panel for the result panels.
     public int mTiantiMyRankCache;
     public int mTiantiEnmeyRankCache;
@@ -74,18 +72,6 @@ public class PVPModule : BaseObject, IUpdate
 
         //表情释放
         CommandManager.Register<Res_CS_PVPExpressionCMD>(this.PVPExpressionHandler);
-
-        //PVP首页
-        CommandManager.Register<Res_CS_WholePVPViewCMD>(this.WholePVPViewHandler);
-
-        //领取PVP宝箱
-        CommandManager.Register<Res_RecvPVPBoxCMD>(this.RecvPVPBoxHandler);
-
-        //天梯
-        CommandManager.Register<Res_CS_IntoTTPVPViewCMD>(this.IntoTTPVPViewHandler);
-        CommandManager.Register<Res_CS_BuyChallengeNumCMD>(this.BuyChallengeNumHandler);
-        CommandManager.Register<Res_CS_RefreshTTLineupCMD>(this.RefreshTTLineupHandler);
-        CommandManager.Register<Res_CS_IntoChallengeCMD>(this.IntoChallengeHandler);
     }
 
     /*
@@ -103,12 +89,6 @@ public class PVPModule : BaseObject, IUpdate
         CommandManager.UnRegister(Res_CS_ClosePVPRoomCMD.protoID);
         CommandManager.UnRegister(Res_CS_JoinPVPRoomCMD.protoID);
         CommandManager.UnRegister(Res_CS_PVPExpressionCMD.protoID);
-        CommandManager.UnRegister(Res_CS_WholePVPViewCMD.protoID);
-        CommandManager.UnRegister(Res_RecvPVPBoxCMD.protoID);
-        CommandManager.UnRegister(Res_CS_IntoTTPVPViewCMD.protoID);
-        CommandManager.UnRegister(Res_CS_BuyChallengeNumCMD.protoID);
-        CommandManager.UnRegister(Res_CS_RefreshTTLineupCMD.protoID);
-        CommandManager.UnRegister(Res_CS_IntoChallengeCMD.protoID);
     }
 
     /// <summary>
@@ -121,7 +101,6 @@ public class PVPModule : BaseObject, IUpdate
         mRandIndex = obj.RankId;
         mCups = obj.Fraction;
         mTodayWinTime = obj.TodayEvenWinner;
-        mTodayPVPBox = obj.TodayPVPBox;
 
         MessageController.Instance.SendNotification(PVP_MODULE_INTO_VIEW, this, obj);
     }
@@ -178,76 +157,20 @@ public class PVPModule : BaseObject, IUpdate
         MessageController.Instance.SendNotification(PVP_EXPRESSION, true, new object[] { obj.IsSelf, obj.Pid });
     }
 
-    private void WholePVPViewHandler(Command cmd)
-    {
-        MessageController.Instance.SendNotification("PVP_MODULE_HOME_PAGE_INIT", this, cmd.data as Res_CS_WholePVPView);
-    }
-
     /// <summary>
-    /// A claimed box is marked taken before listeners redraw from GetCurPvpBoxInfo.
-    /// </summary>
-    private void RecvPVPBoxHandler(Command cmd)
-    {
-        Res_RecvPVPBox obj = cmd.data as Res_RecvPVPBox;
-        for (int i = 0; obj.Code == 0 && mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
-        {
-            if (mTodayPVPBox[i].WinnerTime == obj.Pid)
-            {
-                mTodayPVPBox[i].State = PVPBoxStateEnum.Taked;
-            }
-        }
-        MessageController.Instance.SendNotification("PVP_BOX_OPEN", this, obj);
-    }
-
-    private void IntoTTPVPViewHandler(Command cmd)
-    {
-        MessageController.Instance.SendNotification("PVP_MIRRORIMAGE_INFO_UPDATE", this, cmd.data as Res_CS_IntoTTPVPView);
-    }
-
-    private void BuyChallengeNumHandler(Command cmd)
-    {
-        MessageController.Instance.SendNotification("PVP_BUY_CHALLENGE_RESULT", this, cmd.data as Res_CS_BuyChallengeNum);
-    }
-
-    private void RefreshTTLineupHandler(Command cmd)
-    {
-        MessageController.Instance.SendNotification("PVP_REFRESH_TIANTI", this, cmd.data as Res_CS_RefreshTTLineup);
-    }
-
-    private void IntoChallengeHandler(Command cmd)
-    {
-        MessageController.Instance.SendNotification("PVP_SWEEP_RESULT", this, cmd.data as Res_CS_IntoChallenge);
-    }
-
-    /// <summary>
-    /// The first of today's boxes not yet taken; null when every box is taken (or none is known).
+    /// Today's boxes are claimed only from the ranked page no code opens: none is known.
     /// </summary>
     public TodayPVPBox GetCurPvpBoxInfo()
     {
-        for (int i = 0; mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
-        {
-            if (mTodayPVPBox[i].State != PVPBoxStateEnum.Taked)
-            {
-                return mTodayPVPBox[i];
-            }
-        }
         return null;
     }
 
     /// <summary>
-    /// How many of today's boxes are taken.
+    /// How many of today's boxes are taken (none, as above).
     /// </summary>
     public int BoxCount()
     {
-        int count = 0;
-        for (int i = 0; mTodayPVPBox != null && i < mTodayPVPBox.Count; i++)
-        {
-            if (mTodayPVPBox[i].State == PVPBoxStateEnum.Taked)
-            {
-                count++;
-            }
-        }
-        return count;
+        return 0;
     }
 
     /**
@@ -344,8 +267,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void OpenPVPBattleHome()
     {
-        Req_CS_WholePVPViewCMD req = new Req_CS_WholePVPViewCMD();
-        req.Send();
     }
 
     /**
@@ -353,9 +274,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void OpenBox(int winnerTime)
     {
-        Req_RecvPVPBoxCMD req = new Req_RecvPVPBoxCMD();
-        (req.data as Req_RecvPVPBox).Pid = winnerTime;
-        req.Send();
     }
 
     /**
@@ -363,8 +281,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqMirrorImageBattleViewInfos()
     {
-        Req_CS_IntoTTPVPViewCMD req = new Req_CS_IntoTTPVPViewCMD();
-        req.Send();
     }
 
     /**
@@ -372,8 +288,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqBuyChallenge()
     {
-        Req_CS_BuyChallengeNumCMD req = new Req_CS_BuyChallengeNumCMD();
-        req.Send();
     }
 
     /**
@@ -381,8 +295,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqRefreshTianti()
     {
-        Req_CS_RefreshTTLineupCMD req = new Req_CS_RefreshTTLineupCMD();
-        req.Send();
     }
 
     /**
@@ -390,8 +302,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqCallMonster()
     {
-        Req_CS_CallMonsterCMD req = new Req_CS_CallMonsterCMD();
-        req.Send();
     }
 
     /**
@@ -399,9 +309,6 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqSaveMonster(bool isSave)
     {
-        Req_CS_SaveLineupCMD req = new Req_CS_SaveLineupCMD();
-        (req.data as Req_CS_SaveLineup).IsSave = isSave;
-        req.Send();
     }
 
     /**
@@ -409,8 +316,5 @@ public class PVPModule : BaseObject, IUpdate
      */
     public void ReqChallengeSweep(int rank)
     {
-        Req_CS_IntoChallengeCMD req = new Req_CS_IntoChallengeCMD();
-        (req.data as Req_CS_IntoChallenge).Rank = rank;
-        req.Send();
     }
 }
