@@ -81,7 +81,7 @@ public class CardPrototype : PrototypeData
         Utilities.XmlParse(data, "fieldGuide", ref mFieldGuide);
         Utilities.XmlParse(data, "cardRace", ref mCardRace);
         Utilities.XmlParse(data, "headID", ref mHeadID);
-        if (data.Attributes["unlockSkill"] != null && !data.Attributes["unlockSkill"].Value.Trim().Equals(string.Empty))
+        if (!data.Attributes["unlockSkill"].Value.Trim().Equals(string.Empty))
             mUnlockSkill = Utilities.Json2List<int>(data.Attributes["unlockSkill"].Value);
     }
 }

@@ -20,7 +20,7 @@ public class CardResolvePrototype : PrototypeData
         // The returnItem attribute must exist, or reading its Value throws. A blank or
         // whitespace-only cell leaves mReturnItem null rather than an empty map.
         if(!data.Attributes["returnItem"].Value.Trim().Equals(string.Empty)) this.mReturnItem = Utilities.Json2Dictionary<int,int>(data.Attributes["returnItem"].Value);
-        if(data.Attributes["returnNum"] != null && !data.Attributes["returnNum"].Value.Trim().Equals(string.Empty)) this.mReturnNum = Utilities.Json2Dictionary<int,int>(data.Attributes["returnNum"].Value);
+        if(!data.Attributes["returnNum"].Value.Trim().Equals(string.Empty)) this.mReturnNum = Utilities.Json2Dictionary<int,int>(data.Attributes["returnNum"].Value);
 
     }
 }

@@ -14,7 +14,7 @@ public class CardResolveStarPrototype : PrototypeData
         {
             mReturnbasicsItem = Utilities.Json2Dictionary<int, int>(data.Attributes["returnbasicsItem"].Value);
         }
-        if (data.Attributes["returnbasicsNum"] != null && !data.Attributes["returnbasicsNum"].Value.Trim().Equals(string.Empty))
+        if (!data.Attributes["returnbasicsNum"].Value.Trim().Equals(string.Empty))
             mReturnbasicsNum = Utilities.Json2Dictionary<int, int>(data.Attributes["returnbasicsNum"].Value);
     }
 }

@@ -77,16 +77,16 @@ public class CardUpgradePrototype : PrototypeData
         Utilities.XmlParse(data, "upstarItem", ref mUpstarItem);
         Utilities.XmlParse(data, "upskillItem", ref mUpskillItem);
         Utilities.XmlParse(data, "upskillNum", ref mUpskillNum);
-        if (data.Attributes["skillList"] != null && !data.Attributes["skillList"].Value.Trim().Equals(string.Empty))
+        if (!data.Attributes["skillList"].Value.Trim().Equals(string.Empty))
             mSkillList = Utilities.Json2List<int>(data.Attributes["skillList"].Value);
         Utilities.XmlParse(data, "skillChange", ref mSkillChange);
         Utilities.XmlParse(data, "compositionCardCost", ref mCompositionCardCost);
         Utilities.XmlParse(data, "advanceTimes", ref mAdvanceTimes);
         Utilities.XmlParse(data, "advanceNow", ref mAdvanceNow);
         Utilities.XmlParse(data, "advanceToCardID", ref mAdvanceToCardID);
-        if (data.Attributes["advanceItemCost"] != null && !data.Attributes["advanceItemCost"].Value.Trim().Equals(string.Empty))
+        if (!data.Attributes["advanceItemCost"].Value.Trim().Equals(string.Empty))
             mAdvanceItemCost = Utilities.Json2List<int>(data.Attributes["advanceItemCost"].Value);
-        if (data.Attributes["advanceItemNum"] != null && !data.Attributes["advanceItemNum"].Value.Trim().Equals(string.Empty))
+        if (!data.Attributes["advanceItemNum"].Value.Trim().Equals(string.Empty))
             mAdvanceItemNum = Utilities.Json2List<int>(data.Attributes["advanceItemNum"].Value);
     }
 }

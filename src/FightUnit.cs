@@ -958,24 +958,16 @@ public class FightUnit : Unit
         return Mathf.Abs(Perspective_X - other.Perspective_X);
     }
 
-    // Points on the model: a child of that name when the prefab has one, else the unit's position.
+    // Points on the model: its child of that name.
     public Vector3 FlyBloodPosition { get { return ModelPoint("FlyBloodPoint"); } }
     public Vector3 BeHitPosition { get { return ModelPoint("BeHitPoint"); } }
     public Vector3 BulletBindPoint { get { return ModelPoint("BulletBindPoint"); } }
 
-    public Transform BuffRoot
-    {
-        get
-        {
-            Transform root = transform != null ? transform.Find("BuffRoot") : null;
-            return root != null ? root : transform;
-        }
-    }
+    public Transform BuffRoot { get { return transform.Find("BuffRoot"); } }
 
     Vector3 ModelPoint(string name)
     {
-        Transform point = transform != null ? transform.Find(name) : null;
-        return point != null ? point.position : TwoD_Position;
+        return transform.Find(name).position;
     }
 
     public override void SetVisible(bool visible)

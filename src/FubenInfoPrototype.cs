@@ -49,8 +49,7 @@ public class FubenInfoPrototype : PrototypeData
 
         Utilities.XmlParse(data, "hookDropId", ref this.mHookDropId);
 
-        this.mHookProduceEfficiency = new List<int>();
-        if(data.Attributes["hookProduceEfficiency"] != null && !data.Attributes["hookProduceEfficiency"].Value.Trim().Equals(string.Empty)) this.mHookProduceEfficiency = Utilities.Json2List<int>(data.Attributes["hookProduceEfficiency"].Value);
+        if(!data.Attributes["hookProduceEfficiency"].Value.Trim().Equals(string.Empty)) this.mHookProduceEfficiency = Utilities.Json2List<int>(data.Attributes["hookProduceEfficiency"].Value);
 
     }
 }

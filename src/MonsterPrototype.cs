@@ -29,7 +29,7 @@ public class MonsterPrototype : PrototypeData
 		Utilities.XmlParse(data, "qualityLevel", ref mQualityLevel);
 		Utilities.XmlParse(data, "battlePower", ref mBattlePower);
 		Utilities.XmlParse(data, "prefab", ref mPrefab);
-		if (data.Attributes["skillList"] != null && !data.Attributes["skillList"].Value.Trim().Equals(string.Empty))
+		if (!data.Attributes["skillList"].Value.Trim().Equals(string.Empty))
 		    mSkillList = Utilities.Json2List<int>(data.Attributes["skillList"].Value);
 		Utilities.XmlParse(data, "careerType", ref mCareerType);
 		Utilities.XmlParse(data, "hp", ref mHp);

@@ -136,12 +136,12 @@ public class TowerModule : BaseObject
     {
         List<string> list = new List<string>();
         List<PrototypeData> datas = PrototypeManager.GetInstance().GetDataListByType<TowerInfoPrototype>();
-        for (int i = 0; datas != null && i < datas.Count; i++)
+        for (int i = 0; i < datas.Count; i++)
         {
             TowerInfoPrototype info = datas[i] as TowerInfoPrototype;
-            if (info == null || info.mChapterId != CurChapter) continue;
+            if (info.mChapterId != CurChapter) continue;
             CardPrototype card = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(info.mMonsterId, false);
-            if (card != null && !list.Contains("Prefab/UI/" + card.mTable_res)) list.Add("Prefab/UI/" + card.mTable_res);
+            if (!list.Contains("Prefab/UI/" + card.mTable_res)) list.Add("Prefab/UI/" + card.mTable_res);
         }
         return list;
     }
