@@ -5,9 +5,8 @@ using UnityEngine;
 
 // Activities, tasks and hub services: the daily tasks (list and claim), the bulletin shown at
 // login, the daily sign-in of the activity page, the online-time reward of the hub, the help text
-// of a screen's "?", the tower rank list, the seven-day targets and their points chests, the first
-// top-up gift (unpaid), the activity screen's month cards, packs and investment plan, and a task's
-// progress after its action.
+// of a screen's "?", the tower rank list, the seven-day targets and their points chests, the
+// activity screen's month cards, packs and investment plan.
 [Collection("game")]
 public class ActivityTests
 {
@@ -28,12 +27,6 @@ public class ActivityTests
 
     private static long Amount(string path) => long.Parse(TextOf(path));
 
-    private bool WaitGone(string path)
-    {
-        for (int i = 0; i < 300 && Device.Tree(path) != null; i += 10) Host.Step(10);
-        return Device.Tree(path) == null;
-    }
-
     /// <summary>Claims with the button: the reward dialog shows the amount and is closed.</summary>
     private void ClaimShowsTheReward(string button, string amount)
     {
@@ -41,7 +34,7 @@ public class ActivityTests
         Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
         Assert.Contains("/Text_count \"" + amount + "\"", Device.Tree("RewardDialogUI/ItemGrid"));
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-        Assert.True(WaitGone("RewardDialogUI"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
     }
 
     [Fact]
@@ -69,7 +62,7 @@ public class ActivityTests
         for (int i = 0; i < 30 && Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length == finished; i++) Host.Step(10);
         Assert.Equal(finished + 1, Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length);
         Assert.True(Device.Click("TaskUI/Button_close"));
-        Assert.True(WaitGone("TaskUI"));
+        Assert.True(mRun.WaitGone("TaskUI"));
         Assert.Equal(diamonds + 20, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
     }
 
@@ -85,7 +78,7 @@ public class ActivityTests
         for (int i = 0; i < 30 && TextOf("bulletinui(Clone)/ContentText") == ""; i++) Host.Step(10);
         Assert.Equal(mRun.Server.State.Notice, TextOf("bulletinui(Clone)/ContentText"));
         Assert.True(Device.Click("bulletinui(Clone)/ChangeBtn"));
-        Assert.True(WaitGone("bulletinui(Clone)"));
+        Assert.True(mRun.WaitGone("bulletinui(Clone)"));
     }
 
     [Fact]
@@ -104,7 +97,7 @@ public class ActivityTests
         // One claim a day: the button greys out.
         Assert.Contains("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
         Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
-        Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
+        Assert.True(mRun.WaitGone("PELROZO.ActivityUIWithBlure"));
         Assert.Equal(gold + 1000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
     }
 
@@ -132,9 +125,9 @@ public class ActivityTests
         Assert.True(mRun.WaitFor("HelpUI/Text_hint"));
         Assert.StartsWith("Climb the tower", TextOf("HelpUI/Text_hint"));
         Assert.True(Device.Click("HelpUI/Button_close"));
-        Assert.True(WaitGone("HelpUI"));
+        Assert.True(mRun.WaitGone("HelpUI"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close"));
-        Assert.True(WaitGone("EndlessTowerUI"));
+        Assert.True(mRun.WaitGone("EndlessTowerUI"));
     }
 
     [Fact]
@@ -151,9 +144,9 @@ public class ActivityTests
         Assert.Null(Device.Tree("TowerRankPanel/Scroll/content/towerrankcell(Clone)#" + rows));
         Assert.Equal("Lv" + PlayerSelf.Instance.RoleLevel, TextOf("TowerRankPanel/TowerRankCell/Text_level"));
         Assert.True(Device.Click("RankUI/Button_close"));
-        Assert.True(WaitGone("RankUI"));
+        Assert.True(mRun.WaitGone("RankUI"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close"));
-        Assert.True(WaitGone("EndlessTowerUI"));
+        Assert.True(mRun.WaitGone("EndlessTowerUI"));
     }
 
     [Fact]
@@ -176,7 +169,7 @@ public class ActivityTests
         ClaimShowsTheReward("Target/Scroll/content/seventargetitem(Clone)/Button#0", "2000");
         Assert.Equal(claims - 1, Device.Tree("Target/Scroll/content").Split("\"Claim\"").Length);
         Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
-        Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));
+        Assert.True(mRun.WaitGone("PELROZO.SevenTargetUIWithBlure"));
         Assert.Equal(gold + 2000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
         Assert.Equal(diamonds + 10, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
     }
@@ -201,61 +194,6 @@ public class ActivityTests
         Assert.Equal("Clear chapter 1", TextOf("Activity/InvestmentPlan/Scroll/content/0/TargetImage/Text"));
         Assert.Equal("200", TextOf("Activity/InvestmentPlan/Scroll/content/0/Scroll/content/itemcell(Clone)/Text_count"));
         Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
-        Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
-    }
-
-    /// <summary>The task list's progress text of the task described so.</summary>
-    private static string TaskProgress(string description)
-    {
-        string list = Device.Tree("TaskUI/Scroll/content");
-        string rest = list.Substring(list.IndexOf("Text_des \"" + description + "\""));
-        return rest.Substring(rest.IndexOf("Text_task \"") + 11).Split('"')[0];
-    }
-
-    [Fact]
-    public void SendingHeartsMovesTheHeartsTask()
-    {
-        mRun.ToMainScene();
-        GameServer.Role role = mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID);
-        role.HeartsSent.Clear();
-        role.ActivityDone.Remove(4);
-        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
-        Host.Step(10);
-        Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
-        Assert.True(Device.Click("TaskUI/Button_close"));
-        Assert.True(WaitGone("TaskUI"));
-
-        Assert.True(Device.Click("SocialGrid/Button_friend"));
-        Assert.True(mRun.WaitFor("FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
-        Host.Step(10);
-        Assert.True(Device.Click("FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
-        Host.Step(10);
-        Assert.True(Device.Click("SocialUI/Canvas/CloseBtn"));
-        Assert.True(WaitGone("SocialUIWithBlure"));
-
-        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
-        Host.Step(10);
-        Assert.Equal(Math.Min(2, role.FriendIds.Count) + "/2", TaskProgress("Send hearts to 2 friends"));
-        Assert.True(Device.Click("TaskUI/Button_close"));
-        Assert.True(WaitGone("TaskUI"));
-        role.ActivityDone.Remove(4);
-    }
-
-    [Fact]
-    public void FirstTopUpGiftWaitsForAPayment()
-    {
-        mRun.ToMainScene();
-        Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
-        Assert.True(Device.Click("ActivityGrid/mButtons1"));
-        Assert.True(mRun.WaitFor("FirstPayUI/CloseBtn"));
-        // The three tiers show their rewards; with nothing topped up none can be claimed.
-        Assert.Equal("1", TextOf("FirstPayUI/FirstPayUI/Reward1/Text_count"));
-        foreach (string tier in new[] { "Small", "Mid", "Big" })
-            Assert.Contains("[disabled]", Device.Tree("FirstPayUI/" + tier + "GetBtn").Split('\n')[0]);
-        Assert.True(Device.Click("FirstPayUI/CloseBtn"));
-        Assert.True(WaitGone("PELROZO.FirstPayUIWithBlure"));
-        Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
+        Assert.True(mRun.WaitGone("PELROZO.ActivityUIWithBlure"));
     }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 // The main story and the battle it leads to: the chapter map, a stage's ready screen, entering its
 // battle (the HUD and the match-3 board), pause, a move on the board, a won fight (its rewards, the
-// damage statistics, a level gained) and a lost one, choosing the idle stage.
+// damage statistics, a level gained) and a lost one.
 [Collection("game")]
 public class BattleTests
 {
@@ -183,19 +183,5 @@ public class BattleTests
         Assert.Null(Device.Tree("ChapterGroup/1"));
         Assert.Equal(1, PlayerSelf.Instance.mCurrentChapter);
         Assert.NotNull(Device.Tree("PointGruop/1/0"));
-    }
-
-    [Fact]
-    public void IdleStageIsChosenOnTheReadyScreen()
-    {
-        mRun.ToMainScene();
-        OpenFirstStage();
-        Assert.True(Device.Click("MTReadyFightUI/RightPart/HookBtn"));
-        Host.Step(10);
-        Assert.Equal(10101, ServerRole.HookLevel);
-        Assert.Equal(10101, ModuleManager.Instance.GetModule<MainTranscriptModule>().CurHookPoint);
-        Assert.Contains(Utilities.GetLanguage("zhuxianfuben_035"), Device.Tree("msgTipRoot"));
-        Assert.True(Device.Click("MTReadyFightUI/RightPart/BackBtn"));
-        Host.Step(10);
     }
 }

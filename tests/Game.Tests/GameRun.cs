@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -79,7 +80,8 @@ public sealed class GameRun : IDisposable
     }
 
     /// <summary>Brings the game to the main scene with nothing open over it: logs in as a visitor
-    /// when at the login screen, else goes back (UIManager.ClosePage) until only the main page is left.</summary>
+    /// when at the login screen, else closes the pages over the hub as a user does, the top one first, with their
+    /// close buttons (a page's last close button in the device's tree order is its top one).</summary>
     public void ToMainScene()
     {
         if (Device.Tree("NewMainSceneUI") == null && Device.Tree("btn_visitorLogin") == null && PlayerSelf.Instance.RoleID != 0)
@@ -95,10 +97,16 @@ public sealed class GameRun : IDisposable
         }
         for (int i = 0; i < 10; i++)
         {
-            UIManager.ClosePage();
-            Host.Step(2);
+            Host.Step(10);
+            string close = Device.Tree("UIRoot").Split('\n').LastOrDefault(l => !l.Contains("/NewMainSceneUI/") && CloseButton.IsMatch(l));
+            if (close == null) break;
+            Assert.True(Device.Click("/" + close.Substring(0, close.IndexOf(" ["))));
         }
     }
+
+    /// <summary>The device's line of a page's close (or back, or confirm) button, or of the level-up page, which a tap closes.</summary>
+    private static readonly System.Text.RegularExpressions.Regex CloseButton = new System.Text.RegularExpressions.Regex(
+        @"/(Button_close|CloseBtn|CloseButton|BackBtn|backButton|ConfirmBtn|ChangeBtn|RiddleUpgradeUI/SureBtn) \[button\]$|/popupRoot/LuckyUI \[click\]");
 
     /// <summary>After the start button, to the hub: a new role plays the tutorial battle first (Teaching steps 1-4: the
     /// guided move, the card it made dragged off, the fight, the result screen's way back), then names its hero.</summary>
@@ -107,26 +115,40 @@ public sealed class GameRun : IDisposable
         for (int i = 0; i < 90 && Device.Tree("NewMainSceneUI") == null && Device.Tree("TeachingUI/DialogueText") == null; i++) Host.Step(10);
         if (Device.Tree("NewMainSceneUI") == null)
         {
+            // The first login enters the tutorial battle (stage 1000) at step 1; the move syncs step 2, the won fight step 4.
+            GameServer.Role role = Server.State.FindRole(PlayerSelf.Instance.RoleID);
+            Assert.Equal(1, role.GuideId);
             Assert.True(Device.Drag("SanXiaoCard#2", "SanXiaoCard#8"));
             for (int i = 0; i < 60 && !(Device.Tree("TeachingUI/DialogueText") ?? "").Contains(Utilities.GetLanguage("teaching_2")); i++) Host.Step(5);
+            Assert.Equal(2, role.GuideId);
             Summon(null, 1);
             Assert.True(WaitFor("GameOverUI/Button", 1800));
+            Assert.Contains(1000, role.PassedLevels);
+            Assert.Equal(4, role.GuideId);
             Assert.True(Device.Click("GameOverUI/Button"));
         }
         Assert.True(WaitFor("NewMainSceneUI"));
         NameTheHero();
     }
 
-    /// <summary>A new role's tutorial opens the naming page over the hub (Teaching step 5): the user names the hero.</summary>
+    /// <summary>A new role's tutorial opens the naming page over the hub (Teaching step 5), which can't be closed: the
+    /// user names the hero, for free, and the tutorial ends.</summary>
     public void NameTheHero()
     {
         TeachingModule teaching = ModuleManager.Instance.GetModule<TeachingModule>();
         for (int i = 0; i < 30 && teaching.LineID != 0 && Device.Tree("CreateNameUI/Button_create") == null; i++) Host.Step(2);
         if (Device.Tree("CreateNameUI/Button_create") == null) return;
+        Assert.Null(Device.Tree("CreateNameUI/Button_close"));
+        GameServer.Role role = Server.State.FindRole(PlayerSelf.Instance.RoleID);
+        long diamonds = role.Items[2];
         Assert.True(Device.Type("Input_playerName", "Visitor"));
         Assert.True(Device.Click("Button_create"));
         Assert.True(WaitGone("CreateNameUI"));
         Assert.Contains("Text_name \"Visitor\"", Device.Tree("NewMainSceneUI/PlayerInfo"));
+        Assert.Equal("Visitor", role.Name);
+        Assert.Equal(diamonds, role.Items[2]);
+        Assert.Equal(0, role.GuideId);
+        Assert.Equal(0, PlayerSelf.Instance.mTeachingID);
     }
 
     /// <summary>Leaves a fight as a user does, back to the hub: the result screen's button, or pause, exit and confirm
@@ -183,20 +205,12 @@ public sealed class GameRun : IDisposable
     }
 
     /// <summary>Taps the hub building whose name plate reads title (the plates all carry one object
-    /// name, so the device's path can't tell them apart; a user tells them by their names).</summary>
+    /// name, so the device tells their buttons apart by their order, PATH#N; a user tells them by their names).</summary>
     public bool TapBuilding(string title)
     {
-        GameObject island = GameObject.Find("islandRoot");
-        if (island == null) return false;
-        foreach (UnityEngine.UI.Text plate in island.GetComponentsInChildren<UnityEngine.UI.Text>())
-        {
-            if (plate.text != title) continue;
-            UnityEngine.UI.Button button = plate.transform.parent.GetComponentInChildren<UnityEngine.UI.Button>();
-            UnityEngine.EventSystems.PointerEventData tap = new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current) { button = UnityEngine.EventSystems.PointerEventData.InputButton.Left };
-            UnityEngine.EventSystems.ExecuteEvents.Execute(button.gameObject, tap, UnityEngine.EventSystems.ExecuteEvents.pointerClickHandler);
-            return true;
-        }
-        return false;
+        string[] lines = (Device.Tree("islandRoot") ?? "").Split('\n');
+        int plate = Array.FindIndex(lines, l => l.EndsWith("/mNameTxt \"" + title + "\""));
+        return plate >= 0 && Device.Click("islandRoot/prefab/ui/mainsceneui/newmainscenetitleandclick/mClickBtn#" + lines.Take(plate).Count(l => l.EndsWith("/mClickBtn [button]")));
     }
 
     public void Dispose() => Server.Dispose();

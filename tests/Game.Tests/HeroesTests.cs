@@ -6,7 +6,7 @@ using UnityEngine;
 // The heroes jobs: the hero bag shows the role's cards and the item bag its items; a card's details: level-up,
 // lock, equipment off and on; drawing a card at the summon circle; summoning a card from shards (and the
 // received dialog); decomposing a card at the release altar; buying bag room; setting a formation; breaching a card
-// and raising a star; merging equipment at the forge; item tips and selling; the tutorial (battle, naming); the avatar.
+// and raising a star; merging equipment at the forge; item tips and selling; the avatar.
 [Collection("game")]
 public class HeroesTests
 {
@@ -255,66 +255,6 @@ public class HeroesTests
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(mRun.WaitGone("RewardDialogUI"));
         Close("ItemBag");
-    }
-
-    [Fact]
-    public void ANewRolePlaysTheTutorialBattleThenNamesItsHero()
-    {
-        mRun.ToLoginScreen();
-        mRun.VisitorLogin();
-        Assert.True(Device.Click("btn_registerTest"));
-        Assert.True(mRun.WaitFor("RegisterBtn"));
-        Assert.True(Device.Type("InputUserName", "novice@example.com"));
-        Assert.True(Device.Type("InputPassword", "secret12"));
-        Assert.True(Device.Type("InputSurePassword", "secret12"));
-        Assert.True(Device.Click("RegisterBtn"));
-        Assert.True(mRun.WaitGone("RegisterBtn"));
-        Assert.True(mRun.WaitFor("LoginBtn"));
-        Assert.True(Device.Click("LoginBtn"));
-        // The first login enters the tutorial battle (stage 1000) at Teaching step 1, a guided move; the move syncs
-        // step 2, the guided drag of the card it made summons its hero (step 3), the won fight shows its result (step 4).
-        Assert.True(mRun.WaitFor("TeachingUI/DialogueText"));
-        GameServer.Role role = ServerRole;
-        Assert.Equal(1, role.GuideId);
-        Assert.True(Device.Drag("SanXiaoCard#2", "SanXiaoCard#8"));
-        for (int i = 0; i < 60 && role.GuideId != 2; i++) Host.Step(5);
-        Assert.Equal(2, role.GuideId);
-        mRun.Summon(null, 1);
-        Assert.True(mRun.WaitFor("GameOverUI/Button", 1800));
-        Assert.Contains(1000, role.PassedLevels);
-        Assert.Equal(4, role.GuideId);
-        Assert.True(Device.Click("GameOverUI/Button"));
-        // Back in the hub, step 5: the naming page, which can't be closed.
-        Assert.True(mRun.WaitFor("CreateNameUI/Button_create"));
-        Assert.Null(Device.Tree("CreateNameUI/Button_close"));
-        long diamonds = role.Items[2];
-        Assert.True(Device.Type("Input_playerName", "Novice"));
-        Assert.True(Device.Click("Button_create"));
-        Assert.True(mRun.WaitGone("CreateNameUI"));
-        Assert.Equal("Novice", role.Name);
-        Assert.Equal(diamonds, role.Items[2]);
-        Assert.Equal(0, role.GuideId);
-        Assert.Equal(0, PlayerSelf.Instance.mTeachingID);
-    }
-
-    [Fact]
-    public void RenamingTwiceShowsTheNewName()
-    {
-        mRun.ToMainScene();
-        Assert.True(Device.Click("PlayerInfo/Button_icon"));
-        foreach (string name in new[] { "Grey Hawk", "Red Kite" })
-        {
-            Assert.True(mRun.WaitFor("NameBtn"));
-            Assert.True(Device.Click("NameBtn"));
-            Assert.True(mRun.WaitFor("CreateNameUI/Button_close"));
-            Assert.True(Device.Type("Input_playerName", name));
-            Assert.True(Device.Click("Button_create"));
-            Assert.True(mRun.WaitGone("CreateNameUI"));
-            Assert.Equal(name, ServerRole.Name);
-            Assert.Contains($"\"{name}\"", Device.Tree("SettingPanel/NameText"));
-        }
-        Assert.True(Device.Click("SettingUI/backButton"));
-        Assert.True(mRun.WaitGone("SettingUI"));
     }
 
     [Fact]

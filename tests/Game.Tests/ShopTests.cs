@@ -1,10 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Xunit;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using PELROZO;
 using ProtoMessage;
 
@@ -26,24 +25,15 @@ public class ShopTests
 
     private static long Money(EItemMoneyType type) => ItemModule.GetMoney(type);
 
-    /// <summary>Taps an object as the device does (down, up, click); for objects whose path is not unique.</summary>
-    private static void Tap(GameObject go)
+    /// <summary>The device's path (PATH#N) of the object up levels above the text object of this name showing this text;
+    /// for objects whose path is not unique.</summary>
+    private static string Holder(string name, string text, int up = 1)
     {
-        PointerEventData ped = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
-        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerDownHandler);
-        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerUpHandler);
-        ExecuteEvents.ExecuteHierarchy(go, ped, ExecuteEvents.pointerClickHandler);
-    }
-
-    /// <summary>The active text object of this name showing this text.</summary>
-    private static Text TextShowing(string name, string text) =>
-        Host.Roots.SelectMany(r => r.GetComponentsInChildren<Text>()).FirstOrDefault(t => t.name == name && t.text == text);
-
-    /// <summary>Runs frames until the object named by path is gone (close effects take a few frames).</summary>
-    private static bool Gone(string path)
-    {
-        for (int i = 0; i < 300 && Device.Tree(path) != null; i += 5) Host.Step(5);
-        return Device.Tree(path) == null;
+        string[] lines = Device.Tree().Split('\n');
+        int at = Array.FindIndex(lines, l => l.EndsWith("/" + name + " \"" + text + "\""));
+        string holder = lines[at].Substring(0, lines[at].LastIndexOf("/" + name + " \""));
+        for (int i = 1; i < up; i++) holder = holder.Substring(0, holder.LastIndexOf('/'));
+        return "/" + holder + "#" + (lines.Take(at).Count(l => l == holder || l.StartsWith(holder + " [") || l.StartsWith(holder + " \"")) - 1);
     }
 
     [Fact]
@@ -55,7 +45,7 @@ public class ShopTests
         Host.Step(10);
         long gold = Money(EItemMoneyType.Gold);
         ServerRole.Items.TryGetValue(3001, out long potions);
-        Tap(TextShowing("CountText", "2000").transform.parent.gameObject);
+        Assert.True(Device.Click(Holder("CountText", "2000")));
         Assert.True(mRun.WaitFor("_trueBtn"));
         Assert.True(Device.Click("_trueBtn"));
         Host.Step(30);
@@ -63,7 +53,7 @@ public class ShopTests
         Assert.Contains("\"" + (gold - 2000) + "\"", Device.Tree("MarketUI/TopBarUI/Text_coin"));
         Assert.Equal(potions + 5, ServerRole.Items[3001]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-        Assert.True(Gone("RewardDialogUI"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
 
         // The free refresh starts the wait; the paid one then takes its diamonds.
         Assert.True(Device.Click("Market/RefreshButton"));
@@ -75,7 +65,7 @@ public class ShopTests
         Host.Step(30);
         Assert.Equal(diamonds - 20, Money(EItemMoneyType.Diamond));
         Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
-        Assert.True(Gone("MarketUI"));
+        Assert.True(mRun.WaitGone("MarketUI"));
     }
 
     [Fact]
@@ -92,24 +82,24 @@ public class ShopTests
         for (int bought = start; bought < 3; bought++)
         {
             if (offer.State == 1) Refresh();
-            Tap(TextShowing("CountText", "50").transform.parent.gameObject);
+            Assert.True(Device.Click(Holder("CountText", "50")));
             Assert.True(mRun.WaitFor("_trueBtn"));
             Assert.True(Device.Click("_trueBtn"));
             Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
             Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-            Assert.True(Gone("RewardDialogUI"));
+            Assert.True(mRun.WaitGone("RewardDialogUI"));
         }
         Assert.Equal(had + 5 * (3 - start), ServerRole.Items[1001]);
         // A refresh restocks the others; this offer stays sold out and takes no fourth purchase.
         Refresh();
         Assert.Equal(1, offer.State);
-        Assert.True(TextShowing("CountText", "50").transform.parent.parent.Find("Mask").gameObject.activeSelf);
-        Tap(TextShowing("CountText", "50").transform.parent.gameObject);
+        Assert.Contains("/marketcell(Clone)/Mask", Device.Tree(Holder("CountText", "50", 2)));
+        Assert.True(Device.Click(Holder("CountText", "50")));
         Host.Step(10);
         Assert.Null(Device.Tree("_trueBtn"));
         Assert.Equal(3, offer.BuyCount);
         Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
-        Assert.True(Gone("MarketUI"));
+        Assert.True(mRun.WaitGone("MarketUI"));
         // The next visit may take the free refresh again.
         ServerRole.ShopNextFreeTime.Remove((int)EShopType.BlackMarket);
     }
@@ -135,11 +125,11 @@ public class ShopTests
         Assert.True(mRun.WaitFor("Button_shop"));
         Assert.True(Device.Click("Button_shop"));
         Host.Step(60);
-        Assert.NotNull(TextShowing("CountText", "80"));
+        Assert.Contains("/CountText \"80\"", Device.Tree("HonorMarket"));
         Assert.True(Device.Click("HonorMarket/CloseButton"));
-        Assert.True(Gone("HonorMarket"));
+        Assert.True(mRun.WaitGone("HonorMarket"));
         Assert.True(Device.Click("CardResolveUI/TopBarUI/Button_close"));
-        Assert.True(Gone("CardResolveUI"));
+        Assert.True(mRun.WaitGone("CardResolveUI"));
     }
 
     [Fact]
@@ -151,24 +141,28 @@ public class ShopTests
         Assert.True(mRun.WaitFor("RechargeUI/CloseBtn"));
         Assert.Null(Device.Tree("MarketUI"));
         Host.Step(10);
-        Tap(TextShowing("Text_name", "60 Diamonds").transform.parent.Find("Button_buy").gameObject);
+        Assert.True(Device.Click(Holder("Text_name", "60 Diamonds").Replace("#", "/Button_buy#")));
         Assert.NotNull(Device.Tree("ConnectingUI"));
         // The store answers that nothing was paid: the spinner closes and nothing is credited.
-        Assert.True(Gone("ConnectingUI"));
+        Assert.True(mRun.WaitGone("ConnectingUI"));
         Host.Step(10);
         Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
         Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
         Assert.True(Device.Click("RechargeUI/CloseBtn"));
-        Assert.True(Gone("RechargeUI"));
+        Assert.True(mRun.WaitGone("RechargeUI"));
 
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons1"));
         Assert.True(Device.Click("ActivityGrid/mButtons1"));
         Assert.True(mRun.WaitFor("FirstPayUI/SmallBuyBtn"));
+        // The three tiers show their rewards; with nothing topped up none can be claimed.
+        Assert.Contains("\"1\"", Device.Tree("FirstPayUI/FirstPayUI/Reward1/Text_count"));
+        foreach (string tier in new[] { "Small", "Mid", "Big" })
+            Assert.Contains("[disabled]", Device.Tree("FirstPayUI/" + tier + "GetBtn").Split('\n')[0]);
         Assert.True(Device.Click("FirstPayUI/SmallBuyBtn"));
         Assert.True(mRun.WaitFor("RechargeUI/CloseBtn"));
         Assert.Null(Device.Tree("FirstPayUI"));
         Assert.True(Device.Click("RechargeUI/CloseBtn"));
-        Assert.True(Gone("RechargeUI"));
+        Assert.True(mRun.WaitGone("RechargeUI"));
     }
 
     [Fact]
@@ -203,9 +197,9 @@ public class ShopTests
         Assert.Equal(gold + 5500, Money(EItemMoneyType.Gold));
         Assert.Equal(gold + 5500, ServerRole.Items[(int)EItemMoneyType.Gold]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
-        Assert.True(Gone("RewardDialogUI"));
+        Assert.True(mRun.WaitGone("RewardDialogUI"));
         Assert.True(Device.Click("SpotGoldUI/BackBtn"));
-        Assert.True(Gone("SpotGoldUI"));
+        Assert.True(mRun.WaitGone("SpotGoldUI"));
     }
 
     [Fact]
@@ -216,7 +210,7 @@ public class ShopTests
         Assert.True(mRun.WaitFor("powershopui(Clone)/PowerText"));
         Assert.Contains($"\"{ServerRole.Items.GetValueOrDefault(32)}/62\"", Device.Tree("powershopui(Clone)/PowerText"));
         Assert.True(Device.Click("powershopui(Clone)/CloseBtn"));
-        Assert.True(Gone("powershopui(Clone)"));
+        Assert.True(mRun.WaitGone("powershopui(Clone)"));
     }
 
     [Fact]
@@ -233,9 +227,9 @@ public class ShopTests
         Host.Step(30);
         Assert.Contains("Gift code redeemed", Device.Tree("msgTipRoot"));
         Assert.Equal(diamonds + 100, Money(EItemMoneyType.Diamond));
-        Assert.True(Gone("Input_playerName"));
+        Assert.True(mRun.WaitGone("Input_playerName"));
         Assert.True(Device.Click("SettingUI/backButton"));
-        Assert.True(Gone("SettingUI"));
+        Assert.True(mRun.WaitGone("SettingUI"));
     }
 
     [Fact]
@@ -245,37 +239,47 @@ public class ShopTests
         Assert.True(Device.Click("PlayerInfo/Button_icon"));
         Assert.True(mRun.WaitFor("MusicBtn"));
         bool music = AudioManager.Instance.BGM_sound, sound = AudioManager.Instance.Effect_sound;
+        bool hint = PlayerPrefs.GetInt(SanXiaoTableStaticValue.PlayerPrefs_IS_OPEN_SANXIAO_TIP, 0) != 0;
         Assert.True(Device.Click(music ? "MusicBtn" : "MusicOffBtn"));
         Assert.True(Device.Click(sound ? "SoundBtn" : "SoundOffBtn"));
+        Assert.True(Device.Click(hint ? "SettingPanel/HelpBtn" : "SettingPanel/HelpOffBtn"));
         Assert.Equal(!music, AudioManager.Instance.BGM_sound);
         Assert.Equal(!sound, AudioManager.Instance.Effect_sound);
         Assert.Equal(music ? 0 : 1, PlayerPrefs.GetInt("PlayerPrefs_Sound_IsMusic_volume"));
+        Assert.Equal(hint ? 0 : 1, PlayerPrefs.GetInt(SanXiaoTableStaticValue.PlayerPrefs_IS_OPEN_SANXIAO_TIP, 0));
         Assert.True(Device.Click(music ? "MusicOffBtn" : "MusicBtn"));
         Assert.True(Device.Click(sound ? "SoundOffBtn" : "SoundBtn"));
+        Assert.True(Device.Click(hint ? "SettingPanel/HelpOffBtn" : "SettingPanel/HelpBtn"));
         Assert.Equal(music, AudioManager.Instance.BGM_sound);
         Assert.Equal(sound, AudioManager.Instance.Effect_sound);
+        Assert.Equal(hint ? 1 : 0, PlayerPrefs.GetInt(SanXiaoTableStaticValue.PlayerPrefs_IS_OPEN_SANXIAO_TIP, 0));
         Assert.True(Device.Click("SettingUI/backButton"));
-        Assert.True(Gone("SettingUI"));
+        Assert.True(mRun.WaitGone("SettingUI"));
     }
 
     [Fact]
-    public void RenameRefusesABlockedWordThenTakesTheNewName()
+    public void RenameRefusesABlockedWordThenTakesTheNewNameTwice()
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("PlayerInfo/Button_icon"));
         Assert.True(mRun.WaitFor("NameBtn"));
         Assert.True(Device.Click("NameBtn"));
-        Assert.True(mRun.WaitFor("Input_playerName"));
+        Assert.True(mRun.WaitFor("CreateNameUI/Button_close"));
         Assert.True(Device.Type("Input_playerName", "xadminx"));
         Assert.True(Device.Click("Button_create"));
         Host.Step(10);
         Assert.Contains("not allowed", Device.Tree("msgTipRoot"));
-        Assert.True(Device.Type("Input_playerName", "Iron Wolf"));
-        Assert.True(Device.Click("Button_create"));
-        Host.Step(30);
-        Assert.Equal("Iron Wolf", ServerRole.Name);
-        Assert.Contains("\"Iron Wolf\"", Device.Tree("SettingPanel/NameText"));
+        foreach (string name in new[] { "Iron Wolf", "Red Kite" })
+        {
+            if (Device.Tree("CreateNameUI") == null) Assert.True(Device.Click("NameBtn"));
+            Assert.True(mRun.WaitFor("CreateNameUI/Button_close"));
+            Assert.True(Device.Type("Input_playerName", name));
+            Assert.True(Device.Click("Button_create"));
+            Assert.True(mRun.WaitGone("CreateNameUI"));
+            Assert.Equal(name, ServerRole.Name);
+            Assert.Contains($"\"{name}\"", Device.Tree("SettingPanel/NameText"));
+        }
         Assert.True(Device.Click("SettingUI/backButton"));
-        Assert.True(Gone("SettingUI"));
+        Assert.True(mRun.WaitGone("SettingUI"));
     }
 }

@@ -4,7 +4,7 @@ using Xunit;
 using UnityEngine;
 
 // The social jobs: the mailbox (list, read, claim an attachment into the bag, delete), friends
-// (list, recommend / search / add, hearts), the chat and its channels, and the union.
+// (list, recommend / search / add, hearts and the hearts task), the chat and its channels, and the union.
 [Collection("game")]
 public class SocialTests
 {
@@ -67,11 +67,28 @@ public class SocialTests
         Assert.Null(Device.Tree("SocialUIWithBlure"));
     }
 
+    /// <summary>The task list's progress text of the task described so.</summary>
+    private string TaskProgress(string description)
+    {
+        Assert.True(Device.Click("FunctionGrid_A/Button_task"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Host.Step(10);
+        string list = Device.Tree("TaskUI/Scroll/content");
+        string rest = list.Substring(list.IndexOf("Text_des \"" + description + "\""));
+        Assert.True(Device.Click("TaskUI/Button_close"));
+        Assert.True(mRun.WaitGone("TaskUI"));
+        return rest.Substring(rest.IndexOf("Text_task \"") + 11).Split('"')[0];
+    }
+
     [Fact]
     public void FriendsListShowsTheFriendsAndHeartsAreClaimedAndSent()
     {
-        OpenFriends();
+        mRun.ToMainScene();
         GameServer.Role role = ServerRole;
+        role.HeartsSent.Clear();
+        role.ActivityDone.Remove(4);
+        Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
+        OpenFriends();
         Assert.Contains("\"" + role.FriendIds.Count + "/50\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Title/TitleText"));
         string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content");
         Assert.Contains("NameText \"Aria\"", list);
@@ -83,6 +100,9 @@ public class SocialTests
         Assert.Contains("[disabled]", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
         Assert.Equal(role.FriendIds.OrderBy(x => x), role.HeartsSent.OrderBy(x => x));
         CloseFriends();
+        // The hearts sent move the daily task.
+        Assert.Equal(System.Math.Min(2, role.FriendIds.Count) + "/2", TaskProgress("Send hearts to 2 friends"));
+        role.ActivityDone.Remove(4);
     }
 
     [Fact]
