@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -80,8 +81,8 @@ public sealed class GameRun : IDisposable
     }
 
     /// <summary>Brings the game to the main scene with nothing open over it: logs in as a visitor
-    /// when at the login screen, else closes the pages over the hub as a user does, the top one first, with their
-    /// close buttons (a page's last close button in the device's tree order is its top one).</summary>
+    /// when at the login screen, else closes the pages over the hub as a user does, with their close buttons, the
+    /// top page first (the last close button in the device's tree).</summary>
     public void ToMainScene()
     {
         if (Device.Tree("NewMainSceneUI") == null && Device.Tree("btn_visitorLogin") == null && PlayerSelf.Instance.RoleID != 0)
@@ -104,8 +105,9 @@ public sealed class GameRun : IDisposable
         }
     }
 
-    /// <summary>The device's line of a page's close (or back, or confirm) button, or of the level-up page, which a tap closes.</summary>
-    private static readonly System.Text.RegularExpressions.Regex CloseButton = new System.Text.RegularExpressions.Regex(
+    /// <summary>The device's line of a button that closes its page (close, back, confirm; the bulletin's, the riddle
+    /// treasure's level-up), or of the level-up page, which a tap closes.</summary>
+    private static readonly Regex CloseButton = new Regex(
         @"/(Button_close|CloseBtn|CloseButton|BackBtn|backButton|ConfirmBtn|ChangeBtn|RiddleUpgradeUI/SureBtn) \[button\]$|/popupRoot/LuckyUI \[click\]");
 
     /// <summary>After the start button, to the hub: a new role plays the tutorial battle first (Teaching steps 1-4: the
