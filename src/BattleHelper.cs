@@ -843,6 +843,7 @@ public class BattleHelper
                     if (mCurRoundNum < mBattleInfo.TurnNum - 1 && mPveMaxRound >= mBattleInfo.TurnNum)
                     {
                         ++mCurRoundNum;
+                        SetStepNum(mBattleInfo.StepsNum[mCurRoundNum], true);
                         MessageController.Instance.SendNotification("ROUND_END", this, null);
                         mFightScene.ChangeSceneState(FightScene.EFightSceneState.Wait);
                     }

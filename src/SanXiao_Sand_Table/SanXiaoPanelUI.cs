@@ -399,12 +399,6 @@ namespace SanXiao_Sand_Table
         ////无步数检测
         private void CheckQuickBattleWithoutSanXiao(System.Action noneStepCallback, System.Action hasStepCallback)
         {
-            // No no-step path (the next round's board): go on, the round brings its own steps.
-            if (noneStepCallback == null && hasStepCallback != null)
-            {
-                hasStepCallback();
-                return;
-            }
             //当前回合步数数据异常
             if (mCurRoundMaxStep <= 0)
             {
