@@ -311,8 +311,8 @@ namespace GameServer
             Send(ProtocolKey.RECV_ONLINE_PACK, res);
         }
 
-        /// <summary>A page of a rank list: the roles of this run, by their score in that list (tower: the
-        /// tower row reached; PVP: the cups; else the level), the asker's own row among them. No last PVP
+        /// <summary>A page of a rank list: the roles of this run, by their score in that list (MT: the story stages
+        /// won; tower: the best tower row cleared; PVP: the cups; high: the power of the role's heroes), the asker's own row among them. No last PVP
         /// season is kept: that list is empty and the asker unranked in it.</summary>
         [Answer(ProtocolKey.RANK_LIST)]
         private void ActivityRankList(byte[] body)
@@ -328,7 +328,7 @@ namespace GameServer
             Send(ProtocolKey.RANK_LIST, res);
         }
 
-        private static long ActivityScore(Role r, int rankType) => rankType == 3 ? r.TowerFloor : rankType == 2 ? r.PvpCups : rankType == 4 ? 0 : r.Level;
+        private static long ActivityScore(Role r, int rankType) => rankType == 3 ? Math.Max(0, r.TowerFloor - 1) : rankType == 2 ? r.PvpCups : rankType == 1 ? r.PassedLevels.Count : rankType == 5 ? r.HeroCards?.Sum(c => (long)c.FightValue) ?? 0 : 0;
 
         private static RankItem ActivityRankItem(Role r, int ranking, int rankType)
         {

@@ -30,11 +30,18 @@ namespace GameServer
         public int[] PvpHearts;
         /// <summary>PVP wins in a row.</summary>
         public int PvpStreak;
+        /// <summary>Whether the role's PVP match was made by joining a friendly room.</summary>
+        public bool PvpFriendly;
+    }
+
+    public sealed partial class State
+    {
+        /// <summary>When the PVP season ends (ms), set the first time a hall is opened in this run.</summary>
+        public long PvpSeasonEnd;
     }
 
     public sealed partial class Seed
     {
-        public int pvpRankId { get; set; }
         public int pvpCups { get; set; }
         public int pvpSeasonDays { get; set; }
         public List<int> pvpCards { get; set; }
@@ -61,8 +68,8 @@ namespace GameServer
         {
             if (r.PvpSeeded) return;
             r.PvpSeeded = true;
-            r.PvpRankId = mState.Seed.pvpRankId;
             r.PvpCups = mState.Seed.pvpCups;
+            r.PvpRankId = PvpRank(r);
             r.PvpTodayWins = mState.Seed.pvpTodayWins;
             if (mState.Seed.pvpCards != null) r.PvpCards.AddRange(mState.Seed.pvpCards);
         }
@@ -72,12 +79,13 @@ namespace GameServer
         {
             if (Role == null) return;
             SeedPvp(Role);
-            int days = mState.Seed.pvpSeasonDays;
+            if (mState.PvpSeasonEnd == 0) mState.PvpSeasonEnd = DateTimeOffset.UtcNow.AddDays(mState.Seed.pvpSeasonDays).ToUnixTimeMilliseconds();
+            TimeSpan left = TimeSpan.FromMilliseconds(mState.PvpSeasonEnd - BattleNow);
             Send(ProtocolKey.PVP_INTO_VIEW, new Res_CS_IntoPVPView
             {
                 RankId = Role.PvpRankId, Fraction = Role.PvpCups, TodayHonor = Role.PvpTodayHonor, IsOpening = true,
-                RemainDays = days, RemainHour = days * 24, TodayEvenWinner = Role.PvpTodayWins,
-                SeasonEndTime = System.DateTimeOffset.UtcNow.AddDays(days).ToUnixTimeMilliseconds(),
+                RemainDays = (int)Math.Ceiling(left.TotalDays), RemainHour = (int)Math.Ceiling(left.TotalHours), TodayEvenWinner = Role.PvpTodayWins,
+                SeasonEndTime = mState.PvpSeasonEnd,
                 TodayPVPBox = { PvpBoxes() },
             });
         }
@@ -147,6 +155,7 @@ namespace GameServer
             if (Role == null) return;
             Send(ProtocolKey.PVP_MATCHING, new Res_CS_Matching { Code = 0 });
             Role.PvpMatchAsked = BattleNow;
+            Role.PvpFriendly = false;
         }
 
         [Answer(ProtocolKey.PVP_MATCHING_CANCEL)]
@@ -182,15 +191,18 @@ namespace GameServer
             Send(ProtocolKey.PVP_CLOSE_ROOM, new Res_CS_ClosePVPRoom { Code = code });
         }
 
-        /// <summary>Joining a room makes the match: no other player exists here, so the mirror of the
-        /// role stands in for the room's owner.</summary>
+        /// <summary>Joining a room open in this run makes the match: no other player exists here, so the mirror of the
+        /// role stands in for the room's owner. An unknown room is refused with code 1, shown by the data synchro.</summary>
         [Answer(ProtocolKey.PVP_JOIN_ROOM)]
         private void JoinPVPRoom(byte[] body)
         {
             if (Role == null) return;
             Req_CS_JoinPVPRoom req = Parse<Req_CS_JoinPVPRoom>(body);
-            Send(ProtocolKey.PVP_JOIN_ROOM, new Res_CS_JoinPVPRoom { Code = req.RoomNum != 0 ? 0 : 1 });
-            if (req.RoomNum != 0) SendMirrorMatch();
+            bool open = req.RoomNum != 0 && mState.Roles().Any(x => x.PvpRoom == req.RoomNum);
+            Send(ProtocolKey.PVP_JOIN_ROOM, new Res_CS_JoinPVPRoom { Code = open ? 0 : 1 });
+            if (!open) { Send(ProtocolKey.PLAYER_DATA_SYNC, new Res_SC_DataSynchroMessage { RoleID = Role.RoleId, Code = 1 }); return; }
+            Role.PvpFriendly = true;
+            SendMirrorMatch();
         }
 
         /// <summary>Both sides ready: the battle of the role against its mirror, the first battle scene,
@@ -253,19 +265,20 @@ namespace GameServer
             if (Role?.PvpHearts != null) PvpSettle(false);
         }
 
-        /// <summary>The end of a PVP fight. A win gives the seed's cups (and its streak cups from the second win in a
-        /// row) and honour (item 10) up to the day's cap (Constant 22); a loss takes the cups; the league is the
-        /// PVPProfit row of the cups.</summary>
+        /// <summary>The end of a PVP fight. A ranked win gives the seed's cups (and its streak cups from the second win in a
+        /// row) and honour (item 10) up to the day's cap (Constant 22); a ranked loss takes the cups; the league is the
+        /// PVPProfit row of the cups. A friendly fight changes none of them.</summary>
         private void PvpSettle(bool victory)
         {
             Role.PvpHearts = null;
-            Role.PvpStreak = victory ? Role.PvpStreak + 1 : 0;
-            int streak = Role.PvpStreak > 1 ? mState.Seed.pvpStreakCups : 0, cups = mState.Seed.pvpWinCups + streak;
-            int honor = victory ? Math.Min(mState.Seed.pvpWinHonor, DungeonConstant(22) - Role.PvpTodayHonor) : 0;
+            bool ranked = !Role.PvpFriendly;
+            if (ranked) Role.PvpStreak = victory ? Role.PvpStreak + 1 : 0;
+            int streak = ranked && Role.PvpStreak > 1 ? mState.Seed.pvpStreakCups : 0, cups = ranked ? mState.Seed.pvpWinCups + streak : 0;
+            int honor = victory && ranked ? Math.Min(mState.Seed.pvpWinHonor, DungeonConstant(22) - Role.PvpTodayHonor) : 0;
             Role.PvpCups = Math.Max(0, Role.PvpCups + (victory ? cups : -cups));
             Role.PvpTodayHonor += honor;
-            Role.PvpTodayWins += victory ? 1 : 0;
-            Role.PvpRankId = (int?)DungeonTable("PVPProfit").LastOrDefault(e => (int)e.Attribute("rankMin") <= Role.PvpCups)?.Attribute("id") ?? Role.PvpRankId;
+            Role.PvpTodayWins += victory && ranked ? 1 : 0;
+            Role.PvpRankId = PvpRank(Role);
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement
             {
                 IsVictory = victory, FractionChange = cups, StreakFraction = streak, HonorPointer = honor,
@@ -273,6 +286,9 @@ namespace GameServer
             };
             BattleReward(res, honor > 0 ? new Dictionary<int, long> { { 10, honor } } : new Dictionary<int, long>(), 0, 0);
         }
+
+        /// <summary>The league of the role's cups: the PVPProfit row they reach.</summary>
+        private static int PvpRank(Role r) => (int?)DungeonTable("PVPProfit").LastOrDefault(e => (int)e.Attribute("rankMin") <= r.PvpCups)?.Attribute("id") ?? r.PvpRankId;
 
         /// <summary>An emoticon is relayed to the opponent (the sender shows its own at once); the opponent
         /// here is the role's mirror, on this same connection, so it arrives as the other side's.</summary>

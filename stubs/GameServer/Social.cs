@@ -27,6 +27,8 @@ namespace GameServer
         public long id { get; set; }
         public string name { get; set; }
         public int level { get; set; }
+        /// <summary>The level of the union's boss (no table gives one).</summary>
+        public int bossLevel { get; set; }
         /// <summary>The union's icon (Union/union_icon_N).</summary>
         public int avatar { get; set; }
         public string announcement { get; set; }
@@ -384,7 +386,7 @@ namespace GameServer
             int rank = 0;
             foreach (SeedUnion u in SocialUnions.OrderByDescending(x => x.level))
             {
-                FactionRankInfo row = new FactionRankInfo { FactionID = u.id, FactionName = u.name ?? "", Level = Math.Max(1, u.level), Rank = ++rank, AvataID = u.avatar };
+                FactionRankInfo row = new FactionRankInfo { FactionID = u.id, FactionName = u.name ?? "", Level = Math.Max(1, u.level), BossLevel = u.bossLevel, Rank = ++rank, AvataID = u.avatar };
                 res.RankInfo.Add(row);
                 if (r != null && r.UnionId == u.id) res.MyRankInfo = row;
             }

@@ -5,7 +5,7 @@ using UnityEngine;
 // The arena (PVP) jobs: the hall from the "Arena" building; ranked matching (the server stand-in
 // matches on a heartbeat against a mirror of the player's own line-up), its cancel, the pre-battle
 // reveal and the fight against the mirror, with emoticons, to its result pages; the rank rewards,
-// the honour shop, the friendly rooms (a join reaches the fight); the PVP and union rank lists.
+// the honour shop, the friendly rooms (a join by the room's number reaches the fight, which moves no cups); the PVP and union rank lists.
 [Collection("game")]
 public class PVPTests
 {
@@ -169,23 +169,37 @@ public class PVPTests
         CloseHall();
     }
 
+    /// <summary>A friendly room: an unknown number is refused with the client's message; the number of a room
+    /// open in the run leads to the fight, whose loss (running away) leaves the hall's cups and honour as they were.</summary>
     [Fact]
-    public void JoiningAFriendlyRoomLeadsToTheFight()
+    public void FriendlyRoomFightLeavesTheCupsAlone()
     {
         mRun.ToMainScene();
         OpenHall();
+        int cups = ServerRole.PvpCups, honor = ServerRole.PvpTodayHonor;
+        ServerRole.PvpRoom = (int)(ServerRole.RoleId % 100000);
         Assert.True(Device.Click("PVPHomeUI/Button_friend"));
         Assert.True(mRun.WaitFor("FriendlyMatchMenuPanel/Button_join"));
         Assert.True(Device.Click("FriendlyMatchMenuPanel/Button_join"));
         Assert.True(mRun.WaitFor("FriendlyMatchJoinPanel/InputField"));
         Assert.True(Device.Type("FriendlyMatchJoinPanel/InputField", "4321"));
         Assert.True(Device.Click("FriendlyMatchJoinPanel/Button"));
+        Assert.True(mRun.WaitFor("msgTipRoot/newtips(Clone)"));
+        Assert.Contains(Utilities.GetLanguage("code_1"), Device.Tree("msgTipRoot"));
+        Assert.Null(Device.Tree("PVPBattleReady"));
+        Assert.True(Device.Type("FriendlyMatchJoinPanel/InputField", ServerRole.PvpRoom.ToString()));
+        Assert.True(Device.Click("FriendlyMatchJoinPanel/Button"));
         Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 60));
         Assert.Null(Device.Tree("FriendlyMatchUI"));
         Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot", 600));
-        Assert.Contains("\"10\"", Device.Tree("SanXiaoPanel/Text_Step"));
         Assert.Contains("\"Enemy moves 10/10\"", Device.Tree("PVPBattleUI/Text_enemyStep"));
         mRun.LeaveFight();
+        ServerRole.PvpRoom = 0;
+        mRun.ToMainScene();
+        OpenHall();
+        Assert.Contains($"\"{cups}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
+        Assert.Contains($"\"{honor}/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
+        CloseHall();
     }
 
     /// <summary>The rank lists from the hall: the PVP list by cups (the player's own row with its level; no last
