@@ -104,6 +104,8 @@ namespace UnityEngine
                     t = next ?? t.MakeChild(name);
                 }
                 for (int i = 1; i < parts.Length; i++) t.gameObject.GetComponent(ComponentType(parts[i]));
+                // A toggle under a ToggleGroup is in that group, as a prefab's toggles name their group.
+                if (t.gameObject.FindComponent(typeof(UI.Toggle)) is UI.Toggle toggle && t.parentT.gameObject.FindComponent(typeof(UI.ToggleGroup)) is UI.ToggleGroup group) toggle.group = group;
             }
         }
 

@@ -89,7 +89,7 @@ public class SocialTests
     public void SearchingAPlayerAndAddingMakesAFriend()
     {
         OpenFriends();
-        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_add"));
         Host.Step(5);
         Assert.True(Device.Type("AddFriendPanel/InputSearch", "cyr"));
         Assert.True(Device.Click("AddFriendPanel/SearchBtn"));
@@ -99,7 +99,7 @@ public class SocialTests
         Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)/Button"));
         Host.Step(10);
         Assert.Contains(90003L, ServerRole.FriendIds);
-        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
         Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
         CloseFriends();
@@ -112,7 +112,7 @@ public class SocialTests
         GameServer.Role role = ServerRole;
         // Cyra is no friend in the seed (another job makes her one).
         role.FriendIds.Remove(90003);
-        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_add"));
         Assert.True(mRun.WaitFor("AddFriendPanel/LeftContent/0/NameText"));
         Host.Step(5);
         var strangers = mRun.Server.State.Seed.socialPlayers.Where(p => !role.FriendIds.Contains(p.id) && !role.BlackIds.Contains(p.id)).ToList();
@@ -153,14 +153,14 @@ public class SocialTests
     public void AcceptingAnApplicationMakesAFriend()
     {
         OpenFriends();
-        Assert.True(Device.Click("SocialUI/Toggle_apply"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_apply"));
         Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)"));
         Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
 
         Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)/AgreeBtn"));
         Host.Step(10);
         Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
-        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
         Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
         CloseFriends();
