@@ -50,8 +50,8 @@ public class ActivityTests
         mRun.ToMainScene();
         long diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)/Button_received#0"));
-        string list = Device.Tree("TaskUI/Scroll/content");
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/Content/taskcell(Clone)/Button_received#0"));
+        string list = Device.Tree("TaskUI/Scroll/Content");
         Assert.Contains("\"Summon heroes 1 time(s)\"", list);
         mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID).ActivityDone.TryGetValue(2, out int won);
         Assert.Contains("\"" + Math.Min(3, 1 + won) + "/3\"", list);
@@ -63,11 +63,11 @@ public class ActivityTests
 
         Assert.True(Device.Click("Button_received#0"));
         Assert.True(mRun.WaitFor("ItemAcquiredUI/DropGroup"));
-        Assert.Equal("20", TextOf("ItemAcquiredUI/DropGroup/Scroll/content/acquireitemcell(Clone)/Text_count"));
+        Assert.Equal("20", TextOf("ItemAcquiredUI/DropGroup/Scroll/Content/acquireitemcell(Clone)/Text_count"));
         Assert.True(Device.Click("ItemAcquiredUI/GetBtn"));
         int finished = list.Split("/Button_finished [").Length;
-        for (int i = 0; i < 30 && Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length == finished; i++) Host.Step(10);
-        Assert.Equal(finished + 1, Device.Tree("TaskUI/Scroll/content").Split("/Button_finished [").Length);
+        for (int i = 0; i < 30 && Device.Tree("TaskUI/Scroll/Content").Split("/Button_finished [").Length == finished; i++) Host.Step(10);
+        Assert.Equal(finished + 1, Device.Tree("TaskUI/Scroll/Content").Split("/Button_finished [").Length);
         Assert.True(Device.Click("TaskUI/Button_close"));
         Assert.True(WaitGone("TaskUI"));
         Assert.Equal(diamonds + 20, Amount("NewMainSceneUI/TopBarUI/Text_diamond"));
@@ -96,13 +96,14 @@ public class ActivityTests
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
         long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
         Assert.True(Device.Click("FunctionGrid_B/Button_activity"));
-        Assert.True(mRun.WaitFor("Activity/Sign/Scroll/content/signactivitycell(Clone)#6"));
+        Assert.True(mRun.WaitFor("Activity/Sign/Scroll/Content/signactivitycell(Clone)#6"));
         Assert.Equal("0/7", TextOf("Activity/Sign/Bottom/Text"));
         Assert.DoesNotContain("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
 
         ClaimShowsTheReward("Activity/Sign/Bottom/Button", "1000");
         // One claim a day: the button greys out.
         Assert.Contains("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
+        Assert.Null(Device.Tree("ActivityUI/DynamicCanvas/Scroll/Content/0/RedPoint"));
         Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
         Assert.Equal(gold + 1000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
@@ -144,11 +145,11 @@ public class ActivityTests
         Assert.True(Device.Click("mClickBtn#3"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/BtnGroup/RankBtn"));
         Assert.True(Device.Click("EndlessTowerUI/BtnGroup/RankBtn"));
-        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/content/towerrankcell(Clone)#0"));
+        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/Content/towerrankcell(Clone)#0"));
         // Every role of the server's run is listed, one row each; the player's own row is below.
         int rows = mRun.Server.State.Roles().Count();
-        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/content/towerrankcell(Clone)#" + (rows - 1)));
-        Assert.Null(Device.Tree("TowerRankPanel/Scroll/content/towerrankcell(Clone)#" + rows));
+        Assert.True(mRun.WaitFor("TowerRankPanel/Scroll/Content/towerrankcell(Clone)#" + (rows - 1)));
+        Assert.Null(Device.Tree("TowerRankPanel/Scroll/Content/towerrankcell(Clone)#" + rows));
         Assert.Equal("Lv" + PlayerSelf.Instance.RoleLevel, TextOf("TowerRankPanel/TowerRankCell/Text_level"));
         Assert.True(Device.Click("RankUI/Button_close"));
         Assert.True(WaitGone("RankUI"));
@@ -163,18 +164,18 @@ public class ActivityTests
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
         long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin"), diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
         Assert.True(Device.Click("FunctionGrid_B/Button_sevenTarget"));
-        Assert.True(mRun.WaitFor("Target/Scroll/content/seventargetitem(Clone)/Button#0"));
-        Assert.Equal("Day 1", TextOf("SevenTargetUI/Scroll/content/1/Text"));
+        Assert.True(mRun.WaitFor("Target/Scroll/Content/seventargetitem(Clone)/Button#0"));
+        Assert.Equal("Day 1", TextOf("SevenTargetUI/Scroll/Content/1/Text"));
         // The points chests of DaysTaskIntegral, at their points.
         string chests = Device.Tree("IntegralGroup/Slider/TreasureGroup");
         foreach (string points in new[] { "20", "60", "100" }) Assert.Contains("seventargetintegralitem/Text \"" + points + "\"", chests);
         // The day-1 tasks: the finished one first (the level reached), ready to claim.
-        Assert.Equal("1/1", TextOf("Target/Scroll/content/seventargetitem(Clone)/PlanText#0"));
-        Assert.Equal("Claim", TextOf("Target/Scroll/content/seventargetitem(Clone)/Button/Text#0"));
+        Assert.Equal("1/1", TextOf("Target/Scroll/Content/seventargetitem(Clone)/PlanText#0"));
+        Assert.Equal("Claim", TextOf("Target/Scroll/Content/seventargetitem(Clone)/Button/Text#0"));
 
-        int claims = Device.Tree("Target/Scroll/content").Split("\"Claim\"").Length;
-        ClaimShowsTheReward("Target/Scroll/content/seventargetitem(Clone)/Button#0", "2000");
-        Assert.Equal(claims - 1, Device.Tree("Target/Scroll/content").Split("\"Claim\"").Length);
+        int claims = Device.Tree("Target/Scroll/Content").Split("\"Claim\"").Length;
+        ClaimShowsTheReward("Target/Scroll/Content/seventargetitem(Clone)/Button#0", "2000");
+        Assert.Equal(claims - 1, Device.Tree("Target/Scroll/Content").Split("\"Claim\"").Length);
         Assert.True(Device.Click("SevenTargetUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.SevenTargetUIWithBlure"));
         Assert.Equal(gold + 2000, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
@@ -187,7 +188,7 @@ public class ActivityTests
         mRun.ToMainScene();
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0"));
         Assert.True(Device.Click("FunctionGrid_B/Button_activity"));
-        const string tabs = "ActivityUI/DynamicCanvas/Scroll/content/";
+        const string tabs = "ActivityUI/DynamicCanvas/Scroll/Content/";
         Assert.True(mRun.WaitFor(tabs + "6"));
         Assert.Equal("Premium Monthly Card", TextOf(tabs + "1/Text"));
         Assert.Equal("Investment Plan", TextOf(tabs + "6/Text"));
@@ -195,11 +196,11 @@ public class ActivityTests
         Assert.True(Device.Click(tabs + "1"));
         Assert.Equal("$14.99", TextOf("Activity/MonthCard/Price/Text"));
         Assert.True(Device.Click(tabs + "3"));
-        Assert.Equal("$9.99", TextOf("Activity/Gift/Scroll/content/0/Button/Text"));
-        Assert.Equal("Left to buy: 1", TextOf("Activity/Gift/Scroll/content/0/LimitText"));
+        Assert.Equal("$9.99", TextOf("Activity/Gift/Scroll/Content/0/Button/Text"));
+        Assert.Equal("Left to buy: 1", TextOf("Activity/Gift/Scroll/Content/0/LimitText"));
         Assert.True(Device.Click(tabs + "6"));
-        Assert.Equal("Clear chapter 1", TextOf("Activity/InvestmentPlan/Scroll/content/0/TargetImage/Text"));
-        Assert.Equal("200", TextOf("Activity/InvestmentPlan/Scroll/content/0/Scroll/content/itemcell(Clone)/Text_count"));
+        Assert.Equal("Clear chapter 1", TextOf("Activity/InvestmentPlan/Scroll/Content/0/TargetImage/Text"));
+        Assert.Equal("200", TextOf("Activity/InvestmentPlan/Scroll/Content/0/Scroll/Content/itemcell(Clone)/Text_count"));
         Assert.True(Device.Click("ActivityUI/TopBarUI/Button_close"));
         Assert.True(WaitGone("PELROZO.ActivityUIWithBlure"));
     }
@@ -207,7 +208,7 @@ public class ActivityTests
     /// <summary>The task list's progress text of the task described so.</summary>
     private static string TaskProgress(string description)
     {
-        string list = Device.Tree("TaskUI/Scroll/content");
+        string list = Device.Tree("TaskUI/Scroll/Content");
         string rest = list.Substring(list.IndexOf("Text_des \"" + description + "\""));
         return rest.Substring(rest.IndexOf("Text_task \"") + 11).Split('"')[0];
     }
@@ -220,7 +221,7 @@ public class ActivityTests
         role.HeartsSent.Clear();
         role.ActivityDone.Remove(4);
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/Content/taskcell(Clone)#3"));
         Host.Step(10);
         Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
         Assert.True(Device.Click("TaskUI/Button_close"));
@@ -235,7 +236,7 @@ public class ActivityTests
         Assert.True(WaitGone("SocialUIWithBlure"));
 
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/Content/taskcell(Clone)#3"));
         Host.Step(10);
         Assert.Equal(Math.Min(2, role.FriendIds.Count) + "/2", TaskProgress("Send hearts to 2 friends"));
         Assert.True(Device.Click("TaskUI/Button_close"));

@@ -25,15 +25,15 @@ public class DungeonTests
         mRun.ToMainScene();
         ServerRole.TowerFloor = 4; // floors 1-3 cleared: the chest standing on floor 3 is open
         Assert.True(mRun.TapBuilding("Endless Tower"));
-        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/4/DoorImage/FloorImage/Text"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/4/DoorImage/FloorImage/Text"));
         Host.Step(5);
-        Assert.Contains("\"7\"", Device.Tree("Scroll/content/0/DoorImage/FloorImage/Text"));
-        Assert.Contains("\"3\"", Device.Tree("Scroll/content/4/DoorImage/FloorImage/Text"));
+        Assert.Contains("\"7\"", Device.Tree("Scroll/Content/0/DoorImage/FloorImage/Text"));
+        Assert.Contains("\"3\"", Device.Tree("Scroll/Content/4/DoorImage/FloorImage/Text"));
         long soul = ServerRole.Items.GetValueOrDefault(4);
-        Assert.True(Device.Click("Scroll/content/4/SmallTreasureImage"));
+        Assert.True(Device.Click("Scroll/Content/4/SmallTreasureImage"));
         Assert.True(mRun.WaitFor("MTTreasureUI/SureBtn"));
         Host.Step(5);
-        Assert.Contains("\"20\"", Device.Tree("MTTreasureUI/DropGroup/Scroll/content"));
+        Assert.Contains("\"20\"", Device.Tree("MTTreasureUI/DropGroup/Scroll/Content"));
         Assert.Equal(soul + 20, ServerRole.Items[4]);
         Assert.Equal(5, ModuleManager.Instance.GetModule<TowerModule>().CurFloor);
         Assert.True(Device.Click("MTTreasureUI/SureBtn"));
@@ -49,10 +49,10 @@ public class DungeonTests
         mRun.ToMainScene();
         ServerRole.TowerFloor = 1;
         Assert.True(mRun.TapBuilding("Endless Tower"));
-        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/6/DoorImage"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/6/DoorImage"));
         Host.Step(5);
-        Assert.Contains("\"1\"", Device.Tree("Scroll/content/6/DoorImage/FloorImage/Text"));
-        Assert.True(Device.Click("Scroll/content/6/DoorImage"));
+        Assert.Contains("\"1\"", Device.Tree("Scroll/Content/6/DoorImage/FloorImage/Text"));
+        Assert.True(Device.Click("Scroll/Content/6/DoorImage"));
         Assert.True(mRun.WaitFor("ETowerReadyFightUI/RightPart/TitleText"));
         Host.Step(10);
         Assert.Contains("Floor 1", Device.Tree("ETowerReadyFightUI/RightPart/TitleText"));
@@ -81,11 +81,11 @@ public class DungeonTests
         // The tower shows its next floor open.
         mRun.ToMainScene();
         Assert.True(mRun.TapBuilding("Endless Tower"));
-        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/5/DoorImage"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/5/DoorImage"));
         Host.Step(5);
         Assert.Equal(2, ServerRole.TowerFloor);
-        Assert.Contains("\"2\"", Device.Tree("Scroll/content/5/DoorImage/FloorImage/Text"));
-        Assert.Contains("[sprite tower_door_open]", Device.Tree("Scroll/content/5/DoorImage"));
+        Assert.Contains("\"2\"", Device.Tree("Scroll/Content/5/DoorImage/FloorImage/Text"));
+        Assert.Contains("[sprite tower_door_open]", Device.Tree("Scroll/Content/5/DoorImage"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
         Host.Step(10);
     }
@@ -186,7 +186,7 @@ public class DungeonTests
             Assert.True(Device.Click("GoldChallenge/Treasure"));
             Assert.True(mRun.WaitFor("MTHookDropUI/GetBtn"));
             Host.Step(5);
-            Assert.Contains("\"4000\"", Device.Tree("MTHookDropUI/DropGroup/Scroll/content"));
+            Assert.Contains("\"4000\"", Device.Tree("MTHookDropUI/DropGroup/Scroll/Content"));
             Assert.True(Device.Click("MTHookDropUI/GetBtn"));
             Host.Step(20);
             Assert.True(Device.Click("RiddleUI/BackBtn"));

@@ -24,7 +24,7 @@ public class HeroesTests
     private void OpenHeroBag()
     {
         Assert.True(Device.Click("Button_hero"));
-        Assert.True(mRun.WaitFor("HeroBag/Scroll/content"));
+        Assert.True(mRun.WaitFor("HeroBag/Scroll/Content"));
     }
 
     private void Close(string page)
@@ -51,10 +51,10 @@ public class HeroesTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("Button_bag"));
-        Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
         Assert.True(Device.Click("Toggle_material"));
         Host.Step(5);
-        Assert.Contains($"Text_count \"{ServerRole.Items[3001]}\"", Device.Tree("ItemBag/Scroll/content"));
+        Assert.Contains($"Text_count \"{ServerRole.Items[3001]}\"", Device.Tree("ItemBag/Scroll/Content"));
         Close("ItemBag");
     }
 
@@ -103,20 +103,20 @@ public class HeroesTests
     {
         mRun.ToMainScene();
         Assert.True(mRun.TapBuilding("Endless Tower"));
-        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/content/0/DoorImage"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/0/DoorImage"));
         Host.Step(5);
         string floor = $"\"{ModuleManager.Instance.GetModule<TowerModule>().CurFloor}\"";
-        int door = Enumerable.Range(0, 10).First(i => Device.Tree($"EndlessTowerUI/Scroll/content/{i}/DoorImage/FloorImage/Text")?.Contains(floor) == true);
-        Assert.True(Device.Click($"EndlessTowerUI/Scroll/content/{door}/DoorImage"));
+        int door = Enumerable.Range(0, 10).First(i => Device.Tree($"EndlessTowerUI/Scroll/Content/{i}/DoorImage/FloorImage/Text")?.Contains(floor) == true);
+        Assert.True(Device.Click($"EndlessTowerUI/Scroll/Content/{door}/DoorImage"));
         Assert.True(mRun.WaitFor("ETowerReadyFightUI/LeftPart/ChangeBtn"));
         Assert.True(Device.Click("ETowerReadyFightUI/LeftPart/ChangeBtn"));
-        Assert.True(mRun.WaitFor("FormationUI/Scroll/content"));
+        Assert.True(mRun.WaitFor("FormationUI/Scroll/Content"));
         Host.Step(10);
         for (int slot = 0; slot < 3; slot++)
         {
             Assert.True(Device.Click("FormationUI/model_" + slot));
             Host.Step(2);
-            Assert.True(Device.Click("FormationUI/Scroll/content/herocell(Clone)#0"));
+            Assert.True(Device.Click("FormationUI/Scroll/Content/herocell(Clone)#0"));
             Host.Step(2);
         }
         Assert.True(Device.Click("FormationUI/Button_close"));
@@ -179,8 +179,8 @@ public class HeroesTests
         Assert.True(Device.Click("ToggleGroup/Button_upgrade"));
         Assert.True(mRun.WaitFor("CardUpgradePanel/Image_hero0"));
         Assert.True(Device.Click("CardUpgradePanel/Image_hero0"));
-        Assert.True(mRun.WaitFor("CardUpgradeResBagUI/Scroll/content/herocell_upgradestar(Clone)#0"));
-        Assert.True(Device.Click("CardUpgradeResBagUI/Scroll/content/herocell_upgradestar(Clone)#0"));
+        Assert.True(mRun.WaitFor("CardUpgradeResBagUI/Scroll/Content/herocell_upgradestar(Clone)#0"));
+        Assert.True(Device.Click("CardUpgradeResBagUI/Scroll/Content/herocell_upgradestar(Clone)#0"));
         Assert.True(Device.Click("CardUpgradeResBagUI/Button_Save"));
         Assert.True(mRun.WaitGone("CardUpgradeResBagUI"));
         Assert.True(Device.Click("CardUpgradePanel/Button_upgrade"));
@@ -219,11 +219,11 @@ public class HeroesTests
     {
         mRun.ToMainScene();
         Assert.True(mRun.TapBuilding("Forge"));
-        Assert.True(mRun.WaitFor("CardEquipmentSynthesisUI/Scroll/content/itemcell(Clone)#0"));
+        Assert.True(mRun.WaitFor("CardEquipmentSynthesisUI/Scroll/Content/itemcell(Clone)#0"));
         Forge(2001);
         Assert.True(Device.Click("CardEquipmentSynthesisUI/Toggle_1"));
         Host.Step(5);
-        Assert.True(Device.Click("CardEquipmentSynthesisUI/Scroll/content/itemcell(Clone)#0"));
+        Assert.True(Device.Click("CardEquipmentSynthesisUI/Scroll/Content/itemcell(Clone)#0"));
         Host.Step(5);
         Forge(2003);
         Close("CardEquipmentSynthesisUI");
@@ -236,12 +236,12 @@ public class HeroesTests
         GameServer.Role role = ServerRole;
         long gold = role.Items[1], potions = role.Items[3001];
         Assert.True(Device.Click("Button_bag"));
-        Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
         Assert.True(Device.Click("Toggle_material"));
         Host.Step(5);
         for (int i = 0; !(Device.Tree("ItemTipsUI/Text_name") ?? "").Contains("Hero Potion"); i++)
         {
-            Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)#" + i));
+            Assert.True(Device.Click("ItemBag/Scroll/Content/itemcell(Clone)#" + i));
             Assert.True(mRun.WaitFor("ItemTipsUI/Text_name"));
             if (i == 0) Assert.Contains("\"<color=#6ff276>Gold</color>\"", Device.Tree("ItemTipsUI/Text_name"));
         }
@@ -326,10 +326,10 @@ public class HeroesTests
         Assert.True(Device.Click("PlayerInfo/Button_icon"));
         Assert.True(mRun.WaitFor("SettingPanel/Icon"));
         Assert.True(Device.Click("SettingPanel/Icon"));
-        Assert.True(mRun.WaitFor("PlayerIconUI/PlayerIcon/Scroll/content/playericon(Clone)#0"));
-        Assert.Equal(heads.Count, Count(Device.Tree("PlayerIconUI/PlayerIcon/Scroll/content"), "playericon(Clone) [button]"));
+        Assert.True(mRun.WaitFor("PlayerIconUI/PlayerIcon/Scroll/Content/playericon(Clone)#0"));
+        Assert.Equal(heads.Count, Count(Device.Tree("PlayerIconUI/PlayerIcon/Scroll/Content"), "playericon(Clone) [button]"));
         int index = heads.IndexOf(role.HeadId) == 0 ? 1 : 0;
-        Assert.True(Device.Click("PlayerIconUI/PlayerIcon/Scroll/content/playericon(Clone)#" + index));
+        Assert.True(Device.Click("PlayerIconUI/PlayerIcon/Scroll/Content/playericon(Clone)#" + index));
         Assert.True(mRun.WaitGone("PlayerIconUI"));
         Host.Step(10);
         Assert.Equal(heads[index], role.HeadId);
@@ -343,7 +343,7 @@ public class HeroesTests
     private ProtoMessage.CardInfo OpenCard(System.Func<ProtoMessage.CardInfo, bool> match)
     {
         OpenHeroBag();
-        Assert.True(Device.Click("HeroBag/Scroll/content/herocell_herobag(Clone)#0"));
+        Assert.True(Device.Click("HeroBag/Scroll/Content/herocell_herobag(Clone)#0"));
         Assert.True(mRun.WaitFor("CardOperationUI/PanelContainer/CardBaseinfoPanel"));
         for (int i = 0; i < ServerRole.HeroCards.Count; i++)
         {
@@ -392,10 +392,10 @@ public class HeroesTests
         int cards = role.HeroCards.Count;
         long shards = role.Items[1001];
         Assert.True(Device.Click("Button_bag"));
-        Assert.True(mRun.WaitFor("ItemBag/Scroll/content"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
         Assert.True(Device.Click("Toggle_debris"));
         Host.Step(5);
-        Assert.True(Device.Click("ItemBag/Scroll/content/itemcell(Clone)#0"));
+        Assert.True(Device.Click("ItemBag/Scroll/Content/itemcell(Clone)#0"));
         Assert.True(mRun.WaitFor("ItemTipsUI/ButtonGoup_Item/Button_Summon"));
         Assert.True(Device.Click("ItemTipsUI/ButtonGoup_Item/Button_Summon"));
         Assert.True(mRun.WaitFor("ItemFunctionUI/Button_Function"));
@@ -441,13 +441,13 @@ public class HeroesTests
         GameServer.Role role = ServerRole;
         int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Release Altar"));
-        Assert.True(mRun.WaitFor("CardResolveUI/Scroll/content"));
+        Assert.True(mRun.WaitFor("CardResolveUI/Scroll/Content"));
         Host.Step(10);
         long soul = role.Items.GetValueOrDefault(4);
         // A card in no lineup (the altar keeps those).
         HeadCell[] cells = GameObject.Find("CardResolveUI").GetComponentsInChildren<HeadCell>();
         int free = System.Array.FindIndex(cells, c => !PlayerSelf.Instance.mFormationInfo[ProtoMessage.FormationTypeEnum.Dungeon].Exists(f => f.CardID == c.mCardInfo.Id));
-        Assert.True(Device.Click("CardResolveUI/Scroll/content/herocell_resolve(Clone)#" + free));
+        Assert.True(Device.Click("CardResolveUI/Scroll/Content/herocell_resolve(Clone)#" + free));
         Host.Step(5);
         Assert.True(Device.Click("CardResolveUI/Button_resolve"));
         Assert.True(mRun.WaitFor("AwardPanel/_closeBtn"));

@@ -72,7 +72,7 @@ public class LoginJourneyTests
         mRun.Server.DropSockets();
         Host.Step(30);
         Assert.True(Device.Click("SocialGrid/Button_mail"));
-        Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#0"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#0"));
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Assert.True(mRun.WaitGone("EmailUIWithBlure"));
     }

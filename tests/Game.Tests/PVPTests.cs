@@ -119,13 +119,13 @@ public class PVPTests
         mRun.ToMainScene();
         OpenHall();
         Assert.True(Device.Click("PVPHomeUI/Button_reward"));
-        Assert.True(mRun.WaitFor("PVPRewardViewUI/Scroll/content"));
-        string list = Device.Tree("PVPRewardViewUI/Scroll/content");
+        Assert.True(mRun.WaitFor("PVPRewardViewUI/Scroll/Content"));
+        string list = Device.Tree("PVPRewardViewUI/Scroll/Content");
         Assert.Equal(new[] { "\"1\"", "\"1001\"", "\"1501\"", "\"2001\"" },
             list.Split('\n').Where(l => l.Contains("/mCups ")).Select(l => l.Substring(l.IndexOf('"'))).ToArray());
         // The "reached" mark shows (scale one) on the player's own league only: Bronze, the first row.
         Transform content = Host.Roots.SelectMany(r => r.GetComponentsInChildren<Transform>())
-            .First(t => t.name == "content" && t.parent.name == "Scroll" && t.parent.parent.name == "PVPRewardViewUI");
+            .First(t => t.name == "Content" && t.parent.name == "Scroll" && t.parent.parent.name == "PVPRewardViewUI");
         Assert.Equal(new[] { true, false, false, false },
             Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).Find("mReach").localScale == Vector3.one).ToArray());
         Assert.True(Device.Click("PVPRewardViewUI/Button"));
@@ -140,9 +140,9 @@ public class PVPTests
         mRun.ToMainScene();
         OpenHall();
         Assert.True(Device.Click("PVPHomeUI/Button_shop"));
-        Assert.True(mRun.WaitFor("HonorMarketUI/HonorMarket/Scroll/content"));
+        Assert.True(mRun.WaitFor("HonorMarketUI/HonorMarket/Scroll/Content"));
         Host.Step(10);
-        string goods = Device.Tree("HonorMarket/Scroll/content");
+        string goods = Device.Tree("HonorMarket/Scroll/Content");
         Assert.Contains("Price/CountText \"100\"", goods);
         Assert.Contains("Price/CountText \"300\"", goods);
         Assert.True(Device.Click("HonorMarket/CloseButton"));
@@ -196,17 +196,17 @@ public class PVPTests
         mRun.ToMainScene();
         OpenHall();
         Assert.True(Device.Click("PVPHomeUI/Button_rank"));
-        Assert.True(mRun.WaitFor("PvpRankPanel/Scroll/content/pvprankcell(Clone)"));
+        Assert.True(mRun.WaitFor("PvpRankPanel/Scroll/Content/pvprankcell(Clone)"));
         string self = Device.Tree("PvpRankPanel/PvpRankCell");
         Assert.Contains($"Text_ranking \"{ServerRole.PvpCups}\"", self);
         Assert.Contains($"LvText \"Lv.{PlayerSelf.Instance.RoleLevel}\"", self);
         Assert.True(Device.Click("PvpRankPanel/Button_last"));
         Host.Step(15);
-        Assert.Null(Device.Tree("PvpRankPanel/Scroll/content/pvprankcell(Clone)"));
+        Assert.Null(Device.Tree("PvpRankPanel/Scroll/Content/pvprankcell(Clone)"));
         Assert.Contains(Utilities.GetLanguage("paihangbang_003"), Device.Tree("PvpRankPanel/PvpRankCell/Text_rank"));
         Assert.True(Device.Click("RankUI/Button_union"));
-        Assert.True(mRun.WaitFor("UnionRankPanel/Scroll/content/unionrankcell(Clone)#1"));
-        string unions = Device.Tree("UnionRankPanel/Scroll/content");
+        Assert.True(mRun.WaitFor("UnionRankPanel/Scroll/Content/unionrankcell(Clone)#1"));
+        string unions = Device.Tree("UnionRankPanel/Scroll/Content");
         Assert.Contains("Text_name \"Dawn Guard\"", unions);
         Assert.Contains("Text_level \"Lv3\"", unions);
         Assert.Contains("[sprite union_icon_1]", unions);

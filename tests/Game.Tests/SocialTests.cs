@@ -24,11 +24,11 @@ public class SocialTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_mail"));
-        Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#1"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
         Host.Step(5);
-        Assert.Equal(2, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Equal(2, Count(Device.Tree("MailsScrollPanel/Content"), "mailsscrollpanelcell(Clone) [button]"));
         Assert.Contains("\"Welcome gift\"", Device.Tree("ContentStrPanel/TitleStr"));
-        Assert.Contains("\"300\"", Device.Tree("AttachScrollPanel/content"));
+        Assert.Contains("\"300\"", Device.Tree("AttachScrollPanel/Content"));
         long diamonds = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Diamond);
 
         Assert.True(Device.Click("EmailUI/GetAttachBtn"));
@@ -41,7 +41,7 @@ public class SocialTests
 
         Assert.True(Device.Click("EmailUI/DeleteBtn"));
         Host.Step(10);
-        Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/Content"), "mailsscrollpanelcell(Clone) [button]"));
         Assert.Equal("Welcome gift", ServerRole.Mails.Single().Title);
 
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
@@ -56,7 +56,7 @@ public class SocialTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_friend"));
-        Assert.True(mRun.WaitFor(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)#0"));
+        Assert.True(mRun.WaitFor(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content/friendheartitemui(Clone)#0"));
         Host.Step(5);
     }
 
@@ -73,7 +73,7 @@ public class SocialTests
         OpenFriends();
         GameServer.Role role = ServerRole;
         Assert.Contains("\"" + role.FriendIds.Count + "/50\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Title/TitleText"));
-        string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content");
+        string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content");
         Assert.Contains("NameText \"Aria\"", list);
         long hearts = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Heart);
 
@@ -93,15 +93,15 @@ public class SocialTests
         Host.Step(5);
         Assert.True(Device.Type("AddFriendPanel/InputSearch", "cyr"));
         Assert.True(Device.Click("AddFriendPanel/SearchBtn"));
-        Assert.True(mRun.WaitFor("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)"));
-        Assert.Contains("NameText \"Cyra\"", Device.Tree("AddFriendPanel/RightCsrollPanel/content"));
+        Assert.True(mRun.WaitFor("AddFriendPanel/RightCsrollPanel/Content/rightcsrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Cyra\"", Device.Tree("AddFriendPanel/RightCsrollPanel/Content"));
 
-        Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)/Button"));
+        Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/Content/rightcsrollpanelcell(Clone)/Button"));
         Host.Step(10);
         Assert.Contains(90003L, ServerRole.FriendIds);
         Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
-        Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 
@@ -154,15 +154,15 @@ public class SocialTests
     {
         OpenFriends();
         Assert.True(Device.Click("TogglesGroup/Toggle_apply"));
-        Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)"));
-        Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
+        Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/Content/listscrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/Content"));
 
-        Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)/AgreeBtn"));
+        Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/Content/listscrollpanelcell(Clone)/AgreeBtn"));
         Host.Step(10);
-        Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
+        Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/Content"));
         Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
-        Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 
@@ -188,7 +188,7 @@ public class SocialTests
     {
         OpenFriends();
         int index = ServerRole.FriendIds.IndexOf(90002);
-        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)/PlayerIcon#" + index));
+        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content/friendheartitemui(Clone)/PlayerIcon#" + index));
         Assert.True(mRun.WaitFor("PlayerMenuUINew/PlayerMenu/NameText"));
         Assert.Contains("\"Borin\"", Device.Tree("PlayerMenuUINew/PlayerMenu/NameText"));
         Assert.Contains("\"ID: 90002\"", Device.Tree("PlayerMenuUINew/PlayerMenu/IDText"));
@@ -199,7 +199,7 @@ public class SocialTests
         Host.Step(30);
         Assert.Null(Device.Tree("PlayerMenuUINew"));
         Assert.DoesNotContain(90002L, ServerRole.FriendIds);
-        Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 }

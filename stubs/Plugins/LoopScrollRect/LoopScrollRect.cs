@@ -20,7 +20,9 @@ namespace UnityEngine.UI
 
         public string prefabName;
         public int totalCount;
-        public RectTransform content;
+        RectTransform m_Content;
+        /// <summary>The cells' parent: the list's child named <c>Content</c>, as Unity's scroll lists make it.</summary>
+        public RectTransform content { get { return m_Content ?? (m_Content = (RectTransform)transform.Find("Content")); } set { m_Content = value; } }
         public RectTransform viewport;
         public bool horizontal = true;
         public MovementType movementType = MovementType.Elastic;
