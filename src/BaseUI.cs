@@ -600,6 +600,11 @@ public class BaseUI
         {
             mBlurBgGo = createAndAnchorBlurBgBeforeShow().gameObject;
         }
+        else if (mBlurBgGo != null)
+        {
+            mBlurBgGo.SetActive(true);
+            UIRoot.Instance.StartCoroutine(createOrUpdateBlurImg(mBlurBgGo));
+        }
 
         if (mGameObject == null && !string.IsNullOrEmpty(uiPath))
         {
