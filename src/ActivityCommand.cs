@@ -118,6 +118,29 @@ public class Res_SpotGoldCMD : DataProcessCommand
 	public static int protoID = ProtocolKey.SPOT_GOLD;
 }
 
+public class Req_BuyResourceCMD : RequestCommand
+{
+	public Req_BuyResourceCMD()
+	{
+		data = new Req_BuyResource();
+	}
+	public static int protoID = ProtocolKey.BUY_RESOURCE;
+}
+
+public class Res_BuyResourceCMD : DataProcessCommand
+{
+	public Res_BuyResourceCMD()
+	{
+		data = new Res_BuyResource();
+	}
+
+	public override void Parser(byte[] byteArray)
+	{
+		data = Res_BuyResource.Parser.ParseFrom(byteArray);
+	}
+	public static int protoID = ProtocolKey.BUY_RESOURCE;
+}
+
 /// <summary>
 /// Server push when the first charge has been made.
 /// </summary>

@@ -88,6 +88,7 @@ public static class ProtocolKey
 	public const int RECV_ONLINE_PACK = 3811;
 	public const int SPOT_GOLD_VIEW = 3816;
 	public const int SPOT_GOLD = 3817;
+	public const int BUY_RESOURCE = 3818;
 	#endregion
 
 	#region 任务、成就 3900

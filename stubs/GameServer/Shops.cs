@@ -1,6 +1,6 @@
 // Stand-in for the game's server, shops group: the role's money, the shops' goods (black market,
 // honour, resolve: ShopProp.xml's rows, each bought at most maxBuyCount times), their free and paid
-// refresh (ShopRefresh.xml), the gold mine (spot gold), gift codes, the hero's
+// refresh (ShopRefresh.xml), the gold mine (spot gold), stamina bought for diamonds, gift codes, the hero's
 // name and the payment orders (which the billing stand-in never reports paid).
 using System;
 using System.Collections.Generic;
@@ -26,6 +26,9 @@ namespace GameServer
         /// <summary>Gift code -> the items it gives (template id -> amount), once a role.</summary>
         public Dictionary<string, Dictionary<string, long>> shopGiftCodes { get; set; }
         public int shopRenamePrice { get; set; }
+        /// <summary>A buy of stamina: the stamina it adds and its diamonds (no table gives them).</summary>
+        public int shopPowerBuy { get; set; }
+        public int shopPowerPrice { get; set; }
     }
 
     public sealed partial class Role
@@ -172,6 +175,25 @@ namespace GameServer
                 PushItems(r, new[] { (int)EItemMoneyType.Gold, (int)EItemMoneyType.Diamond });
             }
             Send(ProtocolKey.SPOT_GOLD, res);
+        }
+
+        /// <summary>A buy of stamina (the stamina "+"): takes the seed's diamonds and adds its stamina; refused when short.</summary>
+        [Answer(ProtocolKey.BUY_RESOURCE)]
+        private void ShopBuyPower(byte[] body)
+        {
+            Role r = Role;
+            if (r == null) return;
+            BattlePower(r);
+            Res_BuyResource res = new Res_BuyResource { Code = 1 };
+            if (ShopPay(r, (int)EItemMoneyType.Diamond, mState.Seed.shopPowerPrice))
+            {
+                ShopGive(r, BattleStamina, mState.Seed.shopPowerBuy);
+                res.Code = 0;
+                res.LastConsume = mState.Seed.shopPowerPrice;
+                PushItems(r, new[] { (int)EItemMoneyType.Diamond, BattleStamina });
+            }
+            res.ResourceNum = r.Items.GetValueOrDefault(BattleStamina);
+            Send(ProtocolKey.BUY_RESOURCE, res);
         }
 
         /// <summary>A known gift code gives its items, once a role.</summary>

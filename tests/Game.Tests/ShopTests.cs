@@ -10,7 +10,7 @@ using ProtoMessage;
 
 // The shops and the settings panel: the black market and its offers' limits, the resolve shop,
 // recharge from the top bar and first top-up (never paid here),
-// the store orders re-checked at login, the gold mine, the stamina page, gift codes, the sound
+// the store orders re-checked at login, the gold mine, stamina bought for diamonds, gift codes, the sound
 // toggles, the hero's name and the help text.
 [Collection("game")]
 public class ShopTests
@@ -209,12 +209,31 @@ public class ShopTests
     }
 
     [Fact]
-    public void StaminaPageShowsStaminaAgainstTheMaximum()
+    public void StaminaPlusBuysStaminaForDiamondsOrIsRefused()
     {
         mRun.ToMainScene();
+        GameServer.Seed seed = mRun.Server.State.Seed;
+        GameServer.Role role = ServerRole;
+        long diamonds = role.Items[(int)EItemMoneyType.Diamond];
+        long power = role.Items.GetValueOrDefault(32);
+        int max = PrototypeManager.GetInstance().GetPrototype<RoleLevelUpPrototype>(PlayerSelf.Instance.RoleLevel).mPower;
         Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_power"));
-        Assert.True(mRun.WaitFor("powershopui(Clone)/PowerText"));
-        Assert.Contains($"\"{ServerRole.Items.GetValueOrDefault(32)}/62\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.True(mRun.WaitFor("powershopui(Clone)/BuyBtn"));
+        Assert.True(Device.Click("powershopui(Clone)/BuyBtn"));
+        Host.Step(20);
+        // Stamina may also have come back with time (a point each seed powerSeconds).
+        Assert.True(role.Items[32] >= power + seed.shopPowerBuy);
+        power = role.Items[32];
+        Assert.Contains($"\"{power}/{max}\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.Contains($"\"{seed.shopPowerPrice}\"", Device.Tree("powershopui(Clone)/PriceText"));
+        Assert.Equal(diamonds - seed.shopPowerPrice, Money(EItemMoneyType.Diamond));
+
+        role.Items[(int)EItemMoneyType.Diamond] = seed.shopPowerPrice - 1;
+        Assert.True(Device.Click("powershopui(Clone)/BuyBtn"));
+        Host.Step(20);
+        Assert.Contains("Not enough Diamond.", Device.Tree("msgTipRoot"));
+        Assert.Equal(power, role.Items[32]);
+        role.Items[(int)EItemMoneyType.Diamond] = diamonds - seed.shopPowerPrice;
         Assert.True(Device.Click("powershopui(Clone)/CloseBtn"));
         Assert.True(Gone("powershopui(Clone)"));
     }
