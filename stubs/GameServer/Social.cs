@@ -53,6 +53,8 @@ namespace GameServer
         public bool heart { get; set; }
         /// <summary>This player has asked to be the role's friend.</summary>
         public bool applies { get; set; }
+        /// <summary>This player is online (no table says).</summary>
+        public bool online { get; set; }
     }
 
     public sealed partial class Seed
@@ -159,7 +161,7 @@ namespace GameServer
         private FriendInfo SocialFriendInfo(long id)
         {
             SeedPlayer p = SocialPlayers.FirstOrDefault(x => x.id == id);
-            return p == null ? new FriendInfo { Id = id } : new FriendInfo { Id = p.id, Name = p.name ?? "", Level = p.level, HeadID = p.headId };
+            return p == null ? new FriendInfo { Id = id } : new FriendInfo { Id = p.id, Name = p.name ?? "", Level = p.level, HeadID = p.headId, IsOnline = p.online ? 0 : 1 };
         }
 
         [Answer(ProtocolKey.FRIEND_SHOW_INFO)]
@@ -312,7 +314,7 @@ namespace GameServer
             Role r = SocialRole();
             Res_SC_ViewPlayerQuickMessage res = new Res_SC_ViewPlayerQuickMessage { TargetID = id };
             SeedPlayer p = SocialPlayers.FirstOrDefault(x => x.id == id);
-            if (p != null) { res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; }
+            if (p != null) { res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; res.IsOnline = p.online; }
             else if (r != null && r.RoleId == id) { res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true; }
             Send(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE, res);
         }

@@ -75,6 +75,13 @@ public class SocialTests
         Assert.Contains("\"" + role.FriendIds.Count + "/50\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Title/TitleText"));
         string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content");
         Assert.Contains("NameText \"Aria\"", list);
+        // Each friend shows its status and its avatar (the icon of its head's Item row).
+        foreach (GameServer.SeedPlayer p in mRun.Server.State.Seed.socialPlayers.Where(p => role.FriendIds.Contains(p.id)))
+        {
+            string cell = list.Split("/NameText ").First(c => c.StartsWith($"\"{p.name}\""));
+            Assert.Contains($"StateText \"{(p.online ? "Online" : "Offline")}\"", cell);
+            Assert.Contains($"[sprite {PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(p.headId).mIcon.Split('/').Last()}]", cell);
+        }
         long hearts = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Heart);
 
         Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
