@@ -1,5 +1,5 @@
-// Stand-in for the game's server, activities group: daily tasks (view, claim; progress counts the
-// actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
+// Stand-in for the game's server, activities group: daily tasks (DailyTask rows: view, claim; progress
+// counts from 0 the actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
 // completes (every YYActivity row, filled from Charge, DaysTask, DaysTaskIntegral and InvestmentPlan;
 // money packs and month cards are never paid here), claiming an activity reward (sign-in, seven-day
 // targets), the online-time pack and the rank lists, answered from the role's state seeded from
@@ -13,15 +13,6 @@ using ProtoMessage;
 
 namespace GameServer
 {
-    public sealed class ActivitySeedTask
-    {
-        public int id { get; set; }
-        public int finishNum { get; set; }
-        public bool isRecv { get; set; }
-        public int reward { get; set; }
-        public int num { get; set; }
-    }
-
     public sealed class ActivitySeedPack
     {
         public int item { get; set; }
@@ -31,7 +22,6 @@ namespace GameServer
 
     public sealed partial class Seed
     {
-        public List<ActivitySeedTask> activityTasks { get; set; }
         public List<ActivitySeedPack> activitySigns { get; set; }
         public List<ActivitySeedPack> activityOnlinePacks { get; set; }
         public List<int> activityFirstPay { get; set; }
@@ -39,7 +29,8 @@ namespace GameServer
 
     public sealed partial class Role
     {
-        public List<ActivitySeedTask> ActivityTasks;
+        /// <summary>The DailyTask rows claimed.</summary>
+        public HashSet<int> ActivityTasksClaimed = new HashSet<int>();
         public Res_SignView ActivitySign;
         /// <summary>The actions counted as their answers went out, by Task.xml type (see ActivityCount).</summary>
         public Dictionary<int, int> ActivityDone = new Dictionary<int, int>();
@@ -60,9 +51,8 @@ namespace GameServer
         private Role ActivityRole()
         {
             Role r = Role;
-            if (r == null || r.ActivityTasks != null) return r;
+            if (r == null || r.ActivitySign != null) return r;
             Seed s = mState.Seed;
-            r.ActivityTasks = (s.activityTasks ?? new List<ActivitySeedTask>()).Select(t => new ActivitySeedTask { id = t.id, finishNum = t.finishNum, isRecv = t.isRecv, reward = t.reward, num = t.num }).ToList();
             r.ActivitySign = new Res_SignView { MaxSignStep = (s.activitySigns ?? new List<ActivitySeedPack>()).Count };
             int pid = 1;
             foreach (ActivitySeedPack p in s.activitySigns ?? new List<ActivitySeedPack>())
@@ -210,30 +200,38 @@ namespace GameServer
             Role r = ActivityRole();
             if (r == null) return;
             Res_TaskView res = new Res_TaskView { TaskRefreshTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds() };
-            foreach (ActivitySeedTask t in r.ActivityTasks)
+            foreach (XElement row in DungeonTable("DailyTask"))
             {
-                int task = HeroInt(HeroTable("DailyTask", t.id, "type"));
-                r.ActivityDone.TryGetValue(HeroInt(HeroTable("Task", task, "type")), out int done);
-                res.TaskInfo.Add(new TaskInfo { Id = t.id, FinishNum = Math.Min(t.finishNum + done, HeroInt(HeroTable("Task", task, "term1"))), IsRecv = t.isRecv });
+                int id = (int)row.Attribute("id");
+                res.TaskInfo.Add(new TaskInfo { Id = id, FinishNum = Math.Min(ActivityTaskDone(r, id), ActivityTaskGoal(id)), IsRecv = r.ActivityTasksClaimed.Contains(id) });
             }
             Send(ProtocolKey.TASK_VIEW, res);
         }
 
-        /// <summary>Claims a task's reward: the task is marked received and its reward goes into the bag.</summary>
+        /// <summary>A daily task's (DailyTask row's) actions counted: those of its Task row's type.</summary>
+        private static int ActivityTaskDone(Role r, int id)
+        {
+            r.ActivityDone.TryGetValue(HeroInt(HeroTable("Task", HeroInt(HeroTable("DailyTask", id, "type")), "type")), out int done);
+            return done;
+        }
+
+        private static int ActivityTaskGoal(int id) => HeroInt(HeroTable("Task", HeroInt(HeroTable("DailyTask", id, "type")), "term1"));
+
+        /// <summary>Claims a done task's reward (its DailyTask row's): the task is marked received and the reward goes into the bag.</summary>
         [Answer(ProtocolKey.TASK_FINISH)]
         private void ActivityTaskFinish(byte[] body)
         {
             Req_FinishTask req = Parse<Req_FinishTask>(body);
             Role r = ActivityRole();
-            ActivitySeedTask t = r?.ActivityTasks.FirstOrDefault(x => x.id == req.Id);
-            if (t == null || t.isRecv)
+            if (r == null || DungeonRow("DailyTask", req.Id) == null || r.ActivityTasksClaimed.Contains(req.Id) || ActivityTaskDone(r, req.Id) < ActivityTaskGoal(req.Id))
             {
                 Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 1, Id = req.Id });
                 return;
             }
-            t.isRecv = true;
-            ActivityGive(r, t.reward, t.num);
-            Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 0, Id = t.id, RewardList = new GoodsItem { TemplateID = t.reward, Amount = t.num } });
+            r.ActivityTasksClaimed.Add(req.Id);
+            int reward = HeroInt(HeroTable("DailyTask", req.Id, "reward")), num = HeroInt(HeroTable("DailyTask", req.Id, "num"));
+            ActivityGive(r, reward, num);
+            Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 0, Id = req.Id, RewardList = new GoodsItem { TemplateID = reward, Amount = num } });
         }
 
         /// <summary>Claims an activity reward; the sub id is the sign-in's day or the seven-day task claimed.</summary>

@@ -49,19 +49,29 @@ public class ActivityTests
     {
         mRun.ToMainScene();
         long diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
+        // The summon task (DailyTask 1: one hero summoned) is done and not claimed yet.
+        GameServer.Role role = mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID);
+        role.ActivityTasksClaimed.Remove(1);
+        role.ActivityDone.TryGetValue(1, out int summoned);
+        role.ActivityDone[1] = Math.Max(1, summoned);
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/Content/taskcell(Clone)/Button_received#0"));
-        string list = Device.Tree("TaskUI/Scroll/Content");
-        Assert.Contains("\"Summon heroes 1 time(s)\"", list);
-        mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID).ActivityDone.TryGetValue(2, out int won);
-        Assert.Contains("\"" + Math.Min(3, 1 + won) + "/3\"", list);
+        // The list a visit before shows until the new one comes.
+        string list = "";
+        for (int i = 0; i < 30 && !list.Split("/Content/taskcell(Clone)\n").Any(c => c.Contains("\"Summon heroes 1 time(s)\"") && c.Contains("/Button_received")); i++)
+        {
+            Host.Step(10);
+            list = Device.Tree("TaskUI/Scroll/Content") ?? "";
+        }
+        role.ActivityDone.TryGetValue(2, out int won);
+        Assert.Contains("\"" + Math.Min(3, won) + "/3\"", list);
         // The claimable tasks come first, the claimed ones last.
         string[] states = { "Button_received", "Button_go", "Button_finished" };
         int[] order = list.Split('\n').Select(line => Array.FindIndex(states, s => line.Contains("/" + s))).Where(i => i >= 0).ToArray();
         Assert.Equal(order.OrderBy(i => i), order);
-        Assert.Contains(2, order);
 
-        Assert.True(Device.Click("Button_received#0"));
+        // The summon task's claim button: the claimable tasks before it have theirs first.
+        int summon = list.Split("/Content/taskcell(Clone)\n").TakeWhile(c => !c.Contains("\"Summon heroes 1 time(s)\"")).Count(c => c.Contains("/Button_received"));
+        Assert.True(Device.Click("Button_received#" + summon));
         Assert.True(mRun.WaitFor("ItemAcquiredUI/DropGroup"));
         Assert.Equal("20", TextOf("ItemAcquiredUI/DropGroup/Scroll/Content/acquireitemcell(Clone)/Text_count"));
         Assert.True(Device.Click("ItemAcquiredUI/GetBtn"));
