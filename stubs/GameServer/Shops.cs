@@ -1,6 +1,6 @@
 // Stand-in for the game's server, shops group: the role's money, the shops' goods (black market,
 // honour, resolve: ShopProp.xml's rows, each bought at most maxBuyCount times), their free and paid
-// refresh (ShopRefresh.xml), the gold mine (spot gold), stamina bought for diamonds, gift codes, the hero's
+// refresh (ShopRefresh.xml), the gold mine (spot gold: SpotGold.xml's row of the role's level), stamina bought for diamonds, gift codes, the hero's
 // name and the payment orders (which the billing stand-in never reports paid).
 using System;
 using System.Collections.Generic;
@@ -11,18 +11,11 @@ using ProtoMessage;
 
 namespace GameServer
 {
-    /// <summary>The gold mine: gold and diamond price of a free / basic / senior dig, and the wait after one.</summary>
-    public sealed class SeedSpotGold
-    {
-        public List<int> gold { get; set; }
-        public List<int> price { get; set; }
-        public int cdSeconds { get; set; }
-    }
-
     public sealed partial class Seed
     {
         public Dictionary<string, long> shopMoney { get; set; }
-        public SeedSpotGold shopSpotGold { get; set; }
+        /// <summary>The gold mine's wait after a free dig (no table says).</summary>
+        public int shopSpotGoldSeconds { get; set; }
         /// <summary>Gift code -> the items it gives (template id -> amount), once a role.</summary>
         public Dictionary<string, Dictionary<string, long>> shopGiftCodes { get; set; }
         public int shopRenamePrice { get; set; }
@@ -37,7 +30,7 @@ namespace GameServer
         public Dictionary<int, List<ShopItem>> ShopItems = new Dictionary<int, List<ShopItem>>();
         public Dictionary<int, long> ShopNextFreeTime = new Dictionary<int, long>();
         public bool[] SpotGoldOpen = { true, true, true };
-        public long SpotGoldTime;
+        public long SpotGoldTime, SpotGoldPaidTime;
         public HashSet<string> GiftCodesUsed = new HashSet<string>();
         /// <summary>The store orders whose receipts the client asked to be checked.</summary>
         public List<long> ShopOrdersChecked = new List<long>();
@@ -150,28 +143,38 @@ namespace GameServer
         {
             Role r = Role;
             if (r == null) return;
-            if (r.SpotGoldTime != 0 && r.SpotGoldTime <= ShopNow) r.SpotGoldOpen[0] = true;
+            ShopSpotGoldBack(r);
             Send(ProtocolKey.SPOT_GOLD_VIEW, new Res_SpotGoldView { RefershTime = r.SpotGoldTime, IsFreeSpot = r.SpotGoldOpen[0], IsBasicSpot = r.SpotGoldOpen[1], IsSeniorSpot = r.SpotGoldOpen[2] });
         }
 
-        /// <summary>A dig of the named kind: adds its gold, takes its diamonds.</summary>
+        /// <summary>The free dig comes back after the seed's wait, the basic and senior digs the next day.</summary>
+        private static void ShopSpotGoldBack(Role r)
+        {
+            if (r.SpotGoldTime != 0 && r.SpotGoldTime <= ShopNow) r.SpotGoldOpen[0] = true;
+            if (r.SpotGoldPaidTime != 0 && r.SpotGoldPaidTime <= ShopNow) r.SpotGoldOpen[1] = r.SpotGoldOpen[2] = true;
+        }
+
+        /// <summary>A dig of the named kind: adds its gold and takes its diamonds, as the SpotGold row of the role's level says.</summary>
         [Answer(ProtocolKey.SPOT_GOLD)]
         private void ShopSpotGold(byte[] body)
         {
             Role r = Role;
-            SeedSpotGold mine = mState.Seed.shopSpotGold;
-            if (r == null || mine == null) return;
+            if (r == null) return;
             Req_SpotGold req = Parse<Req_SpotGold>(body);
             int kind = (int)req.Type;
+            string name = req.Type.ToString();
+            XElement row = DungeonRow("SpotGold", r.Level);
+            ShopSpotGoldBack(r);
             Res_SpotGold res = new Res_SpotGold { Code = 1, Type = req.Type, Time = r.SpotGoldTime };
-            if (kind >= 0 && kind < 3 && r.SpotGoldOpen[kind] && ShopPay(r, (int)EItemMoneyType.Diamond, mine.price[kind]))
+            if (kind >= 0 && kind < 3 && row != null && r.SpotGoldOpen[kind] && ShopPay(r, (int)EItemMoneyType.Diamond, (int)row.Attribute("cost" + name)))
             {
-                ShopGive(r, (int)EItemMoneyType.Gold, mine.gold[kind]);
+                ShopGive(r, (int)EItemMoneyType.Gold, (int)row.Attribute("gold" + name));
                 r.SpotGoldOpen[kind] = false;
-                if (kind == 0) r.SpotGoldTime = ShopNow + mine.cdSeconds * 1000L;
+                if (kind == 0) r.SpotGoldTime = ShopNow + mState.Seed.shopSpotGoldSeconds * 1000L;
+                else r.SpotGoldPaidTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds();
                 res.Code = 0;
                 res.Time = r.SpotGoldTime;
-                res.Gold = mine.gold[kind];
+                res.Gold = (int)row.Attribute("gold" + name);
                 PushItems(r, new[] { (int)EItemMoneyType.Gold, (int)EItemMoneyType.Diamond });
             }
             Send(ProtocolKey.SPOT_GOLD, res);

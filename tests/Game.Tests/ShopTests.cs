@@ -190,20 +190,26 @@ public class ShopTests
     }
 
     [Fact]
-    public void GoldMineFreeDigAddsGold()
+    public void GoldMineFreeDigAddsGoldAndTheMineOpensAgain()
     {
         mRun.ToMainScene();
         long gold = Money(EItemMoneyType.Gold);
+        // What a dig pays is the SpotGold row of the role's level.
+        int free = PrototypeManager.GetInstance().GetPrototype<SpotGoldPrototype>(PlayerSelf.Instance.RoleLevel).mGoldFree;
         Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_coin"));
         Assert.True(mRun.WaitFor("SpotGoldUI/GoldFree/GetBtn"));
         Host.Step(10);
-        Assert.Contains("\"5500\"", Device.Tree("GoldFree/CountText"));
+        Assert.Contains($"\"{Utilities.GetValueContent(free)}\"", Device.Tree("GoldFree/CountText"));
         Assert.True(Device.Click("GoldFree/GetBtn"));
         Host.Step(30);
-        Assert.Equal(gold + 5500, Money(EItemMoneyType.Gold));
-        Assert.Equal(gold + 5500, ServerRole.Items[(int)EItemMoneyType.Gold]);
+        Assert.Equal(gold + free, Money(EItemMoneyType.Gold));
+        Assert.Equal(gold + free, ServerRole.Items[(int)EItemMoneyType.Gold]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(Gone("RewardDialogUI"));
+        Assert.True(Device.Click("SpotGoldUI/BackBtn"));
+        Assert.True(Gone("SpotGoldUI"));
+        Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_coin"));
+        Assert.True(mRun.WaitFor("SpotGoldUI/BackBtn"));
         Assert.True(Device.Click("SpotGoldUI/BackBtn"));
         Assert.True(Gone("SpotGoldUI"));
     }
