@@ -24,7 +24,6 @@ namespace GameServer
     {
         public List<ActivitySeedPack> activitySigns { get; set; }
         public List<ActivitySeedPack> activityOnlinePacks { get; set; }
-        public List<int> activityFirstPay { get; set; }
     }
 
     public sealed partial class Role
@@ -131,11 +130,11 @@ namespace GameServer
                     a.PackInfos.Add(pack);
                 }
             }
-            // The first top-up gift tiers: nothing is topped up here (the billing stand-in answers unpaid).
+            // The first top-up gift tiers (Constant 83): nothing is topped up here (the billing stand-in answers unpaid).
             if (pid == ActivityFirstPay)
             {
                 a.AccumulateRechargeInfo = new AccumulateRechargeInfo();
-                foreach (int tier in mState.Seed.activityFirstPay ?? new List<int>()) a.AccumulateRechargeInfo.ItemState.Add(new ItemState { Idx = tier, Status = 0 });
+                foreach (int tier in HeroList(HeroTable("Constant", 83, "param"))) a.AccumulateRechargeInfo.ItemState.Add(new ItemState { Idx = tier, Status = 0 });
             }
             if (pid == ActivityOnline)
             {

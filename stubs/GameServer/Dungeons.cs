@@ -42,7 +42,6 @@ namespace GameServer
         public int towerFloor { get; set; }
         public int towerSteps { get; set; }
         public List<int> riddleCards { get; set; }
-        public int riddleNum { get; set; }
         public List<int> mazes { get; set; }
         public int mazeFreeNum { get; set; }
         public Dictionary<string, long> items { get; set; }
@@ -101,7 +100,7 @@ namespace GameServer
             r.DungeonsSeeded = true;
             SeedDungeons seed = mState.Seed.dungeons ?? new SeedDungeons();
             if (r.TowerFloor == 0) r.TowerFloor = Math.Max(1, seed.towerFloor);
-            int riddle = seed.riddleNum > 0 ? seed.riddleNum : DungeonConstant(4);
+            int riddle = DungeonConstant(4);
             for (int i = 0; i < 3; i++) { r.RiddleNum[i] = riddle; r.RiddleMaxNum[i] = riddle; }
             r.MazeFreeNum = seed.mazeFreeNum;
             r.MazeRefreshTime = DateTimeOffset.UtcNow.AddHours(4).ToUnixTimeMilliseconds();

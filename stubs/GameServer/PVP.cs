@@ -44,17 +44,9 @@ namespace GameServer
         public int pvpWinCups { get; set; }
         public int pvpStreakCups { get; set; }
         public int pvpWinHonor { get; set; }
-        public List<SeedPvpBox> pvpBoxes { get; set; }
     }
 
     /// <summary>A daily win box: the wins of the day that open it and what it holds (item id: amount).</summary>
-    public sealed class SeedPvpBox
-    {
-        public int wins { get; set; }
-        public string name { get; set; }
-        public Dictionary<string, long> items { get; set; }
-    }
-
     public sealed partial class GameSocket
     {
         private void SeedPvp(Role r)
@@ -82,19 +74,21 @@ namespace GameServer
             });
         }
 
-        /// <summary>Today's boxes in the order of their win counts: taken, ready (enough wins today) or out of reach.</summary>
+        /// <summary>Today's boxes, the PVPDailyBox rows (the id is the wins it needs, as the client reads it): taken, ready
+        /// (enough wins today) or out of reach.</summary>
         private List<TodayPVPBox> PvpBoxes()
         {
             List<TodayPVPBox> boxes = new List<TodayPVPBox>();
-            foreach (SeedPvpBox s in mState.Seed.pvpBoxes ?? new List<SeedPvpBox>())
+            foreach (System.Xml.Linq.XElement row in DungeonTable("PVPDailyBox"))
             {
+                int wins = (int)row.Attribute("id");
                 TodayPVPBox box = new TodayPVPBox
                 {
-                    WinnerTime = s.wins, BoxName = s.name ?? "",
-                    State = Role.PvpBoxesTaken.Contains(s.wins) ? PVPBoxStateEnum.Taked : Role.PvpTodayWins >= s.wins ? PVPBoxStateEnum.Unget : PVPBoxStateEnum.Unreach,
+                    WinnerTime = wins,
+                    State = Role.PvpBoxesTaken.Contains(wins) ? PVPBoxStateEnum.Taked : Role.PvpTodayWins >= wins ? PVPBoxStateEnum.Unget : PVPBoxStateEnum.Unreach,
                 };
-                foreach (KeyValuePair<string, long> kv in s.items ?? new Dictionary<string, long>())
-                    box.Items.Add(new GoodsItem { TemplateID = int.Parse(kv.Key), Amount = (int)kv.Value });
+                List<int> items = HeroList((string)row.Attribute("itemId")), nums = HeroList((string)row.Attribute("itemNum"));
+                for (int i = 0; i < items.Count && i < nums.Count; i++) box.Items.Add(new GoodsItem { TemplateID = items[i], Amount = nums[i] });
                 boxes.Add(box);
             }
             return boxes;
