@@ -2,7 +2,7 @@
 // counts from 0 the actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
 // completes (every YYActivity row, filled from Charge, DaysTask, DaysTaskIntegral and InvestmentPlan;
 // money packs and month cards are never paid here), claiming an activity reward (sign-in, seven-day
-// targets), the online-time pack and the rank lists, answered from the role's state seeded from
+// targets, their points chests, the investment plan), the online-time pack and the rank lists, answered from the role's state seeded from
 // seed.json (the activity* keys).
 using System;
 using System.Collections.Generic;
@@ -36,14 +36,16 @@ namespace GameServer
         /// <summary>The DaysTask rows claimed and the InvestmentPlan rows bought or claimed.</summary>
         public HashSet<int> ActivityDaysClaimed = new HashSet<int>();
         public HashSet<int> ActivityInvested = new HashSet<int>();
+        /// <summary>The seven-day points chests (DaysTaskIntegral rows) claimed.</summary>
+        public HashSet<int> ActivityChestsClaimed = new HashSet<int>();
         public int ActivityOnlineIndex;
         public long ActivityOnlineReadyTime;
     }
 
     public sealed partial class GameSocket
     {
-        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8, ActivityInvestment = 11;
-        /// <summary>Task.xml's types: 1 summon, 2 story stage won, 3 gold mine dig, 4 heart sent, 5 forge; DaysTask's 6 is the level reached.</summary>
+        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8, ActivityChests = 10, ActivityInvestment = 11;
+        /// <summary>Task.xml's types: 1 summon, 2 story stage won, 3 gold mine dig, 4 heart sent, 5 forge; DaysTask's 6 is the level reached, 7 an arena win.</summary>
         private const int ActivityLevelType = 6;
 
         /// <summary>The role with its activity state, made from the seed the first time it is asked for.</summary>
@@ -100,17 +102,17 @@ namespace GameServer
             if (pid == ActivitySign) a.SignInfos = r.ActivitySign;
             if (pid == ActivitySevenDays) a.SevenDaysInfos = ActivityDaysInfo(r);
             // The seven-day points chests (DaysTaskIntegral); the client marks them reached from the points it holds.
-            if (pid == ActivitySevenDays + 1)
+            if (pid == ActivityChests)
             {
                 a.SevenDayTargetsTreasureInfo = new SevenDayTargetsTreasureInfo();
                 foreach (XElement row in DungeonTable("DaysTaskIntegral"))
-                    a.SevenDayTargetsTreasureInfo.Treasures.Add(new SevenDayTargetsTreasureInfo.Types.TreasureState { Idx = (int)row.Attribute("id") });
+                    a.SevenDayTargetsTreasureInfo.Treasures.Add(new SevenDayTargetsTreasureInfo.Types.TreasureState { Idx = (int)row.Attribute("id"), Status = r.ActivityChestsClaimed.Contains((int)row.Attribute("id")) ? 2 : 0 });
             }
             if (pid == ActivityInvestment)
             {
                 a.InvestmentPlanInfo = new InvestmentPlanInfo();
                 foreach (XElement row in DungeonTable("InvestmentPlan"))
-                    a.InvestmentPlanInfo.ItemState.Add(new ItemState { Idx = (int)row.Attribute("id"), Status = r.ActivityInvested.Contains((int)row.Attribute("id")) ? 2 : 0 });
+                    a.InvestmentPlanInfo.ItemState.Add(new ItemState { Idx = (int)row.Attribute("id"), Status = ActivityInvestState(r, row) });
             }
             // Month cards (2 big, 3 small: the dearer and the cheaper Charge type-2 row) and the month, week and day
             // packs (4, 5, 6: Charge types 5, 4, 3), all paid in money: nothing is bought here (the billing stand-in answers unpaid).
@@ -144,6 +146,16 @@ namespace GameServer
                 else a.OpenType = 2;
             }
             return a;
+        }
+
+        /// <summary>An InvestmentPlan row: 2 bought or claimed; a step (taskType 1) is 1, claimable, once the step before it is
+        /// and the story chapter term1 is cleared; else 0.</summary>
+        private static int ActivityInvestState(Role r, XElement row)
+        {
+            int id = (int)row.Attribute("id"), chapter = (int)row.Attribute("term1");
+            if (r.ActivityInvested.Contains(id)) return 2;
+            return (int)row.Attribute("taskType") == 1 && r.ActivityInvested.Contains((int)row.Attribute("precondition"))
+                && HeroList(HeroTable("FubenChapter", chapter, "levelList")).All(r.PassedLevels.Contains) ? 1 : 0;
         }
 
         /// <summary>The seven-day targets (DaysTask): a day's rows open from the role's creation; a row's step is the level
@@ -184,7 +196,8 @@ namespace GameServer
         {
             int type = 0, n = 1;
             if (message is Res_SC_CallHeroMessage call) { type = 1; n = call.CardInfo.Count; }
-            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = 2;
+            // An arena settlement names the league (RankId); a story one does not.
+            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = battle.RankId > 0 ? 7 : 2;
             else if (message is Res_SpotGold dig && dig.Code == 0) type = 3;
             else if (message is Res_SC_HandleLoveMessage love && love.Oper == 1) { type = 4; n = love.FriendRoleIDs.Count; }
             else if (message is Res_SC_UseItemMessage use && use.UseType == 2 && use.ErrorCode == 0) type = 5;
@@ -267,7 +280,44 @@ namespace GameServer
                     res.Code = 0;
                 }
             }
+            // A seven-day points chest: its DaysTaskIntegral row's reward once the role holds its points.
+            XElement chest = req.ActivityID == ActivityChests && req.SubID.Count > 0 ? DungeonRow("DaysTaskIntegral", req.SubID[0]) : null;
+            if (r != null && chest != null && !r.ActivityChestsClaimed.Contains(req.SubID[0])
+                && r.Items.GetValueOrDefault((int)chest.Attribute("pointsItemId")) >= (int)chest.Attribute("points"))
+            {
+                r.ActivityChestsClaimed.Add(req.SubID[0]);
+                ActivityGiveRow(r, "DaysTaskIntegral", req.SubID[0], res);
+                ActivityPushList(r, new[] { ActivityChests });
+                res.Code = 0;
+            }
+            // The investment plan: its purchase (taskType 0) needs the VIP level term1 and takes itemNum diamonds; a
+            // claimable step gives its reward.
+            XElement plan = req.ActivityID == ActivityInvestment && req.SubID.Count > 0 ? DungeonRow("InvestmentPlan", req.SubID[0]) : null;
+            if (r != null && plan != null && (int)plan.Attribute("taskType") == 0 && !r.ActivityInvested.Contains(req.SubID[0])
+                && r.VipLevel >= (int)plan.Attribute("term1") && ShopPay(r, (int)PELROZO.EItemMoneyType.Diamond, (int)plan.Attribute("itemNum")))
+            {
+                r.ActivityInvested.Add(req.SubID[0]);
+                PushItems(r, new[] { (int)PELROZO.EItemMoneyType.Diamond });
+                ActivityPushList(r, new[] { ActivityInvestment });
+                res.Code = 0;
+            }
+            else if (r != null && plan != null && ActivityInvestState(r, plan) == 1)
+            {
+                r.ActivityInvested.Add(req.SubID[0]);
+                ActivityGiveRow(r, "InvestmentPlan", req.SubID[0], res);
+                ActivityPushList(r, new[] { ActivityInvestment });
+                res.Code = 0;
+            }
             Send(ProtocolKey.RECV_FIRST_PAY_PACK, res);
+        }
+
+        /// <summary>A day/week/month pack bought in game money: the packs are Charge rows, priced in real money only (no
+        /// table prices one in diamonds) and paid through the store, so the purchase is refused; nothing is charged or given.</summary>
+        [Answer(ProtocolKey.BUY_CYCPACK)]
+        private void ActivityBuyCycPack(byte[] body)
+        {
+            Req_BuyCycPack req = Parse<Req_BuyCycPack>(body);
+            Send(ProtocolKey.BUY_CYCPACK, new Res_BuyCycPack { Code = 1, CycPackTypeEnum = req.CycPackTypeEnum, Id = req.PackId });
         }
 
         [Answer(ProtocolKey.ONLINE_PACK_INFO)]
