@@ -94,6 +94,11 @@ public class DungeonTests
     public void RiddleAttemptIsBoughtAndUsedByAChallenge()
     {
         mRun.ToMainScene();
+        // Attempts are bought by a VIP (Vip buyDailyNum; a VIP-0 role has Constant 4's only): the role logs in as VIP 1.
+        GameServer.Role vip = ServerRole;
+        vip.VipLevel = 1;
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/CountText"));
         Host.Step(5);
@@ -111,6 +116,10 @@ public class DungeonTests
         Assert.Equal(left, role.RiddleNum[0]);
         Assert.Equal(ProtoMessage.BattleTypeEnum.DailyGold, ModuleManager.Instance.GetModule<BattleModule>().BattleType);
         mRun.LeaveFight();
+        vip.VipLevel = 0;
+        mRun.ToMainScene();
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
     }
 
     /// <summary>From the riddle view into the gold riddle's fight.</summary>
