@@ -94,9 +94,10 @@ public class DungeonTests
     public void RiddleAttemptIsBoughtAndUsedByAChallenge()
     {
         mRun.ToMainScene();
-        // Attempts are bought by a VIP (Vip buyDailyNum; a VIP-0 role has Constant 4's only): the role logs in as VIP 1.
-        GameServer.Role vip = ServerRole;
-        vip.VipLevel = 1;
+        // Attempts are bought by a VIP (Vip buyDailyNum; a VIP-0 role has Constant 4's only): the role logs in as VIP 1
+        // (the roles of this run all are, for the visitor login may be another account's).
+        List<GameServer.Role> roles = mRun.Server.State.Roles().ToList();
+        roles.ForEach(r => r.VipLevel = 1);
         mRun.ToLoginScreen();
         mRun.ToMainScene();
         Assert.True(mRun.TapBuilding("Riddle Stone"));
@@ -116,7 +117,7 @@ public class DungeonTests
         Assert.Equal(left, role.RiddleNum[0]);
         Assert.Equal(ProtoMessage.BattleTypeEnum.DailyGold, ModuleManager.Instance.GetModule<BattleModule>().BattleType);
         mRun.LeaveFight();
-        vip.VipLevel = 0;
+        roles.ForEach(r => r.VipLevel = mRun.Server.State.Seed.vipLevel);
         mRun.ToMainScene();
         mRun.ToLoginScreen();
         mRun.ToMainScene();
