@@ -1,8 +1,8 @@
-// Stand-in for the game's server, activities group: daily tasks (view, claim; progress counts the
-// actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
+// Stand-in for the game's server, activities group: daily tasks (DailyTask rows: view, claim; progress
+// counts from 0 the actions Task.xml's types name as their answers go out), the open-activity list pushed when the login
 // completes (every YYActivity row, filled from Charge, DaysTask, DaysTaskIntegral and InvestmentPlan;
 // money packs and month cards are never paid here), claiming an activity reward (sign-in, seven-day
-// targets), the online-time pack and the rank lists, answered from the role's state seeded from
+// targets, their points chests, the investment plan), the online-time pack and the rank lists, answered from the role's state seeded from
 // seed.json (the activity* keys).
 using System;
 using System.Collections.Generic;
@@ -13,15 +13,6 @@ using ProtoMessage;
 
 namespace GameServer
 {
-    public sealed class ActivitySeedTask
-    {
-        public int id { get; set; }
-        public int finishNum { get; set; }
-        public bool isRecv { get; set; }
-        public int reward { get; set; }
-        public int num { get; set; }
-    }
-
     public sealed class ActivitySeedPack
     {
         public int item { get; set; }
@@ -31,38 +22,38 @@ namespace GameServer
 
     public sealed partial class Seed
     {
-        public List<ActivitySeedTask> activityTasks { get; set; }
         public List<ActivitySeedPack> activitySigns { get; set; }
         public List<ActivitySeedPack> activityOnlinePacks { get; set; }
-        public List<int> activityFirstPay { get; set; }
     }
 
     public sealed partial class Role
     {
-        public List<ActivitySeedTask> ActivityTasks;
+        /// <summary>The DailyTask rows claimed.</summary>
+        public HashSet<int> ActivityTasksClaimed = new HashSet<int>();
         public Res_SignView ActivitySign;
         /// <summary>The actions counted as their answers went out, by Task.xml type (see ActivityCount).</summary>
         public Dictionary<int, int> ActivityDone = new Dictionary<int, int>();
         /// <summary>The DaysTask rows claimed and the InvestmentPlan rows bought or claimed.</summary>
         public HashSet<int> ActivityDaysClaimed = new HashSet<int>();
         public HashSet<int> ActivityInvested = new HashSet<int>();
+        /// <summary>The seven-day points chests (DaysTaskIntegral rows) claimed.</summary>
+        public HashSet<int> ActivityChestsClaimed = new HashSet<int>();
         public int ActivityOnlineIndex;
         public long ActivityOnlineReadyTime;
     }
 
     public sealed partial class GameSocket
     {
-        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8, ActivityInvestment = 11;
-        /// <summary>Task.xml's types: 1 summon, 2 story stage won, 3 gold mine dig, 4 heart sent, 5 forge; DaysTask's 6 is the level reached.</summary>
+        private const int ActivitySign = 1, ActivityOnline = 7, ActivitySevenDays = 9, ActivityFirstPay = 8, ActivityChests = 10, ActivityInvestment = 11;
+        /// <summary>Task.xml's types: 1 summon, 2 story stage won, 3 gold mine dig, 4 heart sent, 5 forge; DaysTask's 6 is the level reached, 7 an arena win.</summary>
         private const int ActivityLevelType = 6;
 
         /// <summary>The role with its activity state, made from the seed the first time it is asked for.</summary>
         private Role ActivityRole()
         {
             Role r = Role;
-            if (r == null || r.ActivityTasks != null) return r;
+            if (r == null || r.ActivitySign != null) return r;
             Seed s = mState.Seed;
-            r.ActivityTasks = (s.activityTasks ?? new List<ActivitySeedTask>()).Select(t => new ActivitySeedTask { id = t.id, finishNum = t.finishNum, isRecv = t.isRecv, reward = t.reward, num = t.num }).ToList();
             r.ActivitySign = new Res_SignView { MaxSignStep = (s.activitySigns ?? new List<ActivitySeedPack>()).Count };
             int pid = 1;
             foreach (ActivitySeedPack p in s.activitySigns ?? new List<ActivitySeedPack>())
@@ -111,17 +102,17 @@ namespace GameServer
             if (pid == ActivitySign) a.SignInfos = r.ActivitySign;
             if (pid == ActivitySevenDays) a.SevenDaysInfos = ActivityDaysInfo(r);
             // The seven-day points chests (DaysTaskIntegral); the client marks them reached from the points it holds.
-            if (pid == ActivitySevenDays + 1)
+            if (pid == ActivityChests)
             {
                 a.SevenDayTargetsTreasureInfo = new SevenDayTargetsTreasureInfo();
                 foreach (XElement row in DungeonTable("DaysTaskIntegral"))
-                    a.SevenDayTargetsTreasureInfo.Treasures.Add(new SevenDayTargetsTreasureInfo.Types.TreasureState { Idx = (int)row.Attribute("id") });
+                    a.SevenDayTargetsTreasureInfo.Treasures.Add(new SevenDayTargetsTreasureInfo.Types.TreasureState { Idx = (int)row.Attribute("id"), Status = r.ActivityChestsClaimed.Contains((int)row.Attribute("id")) ? 2 : 0 });
             }
             if (pid == ActivityInvestment)
             {
                 a.InvestmentPlanInfo = new InvestmentPlanInfo();
                 foreach (XElement row in DungeonTable("InvestmentPlan"))
-                    a.InvestmentPlanInfo.ItemState.Add(new ItemState { Idx = (int)row.Attribute("id"), Status = r.ActivityInvested.Contains((int)row.Attribute("id")) ? 2 : 0 });
+                    a.InvestmentPlanInfo.ItemState.Add(new ItemState { Idx = (int)row.Attribute("id"), Status = ActivityInvestState(r, row) });
             }
             // Month cards (2 big, 3 small: the dearer and the cheaper Charge type-2 row) and the month, week and day
             // packs (4, 5, 6: Charge types 5, 4, 3), all paid in money: nothing is bought here (the billing stand-in answers unpaid).
@@ -141,11 +132,11 @@ namespace GameServer
                     a.PackInfos.Add(pack);
                 }
             }
-            // The first top-up gift tiers: nothing is topped up here (the billing stand-in answers unpaid).
+            // The first top-up gift tiers (Constant 83): nothing is topped up here (the billing stand-in answers unpaid).
             if (pid == ActivityFirstPay)
             {
                 a.AccumulateRechargeInfo = new AccumulateRechargeInfo();
-                foreach (int tier in mState.Seed.activityFirstPay ?? new List<int>()) a.AccumulateRechargeInfo.ItemState.Add(new ItemState { Idx = tier, Status = 0 });
+                foreach (int tier in HeroList(HeroTable("Constant", 83, "param"))) a.AccumulateRechargeInfo.ItemState.Add(new ItemState { Idx = tier, Status = 0 });
             }
             if (pid == ActivityOnline)
             {
@@ -155,6 +146,16 @@ namespace GameServer
                 else a.OpenType = 2;
             }
             return a;
+        }
+
+        /// <summary>An InvestmentPlan row: 2 bought or claimed; a step (taskType 1) is 1, claimable, once the step before it is
+        /// and the story chapter term1 is cleared; else 0.</summary>
+        private static int ActivityInvestState(Role r, XElement row)
+        {
+            int id = (int)row.Attribute("id"), chapter = (int)row.Attribute("term1");
+            if (r.ActivityInvested.Contains(id)) return 2;
+            return (int)row.Attribute("taskType") == 1 && r.ActivityInvested.Contains((int)row.Attribute("precondition"))
+                && HeroList(HeroTable("FubenChapter", chapter, "levelList")).All(r.PassedLevels.Contains) ? 1 : 0;
         }
 
         /// <summary>The seven-day targets (DaysTask): a day's rows open from the role's creation; a row's step is the level
@@ -195,7 +196,8 @@ namespace GameServer
         {
             int type = 0, n = 1;
             if (message is Res_SC_CallHeroMessage call) { type = 1; n = call.CardInfo.Count; }
-            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = 2;
+            // An arena settlement names the league (RankId); a story one does not.
+            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = battle.RankId > 0 ? 7 : 2;
             else if (message is Res_SpotGold dig && dig.Code == 0) type = 3;
             else if (message is Res_SC_HandleLoveMessage love && love.Oper == 1) { type = 4; n = love.FriendRoleIDs.Count; }
             else if (message is Res_SC_UseItemMessage use && use.UseType == 2 && use.ErrorCode == 0) type = 5;
@@ -210,30 +212,38 @@ namespace GameServer
             Role r = ActivityRole();
             if (r == null) return;
             Res_TaskView res = new Res_TaskView { TaskRefreshTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds() };
-            foreach (ActivitySeedTask t in r.ActivityTasks)
+            foreach (XElement row in DungeonTable("DailyTask"))
             {
-                int task = HeroInt(HeroTable("DailyTask", t.id, "type"));
-                r.ActivityDone.TryGetValue(HeroInt(HeroTable("Task", task, "type")), out int done);
-                res.TaskInfo.Add(new TaskInfo { Id = t.id, FinishNum = Math.Min(t.finishNum + done, HeroInt(HeroTable("Task", task, "term1"))), IsRecv = t.isRecv });
+                int id = (int)row.Attribute("id");
+                res.TaskInfo.Add(new TaskInfo { Id = id, FinishNum = Math.Min(ActivityTaskDone(r, id), ActivityTaskGoal(id)), IsRecv = r.ActivityTasksClaimed.Contains(id) });
             }
             Send(ProtocolKey.TASK_VIEW, res);
         }
 
-        /// <summary>Claims a task's reward: the task is marked received and its reward goes into the bag.</summary>
+        /// <summary>A daily task's (DailyTask row's) actions counted: those of its Task row's type.</summary>
+        private static int ActivityTaskDone(Role r, int id)
+        {
+            r.ActivityDone.TryGetValue(HeroInt(HeroTable("Task", HeroInt(HeroTable("DailyTask", id, "type")), "type")), out int done);
+            return done;
+        }
+
+        private static int ActivityTaskGoal(int id) => HeroInt(HeroTable("Task", HeroInt(HeroTable("DailyTask", id, "type")), "term1"));
+
+        /// <summary>Claims a done task's reward (its DailyTask row's): the task is marked received and the reward goes into the bag.</summary>
         [Answer(ProtocolKey.TASK_FINISH)]
         private void ActivityTaskFinish(byte[] body)
         {
             Req_FinishTask req = Parse<Req_FinishTask>(body);
             Role r = ActivityRole();
-            ActivitySeedTask t = r?.ActivityTasks.FirstOrDefault(x => x.id == req.Id);
-            if (t == null || t.isRecv)
+            if (r == null || DungeonRow("DailyTask", req.Id) == null || r.ActivityTasksClaimed.Contains(req.Id) || ActivityTaskDone(r, req.Id) < ActivityTaskGoal(req.Id))
             {
                 Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 1, Id = req.Id });
                 return;
             }
-            t.isRecv = true;
-            ActivityGive(r, t.reward, t.num);
-            Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 0, Id = t.id, RewardList = new GoodsItem { TemplateID = t.reward, Amount = t.num } });
+            r.ActivityTasksClaimed.Add(req.Id);
+            int reward = HeroInt(HeroTable("DailyTask", req.Id, "reward")), num = HeroInt(HeroTable("DailyTask", req.Id, "num"));
+            ActivityGive(r, reward, num);
+            Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 0, Id = req.Id, RewardList = new GoodsItem { TemplateID = reward, Amount = num } });
         }
 
         /// <summary>Claims an activity reward; the sub id is the sign-in's day or the seven-day task claimed.</summary>
@@ -270,7 +280,44 @@ namespace GameServer
                     res.Code = 0;
                 }
             }
+            // A seven-day points chest: its DaysTaskIntegral row's reward once the role holds its points.
+            XElement chest = req.ActivityID == ActivityChests && req.SubID.Count > 0 ? DungeonRow("DaysTaskIntegral", req.SubID[0]) : null;
+            if (r != null && chest != null && !r.ActivityChestsClaimed.Contains(req.SubID[0])
+                && r.Items.GetValueOrDefault((int)chest.Attribute("pointsItemId")) >= (int)chest.Attribute("points"))
+            {
+                r.ActivityChestsClaimed.Add(req.SubID[0]);
+                ActivityGiveRow(r, "DaysTaskIntegral", req.SubID[0], res);
+                ActivityPushList(r, new[] { ActivityChests });
+                res.Code = 0;
+            }
+            // The investment plan: its purchase (taskType 0) needs the VIP level term1 and takes itemNum diamonds; a
+            // claimable step gives its reward.
+            XElement plan = req.ActivityID == ActivityInvestment && req.SubID.Count > 0 ? DungeonRow("InvestmentPlan", req.SubID[0]) : null;
+            if (r != null && plan != null && (int)plan.Attribute("taskType") == 0 && !r.ActivityInvested.Contains(req.SubID[0])
+                && r.VipLevel >= (int)plan.Attribute("term1") && ShopPay(r, (int)PELROZO.EItemMoneyType.Diamond, (int)plan.Attribute("itemNum")))
+            {
+                r.ActivityInvested.Add(req.SubID[0]);
+                PushItems(r, new[] { (int)PELROZO.EItemMoneyType.Diamond });
+                ActivityPushList(r, new[] { ActivityInvestment });
+                res.Code = 0;
+            }
+            else if (r != null && plan != null && ActivityInvestState(r, plan) == 1)
+            {
+                r.ActivityInvested.Add(req.SubID[0]);
+                ActivityGiveRow(r, "InvestmentPlan", req.SubID[0], res);
+                ActivityPushList(r, new[] { ActivityInvestment });
+                res.Code = 0;
+            }
             Send(ProtocolKey.RECV_FIRST_PAY_PACK, res);
+        }
+
+        /// <summary>A day/week/month pack bought in game money: the packs are Charge rows, priced in real money only (no
+        /// table prices one in diamonds) and paid through the store, so the purchase is refused; nothing is charged or given.</summary>
+        [Answer(ProtocolKey.BUY_CYCPACK)]
+        private void ActivityBuyCycPack(byte[] body)
+        {
+            Req_BuyCycPack req = Parse<Req_BuyCycPack>(body);
+            Send(ProtocolKey.BUY_CYCPACK, new Res_BuyCycPack { Code = 1, CycPackTypeEnum = req.CycPackTypeEnum, Id = req.PackId });
         }
 
         [Answer(ProtocolKey.ONLINE_PACK_INFO)]

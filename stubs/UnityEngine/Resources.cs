@@ -107,6 +107,8 @@ namespace UnityEngine
                 for (int i = 1; i < parts.Length; i++)
                     if (parts[i] == "inactive") t.gameObject.SetActive(false);
                     else t.gameObject.GetComponent(ComponentType(parts[i]));
+                // A toggle under a ToggleGroup is in that group, as a prefab's toggles name their group.
+                if (t.gameObject.FindComponent(typeof(UI.Toggle)) is UI.Toggle toggle && t.parentT.gameObject.FindComponent(typeof(UI.ToggleGroup)) is UI.ToggleGroup group) toggle.group = group;
             }
         }
 

@@ -9,7 +9,7 @@ using ProtoMessage;
 
 // The shops and the settings panel: the black market and its offers' limits, the resolve shop,
 // recharge from the top bar and first top-up (never paid here),
-// the store orders re-checked at login, the gold mine, the stamina page, gift codes, the sound
+// the store orders re-checked at login, the gold mine, stamina bought for diamonds, gift codes, the sound
 // toggles, the hero's name and the help text.
 [Collection("game")]
 public class ShopTests
@@ -184,31 +184,56 @@ public class ShopTests
     }
 
     [Fact]
-    public void GoldMineFreeDigAddsGold()
+    public void GoldMineFreeDigAddsGoldAndTheMineOpensAgain()
     {
         mRun.ToMainScene();
         long gold = Money(EItemMoneyType.Gold);
+        // What a dig pays is the SpotGold row of the role's level.
+        int free = PrototypeManager.GetInstance().GetPrototype<SpotGoldPrototype>(PlayerSelf.Instance.RoleLevel).mGoldFree;
         Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_coin"));
         Assert.True(mRun.WaitFor("SpotGoldUI/GoldFree/GetBtn"));
         Host.Step(10);
-        Assert.Contains("\"5500\"", Device.Tree("GoldFree/CountText"));
+        Assert.Contains($"\"{Utilities.GetValueContent(free)}\"", Device.Tree("GoldFree/CountText"));
         Assert.True(Device.Click("GoldFree/GetBtn"));
         Host.Step(30);
-        Assert.Equal(gold + 5500, Money(EItemMoneyType.Gold));
-        Assert.Equal(gold + 5500, ServerRole.Items[(int)EItemMoneyType.Gold]);
+        Assert.Equal(gold + free, Money(EItemMoneyType.Gold));
+        Assert.Equal(gold + free, ServerRole.Items[(int)EItemMoneyType.Gold]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(mRun.WaitGone("RewardDialogUI"));
+        Assert.True(Device.Click("SpotGoldUI/BackBtn"));
+        Assert.True(mRun.WaitGone("SpotGoldUI"));
+        Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_coin"));
+        Assert.True(mRun.WaitFor("SpotGoldUI/BackBtn"));
         Assert.True(Device.Click("SpotGoldUI/BackBtn"));
         Assert.True(mRun.WaitGone("SpotGoldUI"));
     }
 
     [Fact]
-    public void StaminaPageShowsStaminaAgainstTheMaximum()
+    public void StaminaPlusBuysStaminaForDiamondsOrIsRefused()
     {
         mRun.ToMainScene();
+        GameServer.Seed seed = mRun.Server.State.Seed;
+        GameServer.Role role = ServerRole;
+        long diamonds = role.Items[(int)EItemMoneyType.Diamond];
+        long power = role.Items.GetValueOrDefault(32);
+        int max = PrototypeManager.GetInstance().GetPrototype<RoleLevelUpPrototype>(PlayerSelf.Instance.RoleLevel).mPower;
         Assert.True(Device.Click("NewMainSceneUI/TopBarUI/Button_add_power"));
-        Assert.True(mRun.WaitFor("powershopui(Clone)/PowerText"));
-        Assert.Contains($"\"{ServerRole.Items.GetValueOrDefault(32)}/62\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.True(mRun.WaitFor("powershopui(Clone)/BuyBtn"));
+        Assert.True(Device.Click("powershopui(Clone)/BuyBtn"));
+        Host.Step(20);
+        // Stamina may also have come back with time (a point each seed powerSeconds).
+        Assert.True(role.Items[32] >= power + seed.shopPowerBuy);
+        power = role.Items[32];
+        Assert.Contains($"\"{power}/{max}\"", Device.Tree("powershopui(Clone)/PowerText"));
+        Assert.Contains($"\"{seed.shopPowerPrice}\"", Device.Tree("powershopui(Clone)/PriceText"));
+        Assert.Equal(diamonds - seed.shopPowerPrice, Money(EItemMoneyType.Diamond));
+
+        role.Items[(int)EItemMoneyType.Diamond] = seed.shopPowerPrice - 1;
+        Assert.True(Device.Click("powershopui(Clone)/BuyBtn"));
+        Host.Step(20);
+        Assert.Contains("Not enough Diamond.", Device.Tree("msgTipRoot"));
+        Assert.Equal(power, role.Items[32]);
+        role.Items[(int)EItemMoneyType.Diamond] = diamonds - seed.shopPowerPrice;
         Assert.True(Device.Click("powershopui(Clone)/CloseBtn"));
         Assert.True(mRun.WaitGone("powershopui(Clone)"));
     }

@@ -24,11 +24,11 @@ public class SocialTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_mail"));
-        Assert.True(mRun.WaitFor("MailsScrollPanel/content/mailsscrollpanelcell(Clone)#1"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
         Host.Step(5);
-        Assert.Equal(2, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Equal(2, Count(Device.Tree("MailsScrollPanel/Content"), "mailsscrollpanelcell(Clone) [button]"));
         Assert.Contains("\"Welcome gift\"", Device.Tree("ContentStrPanel/TitleStr"));
-        Assert.Contains("\"300\"", Device.Tree("AttachScrollPanel/content"));
+        Assert.Contains("\"300\"", Device.Tree("AttachScrollPanel/Content"));
         long diamonds = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Diamond);
 
         Assert.True(Device.Click("EmailUI/GetAttachBtn"));
@@ -41,7 +41,7 @@ public class SocialTests
 
         Assert.True(Device.Click("EmailUI/DeleteBtn"));
         Host.Step(10);
-        Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/content"), "mailsscrollpanelcell(Clone) [button]"));
+        Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/Content"), "mailsscrollpanelcell(Clone) [button]"));
         Assert.Equal("Welcome gift", ServerRole.Mails.Single().Title);
 
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
@@ -56,7 +56,7 @@ public class SocialTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_friend"));
-        Assert.True(mRun.WaitFor(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)#0"));
+        Assert.True(mRun.WaitFor(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content/friendheartitemui(Clone)#0"));
         Host.Step(5);
     }
 
@@ -71,9 +71,9 @@ public class SocialTests
     private string TaskProgress(string description)
     {
         Assert.True(Device.Click("FunctionGrid_A/Button_task"));
-        Assert.True(mRun.WaitFor("TaskUI/Scroll/content/taskcell(Clone)#3"));
+        Assert.True(mRun.WaitFor("TaskUI/Scroll/Content/taskcell(Clone)#3"));
         Host.Step(10);
-        string list = Device.Tree("TaskUI/Scroll/content");
+        string list = Device.Tree("TaskUI/Scroll/Content");
         string rest = list.Substring(list.IndexOf("Text_des \"" + description + "\""));
         Assert.True(Device.Click("TaskUI/Button_close"));
         Assert.True(mRun.WaitGone("TaskUI"));
@@ -90,8 +90,15 @@ public class SocialTests
         Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
         OpenFriends();
         Assert.Contains("\"" + role.FriendIds.Count + "/50\"", Device.Tree(FriendPanel + "FriendHeratPanel/StaticCanvas/Title/TitleText"));
-        string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content");
+        string list = Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content");
         Assert.Contains("NameText \"Aria\"", list);
+        // Each friend shows its status and its avatar (the icon of its head's Item row).
+        foreach (GameServer.SeedPlayer p in mRun.Server.State.Seed.socialPlayers.Where(p => role.FriendIds.Contains(p.id)))
+        {
+            string cell = list.Split("/NameText ").First(c => c.StartsWith($"\"{p.name}\""));
+            Assert.Contains($"StateText \"{(p.online ? "Online" : "Offline")}\"", cell);
+            Assert.Contains($"[sprite {PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(p.headId).mIcon.Split('/').Last()}]", cell);
+        }
         long hearts = PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Heart);
 
         Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/StaticCanvas/GetAndSendBtn"));
@@ -109,19 +116,19 @@ public class SocialTests
     public void SearchingAPlayerAndAddingMakesAFriend()
     {
         OpenFriends();
-        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_add"));
         Host.Step(5);
         Assert.True(Device.Type("AddFriendPanel/InputSearch", "cyr"));
         Assert.True(Device.Click("AddFriendPanel/SearchBtn"));
-        Assert.True(mRun.WaitFor("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)"));
-        Assert.Contains("NameText \"Cyra\"", Device.Tree("AddFriendPanel/RightCsrollPanel/content"));
+        Assert.True(mRun.WaitFor("AddFriendPanel/RightCsrollPanel/Content/rightcsrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Cyra\"", Device.Tree("AddFriendPanel/RightCsrollPanel/Content"));
 
-        Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/content/rightcsrollpanelcell(Clone)/Button"));
+        Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/Content/rightcsrollpanelcell(Clone)/Button"));
         Host.Step(10);
         Assert.Contains(90003L, ServerRole.FriendIds);
-        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
-        Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 
@@ -132,7 +139,7 @@ public class SocialTests
         GameServer.Role role = ServerRole;
         // Cyra is no friend in the seed (another job makes her one).
         role.FriendIds.Remove(90003);
-        Assert.True(Device.Click("SocialUI/Toggle_add"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_add"));
         Assert.True(mRun.WaitFor("AddFriendPanel/LeftContent/0/NameText"));
         Host.Step(5);
         var strangers = mRun.Server.State.Seed.socialPlayers.Where(p => !role.FriendIds.Contains(p.id) && !role.BlackIds.Contains(p.id)).ToList();
@@ -173,16 +180,16 @@ public class SocialTests
     public void AcceptingAnApplicationMakesAFriend()
     {
         OpenFriends();
-        Assert.True(Device.Click("SocialUI/Toggle_apply"));
-        Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)"));
-        Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_apply"));
+        Assert.True(mRun.WaitFor("FriendApplyPanel/ListScrollPanel/Content/listscrollpanelcell(Clone)"));
+        Assert.Contains("NameText \"Dagna\"", Device.Tree("FriendApplyPanel/ListScrollPanel/Content"));
 
-        Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/content/listscrollpanelcell(Clone)/AgreeBtn"));
+        Assert.True(Device.Click("FriendApplyPanel/ListScrollPanel/Content/listscrollpanelcell(Clone)/AgreeBtn"));
         Host.Step(10);
-        Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/content"));
-        Assert.True(Device.Click("SocialUI/Toggle_friend"));
+        Assert.DoesNotContain("Dagna", Device.Tree("FriendApplyPanel/ListScrollPanel/Content"));
+        Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
-        Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.Contains("NameText \"Dagna\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 
@@ -208,7 +215,7 @@ public class SocialTests
     {
         OpenFriends();
         int index = ServerRole.FriendIds.IndexOf(90002);
-        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content/friendheartitemui(Clone)/PlayerIcon#" + index));
+        Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content/friendheartitemui(Clone)/PlayerIcon#" + index));
         Assert.True(mRun.WaitFor("PlayerMenuUINew/PlayerMenu/NameText"));
         Assert.Contains("\"Borin\"", Device.Tree("PlayerMenuUINew/PlayerMenu/NameText"));
         Assert.Contains("\"ID: 90002\"", Device.Tree("PlayerMenuUINew/PlayerMenu/IDText"));
@@ -219,7 +226,7 @@ public class SocialTests
         Host.Step(30);
         Assert.Null(Device.Tree("PlayerMenuUINew"));
         Assert.DoesNotContain(90002L, ServerRole.FriendIds);
-        Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/content"));
+        Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }
 }
