@@ -55,14 +55,14 @@ namespace GameServer
     {
         private static long ShopNow => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
-        /// <summary>The role's offers of this shop, stocked the first time from its ShopProp rows for the role's level (lvmin-lvmax).</summary>
+        /// <summary>The role's offers of this shop, stocked the first time from its ShopProp rows for the role's level (lvmin-lvmax), each at its `weight` chance in 100.</summary>
         private List<ShopItem> ShopOffers(Role r, int shop)
         {
             if (!r.ShopItems.TryGetValue(shop, out List<ShopItem> items))
             {
                 items = new List<ShopItem>();
                 int no = 1;
-                foreach (XElement g in DungeonTable("ShopProp").Where(g => (int)g.Attribute("shopId") == shop && (int)g.Attribute("lvmin") <= r.Level && r.Level <= (int)g.Attribute("lvmax")))
+                foreach (XElement g in DungeonTable("ShopProp").Where(g => (int)g.Attribute("shopId") == shop && (int)g.Attribute("lvmin") <= r.Level && r.Level <= (int)g.Attribute("lvmax") && Random.Shared.Next(100) < (int)g.Attribute("weight")))
                     items.Add(new ShopItem { Pid = (int)g.Attribute("id"), No = no++ });
                 r.ShopItems[shop] = items;
             }

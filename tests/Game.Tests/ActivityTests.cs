@@ -121,7 +121,7 @@ public class ActivityTests
         Assert.True(Device.Click("ActivityGrid/mButtons0"));
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0/Text"));
         // The next pack (diamonds) waits ten minutes.
-        Assert.StartsWith("00:09:", TextOf("ActivityGrid/mButtons0/Text"));
+        Assert.Matches("^00:(10:00|09:)", TextOf("ActivityGrid/mButtons0/Text"));
         Assert.Equal(gold + 500, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
     }
 

@@ -75,6 +75,17 @@ public class ShopTests
         Assert.True(mRun.TapBuilding("Market"));
         Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
         Host.Step(10);
+        List<ShopItem> stock = ServerRole.ShopItems[(int)EShopType.BlackMarket];
+        if (!stock.Any(i => i.Pid == 102))
+        {
+            // The stock is rolled by ShopProp weight (102's is 60): this test needs 102, so it is put in and the market opened again.
+            stock.Add(new ShopItem { Pid = 102, No = stock.Count + 1 });
+            Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
+            Assert.True(mRun.WaitGone("MarketUI"));
+            Assert.True(mRun.TapBuilding("Market"));
+            Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
+            Host.Step(10);
+        }
         // ShopProp 102: five of item 1001 for 50 diamonds, three a day.
         ShopItem offer = ServerRole.ShopItems[(int)EShopType.BlackMarket].First(i => i.Pid == 102);
         ServerRole.Items.TryGetValue(1001, out long had);
