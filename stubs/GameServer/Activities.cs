@@ -74,23 +74,13 @@ namespace GameServer
             return index < packs.Count ? packs[index] : null;
         }
 
-        /// <summary>Adds the amount to the role's item and pushes the new amount (the data synchro push).</summary>
-        private void ActivityGive(Role r, int templateId, long amount)
-        {
-            r.Items.TryGetValue(templateId, out long have);
-            r.Items[templateId] = have + amount;
-            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
-            sync.GoodsList.Add(new GoodsItem { TemplateID = templateId, Amount = r.Items[templateId] });
-            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
-        }
-
         /// <summary>Gives the reward list (reward, num) of a table's row into the bag and names it in the reply.</summary>
         private void ActivityGiveRow(Role r, string table, int id, Res_AcquireActivityReward res)
         {
             List<int> items = HeroList(HeroTable(table, id, "reward")), nums = HeroList(HeroTable(table, id, "num"));
             for (int i = 0; i < items.Count && i < nums.Count; i++)
             {
-                ShopGive(r, items[i], nums[i]);
+                HeroGive(r, items[i], nums[i]);
                 res.GoodItems.Add(new GoodsItem { TemplateID = items[i], Amount = nums[i] });
             }
             PushItems(r, items);
@@ -242,7 +232,8 @@ namespace GameServer
             }
             r.ActivityTasksClaimed.Add(req.Id);
             int reward = HeroInt(HeroTable("DailyTask", req.Id, "reward")), num = HeroInt(HeroTable("DailyTask", req.Id, "num"));
-            ActivityGive(r, reward, num);
+            HeroGive(r, reward, num);
+            PushItems(r, new[] { reward });
             Send(ProtocolKey.TASK_FINISH, new Res_FinishTask { Code = 0, Id = req.Id, RewardList = new GoodsItem { TemplateID = reward, Amount = num } });
         }
 
@@ -263,7 +254,8 @@ namespace GameServer
                     r.ActivitySign.SignStep++;
                     r.ActivitySign.NextSignId = day.Pid + 1;
                     r.ActivitySign.SignTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds();
-                    ActivityGive(r, day.ItemId, day.ItemNum);
+                    HeroGive(r, day.ItemId, day.ItemNum);
+                    PushItems(r, new[] { day.ItemId });
                     ActivityPushList(r, new[] { ActivitySign });
                     res.Code = 0;
                     res.GoodItems.Add(new GoodsItem { TemplateID = day.ItemId, Amount = day.ItemNum });
@@ -294,7 +286,7 @@ namespace GameServer
             // claimable step gives its reward.
             XElement plan = req.ActivityID == ActivityInvestment && req.SubID.Count > 0 ? DungeonRow("InvestmentPlan", req.SubID[0]) : null;
             if (r != null && plan != null && (int)plan.Attribute("taskType") == 0 && !r.ActivityInvested.Contains(req.SubID[0])
-                && r.VipLevel >= (int)plan.Attribute("term1") && ShopPay(r, (int)PELROZO.EItemMoneyType.Diamond, (int)plan.Attribute("itemNum")))
+                && r.VipLevel >= (int)plan.Attribute("term1") && HeroTake(r, (int)PELROZO.EItemMoneyType.Diamond, (int)plan.Attribute("itemNum")))
             {
                 r.ActivityInvested.Add(req.SubID[0]);
                 PushItems(r, new[] { (int)PELROZO.EItemMoneyType.Diamond });
@@ -345,7 +337,8 @@ namespace GameServer
                 Send(ProtocolKey.RECV_ONLINE_PACK, new Res_RecvOnlinePack { Code = 1 });
                 return;
             }
-            ActivityGive(r, p.item, p.num);
+            HeroGive(r, p.item, p.num);
+            PushItems(r, new[] { p.item });
             r.ActivityOnlineIndex++;
             ActivitySeedPack next = ActivityOnlinePack(r.ActivityOnlineIndex);
             Res_RecvOnlinePack res = new Res_RecvOnlinePack { Code = 0, IsNextPack = next != null };

@@ -59,11 +59,17 @@ namespace GameServer
     {
         private const int DungeonDiamond = 2;
 
-        /// <summary>The rows of a game table (Resources/Data/Config/NAME.xml beside the program).</summary>
+        private static readonly Dictionary<string, List<XElement>> sHeroTables = new Dictionary<string, List<XElement>>();
+
+        /// <summary>The rows of a game table (Resources/Data/Config/NAME.xml beside the program), read once.</summary>
         private static List<XElement> DungeonTable(string name)
         {
-            string path = Path.Combine(AppContext.BaseDirectory, "Resources", "Data", "Config", name + ".xml");
-            return File.Exists(path) ? XDocument.Load(path).Root.Elements("item").ToList() : new List<XElement>();
+            if (!sHeroTables.TryGetValue(name, out List<XElement> rows))
+            {
+                string path = Path.Combine(AppContext.BaseDirectory, "Resources", "Data", "Config", name + ".xml");
+                sHeroTables[name] = rows = File.Exists(path) ? XDocument.Load(path).Root.Elements("item").ToList() : new List<XElement>();
+            }
+            return rows;
         }
 
         private static XElement DungeonRow(string table, int id)
@@ -94,7 +100,8 @@ namespace GameServer
             int riddle = DungeonConstant(4);
             for (int i = 0; i < 3; i++) { r.RiddleNum[i] = riddle; r.RiddleMaxNum[i] = riddle; }
             Dictionary<int, long> items = (seed.items ?? new Dictionary<string, long>()).ToDictionary(kv => int.Parse(kv.Key), kv => kv.Value);
-            DungeonGive(r, items);
+            foreach (KeyValuePair<int, long> kv in items) HeroGive(r, kv.Key, kv.Value);
+            PushItems(r, items.Keys);
             return r;
         }
 
@@ -109,28 +116,6 @@ namespace GameServer
                 for (int i = 0; i < cards.Count; i++) lineup.Formation.Add(new FormationInfo { Position = i, CardTemplateId = cards[i] });
                 r.Formations.Add(lineup);
             }
-        }
-
-        /// <summary>Adds (or, with negative amounts, takes) items and tells the client their new amounts.</summary>
-        private void DungeonGive(Role r, Dictionary<int, long> items)
-        {
-            if (items.Count == 0) return;
-            Res_SC_DataSynchroMessage sync = new Res_SC_DataSynchroMessage { RoleID = r.RoleId };
-            foreach (KeyValuePair<int, long> kv in items)
-            {
-                r.Items.TryGetValue(kv.Key, out long have);
-                r.Items[kv.Key] = have + kv.Value;
-                sync.GoodsList.Add(new GoodsItem { TemplateID = kv.Key, Amount = (int)r.Items[kv.Key] });
-            }
-            Send(ProtocolKey.PLAYER_DATA_SYNC, sync);
-        }
-
-        private bool DungeonPay(Role r, int templateId, long amount)
-        {
-            r.Items.TryGetValue(templateId, out long have);
-            if (have < amount) return false;
-            DungeonGive(r, new Dictionary<int, long> { { templateId, -amount } });
-            return true;
         }
 
         /// <summary>Starts a fight of this kind on this battle scene with these moves (the fight itself is run by the client).</summary>
@@ -203,7 +188,8 @@ namespace GameServer
             List<int> ids = DungeonList(row, "dropId"), nums = DungeonList(row, "dropNum");
             Dictionary<int, long> drops = new Dictionary<int, long>();
             for (int i = 0; i < ids.Count && i < nums.Count; i++) drops[ids[i]] = drops.GetValueOrDefault(ids[i]) + nums[i];
-            DungeonGive(r, drops);
+            foreach (KeyValuePair<int, long> kv in drops) HeroGive(r, kv.Key, kv.Value);
+            PushItems(r, drops.Keys);
             r.TowerFloor++;
             Send(ProtocolKey.RES_TOWERDATA, new Res_TowerData { CurFloor = r.TowerFloor, BestFloor = r.TowerFloor - 1, Flg = true });
         }
@@ -262,7 +248,8 @@ namespace GameServer
             Req_CS_BuyDailyNum req = Parse<Req_CS_BuyDailyNum>(body);
             Role r = DungeonRole();
             int t = (int)req.DungeonType;
-            if (r == null || t < 0 || t > 2 || !DungeonPay(r, DungeonDiamond, DungeonConstant(46))) return;
+            if (r == null || t < 0 || t > 2 || !HeroTake(r, DungeonDiamond, DungeonConstant(46))) return;
+            PushItems(r, new[] { DungeonDiamond });
             r.RiddleNum[t]++;
             r.RiddleMaxNum[t]++;
             r.RiddleBuyNum++;

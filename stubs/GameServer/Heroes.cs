@@ -2,7 +2,6 @@
 // and the answers to the card, item, equipment, card-draw and formation requests.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using ProtoMessage;
@@ -92,19 +91,17 @@ namespace GameServer
             return true;
         }
 
-        private static readonly Dictionary<string, XDocument> sHeroTables = new Dictionary<string, XDocument>();
+        /// <summary>Takes each of the items' amounts if the role has every one of them.</summary>
+        private bool HeroTakeAll(List<int> items, List<int> nums)
+        {
+            for (int i = 0; i < items.Count && i < nums.Count; i++)
+                if (Role.Items.GetValueOrDefault(items[i]) < nums[i]) return false;
+            for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
+            return true;
+        }
 
         /// <summary>An attribute of a row of one of the game's tables (Resources/Data/Config/NAME.xml), or null.</summary>
-        private static string HeroTable(string name, int id, string attribute)
-        {
-            if (!sHeroTables.TryGetValue(name, out XDocument doc))
-            {
-                string path = Path.Combine(AppContext.BaseDirectory, "Resources", "Data", "Config", name + ".xml");
-                sHeroTables[name] = doc = File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("root"));
-            }
-            XElement row = doc.Root.Elements("item").FirstOrDefault(e => (string)e.Attribute("id") == id.ToString());
-            return (string)row?.Attribute(attribute);
-        }
+        private static string HeroTable(string name, int id, string attribute) => (string)DungeonRow(name, id)?.Attribute(attribute);
 
         /// <summary>A table list value such as "[1,3001]" as numbers.</summary>
         private static List<int> HeroList(string value)
@@ -145,12 +142,7 @@ namespace GameServer
             if (card == null) { Send(ProtocolKey.CARD_UPGRADE, new Res_CardUpgrade { Code = 1 }); return; }
             List<int> items = HeroList(HeroTable("CardLevelUp", card.Level, "consumeItem"));
             List<int> nums = HeroList(HeroTable("CardLevelUp", card.Level, "consumeNum"));
-            for (int i = 0; i < items.Count && i < nums.Count; i++)
-            {
-                Role.Items.TryGetValue(items[i], out long have);
-                if (have < nums[i]) { Send(ProtocolKey.CARD_UPGRADE, new Res_CardUpgrade { Code = 1 }); return; }
-            }
-            for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
+            if (!HeroTakeAll(items, nums)) { Send(ProtocolKey.CARD_UPGRADE, new Res_CardUpgrade { Code = 1 }); return; }
             card.Level++;
             PushItems(Role, items);
             Send(ProtocolKey.CARD_UPGRADE, new Res_CardUpgrade { CardInfo = HeroStats(card) });
@@ -166,12 +158,7 @@ namespace GameServer
             if (next == 0) { Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { Code = 1 }); return; }
             List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, "advanceItemCost"));
             List<int> nums = HeroList(HeroTable("CardUpgrade", card.Pid, "advanceItemNum"));
-            for (int i = 0; i < items.Count && i < nums.Count; i++)
-            {
-                Role.Items.TryGetValue(items[i], out long have);
-                if (have < nums[i]) { Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { Code = 1 }); return; }
-            }
-            for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
+            if (!HeroTakeAll(items, nums)) { Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { Code = 1 }); return; }
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
             PushItems(Role, items);
@@ -193,12 +180,7 @@ namespace GameServer
             }
             List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemCost"));
             List<int> nums = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemNum"));
-            for (int i = 0; i < items.Count && i < nums.Count; i++)
-            {
-                Role.Items.TryGetValue(items[i], out long have);
-                if (have < nums[i]) { Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 }); return; }
-            }
-            for (int i = 0; i < items.Count && i < nums.Count; i++) HeroTake(Role, items[i], nums[i]);
+            if (!HeroTakeAll(items, nums)) { Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 }); return; }
             Role.HeroCards.RemoveAll(c => req.CostCardId.Contains(c.Id) && c.Id != card.Id);
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
@@ -328,8 +310,7 @@ namespace GameServer
 
         private static List<int> HeroFirstStarRows()
         {
-            HeroTable("CardUpgrade", 0, "id");
-            return sHeroTables["CardUpgrade"].Root.Elements("item").Where(e => (string)e.Attribute("stars") == "1").Select(e => int.Parse((string)e.Attribute("id"))).ToList();
+            return DungeonTable("CardUpgrade").Where(e => (string)e.Attribute("stars") == "1").Select(e => int.Parse((string)e.Attribute("id"))).ToList();
         }
 
         /// <summary>Use an item: Sale takes it and gives its price in gold; Summon takes the shards (itemCostnum)
@@ -354,8 +335,7 @@ namespace GameServer
                     int card = HeroInt(HeroTable("Item", id, "detailsId")), gift = HeroInt(HeroTable("Item", id, "giftId")), cost = HeroInt(HeroTable("Item", id, "itemCostnum"));
                     ok = (card != 0 || gift != 0) && cost > 0 && HeroTake(Role, id, (long)cost * num);
                     for (int i = 0; ok && card != 0 && i < num; i++) res.CardInfos.Add(HeroNewCard(Role, card));
-                    HeroTable("Drop", 0, "id");
-                    foreach (XElement drop in sHeroTables["Drop"].Root.Elements("item").Where(e => ok && gift != 0 && (string)e.Attribute("groupId") == gift.ToString()))
+                    foreach (XElement drop in DungeonTable("Drop").Where(e => ok && gift != 0 && (string)e.Attribute("groupId") == gift.ToString()))
                     {
                         int t = HeroInt((string)drop.Attribute("templateId")), n = HeroInt((string)drop.Attribute("num")) * num;
                         HeroGive(Role, t, n);

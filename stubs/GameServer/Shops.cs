@@ -38,8 +38,6 @@ namespace GameServer
 
     public sealed partial class State
     {
-        public Role ShopRoleById(long roleId) => mAccounts.Values.Select(a => a.Role).FirstOrDefault(r => r != null && r.RoleId == roleId);
-
         /// <summary>Gives a new role the seeded money.</summary>
         private void SeedShops(Role r)
         {
@@ -69,21 +67,6 @@ namespace GameServer
             return items;
         }
 
-        /// <summary>Takes the amount of this money from the role when it has enough.</summary>
-        private static bool ShopPay(Role r, int moneyId, long amount)
-        {
-            r.Items.TryGetValue(moneyId, out long have);
-            if (have < amount) return false;
-            r.Items[moneyId] = have - amount;
-            return true;
-        }
-
-        private static void ShopGive(Role r, int templateId, long amount)
-        {
-            r.Items.TryGetValue(templateId, out long have);
-            r.Items[templateId] = have + amount;
-        }
-
         /// <summary>The shop's offers; a refresh restocks them (free once the wait is over, else paid).</summary>
         [Answer(ProtocolKey.SHOP_OPEN)]
         private void ShopOpen(byte[] body)
@@ -99,7 +82,7 @@ namespace GameServer
                 if (refresh == null) return;
                 if (nextFree > ShopNow)
                 {
-                    if (!ShopPay(r, (int)refresh.Attribute("refreshConsumeId"), (int)refresh.Attribute("refreshConsumeCount"))) return;
+                    if (!HeroTake(r, (int)refresh.Attribute("refreshConsumeId"), (int)refresh.Attribute("refreshConsumeCount"))) return;
                     PushItems(r, new[] { (int)refresh.Attribute("refreshConsumeId") });
                 }
                 else
@@ -126,9 +109,9 @@ namespace GameServer
             ShopItem item = ShopOffers(r, req.ShopID).FirstOrDefault(i => i.No == req.No && i.Pid == req.Pid);
             XElement good = DungeonRow("ShopProp", req.Pid);
             if (item != null && good != null && item.State == 0 && item.BuyCount < (int)good.Attribute("maxBuyCount")
-                && ShopPay(r, (int)good.Attribute("consumeId"), (int)good.Attribute("consumeCount")))
+                && HeroTake(r, (int)good.Attribute("consumeId"), (int)good.Attribute("consumeCount")))
             {
-                ShopGive(r, (int)good.Attribute("itemId"), (int)good.Attribute("itemCount"));
+                HeroGive(r, (int)good.Attribute("itemId"), (int)good.Attribute("itemCount"));
                 item.State = 1;
                 item.BuyCount++;
                 res.ErrorCode = 0;
@@ -166,9 +149,9 @@ namespace GameServer
             XElement row = DungeonRow("SpotGold", r.Level);
             ShopSpotGoldBack(r);
             Res_SpotGold res = new Res_SpotGold { Code = 1, Type = req.Type, Time = r.SpotGoldTime };
-            if (kind >= 0 && kind < 3 && row != null && r.SpotGoldOpen[kind] && ShopPay(r, (int)EItemMoneyType.Diamond, (int)row.Attribute("cost" + name)))
+            if (kind >= 0 && kind < 3 && row != null && r.SpotGoldOpen[kind] && HeroTake(r, (int)EItemMoneyType.Diamond, (int)row.Attribute("cost" + name)))
             {
-                ShopGive(r, (int)EItemMoneyType.Gold, (int)row.Attribute("gold" + name));
+                HeroGive(r, (int)EItemMoneyType.Gold, (int)row.Attribute("gold" + name));
                 r.SpotGoldOpen[kind] = false;
                 if (kind == 0) r.SpotGoldTime = ShopNow + mState.Seed.shopSpotGoldSeconds * 1000L;
                 else r.SpotGoldPaidTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds();
@@ -188,9 +171,9 @@ namespace GameServer
             if (r == null) return;
             BattlePower(r);
             Res_BuyResource res = new Res_BuyResource { Code = 1 };
-            if (ShopPay(r, (int)EItemMoneyType.Diamond, mState.Seed.shopPowerPrice))
+            if (HeroTake(r, (int)EItemMoneyType.Diamond, mState.Seed.shopPowerPrice))
             {
-                ShopGive(r, BattleStamina, mState.Seed.shopPowerBuy);
+                HeroGive(r, BattleStamina, mState.Seed.shopPowerBuy);
                 res.Code = 0;
                 res.LastConsume = mState.Seed.shopPowerPrice;
                 PushItems(r, new[] { (int)EItemMoneyType.Diamond, BattleStamina });
@@ -210,7 +193,7 @@ namespace GameServer
             Dictionary<string, long> gift = null;
             if (mState.Seed.shopGiftCodes != null && mState.Seed.shopGiftCodes.TryGetValue(code, out gift) && r.GiftCodesUsed.Add(code))
             {
-                foreach (KeyValuePair<string, long> kv in gift) ShopGive(r, int.Parse(kv.Key), kv.Value);
+                foreach (KeyValuePair<string, long> kv in gift) HeroGive(r, int.Parse(kv.Key), kv.Value);
                 res.ErrorID = 0;
                 PushItems(r, gift.Keys.Select(int.Parse).ToArray());
             }
@@ -225,7 +208,7 @@ namespace GameServer
             if (r == null) return;
             string name = Parse<Req_CreateRoleName>(body).Name ?? "";
             bool rename = !string.IsNullOrEmpty(r.Name);
-            if (name.Length == 0 || (rename && !ShopPay(r, (int)EItemMoneyType.Diamond, mState.Seed.shopRenamePrice)))
+            if (name.Length == 0 || (rename && !HeroTake(r, (int)EItemMoneyType.Diamond, mState.Seed.shopRenamePrice)))
             {
                 Send(ProtocolKey.CREATE_ROLE_NAME, new Res_CreateRoleName { Code = 1 });
                 return;

@@ -66,16 +66,6 @@ namespace GameServer
         public List<SeedUnion> socialUnions { get; set; }
     }
 
-    public sealed partial class State
-    {
-        /// <summary>The role of this id, or null.</summary>
-        public Role SocialRoleById(long roleId)
-        {
-            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a.Role;
-            return null;
-        }
-    }
-
     public sealed partial class GameSocket
     {
         private long mNextMailId = 1;

@@ -93,7 +93,7 @@ public class LoginJourneyTests
             if (drop > 0) System.Threading.Thread.Sleep(16000);
             mRun.Server.DropSockets();
             Host.Step(30);
-            mRun.Server.State.ShopRoleById(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
+            mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
             long diamonds = ItemModule.GetMoney(EItemMoneyType.Diamond);
             Assert.True(Device.Click("PlayerInfo/Button_icon"));
             Assert.True(mRun.WaitFor("CDKEYBtn"));

@@ -21,7 +21,7 @@ public class ShopTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.ShopRoleById(PlayerSelf.Instance.RoleID);
+    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
 
     private static long Money(EItemMoneyType type) => ItemModule.GetMoney(type);
 

@@ -15,7 +15,7 @@ public class SocialTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.SocialRoleById(PlayerSelf.Instance.RoleID);
+    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
 
     private static int Count(string tree, string line) => tree == null ? 0 : Regex.Matches(tree, Regex.Escape(line)).Count;
 
