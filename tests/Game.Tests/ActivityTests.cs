@@ -120,6 +120,7 @@ public class ActivityTests
         long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
         Assert.True(Device.Click("ActivityGrid/mButtons0"));
         Assert.True(mRun.WaitFor("ActivityGrid/mButtons0/Text"));
+        for (int i = 0; i < 30 && Amount("NewMainSceneUI/TopBarUI/Text_coin") != gold + 500; i++) Host.Step(10);
         // The next pack (diamonds) waits ten minutes.
         Assert.Matches("^00:(10:00|09:)", TextOf("ActivityGrid/mButtons0/Text"));
         Assert.Equal(gold + 500, Amount("NewMainSceneUI/TopBarUI/Text_coin"));
