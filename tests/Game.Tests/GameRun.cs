@@ -200,6 +200,17 @@ public sealed class GameRun : IDisposable
         Assert.Fail("no card to summon");
     }
 
+    /// <summary>From the hub, types a gift code on the settings panel's gift-code page and sends it (the panel stays open).</summary>
+    public void RedeemGiftCode(string code)
+    {
+        Assert.True(Device.Click("PlayerInfo/Button_icon"));
+        Assert.True(WaitFor("CDKEYBtn"));
+        Assert.True(Device.Click("CDKEYBtn"));
+        Assert.True(WaitFor("Input_playerName"));
+        Assert.True(Device.Type("Input_playerName", code));
+        Assert.True(Device.Click("Button_create"));
+    }
+
     /// <summary>Summons until the moves run out (the fight starts).</summary>
     public void SummonAll()
     {

@@ -95,12 +95,7 @@ public class LoginJourneyTests
             Host.Step(30);
             mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
             long diamonds = ItemModule.GetMoney(EItemMoneyType.Diamond);
-            Assert.True(Device.Click("PlayerInfo/Button_icon"));
-            Assert.True(mRun.WaitFor("CDKEYBtn"));
-            Assert.True(Device.Click("CDKEYBtn"));
-            Assert.True(mRun.WaitFor("Input_playerName"));
-            Assert.True(Device.Type("Input_playerName", "WELCOME1"));
-            Assert.True(Device.Click("Button_create"));
+            mRun.RedeemGiftCode("WELCOME1");
             for (int i = 0; i < 30 && ItemModule.GetMoney(EItemMoneyType.Diamond) == diamonds; i++) Host.Step(10);
             Assert.Equal(diamonds + 100, ItemModule.GetMoney(EItemMoneyType.Diamond));
             Assert.True(Device.Click("SettingUI/backButton"));

@@ -254,12 +254,7 @@ public class ShopTests
     {
         mRun.ToMainScene();
         long diamonds = Money(EItemMoneyType.Diamond);
-        Assert.True(Device.Click("PlayerInfo/Button_icon"));
-        Assert.True(mRun.WaitFor("CDKEYBtn"));
-        Assert.True(Device.Click("CDKEYBtn"));
-        Assert.True(mRun.WaitFor("Input_playerName"));
-        Assert.True(Device.Type("Input_playerName", "WELCOME1"));
-        Assert.True(Device.Click("Button_create"));
+        mRun.RedeemGiftCode("WELCOME1");
         Host.Step(30);
         Assert.Contains("Gift code redeemed", Device.Tree("msgTipRoot"));
         Assert.Equal(diamonds + 100, Money(EItemMoneyType.Diamond));
