@@ -91,7 +91,11 @@ public class LoginJourneyTests
         for (int drop = 0; drop < 2; drop++)
         {
             if (drop > 0) System.Threading.Thread.Sleep(16000);
+            GameServer.Account account = mRun.Server.State.FindAccountByRole(PlayerSelf.Instance.RoleID);
+            GameServer.GameSocket before = account.Socket;
             mRun.Server.DropSockets();
+            // The client is back once its new socket has taken the account (the reconnect reply follows).
+            for (int i = 0; i < 300 && account.Socket == before; i++) Host.Step(10);
             Host.Step(30);
             mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
             long diamonds = ItemModule.GetMoney(EItemMoneyType.Diamond);
