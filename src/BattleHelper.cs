@@ -424,7 +424,7 @@ public class BattleHelper
         ModuleManager.Instance.GetModule<BattleModule>().ReqCallingHelperMonster(unit.mLogicID, career);
 
         //离线自动进入
-        SetFightUnitProperty__Offline(unit.mLogicID, unit.Carrer, quality);
+        SetFightUnitProperty__Offline(unit.mLogicID, career, quality);
 
         // When help arrives during play the unit skips the sort and wait phase and starts fighting
         // at once, so the wait lists are emptied.

@@ -56,7 +56,7 @@ namespace PELROZO
         None = 0,
 
         /// <summary>
-        /// Values are explicit in two ranges, 1001 to 1005 and 10001 to 10016, so member order here
+        /// Values are explicit in two ranges, 1001 to 1005 and 10001 to 10017, so member order here
         /// has no effect.
         /// </summary>
         Dianjin = 1001,   //金币界面教学
@@ -81,6 +81,7 @@ namespace PELROZO
         LimitActivity = 10014,  //限时活动
         Union = 10015, //联盟
         PvpTianTi = 10016,  //竞技场天梯
+        Riddle = 10017,  //日常活动 (RiddleUI)
     }
 
     //持续领取的点卡类型

@@ -200,6 +200,10 @@ namespace PELROZO
             {
                 Instance.Page_pid = EFunctionType.EveryTranscript;
             }
+            else if (type == BattleTypeEnum.DailyGold || type == BattleTypeEnum.DailyGrow || type == BattleTypeEnum.DailyHero)
+            {
+                Instance.Page_pid = EFunctionType.Riddle;
+            }
             GameDebug.Log("ShowPageManager:战斗之前的类型赋值成功:" + Instance.Page_pid);
         }
 

@@ -19,6 +19,8 @@ namespace GameServer
         /// <summary>The story stage of the battle the role is in (0: none) and the moves left in each of its rounds.</summary>
         public int BattleLevel;
         public List<int> BattleSteps = new List<int>();
+        /// <summary>The helpers of the battle the role is in, by their helper slot (0 to 2): the units merges have fed them.</summary>
+        public Dictionary<int, AssistPointer> BattleAssists = new Dictionary<int, AssistPointer>();
         /// <summary>Since when the stamina bar refills (ms; 0: it is full).</summary>
         public long PowerSince;
     }
@@ -34,6 +36,8 @@ namespace GameServer
         public int powerSeconds { get; set; }
         /// <summary>The most heroes a battle keeps at its end, shown on the victory panel (no table says).</summary>
         public int monsterRetainNum { get; set; }
+        /// <summary>The cards merges clear for one helper unit (no table says).</summary>
+        public int assistClearNum { get; set; }
     }
 
     public sealed partial class GameSocket
@@ -173,6 +177,10 @@ namespace GameServer
                     battle.SandTableData.Elements.Add(new SandTable.Types.SandElement { Type = (int)MY_GAME_Editor.ESXCCI_editor.eCard, Id = cell - '0' });
             battle.InitMonsterProperty.AddRange(BattleHeroProperties());
             battle.MonsterRetainNum = mState.Seed.monsterRetainNum;
+            Role.BattleAssists.Clear();
+            if (battle.BattleType == BattleTypeEnum.Dungeon || battle.BattleType == BattleTypeEnum.Tower)
+                foreach (FormationInfo helper in Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon)?.Assist ?? Enumerable.Empty<FormationInfo>())
+                    battle.AssistPointer.Add(Role.BattleAssists[helper.Position] = new AssistPointer { Position = helper.Position });
             Role.BattleSteps = battle.StepsNum.ToList();
             Role.BattleLevel = 0;
             Role.TowerBattleFloor = 0;
@@ -181,20 +189,22 @@ namespace GameServer
             Send(ProtocolKey.BATTLE_INTO, battle);
         }
 
-        /// <summary>The role's Dungeon-lineup heroes (in a PVP fight its arena heroes, PVPCard rows, at level 1), by their
-        /// position, at every quality the board may summon them in (its CardShape row's percentages).</summary>
+        /// <summary>The role's Dungeon-lineup heroes and helpers (in a PVP fight its arena heroes, PVPCard rows, at level 1), by
+        /// their position, at every quality the board may summon them in (its CardShape row's percentages).</summary>
         private IEnumerable<InitMonsterProperty> BattleHeroProperties()
         {
             FormationType lineup = Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
-            IEnumerable<(int Position, CardInfo Card)> heroes = Role.PvpHearts != null
-                ? Role.PvpCards.Select((id, i) => (i, HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 })))
-                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, Role.HeroCards?.FirstOrDefault(c => c.Id == p.CardID)));
-            foreach ((int position, CardInfo card) in heroes)
+            IEnumerable<(int Position, bool Assist, CardInfo Card)> heroes = Role.PvpHearts != null
+                ? Role.PvpCards.Select((id, i) => (i, false, HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 })))
+                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, false, p))
+                    .Concat((lineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, true, p)))
+                    .Select(h => (h.Position, h.Item2, Role.HeroCards?.FirstOrDefault(c => c.Id == h.p.CardID)));
+            foreach ((int position, bool assist, CardInfo card) in heroes)
             {
                 if (card == null) continue;
                 for (int quality = 0; quality <= (int)EQualityLevel.MAX; quality++)
                 {
-                    InitMonsterProperty p = new InitMonsterProperty { Position = position, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
+                    InitMonsterProperty p = new InitMonsterProperty { Position = position, IsAssist = assist, Pid = card.Pid, Shape = quality, BattlePower = card.FightValue };
                     foreach (KeyValuePair<int, long> entry in card.PropertyEntrys) p.PropertyEntrys.Add(new PropertyEntry { Type = entry.Key + 1, Value = (int)(entry.Value * BattleShape(quality, entry.Key) / 100) });
                     yield return p;
                 }
@@ -216,7 +226,39 @@ namespace GameServer
         {
             Req_CS_MonsterProperty req = Parse<Req_CS_MonsterProperty>(body);
             Res_CS_MonsterProperty res = new Res_CS_MonsterProperty { ClientId = req.ClientId, Position = req.Position, Shape = req.Shape, IsSelf = true, X = req.X, Y = req.Y, Z = req.Z };
-            InitMonsterProperty hero = BattleHeroProperties().FirstOrDefault(p => p.Position == req.Position && p.Shape == req.Shape);
+            BattleSendUnit(res, BattleHeroProperties().FirstOrDefault(p => !p.IsAssist && p.Position == req.Position && p.Shape == req.Shape));
+        }
+
+        /// <summary>Units a helper slot sends into the fight (its career: the slot + 3): each leaves the slot and has the
+        /// properties of the helper hero at the slot's quality.</summary>
+        [Answer(ProtocolKey.BATTLE_ASSIST_MONSTER_PROPERTY)]
+        private void BattleHelperProperty(byte[] body)
+        {
+            Req_CS_AssistMonsterProperty req = Parse<Req_CS_AssistMonsterProperty>(body);
+            int slot = req.Position - (int)ECareerTypeID.ecrIndexOfAssistCard;
+            if (!Role.BattleAssists.TryGetValue(slot, out AssistPointer helper)) return;
+            helper.Pointer = Math.Max(0, helper.Pointer - req.ClientId.Count);
+            helper.Num = (int)helper.Pointer;
+            InitMonsterProperty hero = BattleHeroProperties().FirstOrDefault(p => p.IsAssist && p.Position == slot && p.Shape == helper.Shape);
+            foreach (long id in req.ClientId) BattleSendUnit(new Res_CS_MonsterProperty { ClientId = id, Position = req.Position, Shape = helper.Shape, IsSelf = true }, hero);
+        }
+
+        /// <summary>A merge feeds the helper slot of the merged card's career: a unit for each seed assistClearNum cards it
+        /// clears, at the merge's quality.</summary>
+        [Answer(ProtocolKey.BATTLE_ASSIST_POINTER)]
+        private void BattleHelperPower(byte[] body)
+        {
+            Req_CS_AssistPointer req = Parse<Req_CS_AssistPointer>(body);
+            if (!Role.BattleAssists.TryGetValue(req.Position, out AssistPointer helper)) return;
+            helper.Pointer += (float)req.ClearNum / Math.Max(1, mState.Seed.assistClearNum);
+            helper.Num = (int)helper.Pointer;
+            helper.Shape = req.Shape;
+            Send(ProtocolKey.BATTLE_ASSIST_POINTER, new Res_CS_AssistPointer { AssistPointer = helper.Clone() });
+        }
+
+        /// <summary>Sends a unit's properties (the hero's, when there is one); a tower fight adds its power.</summary>
+        private void BattleSendUnit(Res_CS_MonsterProperty res, InitMonsterProperty hero)
+        {
             if (hero != null)
             {
                 res.Pid = hero.Pid;

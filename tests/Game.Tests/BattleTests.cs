@@ -180,6 +180,49 @@ public class BattleTests
     }
 
     [Fact]
+    public void HelperSlotFillsWithMergesAndSendsItsHeroIntoTheFight()
+    {
+        mRun.ToMainScene();
+        // A hero unlike those of the story lineup goes to its middle helper slot (the lineup comes with the login), and
+        // two cleared cards make a helper unit.
+        ProtoMessage.FormationType lineup = ServerRole.Formations.First(f => f.Type == (int)ProtoMessage.FormationTypeEnum.Dungeon);
+        var cards = ServerRole.HeroCards;
+        ProtoMessage.FormationInfo helper = new ProtoMessage.FormationInfo { Position = 1, CardID = cards.First(c => lineup.Formation.All(p => cards.First(m => m.Id == p.CardID).Pid != c.Pid)).Id };
+        int clearNum = mRun.Server.State.Seed.assistClearNum;
+        lineup.Assist.Add(helper);
+        mRun.Server.State.Seed.assistClearNum = 2;
+        try
+        {
+            mRun.ToLoginScreen();
+            mRun.ToMainScene();
+            OpenFirstStage();
+            Challenge();
+            Assert.Contains("TextCount \"0\"", Device.Tree("SanXiaoPanel/helpGrid/0"));
+            // Three middle cards merge: the two cleared feed the middle helper slot.
+            Assert.True(Device.Drag(CardPath(2), CardPath(8)));
+            for (int i = 0; i < 40 && !Device.Tree("SanXiaoPanel/helpGrid/0").Contains("TextCount \"1\""); i++) Host.Step(5);
+            Assert.Contains("TextCount \"1\"", Device.Tree("SanXiaoPanel/helpGrid/0"));
+            // A tap sends the helper into the fight.
+            Assert.True(Device.Click("SanXiaoPanel/helpGrid/0"));
+            Host.Step(10);
+            Assert.Contains("TextCount \"0\"", Device.Tree("SanXiaoPanel/helpGrid/0"));
+            // It fights with the helper hero's properties.
+            FightUnit unit = Assert.Single(BattleHelper.GetInstance().Scene.mCampFightUnitCamp[EnumFightCamp.Self]);
+            ProtoMessage.InitMonsterProperty hero = BattleHelper.GetInstance().mBattleInfo.InitMonsterProperty.First(p => p.IsAssist && p.Shape == 0);
+            Assert.Equal(hero.PropertyEntrys.First(e => e.Type == 1).Value, unit.MaxHP);
+            Assert.Equal(0, ServerRole.BattleAssists[1].Num);
+            mRun.LeaveFight();
+        }
+        finally
+        {
+            lineup.Assist.Remove(helper);
+            mRun.Server.State.Seed.assistClearNum = clearNum;
+        }
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
+    }
+
+    [Fact]
     public void ChapterPageShowsChaptersAndOpensTheReachedOne()
     {
         mRun.ToMainScene();

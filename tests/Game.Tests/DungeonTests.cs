@@ -173,6 +173,8 @@ public class DungeonTests
         Assert.Contains("Text_count \"5000\"", Device.Tree("Daily_Victory_panel/RewardGrid"));
         Assert.Equal(gold + 5000, ServerRole.Items[1]);
         mRun.LeaveFight();
+        // The result's button returns to the riddle page.
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
     }
 
     [Fact]
