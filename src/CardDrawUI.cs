@@ -150,10 +150,6 @@ public class CardDrawUI : BaseUI
             mSummonCardList.Add(PrototypeManager.GetInstance().GetPrototype<SummonCardPrototype>(i));
         // Needs the text and button references assigned above, and the free times copied first.
         CheckIsFree();
-        // Subscribed in OnAwake but removed in OnHide. A page shown again after hiding receives no
-        // CALL_HERO replies unless OnAwake runs again.
-        MessageController.Instance.AddNotification("CALL_HERO", CardDrawRes);
-        MessageController.Instance.AddNotification(SHOW_EFFECT, ShowEffect);
         MessageController.Instance.SendNotification("TEACHING_START", false);
         
     }
@@ -161,6 +157,11 @@ public class CardDrawUI : BaseUI
     protected override void OnActive()
     {
         base.OnActive();
+        // Subscribed on every show, as OnHide removes them (first removed, for a page shown again while open).
+        MessageController.Instance.RemoveNotification("CALL_HERO", CardDrawRes);
+        MessageController.Instance.AddNotification("CALL_HERO", CardDrawRes);
+        MessageController.Instance.RemoveNotification(SHOW_EFFECT, ShowEffect);
+        MessageController.Instance.AddNotification(SHOW_EFFECT, ShowEffect);
         AddEffect();
         // Must be cleared before ShowResCount appends, so that indices 0 to 2 hold fresh counts.
         mDrawAmountList.Clear();

@@ -83,6 +83,10 @@ public class HeroesTests
         int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Summon Circle"));
         Assert.True(mRun.WaitFor("CardDrawUI/Button_callOneGeneralFree"));
+        // Left and opened again: the page shown a second time takes the draws' replies too.
+        Close("CardDrawUI");
+        Assert.True(mRun.TapBuilding("Summon Circle"));
+        Assert.True(mRun.WaitFor("CardDrawUI/Button_callOneGeneralFree"));
         foreach (string call in new[] { "Button_callOneGeneralFree", "Button_callOneAdvancedFree" })
         {
             long leaf = role.Items.GetValueOrDefault(11);
