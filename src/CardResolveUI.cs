@@ -91,12 +91,14 @@ public class CardResolveUI : BaseUI
         mBagHeadCellDic.Clear();
         mBagHeadCellList.Clear();
         ShowCell(ECardRaceId.ALL, 0);
-        //消息监听
-        MessageController.Instance.AddNotification("CARD_DECOMPOSE", ResolveHandler);
     }
     protected override void OnActive()
     {
         base.OnActive();
+        // Subscribed on every show, as OnHide removes it (first removed, for a page shown again while open).
+        //消息监听
+        MessageController.Instance.RemoveNotification("CARD_DECOMPOSE", ResolveHandler);
+        MessageController.Instance.AddNotification("CARD_DECOMPOSE", ResolveHandler);
         MessageController.Instance.SendNotification("SHOW_OR_HIDE_MAIN_UI", this, false);
     }
     protected override void OnUpdate()

@@ -110,13 +110,7 @@ public class TopBarUI : MonoBehaviour
         
 
         InitialData();
-    }
 
-    /// <summary>
-    /// Listens while shown: OnDisable stops it, so a page shown again hears the bag's changes again.
-    /// </summary>
-    void OnEnable()
-    {
         MessageController.Instance.AddNotification("refresh_bag_UI", RefreshData); 
         //红点
         MessageController.Instance.AddNotification("RES_REDPOINT", ShowRedPoint);

@@ -201,6 +201,13 @@ namespace PELROZO
             mSelectType.Add(EItemMoneyType.Power);
             // The texts are filled once here; after that they refresh only on "refresh_bag_UI".
             InitialData();
+        }
+
+        /// <summary>
+        /// Listens while shown: OnDisable stops it, so a page shown again hears the bag's changes again.
+        /// </summary>
+        void OnEnable()
+        {
             MessageController.Instance.AddNotification("refresh_bag_UI", RefreshData);
             MessageController.Instance.AddNotification("RES_REDPOINT", ShowRedPoint);
         }
@@ -210,9 +217,6 @@ namespace PELROZO
             // mCallBack_two is not cleared here, so it lingers until the next SetData call
             // overwrites it.
             mCallback = null;
-            // The listeners are added in Awake, which runs once, but removed on every disable.
-            // After the object is disabled and enabled again, it no longer gets refresh or red-dot
-            // messages.
             MessageController.Instance.RemoveNotification("refresh_bag_UI",RefreshData);
             MessageController.Instance.RemoveNotification("RES_REDPOINT", ShowRedPoint);
         }

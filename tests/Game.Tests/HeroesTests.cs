@@ -423,6 +423,10 @@ public class HeroesTests
         int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Release Altar"));
         Assert.True(mRun.WaitFor("CardResolveUI/Scroll/Content"));
+        // Left and opened again: the page shown a second time takes the reply too.
+        Close("CardResolveUI");
+        Assert.True(mRun.TapBuilding("Release Altar"));
+        Assert.True(mRun.WaitFor("CardResolveUI/Scroll/Content"));
         Host.Step(10);
         long soul = role.Items.GetValueOrDefault(4);
         // A card in no lineup (the altar keeps those).
