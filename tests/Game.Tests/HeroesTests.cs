@@ -98,6 +98,7 @@ public class HeroesTests
             Assert.True(mRun.WaitFor("CardDrawSuccessUI/Button_next_0"));
             Assert.True(Device.Click("CardDrawSuccessUI/Button_next_0"));
             Assert.True(mRun.WaitGone("CardDrawSuccessUI"));
+            Host.Step(1); // the closed page is destroyed as the next frame ends (the device clicks between frames)
             if (call.Contains("Advanced")) Assert.Equal(leaf + PrototypeManager.GetInstance().GetPrototype<SummonCardPrototype>(2).mRewardItemNum, role.Items[11]);
         }
         Assert.Equal(cards + 2, role.HeroCards.Count);
