@@ -179,7 +179,7 @@ namespace GameServer
             battle.MonsterRetainNum = mState.Seed.monsterRetainNum;
             Role.BattleAssists.Clear();
             if (battle.BattleType == BattleTypeEnum.Dungeon || battle.BattleType == BattleTypeEnum.Tower)
-                foreach (FormationInfo helper in Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon)?.Assist ?? Enumerable.Empty<FormationInfo>())
+                foreach (FormationInfo helper in BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>())
                     battle.AssistPointer.Add(Role.BattleAssists[helper.Position] = new AssistPointer { Position = helper.Position });
             Role.BattleSteps = battle.StepsNum.ToList();
             Role.BattleLevel = 0;
@@ -189,16 +189,19 @@ namespace GameServer
             Send(ProtocolKey.BATTLE_INTO, battle);
         }
 
+        /// <summary>The role's story lineup (FormationModules maps the tower onto it too).</summary>
+        private FormationType BattleLineup => Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
+
         /// <summary>The role's Dungeon-lineup heroes and helpers (in a PVP fight its arena heroes, PVPCard rows, at level 1), by
         /// their position, at every quality the board may summon them in (its CardShape row's percentages).</summary>
         private IEnumerable<InitMonsterProperty> BattleHeroProperties()
         {
-            FormationType lineup = Role.Formations.FirstOrDefault(f => f.Type == (int)FormationTypeEnum.Dungeon);
+            FormationType lineup = BattleLineup;
+            CardInfo Owned(FormationInfo p) => Role.HeroCards?.FirstOrDefault(c => c.Id == p.CardID);
             IEnumerable<(int Position, bool Assist, CardInfo Card)> heroes = Role.PvpHearts != null
                 ? Role.PvpCards.Select((id, i) => (i, false, HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 })))
-                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, false, p))
-                    .Concat((lineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, true, p)))
-                    .Select(h => (h.Position, h.Item2, Role.HeroCards?.FirstOrDefault(c => c.Id == h.p.CardID)));
+                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, false, Owned(p)))
+                    .Concat((lineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, true, Owned(p))));
             foreach ((int position, bool assist, CardInfo card) in heroes)
             {
                 if (card == null) continue;
