@@ -167,7 +167,8 @@ namespace GameServer
         }
 
         /// <summary>Hands out a battle (story, tower, riddle, PVP): the seeded board, the properties of the role's heroes
-        /// for the units the board summons, the seed's count of heroes it keeps, and its moves, which the stand-in counts down.</summary>
+        /// for the units the board summons, the seed's count of heroes it keeps, and its moves, which the stand-in counts down;
+        /// a tower fight starts with the tower's kept team on the field.</summary>
         private void BattleStart(Res_CS_IntoBattle battle)
         {
             List<string> rows = mState.Seed.battleBoard ?? new List<string>();
@@ -177,6 +178,7 @@ namespace GameServer
                     battle.SandTableData.Elements.Add(new SandTable.Types.SandElement { Type = (int)MY_GAME_Editor.ESXCCI_editor.eCard, Id = cell - '0' });
             battle.InitMonsterProperty.AddRange(BattleHeroProperties());
             battle.MonsterRetainNum = mState.Seed.monsterRetainNum;
+            if (battle.BattleType == BattleTypeEnum.Tower) battle.MonsterTemp.AddRange(Role.TowerTeam);
             Role.BattleAssists.Clear();
             if (battle.BattleType == BattleTypeEnum.Dungeon || battle.BattleType == BattleTypeEnum.Tower)
                 foreach (FormationInfo helper in BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>())
@@ -259,7 +261,8 @@ namespace GameServer
             Send(ProtocolKey.BATTLE_ASSIST_POINTER, new Res_CS_AssistPointer { AssistPointer = helper.Clone() });
         }
 
-        /// <summary>Sends a unit's properties (the hero's, when there is one); a tower fight adds its power.</summary>
+        /// <summary>Sends a unit's properties (the hero's, when there is one); a tower fight keeps the hero in the tower's team
+        /// (its Card row and skills, which the client loads; a board summon of gold and above has its skill button).</summary>
         private void BattleSendUnit(Res_CS_MonsterProperty res, InitMonsterProperty hero)
         {
             if (hero != null)
@@ -268,7 +271,9 @@ namespace GameServer
                 res.BattlePower = hero.BattlePower;
                 res.PropertyEntrys.AddRange(hero.PropertyEntrys);
             }
-            if (Role.TowerBattleFloor != 0) Role.TowerPower += res.BattlePower;
+            if (Role.TowerBattleFloor != 0 && hero != null)
+                Role.TowerTeam.Add(new MonsterTemp { CardUpgradePid = hero.Pid, CardGroup = HeroInt(HeroTable("CardUpgrade", hero.Pid, "cardGroup")), Shape = hero.Shape, BattlePower = hero.BattlePower,
+                    IsHaveSkill = !hero.IsAssist, PropertyEntrys = { hero.PropertyEntrys }, Skills = { HeroList(HeroTable("CardUpgrade", hero.Pid, "skillList")) } });
             Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, res);
             if (Role.PvpHearts != null) Send(ProtocolKey.BATTLE_MONSTER_PROPERTY, new Res_CS_MonsterProperty(res) { IsSelf = false });
         }

@@ -16,8 +16,9 @@ namespace GameServer
         public bool DungeonsSeeded;
         /// <summary>The tower row (TowerInfo id) open for play; rows below it are passed.</summary>
         public int TowerFloor;
-        /// <summary>Battle power of the team last summoned in the tower (0: none yet).</summary>
-        public long TowerPower;
+        /// <summary>The team kept in the tower: the heroes summoned in tower fights since the last re-summon, and its battle power (0: none yet).</summary>
+        public List<MonsterTemp> TowerTeam = new List<MonsterTemp>();
+        public long TowerPower => TowerTeam.Sum(u => u.BattlePower);
         /// <summary>The tower floor whose fight was last entered (0: none).</summary>
         public int TowerBattleFloor;
         /// <summary>Riddle attempts left and allowed today, by DailyTypeEnum (gold, grow, hero).</summary>
@@ -194,15 +195,15 @@ namespace GameServer
             Send(ProtocolKey.RES_TOWERDATA, new Res_TowerData { CurFloor = r.TowerFloor, BestFloor = r.TowerFloor - 1, Flg = true });
         }
 
-        /// <summary>A tower fight: summoning anew (ReCall) drops the kept team's power; the power of the heroes
-        /// summoned in tower fights adds up to it.</summary>
+        /// <summary>A tower fight: summoning anew (ReCall) drops the kept team, a challenge starts with it on the field;
+        /// the heroes summoned in tower fights join it.</summary>
         [Answer(ProtocolKey.REQ_BEGINTOWERBATTLE)]
         private void BeginTowerBattle(byte[] body)
         {
             Role r = DungeonRole();
             XElement row = r == null ? null : DungeonRow("TowerInfo", r.TowerFloor);
             if (row == null) return;
-            if (Parse<Req_BeginTowerBattle>(body).ReCall) r.TowerPower = 0;
+            if (Parse<Req_BeginTowerBattle>(body).ReCall) r.TowerTeam.Clear();
             DungeonIntoBattle(BattleTypeEnum.Tower, (int)row.Attribute("battleSceneID"), 0, Math.Max(1, mState.Seed.dungeons?.towerSteps ?? 0));
             r.TowerBattleFloor = r.TowerFloor;
         }

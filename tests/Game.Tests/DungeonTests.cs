@@ -4,7 +4,7 @@ using Xunit;
 using UnityEngine;
 
 // The dungeons a user plays besides the main story: the endless tower (its floors, a chest, preparing
-// a floor and winning its fight), the daily riddle dungeons (attempts, buying one, entering a
+// a floor and winning its fight, its kept team), the daily riddle dungeons (attempts, buying one, entering a
 // challenge, playing it again, winning it, the treasure level and its rewards).
 [Collection("game")]
 public class DungeonTests
@@ -88,6 +88,44 @@ public class DungeonTests
         Assert.Contains("[sprite tower_door_open]", Device.Tree("Scroll/Content/5/DoorImage"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
         Host.Step(10);
+    }
+
+    [Fact]
+    public void EndlessTowerChallengeStartsWithTheKeptTeamAndAReSummonWithNone()
+    {
+        mRun.ToMainScene();
+        ServerRole.TowerFloor = 1;
+        ServerRole.TowerTeam.Clear();
+        EnterTowerFloor("BtnGroup1/SummonBtn");
+        mRun.Summon();
+        mRun.Summon();
+        Host.Step(30);
+        mRun.LeaveFight();
+        string power = ServerRole.TowerPower.ToString(), count = ServerRole.TowerTeam.Count + "/0";
+        EnterTowerFloor("BtnGroup2/ChallengeBtn", power);
+        Assert.Contains($"\"{power}\"", Device.Tree("TowerBattleUI/TextMyPower"));
+        Assert.Contains($"\"{count}\"", Device.Tree("TowerBattleUI/MyHeroCount/Text"));
+        mRun.LeaveFight();
+        EnterTowerFloor("BtnGroup2/SummonBtn", power);
+        Assert.Contains("\"0\"", Device.Tree("TowerBattleUI/TextMyPower"));
+        Assert.Contains("\"0/0\"", Device.Tree("TowerBattleUI/MyHeroCount/Text"));
+        mRun.LeaveFight();
+    }
+
+    /// <summary>From the hub into the open tower floor 1's fight by this button of its page, which shows this power of the kept team.</summary>
+    private void EnterTowerFloor(string button, string power = "None")
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Endless Tower"));
+        Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/6/DoorImage"));
+        Host.Step(5);
+        Assert.True(Device.Click("Scroll/Content/6/DoorImage"));
+        Assert.True(mRun.WaitFor("ETowerReadyFightUI/RightPart/" + button));
+        Host.Step(10);
+        Assert.Contains($"\"{power}\"", Device.Tree("MyAttack/ValueText"));
+        Assert.True(Device.Click(button));
+        Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot"));
+        Host.Step(40);
     }
 
     [Fact]
