@@ -362,10 +362,9 @@ public class ItemBag : BaseUI
             mSelectedCell = cell;
             mSelectedCell.Selected(true);
             //显示tips
-            GoodsItem bagItem;
-            // The tips panel only opens if the item's template id is in mQuickSelectItemDic. The
-            // tapped itemID is not used for this lookup.
-            if (mModule.mQuickSelectItemDic.TryGetValue(data.mPid, out bagItem))
+            // A stacking item is found by its template id, a non-stacking piece by the tapped itemID.
+            GoodsItem bagItem = mModule.GetGoodsItem(data.mPid, itemID);
+            if (bagItem != null)
             {
                 if (data.mType == 3) //装备
                 {

@@ -265,6 +265,31 @@ public class HeroesTests
     }
 
     [Fact]
+    public void EachBronzeSwordInTheBagOpensItsTip()
+    {
+        mRun.ToMainScene();
+        // Two more Bronze Swords (Item stackLimit 1: a bag entry a piece, each its own id), sent at the next login.
+        mRun.Server.State.Roles().ToList().ForEach(r => r.Items[2001] = r.Items.GetValueOrDefault(2001) + 2);
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
+        Assert.True(Device.Click("Button_bag"));
+        Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
+        Host.Step(5);
+        string[] icons = Device.Tree("ItemBag/Scroll/Content").Split('\n').Where(l => l.Contains("/Image_icon ")).ToArray();
+        int[] swords = Enumerable.Range(0, icons.Length).Where(i => icons[i].EndsWith("[sprite icon_equip_sword]")).ToArray();
+        Assert.True(swords.Length >= 2);
+        foreach (int i in swords)
+        {
+            Assert.True(Device.Click("ItemBag/Scroll/Content/itemcell(Clone)#" + i));
+            Assert.True(mRun.WaitFor("EquipTipsUI/Text_miaoshu"));
+            Assert.Contains("\"Attack +20\"", Device.Tree("EquipTipsUI/Text_miaoshu"));
+            Assert.True(Device.Click("EquipTipsUI/BackImage"));
+            Assert.True(mRun.WaitGone("EquipTipsUI"));
+        }
+        Close("ItemBag");
+    }
+
+    [Fact]
     public void AChestOpensAndGivesItsDropGroup()
     {
         mRun.ToMainScene();
