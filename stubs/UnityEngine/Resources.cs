@@ -65,6 +65,7 @@ namespace UnityEngine
             var file = type.IsAssignableFrom(typeof(TextAsset)) ? TextFile(path) : null;
             if (file != null) asset = new TextAsset(File.ReadAllBytes(file));
             else if (type == typeof(TextAsset)) return null;
+            else if (type == typeof(Object) && path.StartsWith("Audio/", StringComparison.OrdinalIgnoreCase)) asset = new AudioClip(); // a sound: a blank clip
             else if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
             {
                 var go = new GameObject(AssetName(path), false) { isAsset = true, placeholder = true };
