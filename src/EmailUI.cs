@@ -244,6 +244,7 @@ public class EmailUI : BaseUI
                 sender.data.RoleID = PlayerSelf.Instance.RoleID;
                 sender.data.MailID = curEmailGrid.mailID;
                 sender.Send();
+                curEmailGrid.state = (int)MailState.Readed;
             }
 
             // The old row may have scrolled out of the recycled cells, in which case only the

@@ -70,6 +70,7 @@ namespace PELROZO
             if (data == null)
                 return;
             CheckBtnEnable();
+            planText.text = string.Format("{0}/{1}", data.SignStep, data.MaxSignStep);
             // Only the first id in the notification has its cell refreshed.
             if (subList.Count > 0)
             {

@@ -199,7 +199,7 @@ namespace PELROZO
             mSelectType.Add(EItemMoneyType.Union);
             mSelectTransDic.Add(EItemMoneyType.Power,powerGroup);
             mSelectType.Add(EItemMoneyType.Power);
-            // The texts are filled once here; after that they refresh only on "refresh_bag_UI".
+            // The texts are filled here, again each time the bar is shown, and on "refresh_bag_UI" while shown.
             InitialData();
         }
 
@@ -208,6 +208,7 @@ namespace PELROZO
         /// </summary>
         void OnEnable()
         {
+            SetTextData();
             MessageController.Instance.AddNotification("refresh_bag_UI", RefreshData);
             MessageController.Instance.AddNotification("RES_REDPOINT", ShowRedPoint);
         }

@@ -232,7 +232,7 @@ namespace GameServer
         {
             if (Role == null) return;
             Req_CS_ChargeMessage req = Parse<Req_CS_ChargeMessage>(body);
-            Send(ProtocolKey.CHARGE, new Res_CS_ChargeMessage { AppOrderId = Role.RoleId * 100000 + mNextShopOrder++, ProductId = req.Pid.ToString() });
+            Send(ProtocolKey.CHARGE, new Res_CS_ChargeMessage { AppOrderId = Role.RoleId * 100000 + mNextShopOrder++, ProductId = HeroTable("Charge", req.Pid, "productId") ?? "" });
         }
 
         /// <summary>The receipt check of a store order: the billing stand-in answers unpaid, so nothing is credited.</summary>

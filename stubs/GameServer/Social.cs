@@ -55,6 +55,9 @@ namespace GameServer
         public bool applies { get; set; }
         /// <summary>This player is online (no table says).</summary>
         public bool online { get; set; }
+        /// <summary>This player's lineup, a hero a place in order (near, mid, far), and union (a socialUnions id, 0 for none).</summary>
+        public List<SeedCard> cards { get; set; }
+        public long union { get; set; }
     }
 
     public sealed partial class Seed
@@ -296,7 +299,8 @@ namespace GameServer
             Send(ProtocolKey.CHAT_SEND_MESSAGE, new Res_SC_SendChatMessage { Information = info });
         }
 
-        /// <summary>A player's profile: one of the stand-in's players, or the role itself.</summary>
+        /// <summary>A player's profile: one of the stand-in's players (its seeded lineup and union), or the role itself (its story
+        /// lineup and helpers); the power is the lineup's summed fight value.</summary>
         [Answer(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE)]
         private void ViewPlayerQuick(byte[] body)
         {
@@ -304,10 +308,23 @@ namespace GameServer
             Role r = SocialRole();
             Res_SC_ViewPlayerQuickMessage res = new Res_SC_ViewPlayerQuickMessage { TargetID = id };
             SeedPlayer p = SocialPlayers.FirstOrDefault(x => x.id == id);
-            if (p != null) { res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; res.IsOnline = p.online; }
-            else if (r != null && r.RoleId == id) { res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true; }
+            if (p != null)
+            {
+                res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; res.IsOnline = p.online; res.UnionName = SocialUnions.FirstOrDefault(u => u.id == p.union)?.name ?? "";
+                res.CardList.AddRange((p.cards ?? new List<SeedCard>()).Select((c, i) => SocialCard(HeroStats(new CardInfo { Id = p.id * 1000 + i, Pid = c.pid, Level = Math.Max(1, c.level), Stars = HeroInt(HeroTable("CardUpgrade", c.pid, "stars")) }), i)));
+            }
+            else if (r != null && r.RoleId == id)
+            {
+                res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true; res.UnionName = SocialUnions.FirstOrDefault(u => u.id == r.UnionId)?.name ?? "";
+                CardInfo Owned(FormationInfo f) => r.HeroCards?.FirstOrDefault(c => c.Id == f.CardID);
+                res.CardList.AddRange((BattleLineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
+                res.AssistCardList.AddRange((BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
+            }
+            res.FightValue = res.CardList.Concat(res.AssistCardList).Sum(c => c.CardPower);
             Send(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE, res);
         }
+
+        private static SimpleCardInfo SocialCard(CardInfo c, int position) => new SimpleCardInfo { Id = c.Id, Pid = c.Pid, Level = c.Level, Stars = c.Stars, Position = position, CardPower = c.FightValue };
 
         private List<SeedUnion> SocialUnions => mState.Seed.socialUnions ?? new List<SeedUnion>();
 

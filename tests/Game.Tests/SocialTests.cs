@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -47,6 +48,30 @@ public class SocialTests
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Host.Step(30);
         Assert.Null(Device.Tree("EmailUIWithBlure"));
+    }
+
+    [Fact]
+    public void MailRedPointIsOutAfterTheMailsAreReadAndClaimed()
+    {
+        mRun.ToMainScene();
+        for (int i = 0; i < 30 && ServerRole.Mails == null; i++) Host.Step(10);
+        // A gift and a news mail, both unread; the claim picks the news, whose read request has no answer.
+        List<ProtoMessage.MailItem> kept = ServerRole.Mails.ToList();
+        long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        ServerRole.Mails.Clear();
+        ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 901, Title = "Gift", Date = now, State = (int)MailState.Unread, AnnexList = { new ProtoMessage.GoodsItem { TemplateID = 1, Amount = 10 } } });
+        ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 902, Title = "News", Date = now - 1, State = (int)MailState.Unread });
+        Assert.True(Device.Click("SocialGrid/Button_mail"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
+        Host.Step(5);
+        Assert.True(Device.Click("EmailUI/GetAttachBtn"));
+        Host.Step(10);
+        Assert.Contains("\"News\"", Device.Tree("ContentStrPanel/TitleStr"));
+        Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("SocialGrid/RedPointMail"));
+        ServerRole.Mails.Clear();
+        ServerRole.Mails.AddRange(kept);
     }
 
     private const string FriendPanel = "SocialUI/Canvas/Canvas/";
@@ -159,18 +184,18 @@ public class SocialTests
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_chat"));
         Assert.True(mRun.WaitFor("ChannelContent/WorldButton/Checked"));
-        Assert.NotNull(Device.Tree("DialogPanel/SendPanel"));
+        Assert.NotNull(Device.Tree("DialogPanel/ControlPanel/SendPanel/InputText"));
 
         Assert.True(Device.Click("ChannelContent/SystemButton"));
         Host.Step(5);
         Assert.NotNull(Device.Tree("ChannelContent/SystemButton/Checked"));
         Assert.Null(Device.Tree("ChannelContent/WorldButton/Checked"));
         Assert.Contains(Utilities.GetLanguage("Key_22999"), Device.Tree("DialogPanel/TipText"));
-        Assert.Null(Device.Tree("DialogPanel/SendPanel"));
+        Assert.Null(Device.Tree("DialogPanel/ControlPanel/SendPanel/InputText"));
 
         Assert.True(Device.Click("ChannelContent/WorldButton"));
         Host.Step(5);
-        Assert.NotNull(Device.Tree("DialogPanel/SendPanel"));
+        Assert.NotNull(Device.Tree("DialogPanel/ControlPanel/SendPanel/InputText"));
         Assert.True(Device.Click("DialogUI/StaticCanvas/CloseButton"));
         Host.Step(30);
         Assert.Null(Device.Tree("DialogUIWithBlure"));
@@ -198,12 +223,12 @@ public class SocialTests
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("SocialGrid/Button_chat"));
-        Assert.True(mRun.WaitFor("DialogPanel/SendMessageBtn"));
-        Assert.True(Device.Type("DialogPanel/InputText", "Hello"));
-        Assert.True(Device.Click("DialogPanel/SendMessageBtn"));
+        Assert.True(mRun.WaitFor("ControlPanel/SendPanel/SendMessageBtn"));
+        Assert.True(Device.Type("ControlPanel/SendPanel/InputText", "Hello"));
+        Assert.True(Device.Click("ControlPanel/SendPanel/SendMessageBtn"));
         Host.Step(10);
         Assert.Contains("content \"Hello\"", Device.Tree("DialogPanel/WorldContent"));
-        Assert.Contains("\"\"", Device.Tree("DialogPanel/InputText"));
+        Assert.Contains("\"\"", Device.Tree("ControlPanel/SendPanel/InputText"));
 
         Assert.True(Device.Click("DialogUI/StaticCanvas/CloseButton"));
         Host.Step(30);
