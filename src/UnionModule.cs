@@ -123,40 +123,6 @@ public class UnionModule : BaseObject
         cmd.Send();
     }
 
-    /// <summary>
-    /// Asks for the player's guild's members (isApply false) or applications (isApply true);
-    /// the reply is announced with "UNION_MEMBER_LIST" (content: Res_SC_FactionApplyOrMemberList).
-    /// </summary>
-    public void ReqFactionApplyOrMemberList(bool isApply)
-    {
-        Req_CS_FactionApplyOrMemberListCmd cmd = new Req_CS_FactionApplyOrMemberListCmd();
-        Req_CS_FactionApplyOrMemberList req = cmd.data as Req_CS_FactionApplyOrMemberList;
-        req.FactionID = CheckIsHaveUnion() ? CurrentFullUnionInfo.FactionID : 0;
-        req.IsApply = isApply;
-        cmd.Send();
-    }
-
-    /// <summary>
-    /// Donates to the guild the way contributionType (a UnionContributePrototype pid) names; a
-    /// successful reply is announced with "UNION_CONTRIBUTE" (content: Res_SC_FactionContribution).
-    /// </summary>
-    public void ReqFactionContribution(int contributionType)
-    {
-        Req_CS_FactionContributionCmd cmd = new Req_CS_FactionContributionCmd();
-        (cmd.data as Req_CS_FactionContribution).ContributionType = contributionType;
-        cmd.Send();
-    }
-
-    /// <summary>
-    /// Asks for the guild boss; the reply is announced with "UNION_BOSS_INFO_CHANGE" (content:
-    /// mFactionBossInfo).
-    /// </summary>
-    public void ReqFactionBossInfo()
-    {
-        Req_SC_FactionBossUpdateCmd cmd = new Req_SC_FactionBossUpdateCmd();
-        cmd.Send();
-    }
-
     public void ReqFactionRankInfo()
     {
         Req_CS_FactionRankInfoCmd cmd = new Req_CS_FactionRankInfoCmd();

@@ -30,8 +30,6 @@ namespace GameServer
         /// <summary>The match-3 board every story battle starts with: one string a row, a digit a cell
         /// (the career of the hero card in it: 0 front, 1 middle, 2 back).</summary>
         public List<string> battleBoard { get; set; }
-        /// <summary>The story stages a new role has won (none when absent).</summary>
-        public List<int> storyPassed { get; set; }
         /// <summary>The seconds a point of stamina takes to come back (no table says).</summary>
         public int powerSeconds { get; set; }
         /// <summary>The most heroes a battle keeps at its end, shown on the victory panel (no table says).</summary>
@@ -77,17 +75,12 @@ namespace GameServer
             Send(ProtocolKey.CHAPTER_INFO, BattleChapterInfo(req.ChapterId));
         }
 
-        /// <summary>Sweeping a story chapter (the tower's sweep shares the key and gets the plain reply): the
-        /// chapter's sweep power is taken and every item of its sweep drop group given.</summary>
+        /// <summary>Sweeping a story chapter: the chapter's sweep power is taken and every item of its sweep drop
+        /// group given.</summary>
         [Answer(ProtocolKey.REQ_SWEEPTOWER)]
         private void BattleSweep(byte[] body)
         {
             Req_CS_CopySweep req = Parse<Req_CS_CopySweep>(body);
-            if (req.CopyType != (int)PELROZO.TranscriptType.MainTranscript)
-            {
-                Generic(ProtocolKey.REQ_SWEEPTOWER, body);
-                return;
-            }
             Res_SC_CopySweep res = new Res_SC_CopySweep { CopyType = req.CopyType, ChapterID = req.ChapterID };
             int group = HeroInt(HeroTable("FubenChapter", req.ChapterID, "sweepDropId"));
             BattlePower(Role);

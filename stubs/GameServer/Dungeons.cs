@@ -45,16 +45,6 @@ namespace GameServer
         public SeedDungeons dungeons { get; set; }
     }
 
-    public sealed partial class State
-    {
-        /// <summary>The role with this id, or null.</summary>
-        public Role FindRole(long roleId)
-        {
-            foreach (Account a in mAccounts.Values) if (a.Role != null && a.Role.RoleId == roleId) return a.Role;
-            return null;
-        }
-    }
-
     public sealed partial class GameSocket
     {
         private const int DungeonDiamond = 2;

@@ -155,14 +155,8 @@ namespace GameServer
             Req_CardSkillup req = Parse<Req_CardSkillup>(body);
             CardInfo card = HeroCard(req.CardId);
             int next = card == null ? 0 : HeroInt(HeroTable("CardUpgrade", card.Pid, "advanceToCardID"));
-            if (next == 0) { Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { Code = 1 }); return; }
-            List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, "advanceItemCost"));
-            List<int> nums = HeroList(HeroTable("CardUpgrade", card.Pid, "advanceItemNum"));
-            if (!HeroTakeAll(items, nums)) { Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { Code = 1 }); return; }
-            card.Pid = next;
-            card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
-            PushItems(Role, items);
-            Send(ProtocolKey.CARD_BREACH, new Res_CardSkillup { CardInfo = HeroStats(card) });
+            CardInfo advanced = next == 0 ? null : HeroAdvance(card, next, "advanceItemCost", "advanceItemNum");
+            Send(ProtocolKey.CARD_BREACH, advanced == null ? new Res_CardSkillup { Code = 1 } : new Res_CardSkillup { CardInfo = advanced });
         }
 
         /// <summary>Star-up: the material cards and the row's composition costs go, the card moves up one star (the next
@@ -178,14 +172,21 @@ namespace GameServer
                 Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 });
                 return;
             }
-            List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemCost"));
-            List<int> nums = HeroList(HeroTable("CardUpgrade", card.Pid, "compositionItemNum"));
-            if (!HeroTakeAll(items, nums)) { Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { Code = 1 }); return; }
-            Role.HeroCards.RemoveAll(c => req.CostCardId.Contains(c.Id) && c.Id != card.Id);
+            CardInfo advanced = HeroAdvance(card, next, "compositionItemCost", "compositionItemNum");
+            if (advanced != null) Role.HeroCards.RemoveAll(c => req.CostCardId.Contains(c.Id) && c.Id != card.Id);
+            Send(ProtocolKey.CARD_RISING_STAR, advanced == null ? new Res_CardRisingStar { Code = 1 } : new Res_CardRisingStar { CardInfo = advanced });
+        }
+
+        /// <summary>Moves the card to the CardUpgrade row next, paying its row's costs (the named item and amount
+        /// columns); the card with its new stats, or null when an item is short.</summary>
+        private CardInfo HeroAdvance(CardInfo card, int next, string costColumn, string numColumn)
+        {
+            List<int> items = HeroList(HeroTable("CardUpgrade", card.Pid, costColumn));
+            if (!HeroTakeAll(items, HeroList(HeroTable("CardUpgrade", card.Pid, numColumn)))) return null;
             card.Pid = next;
             card.Stars = HeroInt(HeroTable("CardUpgrade", next, "stars"));
             PushItems(Role, items);
-            Send(ProtocolKey.CARD_RISING_STAR, new Res_CardRisingStar { CardInfo = HeroStats(card) });
+            return HeroStats(card);
         }
 
         [Answer(ProtocolKey.CARD_LOCKED)]

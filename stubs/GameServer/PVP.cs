@@ -20,8 +20,6 @@ namespace GameServer
         public int PvpTodayWins;
         /// <summary>The arena heroes (PVPCard ids): front, middle, after.</summary>
         public List<int> PvpCards = new List<int>();
-        /// <summary>Today's win boxes: the win counts of the boxes already taken.</summary>
-        public List<int> PvpBoxesTaken = new List<int>();
         /// <summary>The friendly room the role has open, 0 when none.</summary>
         public int PvpRoom;
         /// <summary>When the ranked match not yet made was asked for (ms), 0 when none.</summary>
@@ -53,7 +51,6 @@ namespace GameServer
         public int pvpWinHonor { get; set; }
     }
 
-    /// <summary>A daily win box: the wins of the day that open it and what it holds (item id: amount).</summary>
     public sealed partial class GameSocket
     {
         private void SeedPvp(Role r)
@@ -82,8 +79,8 @@ namespace GameServer
             });
         }
 
-        /// <summary>Today's boxes, the PVPDailyBox rows (the id is the wins it needs, as the client reads it): taken, ready
-        /// (enough wins today) or out of reach.</summary>
+        /// <summary>Today's boxes, the PVPDailyBox rows (the id is the wins it needs, as the client reads it): ready (enough
+        /// wins today) or out of reach.</summary>
         private List<TodayPVPBox> PvpBoxes()
         {
             List<TodayPVPBox> boxes = new List<TodayPVPBox>();
@@ -93,7 +90,7 @@ namespace GameServer
                 TodayPVPBox box = new TodayPVPBox
                 {
                     WinnerTime = wins,
-                    State = Role.PvpBoxesTaken.Contains(wins) ? PVPBoxStateEnum.Taked : Role.PvpTodayWins >= wins ? PVPBoxStateEnum.Unget : PVPBoxStateEnum.Unreach,
+                    State = Role.PvpTodayWins >= wins ? PVPBoxStateEnum.Unget : PVPBoxStateEnum.Unreach,
                 };
                 List<int> items = HeroList((string)row.Attribute("itemId")), nums = HeroList((string)row.Attribute("itemNum"));
                 for (int i = 0; i < items.Count && i < nums.Count; i++) box.Items.Add(new GoodsItem { TemplateID = items[i], Amount = nums[i] });

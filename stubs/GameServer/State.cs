@@ -100,7 +100,6 @@ namespace GameServer
             };
             if (Seed.cards != null) r.Cards.AddRange(Seed.cards);
             if (Seed.items != null) foreach (KeyValuePair<string, long> kv in Seed.items) r.Items[int.Parse(kv.Key)] = kv.Value;
-            if (Seed.storyPassed != null) r.PassedLevels.AddRange(Seed.storyPassed);
             SeedShops(r);
             account.Role = r;
             return r;

@@ -112,7 +112,6 @@ namespace UnityEngine
         // ---- objects ----
         internal static void AddRoot(GameObject g) { if (!roots.Contains(g)) roots.Add(g); }
         internal static void RemoveRoot(GameObject g) => roots.Remove(g);
-        internal static int RootIndex(GameObject g) => roots.IndexOf(g);
         internal static void Register(MonoBehaviour mb) { if (!mb.registered) { mb.registered = true; behaviours.Add(mb); } }
 
         internal static object Invoke(MonoBehaviour target, MethodInfo m, object[] args)

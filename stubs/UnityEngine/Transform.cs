@@ -90,7 +90,6 @@ namespace UnityEngine
                 while (index >= children.Count) MakeChild(children.Count.ToString());
             return children[index];
         }
-        public int GetSiblingIndex() => parentT != null ? parentT.children.IndexOf(this) : Host.RootIndex(gameObject);
         public void SetSiblingIndex(int index)
         {
             if (parentT == null) return;

@@ -43,7 +43,7 @@ public class ActivityTests
         mRun.ToMainScene();
         long diamonds = Amount("NewMainSceneUI/TopBarUI/Text_diamond");
         // The summon task (DailyTask 1: one hero summoned) is done and not claimed yet.
-        GameServer.Role role = mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
+        GameServer.Role role = mRun.ServerRole;
         role.ActivityTasksClaimed.Remove(1);
         role.ActivityDone.TryGetValue(1, out int summoned);
         role.ActivityDone[1] = Math.Max(1, summoned);

@@ -15,8 +15,6 @@ public class BattleTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     /// <summary>The board, rows by '/': a cell is its card's career and compose level ('.' no card).</summary>
     private static string Board()
     {
@@ -38,14 +36,16 @@ public class BattleTests
     {
         Transform card = SanXiao_Sand_Table.SanXiaoObjectManager.GetInstance().mCellInfoList[cell].CardObject.transform;
         int n = 0;
-        for (int i = 0; i < card.GetSiblingIndex(); i++)
+        for (int i = 0; card.parent.GetChild(i) != card; i++)
             if (card.parent.GetChild(i).name == card.name && card.parent.GetChild(i).gameObject.activeSelf) n++;
         return "SanXiaoCard#" + n;
     }
 
-    /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0), with a story lineup.</summary>
+    /// <summary>From the hub to the ready screen of the first story stage (Story building, map point 0), with a story lineup;
+    /// the stage open again (a won stage's map point opens no ready screen).</summary>
     private void OpenFirstStage()
     {
+        mRun.ServerRole.PassedLevels.Remove(10101);
         Assert.True(mRun.TapBuilding("Story"));
         Assert.True(mRun.WaitFor("PointGruop/1/0"));
         Host.Step(5);
@@ -70,7 +70,7 @@ public class BattleTests
         Assert.Contains("\"Forest Path\"", Device.Tree("MTReadyFightUI/RightPart/TitleText"));
         Assert.Contains("\"+100/5s\"", Device.Tree("OutputGroup/Gold/ValueText"));
         Challenge();
-        Assert.Equal(10101, ServerRole.BattleLevel);
+        Assert.Equal(10101, mRun.ServerRole.BattleLevel);
         Assert.NotNull(Device.Tree("GameUI/BattlePanel/DungeonBattleUI"));
         Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
         // Pause, then exit and confirm: back to the hub.
@@ -94,12 +94,14 @@ public class BattleTests
         Host.Step(30);
         Assert.Equal(start, Board());
         Assert.Contains("\"20\"", Device.Tree("SanXiaoPanel/Text_Step"));
-        // The middle card of row 0 onto row 1's back card: row 1 now starts with three middle cards.
+        // The middle card of row 0 onto row 1's back card: row 1 now starts with three middle cards. The cards that fall
+        // in are drawn from the board's random stream, which runs on across fights: it starts as in a new game.
+        SuperRandom.GetInstance(SuperRandom.ERandomType.SanXiao).SetRandomSeed(1010101010, 37933);
         Assert.True(Device.Drag(CardPath(2), CardPath(8)));
         Host.Step(60);
-        for (int i = 0; i < 20 && ServerRole.BattleSteps[0] == 20; i++) Host.Step(5);
+        for (int i = 0; i < 20 && mRun.ServerRole.BattleSteps[0] == 20; i++) Host.Step(5);
         Assert.Contains("\"19\"", Device.Tree("SanXiaoPanel/Text_Step"));
-        Assert.Equal(19, ServerRole.BattleSteps[0]);
+        Assert.Equal(19, mRun.ServerRole.BattleSteps[0]);
         string[] rows = Board().Split('/');
         // The three are gone but one, which stands a level up where the move ended; the back card took
         // the middle one's place (the cards that fall in and their matches are random).
@@ -116,13 +118,13 @@ public class BattleTests
         int level = PlayerSelf.Instance.RoleLevel;
         // The win's exp (the stage's 6 stamina) completes the level, whose reward holds gold too.
         RoleLevelUpPrototype up = PrototypeManager.GetInstance().GetPrototype<RoleLevelUpPrototype>(level);
-        ServerRole.Exp = up.mNeedExp - 6;
+        mRun.ServerRole.Exp = up.mNeedExp - 6;
         OpenFirstStage();
         Challenge();
         mRun.SummonAll();
         Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Dungeon_Victory_panel", 1800));
         Assert.Contains("Text_count \"500\"", Device.Tree("Dungeon_Victory_panel/RewardGrid"));
-        Assert.Contains(10101, ServerRole.PassedLevels);
+        Assert.Contains(10101, mRun.ServerRole.PassedLevels);
         // The damage each hero dealt and took.
         Assert.True(Device.Click("GameOverUI/ButtonBattleInfo"));
         Assert.True(mRun.WaitFor("CollectHurtUI/Grid"));
@@ -141,7 +143,7 @@ public class BattleTests
         mRun.ToMainScene();
         OpenFirstStage();
         // Heroes of one hit point and no attack.
-        var stats = ServerRole.HeroCards.ToDictionary(c => c, c => new[] { c.PropertyEntrys[0], c.PropertyEntrys[1] });
+        var stats = mRun.ServerRole.HeroCards.ToDictionary(c => c, c => new[] { c.PropertyEntrys[0], c.PropertyEntrys[1] });
         foreach (var card in stats.Keys)
         {
             card.PropertyEntrys[0] = 1;
@@ -168,15 +170,12 @@ public class BattleTests
     public void StoryFightWithEveryMoveSpentOnMergesIsLost()
     {
         mRun.ToMainScene();
-        // The first stage open again (a won stage's map point opens no ready screen).
-        bool won = ServerRole.PassedLevels.Remove(10101);
         OpenFirstStage();
         Challenge();
         // Auto play spends the moves on merges: no hero is summoned, so the fight is lost as it starts.
         Assert.True(Device.Click("GameUI/ButtonAuto"));
         Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Dungeon_Defeat_panel", 6000));
         mRun.LeaveFight();
-        if (won) ServerRole.PassedLevels.Add(10101);
     }
 
     [Fact]
@@ -185,8 +184,8 @@ public class BattleTests
         mRun.ToMainScene();
         // A hero unlike those of the story lineup goes to its middle helper slot (the lineup comes with the login), and
         // two cleared cards make a helper unit.
-        ProtoMessage.FormationType lineup = ServerRole.Formations.First(f => f.Type == (int)ProtoMessage.FormationTypeEnum.Dungeon);
-        var cards = ServerRole.HeroCards;
+        ProtoMessage.FormationType lineup = mRun.ServerRole.Formations.First(f => f.Type == (int)ProtoMessage.FormationTypeEnum.Dungeon);
+        var cards = mRun.ServerRole.HeroCards;
         ProtoMessage.FormationInfo helper = new ProtoMessage.FormationInfo { Position = 1, CardID = cards.First(c => lineup.Formation.All(p => cards.First(m => m.Id == p.CardID).Pid != c.Pid)).Id };
         int clearNum = mRun.Server.State.Seed.assistClearNum;
         lineup.Assist.Add(helper);
@@ -210,7 +209,7 @@ public class BattleTests
             FightUnit unit = Assert.Single(BattleHelper.GetInstance().Scene.mCampFightUnitCamp[EnumFightCamp.Self]);
             ProtoMessage.InitMonsterProperty hero = BattleHelper.GetInstance().mBattleInfo.InitMonsterProperty.First(p => p.IsAssist && p.Shape == 0);
             Assert.Equal(hero.PropertyEntrys.First(e => e.Type == 1).Value, unit.MaxHP);
-            Assert.Equal(0, ServerRole.BattleAssists[1].Num);
+            Assert.Equal(0, mRun.ServerRole.BattleAssists[1].Num);
             mRun.LeaveFight();
         }
         finally

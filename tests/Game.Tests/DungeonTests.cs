@@ -17,24 +17,22 @@ public class DungeonTests
     }
 
     /// <summary>The logged-in role as the server stand-in keeps it.</summary>
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     [Fact]
     public void EndlessTowerShowsFloorsAndGivesTheOpenChest()
     {
         mRun.ToMainScene();
-        ServerRole.TowerFloor = 4; // floors 1-3 cleared: the chest standing on floor 3 is open
+        mRun.ServerRole.TowerFloor = 4; // floors 1-3 cleared: the chest standing on floor 3 is open
         Assert.True(mRun.TapBuilding("Endless Tower"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/4/DoorImage/FloorImage/Text"));
         Host.Step(5);
         Assert.Contains("\"7\"", Device.Tree("Scroll/Content/0/DoorImage/FloorImage/Text"));
         Assert.Contains("\"3\"", Device.Tree("Scroll/Content/4/DoorImage/FloorImage/Text"));
-        long soul = ServerRole.Items.GetValueOrDefault(4);
+        long soul = mRun.ServerRole.Items.GetValueOrDefault(4);
         Assert.True(Device.Click("Scroll/Content/4/SmallTreasureImage"));
         Assert.True(mRun.WaitFor("MTTreasureUI/SureBtn"));
         Host.Step(5);
         Assert.Contains("\"20\"", Device.Tree("MTTreasureUI/DropGroup/Scroll/Content"));
-        Assert.Equal(soul + 20, ServerRole.Items[4]);
+        Assert.Equal(soul + 20, mRun.ServerRole.Items[4]);
         Assert.Equal(5, ModuleManager.Instance.GetModule<TowerModule>().CurFloor);
         Assert.True(Device.Click("MTTreasureUI/SureBtn"));
         Host.Step(20);
@@ -47,7 +45,7 @@ public class DungeonTests
     public void EndlessTowerFloorIsPreparedAndWonByItsSummons()
     {
         mRun.ToMainScene();
-        ServerRole.TowerFloor = 1;
+        mRun.ServerRole.TowerFloor = 1;
         Assert.True(mRun.TapBuilding("Endless Tower"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/6/DoorImage"));
         Host.Step(5);
@@ -60,7 +58,7 @@ public class DungeonTests
         Assert.Contains("\"None\"", Device.Tree("MyAttack/ValueText"));
         Assert.Null(Device.Tree("BtnGroup2/ChallengeBtn"));
         // Heroes of ten times their attack, so that the floor's boss falls soon.
-        var attack = ServerRole.HeroCards.ToDictionary(c => c, c => c.PropertyEntrys[1]);
+        var attack = mRun.ServerRole.HeroCards.ToDictionary(c => c, c => c.PropertyEntrys[1]);
         foreach (var card in attack.Keys) card.PropertyEntrys[1] *= 10;
         try
         {
@@ -83,7 +81,7 @@ public class DungeonTests
         Assert.True(mRun.TapBuilding("Endless Tower"));
         Assert.True(mRun.WaitFor("EndlessTowerUI/Scroll/Content/5/DoorImage"));
         Host.Step(5);
-        Assert.Equal(2, ServerRole.TowerFloor);
+        Assert.Equal(2, mRun.ServerRole.TowerFloor);
         Assert.Contains("\"2\"", Device.Tree("Scroll/Content/5/DoorImage/FloorImage/Text"));
         Assert.Contains("[sprite tower_door_open]", Device.Tree("Scroll/Content/5/DoorImage"));
         Assert.True(Device.Click("EndlessTowerUI/TopBarUI/Button_close#0"));
@@ -103,7 +101,7 @@ public class DungeonTests
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/CountText"));
         Host.Step(5);
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int left = role.RiddleNum[0], max = role.RiddleMaxNum[0];
         long diamonds = role.Items[2];
         Assert.Contains($"\"{left}/{max}\"", Device.Tree("GoldChallenge/CountText"));
@@ -126,7 +124,7 @@ public class DungeonTests
     /// <summary>From the riddle view into the gold riddle's fight.</summary>
     private void EnterRiddle()
     {
-        if (ServerRole.RiddleNum[0] == 0) ServerRole.RiddleNum[0] = 1;
+        if (mRun.ServerRole.RiddleNum[0] == 0) mRun.ServerRole.RiddleNum[0] = 1;
         Assert.True(Device.Click("GoldChallenge/ChallengeBtn"));
         Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot"));
         Host.Step(40);
@@ -154,7 +152,7 @@ public class DungeonTests
         Host.Step(40);
         Assert.Contains("Text_count \"10\"", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
         Assert.Contains("\"0\"", Device.Tree("SanXiaoPanel/Text_Step"));
-        Assert.Equal(30, ServerRole.BattleSteps[0]);
+        Assert.Equal(30, mRun.ServerRole.BattleSteps[0]);
         mRun.LeaveFight();
     }
 
@@ -165,13 +163,13 @@ public class DungeonTests
         Assert.True(mRun.TapBuilding("Riddle Stone"));
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
         EnterRiddle();
-        long gold = ServerRole.Items[1];
+        long gold = mRun.ServerRole.Items[1];
         for (int i = 0; i < 10; i++) mRun.Summon("table_102");
         Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Daily_Victory_panel", 300));
         // Ten moves earn the three-star chest of treasure level 1.
         Assert.Contains("\"Moves used: 10\"", Device.Tree("Daily_Victory_panel/Text"));
         Assert.Contains("Text_count \"5000\"", Device.Tree("Daily_Victory_panel/RewardGrid"));
-        Assert.Equal(gold + 5000, ServerRole.Items[1]);
+        Assert.Equal(gold + 5000, mRun.ServerRole.Items[1]);
         mRun.LeaveFight();
         // The result's button returns to the riddle page.
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
@@ -181,7 +179,7 @@ public class DungeonTests
     public void RiddleTreasureLevelsUpWithTheRoleAndShowsItsRewards()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int level = role.Level;
         role.RiddleBoxLevel = 1; // the treasure level last shown
         role.Level = 10;         // the role has levelled up since

@@ -16,6 +16,9 @@ public sealed class GameRun : IDisposable
 {
     public GameServer.Server Server { get; } = new GameServer.Server();
 
+    /// <summary>The server stand-in's role of the player the game is logged in as.</summary>
+    public GameServer.Role ServerRole => Server.State.FindAccountByRole(PlayerSelf.Instance.RoleID).Role;
+
     public GameRun()
     {
         Server.Start();
@@ -118,7 +121,7 @@ public sealed class GameRun : IDisposable
         if (Device.Tree("NewMainSceneUI") == null)
         {
             // The first login enters the tutorial battle (stage 1000) at step 1; the move syncs step 2, the won fight step 4.
-            GameServer.Role role = Server.State.FindRole(PlayerSelf.Instance.RoleID);
+            GameServer.Role role = ServerRole;
             Assert.Equal(1, role.GuideId);
             Assert.True(Device.Drag("SanXiaoCard#2", "SanXiaoCard#8"));
             for (int i = 0; i < 60 && !(Device.Tree("TeachingUI/DialogueText") ?? "").Contains(Utilities.GetLanguage("teaching_2")); i++) Host.Step(5);
@@ -141,7 +144,7 @@ public sealed class GameRun : IDisposable
         for (int i = 0; i < 30 && teaching.LineID != 0 && Device.Tree("CreateNameUI/Button_create") == null; i++) Host.Step(2);
         if (Device.Tree("CreateNameUI/Button_create") == null) return;
         Assert.Null(Device.Tree("CreateNameUI/Button_close"));
-        GameServer.Role role = Server.State.FindRole(PlayerSelf.Instance.RoleID);
+        GameServer.Role role = ServerRole;
         long diamonds = role.Items[2];
         Assert.True(Device.Type("Input_playerName", "Visitor"));
         Assert.True(Device.Click("Button_create"));

@@ -17,8 +17,6 @@ public class HeroesTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     private static int Count(string tree, string line) => tree.Split('\n').Count(l => l.EndsWith(line));
 
     private void OpenHeroBag()
@@ -40,9 +38,9 @@ public class HeroesTests
         mRun.ToMainScene();
         OpenHeroBag();
         string bag = Device.Tree("HeroBag");
-        Assert.True(ServerRole.HeroCards.Count >= 3);
-        Assert.Contains($"Text_heroCount \"{ServerRole.HeroCards.Count}/{ServerRole.MaxCardBag}\"", bag);
-        Assert.Equal(ServerRole.HeroCards.Count, Count(bag, "herocell_herobag(Clone) [button]"));
+        Assert.True(mRun.ServerRole.HeroCards.Count >= 3);
+        Assert.Contains($"Text_heroCount \"{mRun.ServerRole.HeroCards.Count}/{mRun.ServerRole.MaxCardBag}\"", bag);
+        Assert.Equal(mRun.ServerRole.HeroCards.Count, Count(bag, "herocell_herobag(Clone) [button]"));
         Close("HeroBag");
     }
 
@@ -54,7 +52,7 @@ public class HeroesTests
         Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
         Assert.True(Device.Click("Toggle_material"));
         Host.Step(5);
-        Assert.Contains($"Text_count \"{ServerRole.Items[3001]}\"", Device.Tree("ItemBag/Scroll/Content"));
+        Assert.Contains($"Text_count \"{mRun.ServerRole.Items[3001]}\"", Device.Tree("ItemBag/Scroll/Content"));
         Close("ItemBag");
     }
 
@@ -63,7 +61,7 @@ public class HeroesTests
     {
         mRun.ToMainScene();
         ProtoMessage.CardInfo card = OpenCard(c => c.Level == 1);
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int level = card.Level;
         long potions = role.Items[3001];
         Assert.True(Device.Click("CardBaseinfoPanel/Button_upgrade"));
@@ -79,7 +77,7 @@ public class HeroesTests
     public void TwoDrawsInARowEachShowTheServersCard()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Summon Circle"));
         Assert.True(mRun.WaitFor("CardDrawUI/Button_callOneGeneralFree"));
@@ -129,7 +127,7 @@ public class HeroesTests
         Assert.True(Device.Click("FormationUI/Button_close"));
         Host.Step(10);
         Assert.Null(Device.Tree("FormationUI"));
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         ProtoMessage.FormationType saved = role.Formations.Single(f => f.Type == (int)ProtoMessage.FormationTypeEnum.ClimbingTower);
         Assert.Equal(new[] { 0, 1, 2 }, saved.Formation.Select(f => f.Position));
         foreach (ProtoMessage.FormationInfo place in saved.Formation)
@@ -158,7 +156,7 @@ public class HeroesTests
         mRun.ToMainScene();
         ProtoMessage.CardInfo card = OpenCard(c => Upgrade(c.Pid).mIsRising == 2 && c.Level >= Upgrade(c.Pid).mAdvanceLevelLimit);
         CardUpgradePrototype row = Upgrade(card.Pid);
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         long gold = role.Items[1], shards = role.Items[row.mAdvanceItemCost[1]];
         Assert.True(Device.Click("CardBaseinfoPanel/Button_advance"));
         Assert.True(mRun.WaitFor("CardBreachPanel/Button_breach"));
@@ -178,7 +176,7 @@ public class HeroesTests
     public void CardRisesAStarWithACopyOfItself()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         ProtoMessage.CardInfo card = OpenCard(c => c.Stars >= 4 && c.Level >= Upgrade(c.Pid).mAdvanceLevelLimit && role.HeroCards.Count(o => o.Pid == c.Pid) > 1);
         CardUpgradePrototype row = Upgrade(card.Pid);
         int cards = role.HeroCards.Count;
@@ -207,7 +205,7 @@ public class HeroesTests
     /// with the material's equipCostnew gold.</summary>
     private void Forge(int target)
     {
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         ItemPrototype material = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(target - 1);
         long gold = role.Items[1], pieces = role.Items[material.mPid];
         Assert.Contains($"\"{material.mEquipCostnew}\"", Device.Tree("CardEquipmentSynthesisUI/Text_needCoin"));
@@ -240,7 +238,7 @@ public class HeroesTests
     public void ItemTipsOpenAndAnItemIsSold()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         long gold = role.Items[1], potions = role.Items[3001];
         Assert.True(Device.Click("Button_bag"));
         Assert.True(mRun.WaitFor("ItemBag/Scroll/Content"));
@@ -268,7 +266,7 @@ public class HeroesTests
     public void AChestOpensAndGivesItsDropGroup()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         ItemPrototype chest = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(3002);
         List<DropPrototype> drops = PrototypeManager.GetInstance().GetDataListByType<DropPrototype>().Cast<DropPrototype>().Where(d => d.mGroupId == chest.mGiftId).ToList();
         long chests = role.Items[3002];
@@ -303,7 +301,7 @@ public class HeroesTests
     public void AvatarChangesToAnOwnedHead()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         List<int> heads = role.Items.Keys.Where(id => PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(id).mIshead).ToList();
         Assert.True(Device.Click("PlayerInfo/Button_icon"));
         Assert.True(mRun.WaitFor("SettingPanel/Icon"));
@@ -327,12 +325,12 @@ public class HeroesTests
         OpenHeroBag();
         Assert.True(Device.Click("HeroBag/Scroll/Content/herocell_herobag(Clone)#0"));
         Assert.True(mRun.WaitFor("CardOperationUI/PanelContainer/CardBaseinfoPanel"));
-        for (int i = 0; i < ServerRole.HeroCards.Count; i++)
+        for (int i = 0; i < mRun.ServerRole.HeroCards.Count; i++)
         {
             string name = Device.Tree("CardDetailPanel/Text_cardName");
             int level = int.Parse(Device.Tree("CardBaseinfoPanel/Text_level").Split("\"Lv ")[1].Split('/')[0]);
             string hp = Device.Tree("CardBaseinfoPanel/Panel_information/Text_hpmax");
-            ProtoMessage.CardInfo card = ServerRole.HeroCards.FirstOrDefault(c => match(c) && name.Contains($"\"{Localization(c.Pid)}\"") && c.Level == level && hp.Contains($"\"{c.PropertyEntrys[0]}\""));
+            ProtoMessage.CardInfo card = mRun.ServerRole.HeroCards.FirstOrDefault(c => match(c) && name.Contains($"\"{Localization(c.Pid)}\"") && c.Level == level && hp.Contains($"\"{c.PropertyEntrys[0]}\""));
             if (card != null) return card;
             Assert.True(Device.Click("CardOperationUI/Button_right"));
             Host.Step(40);
@@ -347,7 +345,7 @@ public class HeroesTests
         mRun.ToMainScene();
         ProtoMessage.CardInfo card = OpenCard(c => c.Equipment.Count > 0);
         int pid = card.Equipment[0].Pid;
-        long spare = ServerRole.Items.GetValueOrDefault(pid);
+        long spare = mRun.ServerRole.Items.GetValueOrDefault(pid);
         string slot = "CardEquipmentPanel/equipmentPoint_" + card.Equipment[0].Idx;
         Assert.True(Device.Click("ToggleGroup/Button_equipment"));
         Assert.True(mRun.WaitFor(slot));
@@ -356,12 +354,12 @@ public class HeroesTests
         Host.Step(20);
         Assert.DoesNotContain("ItemCell [button]", Device.Tree(slot));
         Assert.Empty(card.Equipment);
-        Assert.Equal(spare + 1, ServerRole.Items[pid]);
+        Assert.Equal(spare + 1, mRun.ServerRole.Items[pid]);
         Assert.True(Device.Click("CardEquipmentPanel/Button_dress"));
         Host.Step(20);
         Assert.Contains("ItemCell [button]", Device.Tree(slot));
         Assert.Contains(card.Equipment, e => e.Pid == pid);
-        Assert.Equal(spare, ServerRole.Items.GetValueOrDefault(pid));
+        Assert.Equal(spare, mRun.ServerRole.Items.GetValueOrDefault(pid));
         Close("CardOperationUI");
         Close("HeroBag");
     }
@@ -370,7 +368,7 @@ public class HeroesTests
     public void ShardsSummonACardShownAsReceived()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int cards = role.HeroCards.Count;
         long shards = role.Items[1001];
         Assert.True(Device.Click("Button_bag"));
@@ -420,7 +418,7 @@ public class HeroesTests
     public void DecomposingACardGivesItsYield()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int cards = role.HeroCards.Count;
         Assert.True(mRun.TapBuilding("Release Altar"));
         Assert.True(mRun.WaitFor("CardResolveUI/Scroll/Content"));
@@ -451,7 +449,7 @@ public class HeroesTests
     public void BuyingBagRoomRaisesTheHeroCapacity()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         int room = role.MaxCardBag;
         long diamonds = role.Items[2];
         OpenHeroBag();

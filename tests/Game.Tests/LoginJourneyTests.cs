@@ -97,7 +97,7 @@ public class LoginJourneyTests
             // The client is back once its new socket has taken the account (the reconnect reply follows).
             for (int i = 0; i < 300 && account.Socket == before; i++) Host.Step(10);
             Host.Step(30);
-            mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID).GiftCodesUsed.Clear();
+            mRun.ServerRole.GiftCodesUsed.Clear();
             long diamonds = ItemModule.GetMoney(EItemMoneyType.Diamond);
             mRun.RedeemGiftCode("WELCOME1");
             for (int i = 0; i < 30 && ItemModule.GetMoney(EItemMoneyType.Diamond) == diamonds; i++) Host.Step(10);

@@ -32,8 +32,6 @@ public class PVPTests
         Assert.NotNull(Device.Tree("NewMainSceneUI/PlayerInfo"));
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     /// <summary>The hearts the fight's HUD shows, both sides.</summary>
     private static int Hearts() => (Device.Tree("PVPBattleUI") ?? "").Split('\n').Count(l => l.Contains("/heartMy/") || l.Contains("/heartEnemy/"));
 
@@ -43,9 +41,9 @@ public class PVPTests
         mRun.ToMainScene();
         OpenHall();
         Assert.Contains("\"Bronze League\"", Device.Tree("PVPHomeUI/Text_rankName"));
-        Assert.Contains($"\"{ServerRole.PvpCups}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
-        Assert.Contains($"[slider {ServerRole.PvpCups / 1000f}]", Device.Tree("PVPHomeUI/Slider_Cup"));
-        Assert.Contains($"\"{ServerRole.PvpTodayHonor}/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
+        Assert.Contains($"\"{mRun.ServerRole.PvpCups}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
+        Assert.Contains($"[slider {mRun.ServerRole.PvpCups / 1000f}]", Device.Tree("PVPHomeUI/Slider_Cup"));
+        Assert.Contains($"\"{mRun.ServerRole.PvpTodayHonor}/1000\"", Device.Tree("PVPHomeUI/Text_honor"));
         Assert.Contains("\"12 days left\"", Device.Tree("PVPHomeUI/Text_days"));
         Assert.DoesNotContain("[disabled]", Device.Tree("PVPHomeUI/Button_battle"));
         CloseHall();
@@ -64,9 +62,9 @@ public class PVPTests
         Assert.True(mRun.WaitFor("PVPFindEnemy/Button_cancel"));
         Assert.True(Device.Click("PVPFindEnemy/Button_cancel"));
         Assert.True(mRun.WaitGone("PVPFindEnemy"));
-        Assert.Equal(0, ServerRole.PvpMatchAsked);
+        Assert.Equal(0, mRun.ServerRole.PvpMatchAsked);
         GameServer.Seed seed = mRun.Server.State.Seed;
-        int steps = seed.pvpSteps, cups = ServerRole.PvpCups, honor = ServerRole.PvpTodayHonor;
+        int steps = seed.pvpSteps, cups = mRun.ServerRole.PvpCups, honor = mRun.ServerRole.PvpTodayHonor;
         seed.pvpSteps = 1;
         try
         {
@@ -88,8 +86,8 @@ public class PVPTests
             mRun.Summon("table_103");
             for (int i = 0; i < 120 && Hearts() == 6; i++) Host.Step(10);
             Assert.Equal(5, Hearts());
-            Assert.Equal(5, ServerRole.PvpHearts.Sum());
-            Assert.Equal(2, ServerRole.BattleSteps.Count);
+            Assert.Equal(5, mRun.ServerRole.PvpHearts.Sum());
+            Assert.Equal(2, mRun.ServerRole.BattleSteps.Count);
         }
         finally
         {
@@ -160,12 +158,12 @@ public class PVPTests
         Assert.True(mRun.WaitFor("FriendlyMatchMenuPanel/Button_create"));
         Assert.True(Device.Click("FriendlyMatchMenuPanel/Button_create"));
         Assert.True(mRun.WaitFor("FriendlyMatchRoomUI/Text_roomID", 60));
-        Assert.NotEqual(0, ServerRole.PvpRoom);
-        Assert.Contains("\"Room " + ServerRole.PvpRoom + "\"", Device.Tree("FriendlyMatchRoomUI/Text_roomID"));
+        Assert.NotEqual(0, mRun.ServerRole.PvpRoom);
+        Assert.Contains("\"Room " + mRun.ServerRole.PvpRoom + "\"", Device.Tree("FriendlyMatchRoomUI/Text_roomID"));
         Assert.True(Device.Click("FriendlyMatchRoomUI/Button"));
         Host.Step(10);
         Assert.Null(Device.Tree("FriendlyMatchRoomUI"));
-        Assert.Equal(0, ServerRole.PvpRoom);
+        Assert.Equal(0, mRun.ServerRole.PvpRoom);
         CloseHall();
     }
 
@@ -176,8 +174,8 @@ public class PVPTests
     {
         mRun.ToMainScene();
         OpenHall();
-        int cups = ServerRole.PvpCups, honor = ServerRole.PvpTodayHonor;
-        ServerRole.PvpRoom = (int)(ServerRole.RoleId % 100000);
+        int cups = mRun.ServerRole.PvpCups, honor = mRun.ServerRole.PvpTodayHonor;
+        mRun.ServerRole.PvpRoom = (int)(mRun.ServerRole.RoleId % 100000);
         Assert.True(Device.Click("PVPHomeUI/Button_friend"));
         Assert.True(mRun.WaitFor("FriendlyMatchMenuPanel/Button_join"));
         Assert.True(Device.Click("FriendlyMatchMenuPanel/Button_join"));
@@ -187,14 +185,14 @@ public class PVPTests
         Assert.True(mRun.WaitFor("msgTipRoot/newtips(Clone)"));
         Assert.Contains(Utilities.GetLanguage("code_1"), Device.Tree("msgTipRoot"));
         Assert.Null(Device.Tree("PVPBattleReady"));
-        Assert.True(Device.Type("FriendlyMatchJoinPanel/InputField", ServerRole.PvpRoom.ToString()));
+        Assert.True(Device.Type("FriendlyMatchJoinPanel/InputField", mRun.ServerRole.PvpRoom.ToString()));
         Assert.True(Device.Click("FriendlyMatchJoinPanel/Button"));
         Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 60));
         Assert.Null(Device.Tree("FriendlyMatchUI"));
         Assert.True(mRun.WaitFor("SanXiaoPanel/objectRoot", 600));
         Assert.Contains("\"Enemy moves 10/10\"", Device.Tree("PVPBattleUI/Text_enemyStep"));
         mRun.LeaveFight();
-        ServerRole.PvpRoom = 0;
+        mRun.ServerRole.PvpRoom = 0;
         mRun.ToMainScene();
         OpenHall();
         Assert.Contains($"\"{cups}/1000\"", Device.Tree("PVPHomeUI/Text_cup"));
@@ -212,7 +210,7 @@ public class PVPTests
         Assert.True(Device.Click("PVPHomeUI/Button_rank"));
         Assert.True(mRun.WaitFor("PvpRankPanel/Scroll/Content/pvprankcell(Clone)"));
         string self = Device.Tree("PvpRankPanel/PvpRankCell");
-        Assert.Contains($"Text_ranking \"{ServerRole.PvpCups}\"", self);
+        Assert.Contains($"Text_ranking \"{mRun.ServerRole.PvpCups}\"", self);
         Assert.Contains($"LvText \"Lv.{PlayerSelf.Instance.RoleLevel}\"", self);
         Assert.True(Device.Click("PvpRankPanel/Button_last"));
         Host.Step(15);

@@ -21,8 +21,6 @@ public class ShopTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     private static long Money(EItemMoneyType type) => ItemModule.GetMoney(type);
 
     /// <summary>The device's path (PATH#N) of the object up levels above the text object of this name showing this text;
@@ -44,14 +42,14 @@ public class ShopTests
         Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
         Host.Step(10);
         long gold = Money(EItemMoneyType.Gold);
-        ServerRole.Items.TryGetValue(3001, out long potions);
+        mRun.ServerRole.Items.TryGetValue(3001, out long potions);
         Assert.True(Device.Click(Holder("CountText", "2000")));
         Assert.True(mRun.WaitFor("_trueBtn"));
         Assert.True(Device.Click("_trueBtn"));
         Host.Step(30);
         Assert.Equal(gold - 2000, Money(EItemMoneyType.Gold));
         Assert.Contains("\"" + (gold - 2000) + "\"", Device.Tree("MarketUI/TopBarUI/Text_coin"));
-        Assert.Equal(potions + 5, ServerRole.Items[3001]);
+        Assert.Equal(potions + 5, mRun.ServerRole.Items[3001]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(mRun.WaitGone("RewardDialogUI"));
 
@@ -75,7 +73,7 @@ public class ShopTests
         Assert.True(mRun.TapBuilding("Market"));
         Assert.True(mRun.WaitFor("MarketUI/Market/RefreshButton"));
         Host.Step(10);
-        List<ShopItem> stock = ServerRole.ShopItems[(int)EShopType.BlackMarket];
+        List<ShopItem> stock = mRun.ServerRole.ShopItems[(int)EShopType.BlackMarket];
         if (!stock.Any(i => i.Pid == 102))
         {
             // The stock is rolled by ShopProp weight (102's is 60): this test needs 102, so it is put in and the market opened again.
@@ -87,8 +85,8 @@ public class ShopTests
             Host.Step(10);
         }
         // ShopProp 102: five of item 1001 for 50 diamonds, three a day.
-        ShopItem offer = ServerRole.ShopItems[(int)EShopType.BlackMarket].First(i => i.Pid == 102);
-        ServerRole.Items.TryGetValue(1001, out long had);
+        ShopItem offer = mRun.ServerRole.ShopItems[(int)EShopType.BlackMarket].First(i => i.Pid == 102);
+        mRun.ServerRole.Items.TryGetValue(1001, out long had);
         int start = offer.BuyCount;
         for (int bought = start; bought < 3; bought++)
         {
@@ -100,7 +98,7 @@ public class ShopTests
             Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
             Assert.True(mRun.WaitGone("RewardDialogUI"));
         }
-        Assert.Equal(had + 5 * (3 - start), ServerRole.Items[1001]);
+        Assert.Equal(had + 5 * (3 - start), mRun.ServerRole.Items[1001]);
         // A refresh restocks the others; this offer stays sold out and takes no fourth purchase.
         Refresh();
         Assert.Equal(1, offer.State);
@@ -112,7 +110,7 @@ public class ShopTests
         Assert.True(Device.Click("MarketUI/TopBarUI/Button_close"));
         Assert.True(mRun.WaitGone("MarketUI"));
         // The next visit may take the free refresh again.
-        ServerRole.ShopNextFreeTime.Remove((int)EShopType.BlackMarket);
+        mRun.ServerRole.ShopNextFreeTime.Remove((int)EShopType.BlackMarket);
     }
 
     /// <summary>Refreshes the black market: free when its wait is over, else for diamonds.</summary>
@@ -158,7 +156,7 @@ public class ShopTests
         Assert.True(mRun.WaitGone("ConnectingUI"));
         Host.Step(10);
         Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
-        Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
+        Assert.Equal(diamonds, mRun.ServerRole.Items[(int)EItemMoneyType.Diamond]);
         Assert.True(Device.Click("RechargeUI/CloseBtn"));
         Assert.True(mRun.WaitGone("RechargeUI"));
 
@@ -181,15 +179,15 @@ public class ShopTests
     {
         mRun.ToMainScene();
         long role = PlayerSelf.Instance.RoleID;
-        long diamonds = ServerRole.Items[(int)EItemMoneyType.Diamond];
+        long diamonds = mRun.ServerRole.Items[(int)EItemMoneyType.Diamond];
         string receipt = "{\"CODE\":0,\"PAY_LOAD\":\"777\",\"GOOGLE_ORDER_ID\":\"GPA.1\",\"INAPP_PURCHASE_DATA\":\"{}\",\"INAPP_DATA_SIGNATURE\":\"sig\"}";
         string cache = FileTools.DataPath + "google_inapp_billing" + role + ".txt";
         File.WriteAllText(cache, receipt + "\n");
         mRun.ToLoginScreen();
         mRun.ToMainScene();
         Host.Step(30);
-        Assert.Contains(777L, ServerRole.ShopOrdersChecked);
-        Assert.Equal(diamonds, ServerRole.Items[(int)EItemMoneyType.Diamond]);
+        Assert.Contains(777L, mRun.ServerRole.ShopOrdersChecked);
+        Assert.Equal(diamonds, mRun.ServerRole.Items[(int)EItemMoneyType.Diamond]);
         Assert.Equal(diamonds, Money(EItemMoneyType.Diamond));
         File.Delete(cache);
     }
@@ -208,7 +206,7 @@ public class ShopTests
         Assert.True(Device.Click("GoldFree/GetBtn"));
         Host.Step(30);
         Assert.Equal(gold + free, Money(EItemMoneyType.Gold));
-        Assert.Equal(gold + free, ServerRole.Items[(int)EItemMoneyType.Gold]);
+        Assert.Equal(gold + free, mRun.ServerRole.Items[(int)EItemMoneyType.Gold]);
         Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
         Assert.True(mRun.WaitGone("RewardDialogUI"));
         Assert.True(Device.Click("SpotGoldUI/BackBtn"));
@@ -224,7 +222,7 @@ public class ShopTests
     {
         mRun.ToMainScene();
         GameServer.Seed seed = mRun.Server.State.Seed;
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         long diamonds = role.Items[(int)EItemMoneyType.Diamond];
         long power = role.Items.GetValueOrDefault(32);
         int max = PrototypeManager.GetInstance().GetPrototype<RoleLevelUpPrototype>(PlayerSelf.Instance.RoleLevel).mPower;
@@ -307,7 +305,7 @@ public class ShopTests
             Assert.True(Device.Type("Input_playerName", name));
             Assert.True(Device.Click("Button_create"));
             Assert.True(mRun.WaitGone("CreateNameUI"));
-            Assert.Equal(name, ServerRole.Name);
+            Assert.Equal(name, mRun.ServerRole.Name);
             Assert.Contains($"\"{name}\"", Device.Tree("SettingPanel/NameText"));
         }
         Assert.True(Device.Click("SettingUI/backButton"));

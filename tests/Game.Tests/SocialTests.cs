@@ -15,8 +15,6 @@ public class SocialTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     private static int Count(string tree, string line) => tree == null ? 0 : Regex.Matches(tree, Regex.Escape(line)).Count;
 
     [Fact]
@@ -34,7 +32,7 @@ public class SocialTests
         Assert.True(Device.Click("EmailUI/GetAttachBtn"));
         Host.Step(10);
         Assert.Equal(diamonds + 300, PELROZO.ItemModule.GetMoney(PELROZO.EItemMoneyType.Diamond));
-        Assert.Equal(diamonds + 300, ServerRole.Items[2]);
+        Assert.Equal(diamonds + 300, mRun.ServerRole.Items[2]);
         // The claimed mail sorts last; the unread news is picked and, having no attachment, can be deleted.
         Assert.Contains("\"Server news\"", Device.Tree("ContentStrPanel/TitleStr"));
         Assert.Contains("[disabled]", Device.Tree("EmailUI/GetAttachBtn"));
@@ -42,7 +40,7 @@ public class SocialTests
         Assert.True(Device.Click("EmailUI/DeleteBtn"));
         Host.Step(10);
         Assert.Equal(1, Count(Device.Tree("MailsScrollPanel/Content"), "mailsscrollpanelcell(Clone) [button]"));
-        Assert.Equal("Welcome gift", ServerRole.Mails.Single().Title);
+        Assert.Equal("Welcome gift", mRun.ServerRole.Mails.Single().Title);
 
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Host.Step(30);
@@ -84,7 +82,7 @@ public class SocialTests
     public void FriendsListShowsTheFriendsAndHeartsAreClaimedAndSent()
     {
         mRun.ToMainScene();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         role.HeartsSent.Clear();
         role.ActivityDone.Remove(4);
         Assert.Equal("0/2", TaskProgress("Send hearts to 2 friends"));
@@ -125,7 +123,7 @@ public class SocialTests
 
         Assert.True(Device.Click("AddFriendPanel/RightCsrollPanel/Content/rightcsrollpanelcell(Clone)/Button"));
         Host.Step(10);
-        Assert.Contains(90003L, ServerRole.FriendIds);
+        Assert.Contains(90003L, mRun.ServerRole.FriendIds);
         Assert.True(Device.Click("TogglesGroup/Toggle_friend"));
         Host.Step(10);
         Assert.Contains("NameText \"Cyra\"", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
@@ -136,7 +134,7 @@ public class SocialTests
     public void RecommendListShowsTheKnownPlayersWhoAreNotFriends()
     {
         OpenFriends();
-        GameServer.Role role = ServerRole;
+        GameServer.Role role = mRun.ServerRole;
         // Cyra is no friend in the seed (another job makes her one).
         role.FriendIds.Remove(90003);
         Assert.True(Device.Click("TogglesGroup/Toggle_add"));
@@ -214,7 +212,7 @@ public class SocialTests
     public void AFriendsProfileShowsAndDeletesTheFriend()
     {
         OpenFriends();
-        int index = ServerRole.FriendIds.IndexOf(90002);
+        int index = mRun.ServerRole.FriendIds.IndexOf(90002);
         Assert.True(Device.Click(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content/friendheartitemui(Clone)/PlayerIcon#" + index));
         Assert.True(mRun.WaitFor("PlayerMenuUINew/PlayerMenu/NameText"));
         Assert.Contains("\"Borin\"", Device.Tree("PlayerMenuUINew/PlayerMenu/NameText"));
@@ -225,7 +223,7 @@ public class SocialTests
         Assert.True(Device.Click("_trueBtn"));
         Host.Step(30);
         Assert.Null(Device.Tree("PlayerMenuUINew"));
-        Assert.DoesNotContain(90002L, ServerRole.FriendIds);
+        Assert.DoesNotContain(90002L, mRun.ServerRole.FriendIds);
         Assert.DoesNotContain("Borin", Device.Tree(FriendPanel + "FriendHeratPanel/DynamicCanvas/RightCsrollPanel/Content"));
         CloseFriends();
     }

@@ -15,15 +15,13 @@ public class StoryMapTests
         mRun = run;
     }
 
-    private GameServer.Role ServerRole => mRun.Server.State.FindRole(PlayerSelf.Instance.RoleID);
-
     private static readonly int[] Chapter1 = { 10101, 10102, 10103 };
 
     /// <summary>The role has won these stages (and no other stage of chapter 1).</summary>
     private void Passed(params int[] levels)
     {
-        ServerRole.PassedLevels.RemoveAll(l => Chapter1.Contains(l));
-        ServerRole.PassedLevels.AddRange(levels);
+        mRun.ServerRole.PassedLevels.RemoveAll(l => Chapter1.Contains(l));
+        mRun.ServerRole.PassedLevels.AddRange(levels);
     }
 
     /// <summary>From the hub to the chapter page (the Story building, its map button).</summary>
@@ -49,7 +47,7 @@ public class StoryMapTests
             Assert.Contains("\"Old Bridge\"", Device.Tree("MTHookUI/MTHookUI/TitleText"));
             Assert.True(Device.Click("MTHookUI/MTHookUI/HookBtn"));
             Assert.True(mRun.WaitGone("MTHookUIWithBlure"));
-            Assert.Equal(10102, ServerRole.HookLevel);
+            Assert.Equal(10102, mRun.ServerRole.HookLevel);
             Assert.Equal(10102, ModuleManager.Instance.GetModule<MainTranscriptModule>().CurHookPoint);
         }
         finally { Passed(); }
@@ -75,7 +73,7 @@ public class StoryMapTests
             Assert.Contains(Utilities.GetLanguage("zhuxianfuben_041"), Device.Tree("DoubleBtnPanel/_hintText"));
             Assert.True(Device.Click("DoubleBtnPanel/_trueBtn"));
             Host.Step(10);
-            Assert.DoesNotContain(ServerRole.PassedLevels, l => Chapter1.Contains(l));
+            Assert.DoesNotContain(mRun.ServerRole.PassedLevels, l => Chapter1.Contains(l));
             Assert.True(Device.Click("PointGruop/1/0"));
             Assert.True(mRun.WaitFor("MTReadyFightUI/RightPart/ChallengeBtn"));
             Assert.True(Device.Click("MTReadyFightUI/RightPart/BackBtn"));
@@ -89,11 +87,11 @@ public class StoryMapTests
     {
         mRun.ToMainScene();
         // A role's stamina starts as its level's full bar (RoleLevelUp power); no refill is under way.
-        ServerRole.PowerSince = 0;
+        mRun.ServerRole.PowerSince = 0;
         Passed(Chapter1);
         try
         {
-            Dictionary<int, long> items = ServerRole.Items;
+            Dictionary<int, long> items = mRun.ServerRole.Items;
             long power = items[32], gold = items[1], potions = items.GetValueOrDefault(3001);
             OpenChapterPage();
             Assert.True(Device.Click("ChapterGroup/1"));
@@ -113,7 +111,7 @@ public class StoryMapTests
             Assert.Equal(potions + 1, ModuleManager.Instance.GetModule<PELROZO.ItemModule>().GetCanPileItemsCount(3001));
             Assert.True(Device.Click("RewardDialogUI/ConfirmBtn"));
             // Stamina comes back a point every powerSeconds: after 18 points' time a second sweep finds the bar as it was.
-            ServerRole.PowerSince -= 18 * mRun.Server.State.Seed.powerSeconds * 1000L;
+            mRun.ServerRole.PowerSince -= 18 * mRun.Server.State.Seed.powerSeconds * 1000L;
             Assert.True(Device.Click("MTChapterSweepUI/SweepBtn"));
             Assert.True(mRun.WaitFor("RewardDialogUI/ConfirmBtn"));
             Assert.Equal(power - 18, items[32]);
