@@ -17,8 +17,6 @@ namespace GameServer
         public List<long> HeartsGot = new List<long>();
         public List<long> HeartsClaimed = new List<long>();
         public List<long> ApplyIds = new List<long>();
-        /// <summary>The union the role belongs to (a socialUnions id), 0 for none.</summary>
-        public long UnionId;
     }
 
     /// <summary>A seeded union: its id, name and level.</summary>
@@ -315,7 +313,7 @@ namespace GameServer
             }
             else if (r != null && r.RoleId == id)
             {
-                res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true; res.UnionName = SocialUnions.FirstOrDefault(u => u.id == r.UnionId)?.name ?? "";
+                res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true;
                 CardInfo Owned(FormationInfo f) => r.HeroCards?.FirstOrDefault(c => c.Id == f.CardID);
                 res.CardList.AddRange((BattleLineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
                 res.AssistCardList.AddRange((BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
@@ -328,18 +326,16 @@ namespace GameServer
 
         private List<SeedUnion> SocialUnions => mState.Seed.socialUnions ?? new List<SeedUnion>();
 
-        /// <summary>The unions by level, highest first; the role's own union is its row.</summary>
+        /// <summary>The unions by level, highest first.</summary>
         [Answer(ProtocolKey.FACTION_REQ_CS_FACTIONRANKINFO)]
         private void UnionRank(byte[] body)
         {
-            Role r = SocialRole();
             Res_SC_FactionRankInfo res = new Res_SC_FactionRankInfo();
             int rank = 0;
             foreach (SeedUnion u in SocialUnions.OrderByDescending(x => x.level))
             {
                 FactionRankInfo row = new FactionRankInfo { FactionID = u.id, FactionName = u.name ?? "", Level = Math.Max(1, u.level), BossLevel = u.bossLevel, Rank = ++rank, AvataID = u.avatar };
                 res.RankInfo.Add(row);
-                if (r != null && r.UnionId == u.id) res.MyRankInfo = row;
             }
             Send(ProtocolKey.FACTION_REQ_CS_FACTIONRANKINFO, res);
         }

@@ -92,14 +92,14 @@ public class DungeonTests
     public void EndlessTowerChallengeStartsWithTheKeptTeamAndAReSummonWithNone()
     {
         mRun.ToMainScene();
-        ServerRole.TowerFloor = 1;
-        ServerRole.TowerTeam.Clear();
+        mRun.ServerRole.TowerFloor = 1;
+        mRun.ServerRole.TowerTeam.Clear();
         EnterTowerFloor("BtnGroup1/SummonBtn");
         mRun.Summon();
         mRun.Summon();
         Host.Step(30);
         mRun.LeaveFight();
-        string power = ServerRole.TowerPower.ToString(), count = ServerRole.TowerTeam.Count + "/0";
+        string power = mRun.ServerRole.TowerPower.ToString(), count = mRun.ServerRole.TowerTeam.Count + "/0";
         EnterTowerFloor("BtnGroup2/ChallengeBtn", power);
         Assert.Contains($"\"{power}\"", Device.Tree("TowerBattleUI/TextMyPower"));
         Assert.Contains($"\"{count}\"", Device.Tree("TowerBattleUI/MyHeroCount/Text"));

@@ -267,7 +267,7 @@ public class HeroesTests
     {
         mRun.ToMainScene();
         // Two more Bronze Swords (Item stackLimit 1: a bag entry a piece, each its own id), sent at the next login.
-        ServerRole.Items[2001] = ServerRole.Items.GetValueOrDefault(2001) + 2;
+        mRun.ServerRole.Items[2001] = mRun.ServerRole.Items.GetValueOrDefault(2001) + 2;
         mRun.ToLoginScreen();
         mRun.ToMainScene();
         Assert.True(Device.Click("Button_bag"));

@@ -52,13 +52,13 @@ public class SocialTests
     public void MailRedPointIsOutAfterTheMailsAreReadAndClaimed()
     {
         mRun.ToMainScene();
-        for (int i = 0; i < 30 && ServerRole.Mails == null; i++) Host.Step(10);
+        for (int i = 0; i < 30 && mRun.ServerRole.Mails == null; i++) Host.Step(10);
         // A gift and a news mail, both unread; the claim picks the news, whose read request has no answer.
-        List<ProtoMessage.MailItem> kept = ServerRole.Mails.ToList();
+        List<ProtoMessage.MailItem> kept = mRun.ServerRole.Mails.ToList();
         long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-        ServerRole.Mails.Clear();
-        ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 901, Title = "Gift", Date = now, State = (int)MailState.Unread, AnnexList = { new ProtoMessage.GoodsItem { TemplateID = 1, Amount = 10 } } });
-        ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 902, Title = "News", Date = now - 1, State = (int)MailState.Unread });
+        mRun.ServerRole.Mails.Clear();
+        mRun.ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 901, Title = "Gift", Date = now, State = (int)MailState.Unread, AnnexList = { new ProtoMessage.GoodsItem { TemplateID = 1, Amount = 10 } } });
+        mRun.ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 902, Title = "News", Date = now - 1, State = (int)MailState.Unread });
         Assert.True(Device.Click("SocialGrid/Button_mail"));
         Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
         Host.Step(5);
@@ -68,8 +68,8 @@ public class SocialTests
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Host.Step(30);
         Assert.Null(Device.Tree("SocialGrid/RedPointMail"));
-        ServerRole.Mails.Clear();
-        ServerRole.Mails.AddRange(kept);
+        mRun.ServerRole.Mails.Clear();
+        mRun.ServerRole.Mails.AddRange(kept);
     }
 
     private const string FriendPanel = "SocialUI/Canvas/Canvas/";
