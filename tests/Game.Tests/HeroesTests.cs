@@ -266,8 +266,9 @@ public class HeroesTests
     public void EachBronzeSwordInTheBagOpensItsTip()
     {
         mRun.ToMainScene();
-        // Two more Bronze Swords (Item stackLimit 1: a bag entry a piece, each its own id), sent at the next login.
-        mRun.ServerRole.Items[2001] = mRun.ServerRole.Items.GetValueOrDefault(2001) + 2;
+        // Two more Bronze Swords (Item stackLimit 1: a bag entry a piece, each its own id), sent at the next login (to each
+        // role: the game may be logged in to another account than the one the login screen signs in to).
+        mRun.Server.State.Roles().ToList().ForEach(r => r.Items[2001] = r.Items.GetValueOrDefault(2001) + 2);
         mRun.ToLoginScreen();
         mRun.ToMainScene();
         Assert.True(Device.Click("Button_bag"));
