@@ -181,16 +181,20 @@ namespace GameServer
         }
 
         /// <summary>Counts the actions the tasks name (Task.xml's types) as their answers go out: a summon's heroes,
-        /// a story stage won, a gold mine dig, the hearts sent, an equipment forged.</summary>
+        /// a gold mine dig, the hearts sent, an equipment forged.</summary>
         private void ActivityCount(IMessage message)
         {
             int type = 0, n = 1;
             if (message is Res_SC_CallHeroMessage call) { type = 1; n = call.CardInfo.Count; }
-            // An arena settlement names the league (RankId); a story one does not.
-            else if (message is Res_CS_BattleSettlement battle && battle.IsVictory) type = battle.RankId > 0 ? 7 : 2;
             else if (message is Res_SpotGold dig && dig.Code == 0) type = 3;
             else if (message is Res_SC_HandleLoveMessage love && love.Oper == 1) { type = 4; n = love.FriendRoleIDs.Count; }
             else if (message is Res_SC_UseItemMessage use && use.UseType == 2 && use.ErrorCode == 0) type = 5;
+            ActivityCount(type, n);
+        }
+
+        /// <summary>Counts n actions of a task type (0: none); a story stage won (2) and a ranked arena win (7) are counted where the fight settles.</summary>
+        private void ActivityCount(int type, int n = 1)
+        {
             if (type == 0 || Role == null) return;
             Role.ActivityDone.TryGetValue(type, out int done);
             Role.ActivityDone[type] = done + n;

@@ -313,6 +313,7 @@ namespace GameServer
                 int pace = BattlePace();
                 bool first = !Role.PassedLevels.Contains(level);
                 if (first) Role.PassedLevels.Add(level);
+                ActivityCount(2);
                 BattleReward(res, BattleDrop(HeroTable("FubenInfo", level, "basicDrop")), HeroInt(HeroTable("FubenInfo", level, "powerNum")), BattlePace() > pace ? BattlePace() : 0);
                 int chapter = HeroInt(HeroTable("FubenInfo", level, "chapterID"));
                 // A map chapter's info goes out as the enter reply (whose TEACHING_START moves the hub's guide on); the

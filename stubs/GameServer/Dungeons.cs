@@ -31,13 +31,12 @@ namespace GameServer
     }
 
     /// <summary>Seed of the dungeons group: the tower row to start on and the moves of a tower fight, riddle attempts a
-    /// day and the heroes (CardUpgrade rows: front, middle, back) of the riddle lineups, items given with them.</summary>
+    /// day and the heroes (CardUpgrade rows: front, middle, back) of the riddle lineups.</summary>
     public sealed class SeedDungeons
     {
         public int towerFloor { get; set; }
         public int towerSteps { get; set; }
         public List<int> riddleCards { get; set; }
-        public Dictionary<string, long> items { get; set; }
     }
 
     public sealed partial class Seed
@@ -89,7 +88,7 @@ namespace GameServer
             return row == null ? 0 : int.Parse((string)row.Attribute("param"));
         }
 
-        /// <summary>The logged-in role, its dungeon state seeded the first time (the seeded items are pushed to the client).</summary>
+        /// <summary>The logged-in role, its dungeon state seeded the first time.</summary>
         private Role DungeonRole()
         {
             Role r = Role;
@@ -99,9 +98,6 @@ namespace GameServer
             if (r.TowerFloor == 0) r.TowerFloor = Math.Max(1, seed.towerFloor);
             int riddle = DungeonConstant(4);
             for (int i = 0; i < 3; i++) { r.RiddleNum[i] = riddle; r.RiddleMaxNum[i] = riddle; }
-            Dictionary<int, long> items = (seed.items ?? new Dictionary<string, long>()).ToDictionary(kv => int.Parse(kv.Key), kv => kv.Value);
-            foreach (KeyValuePair<int, long> kv in items) HeroGive(r, kv.Key, kv.Value);
-            PushItems(r, items.Keys);
             return r;
         }
 
@@ -148,7 +144,8 @@ namespace GameServer
             }
             else if (t >= 0 && t <= 2 && sand != null)
             {
-                int used = (int)sand.Attribute("stage3") - r.BattleSteps.FirstOrDefault();
+                // The winning move's step request comes after the settlement: that move is counted here.
+                int used = (int)sand.Attribute("stage3") - r.BattleSteps.FirstOrDefault() + 1;
                 int stars = used <= (int)sand.Attribute("stage1") ? 3 : used <= (int)sand.Attribute("stage2") ? 2 : 1;
                 XElement chest = DungeonRow("RiddleTreasure", RiddleBoxLevelFor(r.Level));
                 string kind = new[] { "gold", "grow", "hero" }[t];

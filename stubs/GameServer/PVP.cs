@@ -102,7 +102,7 @@ namespace GameServer
             return boxes;
         }
 
-        /// <summary>The role's arena line-up, as the match shows it on both sides.</summary>
+        /// <summary>The role's arena line-up, as the match shows it on both sides; its power is its heroes' (at level 1).</summary>
         private PVPCardInfo PvpLineup()
         {
             List<int> c = Role.PvpCards;
@@ -110,6 +110,7 @@ namespace GameServer
             {
                 FrontCardId = c.Count > 0 ? c[0] : 0, MiddleCardId = c.Count > 1 ? c[1] : 0, AfterCardId = c.Count > 2 ? c[2] : 0,
                 FrontLevel = 1, MiddleLevel = 1, AfterLevel = 1,
+                BattlePower = c.Sum(id => HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 }).FightValue),
             };
         }
 
@@ -253,6 +254,7 @@ namespace GameServer
             Role.PvpCups = Math.Max(0, Role.PvpCups + (victory ? cups : -cups));
             Role.PvpTodayHonor += honor;
             Role.PvpTodayWins += victory && ranked ? 1 : 0;
+            ActivityCount(victory && ranked ? 7 : 0);
             Role.PvpRankId = PvpRank(Role);
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement
             {
