@@ -192,11 +192,10 @@ namespace GameServer
         private IEnumerable<InitMonsterProperty> BattleHeroProperties()
         {
             FormationType lineup = BattleLineup;
-            CardInfo Owned(FormationInfo p) => Role.HeroCards?.FirstOrDefault(c => c.Id == p.CardID);
             IEnumerable<(int Position, bool Assist, CardInfo Card)> heroes = Role.PvpHearts != null
-                ? Role.PvpCards.Select((id, i) => (i, false, HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 })))
-                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, false, Owned(p)))
-                    .Concat((lineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, true, Owned(p))));
+                ? Role.PvpCards.Select((id, i) => (i, false, PvpHero(id)))
+                : (lineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, false, HeroCard(p.CardID)))
+                    .Concat((lineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Select(p => (p.Position, true, HeroCard(p.CardID))));
             foreach ((int position, bool assist, CardInfo card) in heroes)
             {
                 if (card == null) continue;

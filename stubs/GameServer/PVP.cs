@@ -107,9 +107,12 @@ namespace GameServer
             {
                 FrontCardId = c.Count > 0 ? c[0] : 0, MiddleCardId = c.Count > 1 ? c[1] : 0, AfterCardId = c.Count > 2 ? c[2] : 0,
                 FrontLevel = 1, MiddleLevel = 1, AfterLevel = 1,
-                BattlePower = c.Sum(id => HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 }).FightValue),
+                BattlePower = c.Sum(id => PvpHero(id).FightValue),
             };
         }
+
+        /// <summary>An arena hero (a PVPCard row) at level 1, with its stats.</summary>
+        private static CardInfo PvpHero(int id) => HeroStats(new CardInfo { Pid = HeroInt(HeroTable("PVPCard", id, "cardPid")), Level = 1 });
 
         /// <summary>A match against the mirror of the role: its own name, head, league, cups and line-up.</summary>
         private void SendMirrorMatch()

@@ -314,9 +314,8 @@ namespace GameServer
             else if (r != null && r.RoleId == id)
             {
                 res.Name = r.Name ?? ""; res.Level = r.Level; res.Icon = r.HeadId; res.IsOnline = true;
-                CardInfo Owned(FormationInfo f) => r.HeroCards?.FirstOrDefault(c => c.Id == f.CardID);
-                res.CardList.AddRange((BattleLineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
-                res.AssistCardList.AddRange((BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Where(f => Owned(f) != null).Select(f => SocialCard(Owned(f), f.Position)));
+                res.CardList.AddRange((BattleLineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Where(f => HeroCard(f.CardID) != null).Select(f => SocialCard(HeroCard(f.CardID), f.Position)));
+                res.AssistCardList.AddRange((BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Where(f => HeroCard(f.CardID) != null).Select(f => SocialCard(HeroCard(f.CardID), f.Position)));
             }
             res.FightValue = res.CardList.Concat(res.AssistCardList).Sum(c => c.CardPower);
             Send(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE, res);
