@@ -472,13 +472,14 @@ public class CardModule : BaseObject, IUpdate
 	}
 
 	/// <summary>
-	/// Taking an equipment off is sent as equipping it to card 0.
+	/// Putting on and taking off send the same request: the server tells a take-off by the card
+	/// already wearing the equipment, so isPutOn is not sent.
 	/// </summary>
-	public void ReqEquipment(long equipId, long cardId, bool isPutOn = true)
+	public void ReqEquipment(long equipId, long cardId, bool isPutOn)
 	{
 		Req_CardEquippedCmd req_CardEquippedCmd = new Req_CardEquippedCmd();
 		(req_CardEquippedCmd.data as Req_CardEquipped).EquipId = equipId;
-		(req_CardEquippedCmd.data as Req_CardEquipped).CardId = isPutOn ? cardId : 0;
+		(req_CardEquippedCmd.data as Req_CardEquipped).CardId = cardId;
 		req_CardEquippedCmd.Send();
 	}
 

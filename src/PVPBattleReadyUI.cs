@@ -48,9 +48,10 @@ public class PVPBattleReadyUI : BaseUI
         }
         else
         {
-            // This side uses values cached in the module, the enemy side uses the match response.
-            mPlayerInfoWidgetMy.InitInfo(PlayerSelf.Instance.RoleName, PlayerSelf.Instance.RoleHeadId, mPVPModule.mRandIndex, mPVPModule.mCups);
-            mPlayerInfoWidgetEnemy.InitInfo(mSuccessData.TargetRoleName, mSuccessData.Txid, mSuccessData.TargetRank, mSuccessData.TargetFraction);
+            // This side uses values cached in the module, the enemy side uses the match response; both
+            // powers come from the match response.
+            mPlayerInfoWidgetMy.InitInfo(PlayerSelf.Instance.RoleName, PlayerSelf.Instance.RoleHeadId, mPVPModule.mRandIndex, mPVPModule.mCups, mSuccessData.SelfCardInfo.BattlePower);
+            mPlayerInfoWidgetEnemy.InitInfo(mSuccessData.TargetRoleName, mSuccessData.Txid, mSuccessData.TargetRank, mSuccessData.TargetFraction, mSuccessData.TargetCardInfo.BattlePower);
             ModuleManager.Instance.GetModule<FormationModules>().SetPVPFormation(mSuccessData);
 
             // The back, middle and front cards are revealed after 1.5, 2 and 2.5 seconds, in that

@@ -31,7 +31,7 @@ public class PVPPlayerInfoWidget : MonoBehaviour
 		mBattlePower = Utilities.GetChild<Text>(base.transform, "Text_battlePower");
 	}
 
-	public void InitInfo(string name, int headId, int rankpid, int cups, long battlePower = 0)
+	public void InitInfo(string name, int headId, int rankpid, int cups, long battlePower)
 	{
 		mPlayerName.text = name;
 		Sprite sprite = ResourcesManager.LoadUISprite(Utilities.GetPlayerIcon(headId));

@@ -317,7 +317,10 @@ namespace PELROZO
                 (getGoodsCmd.data as Req_CS_ReadMail).RoleID = PlayerSelf.Instance.RoleID;
                 (getGoodsCmd.data as Req_CS_ReadMail).MailID = allEmailList[0].mailID;
                 getGoodsCmd.Send();
-                if (selectEmailItem.state == (int)MailState.Unread) selectEmailItem.state = (int)MailState.Readed;
+                if (selectEmailItem.state == (int)MailState.Unread)
+                {
+                    selectEmailItem.state = (int)MailState.Readed;
+                }
             }
             emailCount = allEmailList.Count;
         }

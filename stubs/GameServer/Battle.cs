@@ -275,12 +275,10 @@ namespace GameServer
         private void BattleStep(byte[] body)
         {
             Req_CS_StepsNum req = Parse<Req_CS_StepsNum>(body);
-            int left = 0;
-            if (req.Turns >= 0 && req.Turns < Role.BattleSteps.Count)
-            {
-                if (Role.BattleSteps[req.Turns] > 0) Role.BattleSteps[req.Turns]--;
-                left = Role.BattleSteps[req.Turns];
-            }
+            // A settled fight is over: the step of its winning move, sent after the settlement, has no answer.
+            if (req.Turns < 0 || req.Turns >= Role.BattleSteps.Count) return;
+            if (Role.BattleSteps[req.Turns] > 0) Role.BattleSteps[req.Turns]--;
+            int left = Role.BattleSteps[req.Turns];
             Send(ProtocolKey.BATTLE_STEPS_NUM, new Res_CS_StepsNum { StepsNum = left, Turns = req.Turns });
             PvpStep(left, req.Turns);
         }
@@ -302,9 +300,11 @@ namespace GameServer
             if (level == 0)
             {
                 Dictionary<int, long> drops = req.Victory ? DungeonSettle() : new Dictionary<int, long>();
+                Role.BattleSteps.Clear();
                 BattleReward(res, drops, 0, 0);
                 return;
             }
+            Role.BattleSteps.Clear();
             if (req.Victory)
             {
                 int pace = BattlePace();

@@ -198,19 +198,19 @@ namespace GameServer
             Send(ProtocolKey.CARD_LOCKED, new Res_LockCard());
         }
 
-        /// <summary>Equip (CardId set) puts one of the item on the card in its partType slot, the old one
-        /// going back to the bag; unequip (CardId 0) takes it off the card that wears it.</summary>
+        /// <summary>Equip puts one of the item on the card in its partType slot, the old one going back to the bag;
+        /// the same request for a piece the card already wears takes it off.</summary>
         [Answer(ProtocolKey.CARD_EQUIPPED)]
         private void HeroCardEquip(byte[] body)
         {
             Req_CardEquipped req = Parse<Req_CardEquipped>(body);
             int pid = (int)req.EquipId;
             List<int> changed = new List<int> { pid };
-            CardInfo card;
-            if (req.CardId != 0)
+            CardInfo card = HeroCard(req.CardId);
+            EquipmentInfo worn = card?.Equipment.FirstOrDefault(e => e.Pid == pid);
+            if (card == null || (worn == null && !HeroTake(Role, pid, 1))) { Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { Code = 1 }); return; }
+            if (worn == null)
             {
-                card = HeroCard(req.CardId);
-                if (card == null || !HeroTake(Role, pid, 1)) { Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { Code = 1 }); return; }
                 int slot = HeroInt(HeroTable("Item", pid, "partType"));
                 EquipmentInfo old = card.Equipment.FirstOrDefault(e => e.Idx == slot);
                 if (old != null) { card.Equipment.Remove(old); HeroGive(Role, old.Pid, 1); changed.Add(old.Pid); }
@@ -218,9 +218,7 @@ namespace GameServer
             }
             else
             {
-                card = Role?.HeroCards?.FirstOrDefault(c => c.Equipment.Any(e => e.Pid == pid));
-                if (card == null) { Send(ProtocolKey.CARD_EQUIPPED, new Res_CardEquipped { Code = 1 }); return; }
-                card.Equipment.Remove(card.Equipment.First(e => e.Pid == pid));
+                card.Equipment.Remove(worn);
                 HeroGive(Role, pid, 1);
             }
             PushItems(Role, changed);

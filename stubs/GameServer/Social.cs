@@ -53,9 +53,8 @@ namespace GameServer
         public bool applies { get; set; }
         /// <summary>This player is online (no table says).</summary>
         public bool online { get; set; }
-        /// <summary>This player's lineup, a hero a place in order (near, mid, far), and union (a socialUnions id, 0 for none).</summary>
+        /// <summary>This player's lineup, a hero a place in order (near, mid, far).</summary>
         public List<SeedCard> cards { get; set; }
-        public long union { get; set; }
     }
 
     public sealed partial class Seed
@@ -297,8 +296,8 @@ namespace GameServer
             Send(ProtocolKey.CHAT_SEND_MESSAGE, new Res_SC_SendChatMessage { Information = info });
         }
 
-        /// <summary>A player's profile: one of the stand-in's players (its seeded lineup and union), or the role itself (its story
-        /// lineup and helpers); the power is the lineup's summed fight value.</summary>
+        /// <summary>A player's profile: one of the stand-in's players (its seeded lineup), or the role itself (its story
+        /// lineup and helpers).</summary>
         [Answer(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE)]
         private void ViewPlayerQuick(byte[] body)
         {
@@ -308,7 +307,7 @@ namespace GameServer
             SeedPlayer p = SocialPlayers.FirstOrDefault(x => x.id == id);
             if (p != null)
             {
-                res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; res.IsOnline = p.online; res.UnionName = SocialUnions.FirstOrDefault(u => u.id == p.union)?.name ?? "";
+                res.Name = p.name ?? ""; res.Level = p.level; res.Icon = p.headId; res.IsOnline = p.online;
                 res.CardList.AddRange((p.cards ?? new List<SeedCard>()).Select((c, i) => SocialCard(HeroStats(new CardInfo { Id = p.id * 1000 + i, Pid = c.pid, Level = Math.Max(1, c.level), Stars = HeroInt(HeroTable("CardUpgrade", c.pid, "stars")) }), i)));
             }
             else if (r != null && r.RoleId == id)
@@ -317,7 +316,6 @@ namespace GameServer
                 res.CardList.AddRange((BattleLineup?.Formation ?? Enumerable.Empty<FormationInfo>()).Where(f => HeroCard(f.CardID) != null).Select(f => SocialCard(HeroCard(f.CardID), f.Position)));
                 res.AssistCardList.AddRange((BattleLineup?.Assist ?? Enumerable.Empty<FormationInfo>()).Where(f => HeroCard(f.CardID) != null).Select(f => SocialCard(HeroCard(f.CardID), f.Position)));
             }
-            res.FightValue = res.CardList.Concat(res.AssistCardList).Sum(c => c.CardPower);
             Send(ProtocolKey.VIEW_PLAYER_QUICK_INTERFACE, res);
         }
 

@@ -100,10 +100,10 @@ public class ActivityTests
         long gold = Amount("NewMainSceneUI/TopBarUI/Text_coin");
         Assert.True(Device.Click("FunctionGrid_B/Button_activity"));
         Assert.True(mRun.WaitFor("Activity/Sign/Scroll/Content/signactivitycell(Clone)#6"));
-        Assert.Equal("0/7", TextOf("Activity/Sign/Bottom/Text"));
         Assert.DoesNotContain("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
 
         ClaimShowsTheReward("Activity/Sign/Bottom/Button", "1000");
+        Assert.Equal("1/7", TextOf("Activity/Sign/Bottom/Text"));
         // One claim a day: the button greys out.
         Assert.Contains("[disabled]", Device.Tree("Activity/Sign/Bottom/Button"));
         Assert.Null(Device.Tree("ActivityUI/DynamicCanvas/Scroll/Content/0/RedPoint"));

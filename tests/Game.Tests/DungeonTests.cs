@@ -16,7 +16,6 @@ public class DungeonTests
         mRun = run;
     }
 
-    /// <summary>The logged-in role as the server stand-in keeps it.</summary>
     [Fact]
     public void EndlessTowerShowsFloorsAndGivesTheOpenChest()
     {
@@ -169,6 +168,8 @@ public class DungeonTests
         // Its goal: ten middle heroes at the first level.
         Assert.Contains("Text_count \"10\"", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
         Assert.Contains("table_102", Device.Tree("DailyBattleUI/mubiao/Grid/DailyTargetItem"));
+        // The cards that fall in are drawn from the board's random stream, which runs on across fights: it starts as in a new game.
+        SuperRandom.GetInstance(SuperRandom.ERandomType.SanXiao).SetRandomSeed(1010101010, 37933);
     }
 
     [Fact]
@@ -210,6 +211,26 @@ public class DungeonTests
         Assert.Equal(gold + 5000, mRun.ServerRole.Items[1]);
         mRun.LeaveFight();
         // The result's button returns to the riddle page.
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
+    }
+
+    [Fact]
+    public void RiddleWonOnItsLastMoveShowsTheVictory()
+    {
+        mRun.ToMainScene();
+        Assert.True(mRun.TapBuilding("Riddle Stone"));
+        Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
+        EnterRiddle();
+        long gold = mRun.ServerRole.Items[1];
+        // Twenty moves of other heroes, then the goal's ten: the winning move is the thirtieth and last.
+        for (int i = 0; i < 20; i++) mRun.Summon(i % 2 == 0 ? "table_101" : "table_103");
+        for (int i = 0; i < 10; i++) mRun.Summon("table_102");
+        Assert.True(mRun.WaitFor("GameOverUI/panelRoot/Daily_Victory_panel", 300));
+        Host.Step(60);
+        Assert.Null(Device.Tree("Daily_Defeat_panel"));
+        Assert.Contains("\"Moves used: 30\"", Device.Tree("Daily_Victory_panel/Text"));
+        Assert.Equal(gold + 2000, mRun.ServerRole.Items[1]);
+        mRun.LeaveFight();
         Assert.True(mRun.WaitFor("RiddleUI/GoldChallenge/ChallengeBtn"));
     }
 

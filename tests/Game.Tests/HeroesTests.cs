@@ -369,7 +369,18 @@ public class HeroesTests
     public void EquipmentComesOffAndGoesOnACard()
     {
         mRun.ToMainScene();
-        ProtoMessage.CardInfo card = OpenCard(c => c.Equipment.Count > 0);
+        // A later hero wears the first wearer's piece too (sent at the next login, to each role: the game may be logged
+        // in to another account than the one the login screen signs in to); it comes off the later one, on screen.
+        foreach (GameServer.Role r in mRun.Server.State.Roles())
+        {
+            ProtoMessage.CardInfo wearer = r.HeroCards.FirstOrDefault(c => c.Equipment.Count > 0);
+            ProtoMessage.CardInfo other = r.HeroCards.FirstOrDefault(c => c.Equipment.Count == 0 && r.HeroCards.Count(o => o.Pid == c.Pid && o.Level == c.Level) == 1);
+            if (wearer != null && other != null) other.Equipment.Add(new ProtoMessage.EquipmentInfo(wearer.Equipment[0]) { Owner = other.Id, Id = r.NextCardId++ });
+        }
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
+        ProtoMessage.CardInfo first = mRun.ServerRole.HeroCards.First(c => c.Equipment.Count > 0);
+        ProtoMessage.CardInfo card = OpenCard(c => c != first && c.Equipment.Count > 0);
         int pid = card.Equipment[0].Pid;
         long spare = mRun.ServerRole.Items.GetValueOrDefault(pid);
         string slot = "CardEquipmentPanel/equipmentPoint_" + card.Equipment[0].Idx;
@@ -380,6 +391,7 @@ public class HeroesTests
         Host.Step(20);
         Assert.DoesNotContain("ItemCell [button]", Device.Tree(slot));
         Assert.Empty(card.Equipment);
+        Assert.Contains(first.Equipment, e => e.Pid == pid);
         Assert.Equal(spare + 1, mRun.ServerRole.Items[pid]);
         Assert.True(Device.Click("CardEquipmentPanel/Button_dress"));
         Host.Step(20);

@@ -72,6 +72,9 @@ public class PVPTests
             Assert.True(mRun.WaitFor("PVPBattleReady/palyer_p2/Text_cups", 450));
             Assert.Null(Device.Tree("PVPFindEnemy"));
             Assert.Contains($"\"{cups}\"", Device.Tree("palyer_p2/Text_cups"));
+            // Both sides' power comes from the match answer: the mirrored line-up's three heroes at level 1.
+            Assert.Contains("\"1010\"", Device.Tree("palyer_p1/Text_battlePower"));
+            Assert.Contains("\"1010\"", Device.Tree("palyer_p2/Text_battlePower"));
             Host.Step(90);
             Assert.Contains("\"Iron Guard\"", Device.Tree("PVPBattleReady/Front/mHeroName"));
             Assert.Contains("\"Forest Mage\"", Device.Tree("PVPBattleReady/Middle/mHeroName"));

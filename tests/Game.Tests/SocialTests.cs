@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -37,6 +36,15 @@ public class SocialTests
         // The claimed mail sorts last; the unread news is picked and, having no attachment, can be deleted.
         Assert.Contains("\"Server news\"", Device.Tree("ContentStrPanel/TitleStr"));
         Assert.Contains("[disabled]", Device.Tree("EmailUI/GetAttachBtn"));
+        // Claimed, and the news read as it is picked: the hub's mail red point is out.
+        Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
+        Host.Step(30);
+        Assert.Null(Device.Tree("SocialGrid/RedPointMail"));
+        Assert.True(Device.Click("SocialGrid/Button_mail"));
+        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
+        Assert.True(Device.Click("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
+        Host.Step(5);
+        Assert.Contains("\"Server news\"", Device.Tree("ContentStrPanel/TitleStr"));
 
         Assert.True(Device.Click("EmailUI/DeleteBtn"));
         Host.Step(10);
@@ -46,30 +54,6 @@ public class SocialTests
         Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
         Host.Step(30);
         Assert.Null(Device.Tree("EmailUIWithBlure"));
-    }
-
-    [Fact]
-    public void MailRedPointIsOutAfterTheMailsAreReadAndClaimed()
-    {
-        mRun.ToMainScene();
-        for (int i = 0; i < 30 && mRun.ServerRole.Mails == null; i++) Host.Step(10);
-        // A gift and a news mail, both unread; the claim picks the news, whose read request has no answer.
-        List<ProtoMessage.MailItem> kept = mRun.ServerRole.Mails.ToList();
-        long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-        mRun.ServerRole.Mails.Clear();
-        mRun.ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 901, Title = "Gift", Date = now, State = (int)MailState.Unread, AnnexList = { new ProtoMessage.GoodsItem { TemplateID = 1, Amount = 10 } } });
-        mRun.ServerRole.Mails.Add(new ProtoMessage.MailItem { MailID = 902, Title = "News", Date = now - 1, State = (int)MailState.Unread });
-        Assert.True(Device.Click("SocialGrid/Button_mail"));
-        Assert.True(mRun.WaitFor("MailsScrollPanel/Content/mailsscrollpanelcell(Clone)#1"));
-        Host.Step(5);
-        Assert.True(Device.Click("EmailUI/GetAttachBtn"));
-        Host.Step(10);
-        Assert.Contains("\"News\"", Device.Tree("ContentStrPanel/TitleStr"));
-        Assert.True(Device.Click("EmailUI/EmailUI/CloseBtn"));
-        Host.Step(30);
-        Assert.Null(Device.Tree("SocialGrid/RedPointMail"));
-        mRun.ServerRole.Mails.Clear();
-        mRun.ServerRole.Mails.AddRange(kept);
     }
 
     private const string FriendPanel = "SocialUI/Canvas/Canvas/";
