@@ -295,16 +295,15 @@ namespace GameServer
                 return;
             }
             Res_CS_BattleSettlement res = new Res_CS_BattleSettlement { IsVictory = req.Victory };
-            int level = Role.BattleLevel;
+            int level = Role.BattleLevel, left = Role.BattleSteps.FirstOrDefault();
             Role.BattleLevel = 0;
+            Role.BattleSteps.Clear(); // the fight is over: a late step finds no round (BattleStep)
             if (level == 0)
             {
-                Dictionary<int, long> drops = req.Victory ? DungeonSettle() : new Dictionary<int, long>();
-                Role.BattleSteps.Clear();
+                Dictionary<int, long> drops = req.Victory ? DungeonSettle(left) : new Dictionary<int, long>();
                 BattleReward(res, drops, 0, 0);
                 return;
             }
-            Role.BattleSteps.Clear();
             if (req.Victory)
             {
                 int pace = BattlePace();

@@ -118,8 +118,9 @@ namespace GameServer
         }
 
         /// <summary>A won tower floor gives its drops and opens the next floor; a won riddle gives the chest of the
-        /// role's treasure level for the stars its moves earn (DailySand stage1/2/3: the most moves for 3/2/1 stars).</summary>
-        private Dictionary<int, long> DungeonSettle()
+        /// role's treasure level for the stars its moves earn (DailySand stage1/2/3: the most moves for 3/2/1 stars; movesLeft:
+        /// the moves the fight had left when it settled).</summary>
+        private Dictionary<int, long> DungeonSettle(int movesLeft)
         {
             Role r = DungeonRole();
             Dictionary<int, long> drops = new Dictionary<int, long>();
@@ -136,7 +137,7 @@ namespace GameServer
             else if (t >= 0 && t <= 2 && sand != null)
             {
                 // The winning move's step request comes after the settlement: that move is counted here.
-                int used = (int)sand.Attribute("stage3") - r.BattleSteps.FirstOrDefault() + 1;
+                int used = (int)sand.Attribute("stage3") - movesLeft + 1;
                 int stars = used <= (int)sand.Attribute("stage1") ? 3 : used <= (int)sand.Attribute("stage2") ? 2 : 1;
                 XElement chest = DungeonRow("RiddleTreasure", RiddleBoxLevelFor(r.Level));
                 string kind = new[] { "gold", "grow", "hero" }[t];
