@@ -190,15 +190,20 @@ public class ActivityUI : BaseUI
             GameObject obj = EventSystem.current.currentSelectedGameObject;
             if (obj != null && Utilities.IsInt(obj.name))
             {
-                // id minus one is used as the openActivityList position, so the list must hold ids
-                // 1..n in order. For example, id 3 maps to openActivityList[2].
-                changeChooseUI(toggleGroup.transform.Find(curChooseIndex.ToString()), curChooseIndex - 1, false);
+                // The openActivityList position is looked up by mPid, since the open list may skip
+                // ids. The previous cell is only reset when it still exists.
+                Transform prevItem = toggleGroup.transform.Find(curChooseIndex.ToString());
+                int prevIndex = openActivityList.FindIndex(a => a.mPid == curChooseIndex);
+                if (prevItem != null && prevIndex >= 0)
+                {
+                    changeChooseUI(prevItem, prevIndex, false);
+                }
 
                 curChooseIndex = int.Parse(obj.name);
 
                 changeShowUI();
 
-                changeChooseUI(obj.transform, curChooseIndex - 1, true);
+                changeChooseUI(obj.transform, openActivityList.FindIndex(a => a.mPid == curChooseIndex), true);
             }
         }
     }
