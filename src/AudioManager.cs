@@ -194,8 +194,8 @@ public class AudioManager
 
 	public void MuteAll(bool mute)
 	{
-		Effect_sound = mute;
-		BGM_sound = mute;
+		Effect_sound = !mute;
+		BGM_sound = !mute;
 	}
 
 	public void PauseBGM()
