@@ -119,6 +119,7 @@ public class BGMAudioComponent : MonoBehaviour
         {
             bgAudioName = "Audio/" + audioPro.mName;
             AudioClip audioClip = ResourcesManager.Instance.GetPrefabByName(bgAudioName.ToLower()) as AudioClip;
+            volume = AudioManager.Instance.Music_volume * audioPro.mVolume;
             PlayBGM(audioClip, volume, _defaultFadeOutTime_ms, _defaultFadeInTime_ms);
         }
         else
