@@ -165,10 +165,15 @@ public class BaseObject : ILoad
 	protected void RemoveNotification(string notificationName)
 	{
 		MessageController.Instance.RemoveNotification(notificationName, OnNotification);
-		for (int i = 0; i < addedCustomNotificationList.Count; i++)
+		for (int i = addedCustomNotificationList.Count - 1; i >= 0; i--)
 		{
 			KeyValuePair<string, ControllerHandler> keyValuePair = addedCustomNotificationList[i];
+			if (keyValuePair.Key != notificationName)
+			{
+				continue;
+			}
 			MessageController.Instance.RemoveNotification(keyValuePair.Key, keyValuePair.Value);
+			addedCustomNotificationList.RemoveAt(i);
 		}
 	}
 
@@ -179,9 +184,9 @@ public class BaseObject : ILoad
 			RemoveNotification(addedNotificationNameList[i]);
 		}
 		addedNotificationNameList.Clear();
-		for (int j = 0; j < addedCustomNotificationList.Count; j++)
+		while (addedCustomNotificationList.Count > 0)
 		{
-			string key = addedCustomNotificationList[j].Key;
+			string key = addedCustomNotificationList[0].Key;
 			RemoveNotification(key);
 		}
 		addedCustomNotificationList.Clear();
