@@ -136,17 +136,17 @@ public class BasePanelWithCommonFunc : BasePanel, CommonFuncInterface
     }
 
     /// <summary>
-    /// The transform argument is ignored and the search always starts from this panel's mTransform.
+    /// The search starts from the given transform.
     /// The same holds for the ref overload and the GetChildren overloads below.
     /// </summary>
     public T GetChild<T>(Transform transform, string childName, UnityEngine.Events.UnityAction BtnClickHandle = null) where T : Component
     {
-        return cf.GetChild<T>(this.mTransform, childName, BtnClickHandle);
+        return cf.GetChild<T>(transform, childName, BtnClickHandle);
     }
 
     public void GetChild<T>(Transform transform, string childName, ref T t, UnityEngine.Events.UnityAction BtnClickHandle = null) where T : Component
     {
-        cf.GetChild<T>(mTransform, childName, ref t, BtnClickHandle);
+        cf.GetChild<T>(transform, childName, ref t, BtnClickHandle);
     }
 
     public T GetPrototype<T>(int id, bool logNotFoundError = true) where T : PrototypeData => cf.GetPrototype<T>(id, logNotFoundError);
@@ -166,12 +166,12 @@ public class BasePanelWithCommonFunc : BasePanel, CommonFuncInterface
     //只创建不加载;传nll时 就存储这些btn
     public List<T> GetChildren<T>(Transform transform, string childNameFormat, int childCount, UnityEngine.Events.UnityAction BtnClickHandle = null) where T : Component
     {
-        return cf.GetChildren<T>(this.mTransform, childNameFormat, childCount, BtnClickHandle);
+        return cf.GetChildren<T>(transform, childNameFormat, childCount, BtnClickHandle);
     }
 
     public List<T> GetChildren<T>(Transform transform, string childNameFormat, UnityEngine.Events.UnityAction BtnClickHandle = null) where T : Component
     {
-        return cf.GetChildren<T>(this.mTransform, childNameFormat, BtnClickHandle);
+        return cf.GetChildren<T>(transform, childNameFormat, BtnClickHandle);
     }
 
     //只根据名字查找
