@@ -72,7 +72,10 @@ public class BattleAudioComponent : MonoBehaviour
 
     public void StopAttack()
     {
-        _attack.Stop();
+        if (_attack)
+        {
+            _attack.Stop();
+        }
     }
 
     public void PlayFootstep(int audioID)
