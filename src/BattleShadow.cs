@@ -49,7 +49,10 @@ public class BattleShadow : MonoBehaviour {
     /// </summary>
     public void Reset()
     {
-        mTarget.ChangeVisibleEvent -= TargetVisibleHandler;
+        if(null != mTarget)
+        {
+            mTarget.ChangeVisibleEvent -= TargetVisibleHandler;
+        }
         mHasTarget = false;
         mTarget = null;
         GameFramework.GameObjectManager.Instance.ReleaseGameObject(gameObject, false);
