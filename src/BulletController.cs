@@ -41,6 +41,7 @@ public class BulletController : BattleController {
 		base.Load(fx);
 		// Reset so that a controller loaded again can fly and reach again.
 		mReached = false;
+		mLastFrameDis = -1;
 		ChangeState(EnumUnitStateType.Idle);
 
 		mBullet = mUnit as Bullet;
