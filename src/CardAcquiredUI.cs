@@ -117,6 +117,7 @@ public class CardAcquiredUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/AcquireHeroCell";
+            scrollRect.refreshItemDataFunc -= OnRefreshItemData;
             scrollRect.refreshItemDataFunc -= OnRefreshCardItemData;
             scrollRect.refreshItemDataFunc += OnRefreshCardItemData;
             scrollRect.totalCount = _count;
