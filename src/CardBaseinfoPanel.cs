@@ -249,9 +249,8 @@ public class CardBaseinfoPanel : BasePanel
             //角色没有持有的角色，那么根据卡牌组进行判断
             if (!getCurCardProtoType(mPlayerCard).hasOwnedCard())
             {
-                // Indexes the card list by template id, which assumes the list position equals the
-                // id.
-                CardPrototype cardproto = (mCardList[getCurCardProtoType(mPlayerCard).TemplateID()]) as CardPrototype;
+                // Looks up the card template by its template id.
+                CardPrototype cardproto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(getCurCardProtoType(mPlayerCard).TemplateID());
 
                 mLevel.text = "Lv " + cardproto.mLevel.ToString();
             }
