@@ -136,9 +136,9 @@ class CardBreachPanel : BaseUI
         // Re-reads the prototype for the card's current Pid rather than using the cached field.
         CardUpgradePrototype cardUpgradeData = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mPlayerCard.Info().Pid, true);
 
-        // Both costs are checked with GetCanPileItemsCount, including index 0, which OnActive
-        // reads as a money type; if either falls short, a tip is shown and no request is sent.
-        if (mItemModule.GetCanPileItemsCount(cardUpgradeData.mAdvanceItemCost[0]) < cardUpgradeData.mAdvanceItemNum[0] ||
+        // Index 0 is checked as a money type and index 1 as a pileable item, as OnActive reads
+        // them; if either falls short, a tip is shown and no request is sent.
+        if (ItemModule.GetMoney((EItemMoneyType)cardUpgradeData.mAdvanceItemCost[0]) < cardUpgradeData.mAdvanceItemNum[0] ||
             mItemModule.GetCanPileItemsCount(cardUpgradeData.mAdvanceItemCost[1]) < cardUpgradeData.mAdvanceItemNum[1])
         {
             Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage("yingxiongliebiao_033"));
