@@ -56,9 +56,9 @@ public class CardEquipmentBagUI : BaseUI
 
         mItemModule = ModuleManager.Instance.GetModule<ItemModule>();
 
-        // A fresh EquipmentModule is created here rather than taken from ModuleManager, and the
-        // slot lists are read from this instance.
-        mEquipmentModule = new EquipmentModule();
+        // The shared EquipmentModule is taken from ModuleManager, and the slot lists are read
+        // from this instance.
+        mEquipmentModule = ModuleManager.Instance.GetModule<EquipmentModule>();
 
         mData = (CardEquipmentBagUIData)data;
     }
