@@ -446,6 +446,7 @@ public class CardEquipmentPanel : BasePanel
             ShowEquipment();
 
             IsSuit(true);
+            mIsReplace = false;
         }
         else
         {
@@ -457,6 +458,7 @@ public class CardEquipmentPanel : BasePanel
             DisEquipment();
 
             IsSuit(false);
+            mUnfixItem = null;
         }
 
         // Both bulk buttons come back only when both queues are empty and no put-on-all pass is
