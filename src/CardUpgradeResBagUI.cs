@@ -66,8 +66,8 @@ public class CardUpgradeResBagUI : BaseUI
     }
 
     /// <summary>
-    /// Only one branch runs, chosen by mUpStarType. mCardIdList becomes the very list stored in
-    /// mChoseCardIdDic, not a copy, so later picks and the save step change that stored list too.
+    /// Only one branch runs, chosen by mUpStarType. mCardIdList becomes a copy of the list stored in
+    /// mChoseCardIdDic, so picks only reach the stored list through the save step.
     /// </summary>
     private void ShowCard()
     {
@@ -75,7 +75,7 @@ public class CardUpgradeResBagUI : BaseUI
         {
             if (mData.mChoseCardIdDic != null && mData.mChoseCardIdDic.ContainsKey(ECardUpStarTypeID.CardSelf))
             {
-                mCardIdList = mData.mChoseCardIdDic[ECardUpStarTypeID.CardSelf];
+                mCardIdList = new List<long>(mData.mChoseCardIdDic[ECardUpStarTypeID.CardSelf]);
             }
             // mMaxCount is set before the list is filled here but after it in the other branches;
             // the fill does not read mMaxCount, so the order has no effect.
@@ -86,7 +86,7 @@ public class CardUpgradeResBagUI : BaseUI
         {
             if (mData.mChoseCardIdDic != null && mData.mChoseCardIdDic.ContainsKey(ECardUpStarTypeID.CardStar))
             {
-                mCardIdList = mData.mChoseCardIdDic[ECardUpStarTypeID.CardStar];
+                mCardIdList = new List<long>(mData.mChoseCardIdDic[ECardUpStarTypeID.CardStar]);
             }
             CardStarShow();
             mMaxCount = mData.mCardStarNum;
@@ -95,7 +95,7 @@ public class CardUpgradeResBagUI : BaseUI
         {
             if (mData.mChoseCardIdDic != null && mData.mChoseCardIdDic.ContainsKey(ECardUpStarTypeID.CardRace))
             {
-                mCardIdList = mData.mChoseCardIdDic[ECardUpStarTypeID.CardRace];
+                mCardIdList = new List<long>(mData.mChoseCardIdDic[ECardUpStarTypeID.CardRace]);
             }
             CardRaceShow();
             mMaxCount = mData.mCardRaceNum;
@@ -104,7 +104,7 @@ public class CardUpgradeResBagUI : BaseUI
         {
             if (mData.mChoseCardIdDic != null && mData.mChoseCardIdDic.ContainsKey(ECardUpStarTypeID.CardRace2))
             {
-                mCardIdList = mData.mChoseCardIdDic[ECardUpStarTypeID.CardRace2];
+                mCardIdList = new List<long>(mData.mChoseCardIdDic[ECardUpStarTypeID.CardRace2]);
             }
             CardRace2Show();
             mMaxCount = mData.mCardRaceNum2;
@@ -113,7 +113,7 @@ public class CardUpgradeResBagUI : BaseUI
         {
             if (mData.mChoseCardIdDic != null && mData.mChoseCardIdDic.ContainsKey(ECardUpStarTypeID.CompositionCard))
             {
-                mCardIdList = mData.mChoseCardIdDic[ECardUpStarTypeID.CompositionCard];
+                mCardIdList = new List<long>(mData.mChoseCardIdDic[ECardUpStarTypeID.CompositionCard]);
             }
             mMaxCount = mData.mCompositionCardNum;
             CompositionCardShow();
@@ -454,10 +454,10 @@ public class CardUpgradeResBagUI : BaseUI
     private void BtnSave()
     {
         // The requirement type is added as the last element of the id list so the receiver can
-        // tell which requirement the ids are for. This changes the shared list in mChoseCardIdDic
-        // as well.
-        mCardIdList.Add((int)mData.mUpStarType);
-        MessageController.Instance.SendNotification("CARDUPGRADESAVE", this, mCardIdList, true);
+        // tell which requirement the ids are for. It is added to a copy, not to mCardIdList.
+        List<long> saveList = new List<long>(mCardIdList);
+        saveList.Add((int)mData.mUpStarType);
+        MessageController.Instance.SendNotification("CARDUPGRADESAVE", this, saveList, true);
         BtnClose();
     }
 
