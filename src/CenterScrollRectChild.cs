@@ -440,6 +440,10 @@ public class CenterScrollRectChild : MonoBehaviour, IBeginDragHandler, IEndDragH
                     tmpEndThisFlag = true;
                 }
             }
+            else
+            {
+                tmpEndThisFlag = true;
+            }
             
             Vector2 normalPos = scrollRect.content.anchoredPosition;
 
