@@ -139,7 +139,7 @@ public class ChatText : RichText
         {
             var characters = this.cachedTextGenerator.characters;
             // With no characters there is no first quad to read, so no position is reported.
-            if (characters != null && characters.Count > 0)
+            if (characters != null && characters.Count > 0 && vh.currentVertCount >= 4)
             {
                 // Vertex 3 is the fourth vertex of the first glyph quad; its position is reported
                 // as the first character's local position.
@@ -247,7 +247,7 @@ public class ChatText : RichText
             
             // The sender check runs after the node check and overwrites its colour, so a name
             // matching both gets the blue sender style.
-            if (senderNodeInfo != null && itemName == senderNodeInfo.ChatRoleInfo.Name)
+            if (senderNodeInfo != null && senderNodeInfo.ChatRoleInfo != null && itemName == senderNodeInfo.ChatRoleInfo.Name)
             {
                 bSenderMatch = true;
                 forceColorStr = Utilities.GetCommonColor("blue");
