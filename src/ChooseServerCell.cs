@@ -50,8 +50,9 @@ public class ChooseServerCell : MonoBehaviour
 
         if (toggle != null)
         {
-            // Reused cells collect another listener every time Show runs, so one toggle change can
-            // call OnSelectServer several times.
+            // Reused cells clear earlier listeners every time Show runs, so one toggle change
+            // calls OnSelectServer once.
+            toggle.onValueChanged.RemoveAllListeners();
             toggle.onValueChanged.AddListener(
                 (isOn) =>
                 {
@@ -128,12 +129,17 @@ public class ChooseServerCell : MonoBehaviour
     #region flag
 
     /// <summary>
-    /// This runs for both on and off changes. Maintenance shows a tip and cancels. Otherwise the
+    /// Off changes are ignored. For an on change, maintenance shows a tip and cancels. Otherwise the
     /// server is stored, the page is closed and the socket target is set before "account_response"
     /// is sent.
     /// </summary>
     void OnSelectServer(bool ison, GameObject sender)
     {
+        if (!ison)
+        {
+            return;
+        }
+
         if(serverInfo.Status == SeverState.Maintaining)
         {
             Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage("serverstate_005"));
