@@ -504,6 +504,7 @@ namespace CommonFunc
         /// <param name="notificationName">时间名字</param>
         public void RemoveNotification(string notificationName)
         {
+            addedNotificationNameList.Remove(notificationName);
             MessageController.Instance.RemoveNotification(notificationName, OnNotification);
         }
         /// <summary>
@@ -511,7 +512,7 @@ namespace CommonFunc
         /// </summary>
         public void ClearNotification()
         {
-            for (int i = 0; i < addedNotificationNameList.Count; i++)
+            for (int i = addedNotificationNameList.Count - 1; i >= 0; i--)
             {
                 RemoveNotification(addedNotificationNameList[i]);
             }
