@@ -36,6 +36,7 @@ public class ConnectingUI : BaseUI
         LimitTimeClose = false;
         mShowTime = 0;
         mIsGraphic = true;
+        this.mGameObject.GetComponent<GraphicRaycaster>().enabled = true;
         // data must be object[] {bool limit, Action timeout, bool graphic}; any other shape throws
         // on cast.
         if (data != null)
