@@ -73,10 +73,17 @@ public class CreateNameUI : BaseUI
 	void ResCreateName (Notification handler)
 	{
 		ProtoMessage.Res_CreateRoleName ress = (ProtoMessage.Res_CreateRoleName)handler.Content;
-		// Only code 1010 is shown as a name error; any other code, including other failures, falls
-		// through and closes the page like a success.
+		// Code 1010 is shown as a name error; any other nonzero code shows its code text and keeps
+		// the page open.
 		if (ress.Code != 0 && ress.Code == 1010) {
 			Singleton<UIManager>.Instance.ShowTextTip (Utilities.GetLanguage ("name_007"));
+			return;
+		}
+		if (ress.Code != 0) {
+			CodePrototype prototype = PrototypeManager.GetInstance ().GetPrototype<CodePrototype> (ress.Code);
+			if (prototype != null) {
+				Singleton<UIManager>.Instance.ShowTextTip (Utilities.GetLanguage (prototype.mFlag));
+			}
 			return;
 		}
 		// Runs on the Game instance because this page closes on the next line and cannot keep a

@@ -85,10 +85,20 @@ namespace PELROZO
         private void ResCreateName(Notification handler)
         {
             var content = (Res_CreateRoleName)handler.Content;
-            // Code 1010 shows the name_007 tip and keeps the page open; any other code proceeds.
+            // Code 1010 shows the name_007 tip and keeps the page open; any other nonzero code
+            // shows its code text and keeps the page open too.
             if (content.Code != 0 && content.Code == 1010)
             {
                 Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage("name_007"));
+                return;
+            }
+            if (content.Code != 0)
+            {
+                CodePrototype prototype = PrototypeManager.GetInstance().GetPrototype<CodePrototype>(content.Code);
+                if (prototype != null)
+                {
+                    Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage(prototype.mFlag));
+                }
                 return;
             }
             // Resumes teaching only when a teaching line is active.
