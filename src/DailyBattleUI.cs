@@ -97,6 +97,7 @@ public class DailyBattleUI : BasePanel
         }
 
         mBattleInfo = (Res_CS_IntoBattle)data;
+        mIsVictory = false;
         mDailyData = PrototypeManager.GetInstance().GetPrototype<DailySandPrototype>(mBattleInfo.DailyTagetId);
         mStepSlider.Init(mDailyData.mStage3, mDailyData.mStage2, mDailyData.mStage1);
         mStepSlider.SetSetp(0);
@@ -153,8 +154,9 @@ public class DailyBattleUI : BasePanel
     private void UpdateStepByServerHandler(Notification handler)
     {
         int stepNum = (int)handler.Content;
-        // Zero or fewer moves left ends the battle as a loss once the board is idle.
-        if (stepNum <= 0)
+        // Zero or fewer moves left ends the battle as a loss once the board is idle, unless the
+        // targets were already met.
+        if (stepNum <= 0 && !mIsVictory)
         {
             mIsVictory = false;
             mWiat = true;
