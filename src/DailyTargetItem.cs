@@ -61,7 +61,6 @@ public class DailyTargetItem : MonoBehaviour
 
     void Awake()
     {
-        MessageController.Instance.AddNotification("ADD_FIGHT_UNIT_BODY", AddFightUnitBodyHandler);
         mSpineRoot = Utilities.GetChild<RectTransform>(transform, "SpineRoot");
         mTextCount = Utilities.GetChild<Text>(transform, "Text_count");
         mImageComplete = Utilities.GetChild<Image>(transform, "Image_complete");
@@ -69,9 +68,14 @@ public class DailyTargetItem : MonoBehaviour
     }
 
     /// <summary>
-    /// The handler is added in Awake but removed in OnDisable, so after a disable and re-enable the
-    /// item no longer gets summon notices.
+    /// The handler is added in OnEnable and removed in OnDisable, so the item gets summon notices
+    /// only while enabled.
     /// </summary>
+    void OnEnable()
+    {
+        MessageController.Instance.AddNotification("ADD_FIGHT_UNIT_BODY", AddFightUnitBodyHandler);
+    }
+
     void OnDisable()
     {
         MessageController.Instance.RemoveNotification("ADD_FIGHT_UNIT_BODY", AddFightUnitBodyHandler);
