@@ -509,8 +509,15 @@ public class DialogPanel : BasePanelWithCommonFunc
 			num5 = 74f + preferredHeight;
 			// chatHeight is the running top edge of the next cell. Each player cell uses 74 plus
 			// its text height, plus a 20 gap; for example, text 40 tall moves the next cell down
-			// 134. System cells leave chatHeight unchanged, so in this method only player cells
-			// advance the stack.
+			// 134. System cells use the larger of their prefab height and text height, plus the
+			// same gap.
+			channelEntity.chatHeight += num5 + 20f;
+		}
+		else
+		{
+			RectTransform cellRect = gameObject.GetComponent<RectTransform>();
+			cellRect.anchoredPosition = new Vector2(cellRect.anchoredPosition.x, 0f - channelEntity.chatHeight);
+			num5 = Mathf.Max(cellRect.sizeDelta.y, preferredHeight);
 			channelEntity.chatHeight += num5 + 20f;
 		}
 		gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(gameObject.GetComponent<RectTransform>().sizeDelta.x, num5);
