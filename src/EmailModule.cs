@@ -67,6 +67,10 @@ public class EmailModule : BaseObject
 
     protected override void OnRelease()
     {
+        CommandManager.UnRegister(Res_CS_MailListCmd.protoID);
+        CommandManager.UnRegister(Res_CS_GetGoodsCmd.protoID);
+        CommandManager.UnRegister(Res_CS_DeleteMailCmd.protoID);
+        CommandManager.UnRegister(Res_SC_NewMailCmd.protoID);
         MessageController.Instance.RemoveNotification("REQ_REDPOINT", new ControllerHandler(isRedPoint));
 
         if (this.allEmailList != null)
