@@ -266,9 +266,11 @@ public class EmailUI : BaseUI
                 }
             }
 
-            // This dereferences selectEmailItem, so the module must always hold a selection before
-            // a row can be clicked.
-            emailModule.selectEmailItem.isSelected = false;
+            // The module may hold no selection here.
+            if (emailModule.selectEmailItem != null)
+            {
+                emailModule.selectEmailItem.isSelected = false;
+            }
             emailModule.selectEmailItem = curEmailGrid;
             emailModule.selectedIndex = index;
 
