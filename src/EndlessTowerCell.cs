@@ -36,6 +36,8 @@ public class EndlessTowerCell : MonoBehaviour
 	private Transform cloudEffect;
 	private ETowerState state;
 	private TowerInfoPrototype prototype;
+	private int spineMonsterId = -1;
+	private int spineFormId = -1;
 	/// <summary>
 	/// Child paths must match the cell prefab; a missing button makes the AddListener calls throw
 	/// here.
@@ -239,21 +241,30 @@ public class EndlessTowerCell : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The monster is built only once per cell; a reused cell keeps its first monster, so a later
-	/// floor with another monster still shows the earlier one.
+	/// The monster is kept while the floor shows the same monster and form; otherwise the old
+	/// one is destroyed and the new one is built.
 	/// </summary>
 	private void setSpine()
 	{
 		int spineChild = spine.childCount;
 		if (spineChild > 0)
 		{
-			return;	
+			if (spineMonsterId == prototype.mMonsterId && spineFormId == prototype.mMonsterformId)
+			{
+				return;	
+			}
+			for (int i = spineChild - 1; i >= 0; i--)
+			{
+				Destroy(spine.GetChild(i).gameObject);
+			}
 		}
 		int id = prototype.mMonsterformId;
 		CardPrototype cardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(prototype.mMonsterId);
 		string spinePath = "Prefab/UI/" + cardPrototype.mTable_res;
 		GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync(spinePath);
 		obj.transform.SetParent(spine);	
+		spineMonsterId = prototype.mMonsterId;
+		spineFormId = id;
 		// mMonsterformId indexes SCALE_Q_UI, so it must lie inside that array; the result is
 		// scaled down to 60%.
 		obj.transform.localScale = Vector3.one * SpineUnitStaticValue.SCALE_Q_UI[id] * 0.6f;
