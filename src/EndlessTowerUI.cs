@@ -168,6 +168,7 @@ public class EndlessTowerUI : BaseUI
 	{
 		int allFloors = 3;
 		loopScrollRect.ClearCells();
+		loopScrollRect.refreshItemDataFunc -= onRefreshItemData;
 		loopScrollRect.prefabName = "Prefab/UI/EndlessTower/EndlessTowerCell";
 		loopScrollRect.totalCount = allFloors;
 		loopScrollRect.RefillCells(0);
