@@ -37,6 +37,11 @@ public class EquipmentModule : BaseObject
         list.AddRange(mItemModule.GetItemListByType(EItemTypeID.Equip));
         mEquipmentAllList = list;
 
+        foreach (List<GoodsItem> typeList in mEquipmentItemFromTypeDic.Values)
+        {
+            typeList.Clear();
+        }
+
         List<PrototypeData> preItemList = PrototypeManager.GetInstance().GetDataListByType<ItemPrototype>();
         for(int i = 0; i < preItemList.Count; i++)
         {
@@ -175,8 +180,10 @@ public class EquipmentModule : BaseObject
             {
                 if (mEquipmentAllList[i].TemplateID == prototypelist[j].mPid)
                 {
-                    // Reads entry j+1 with no bounds check, so an owned item matching the last
-                    // prototype throws.
+                    // Reads entry j+1; an owned item matching the last prototype has no next
+                    // entry and is skipped.
+                    if (j + 1 >= prototypelist.Count)
+                        break;
                     prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(prototypelist[j + 1].mPid);
 
                     if (mEquipmentAllList[i].Amount >= prototype.mItemCostnum)//判断是否可以合成
@@ -208,6 +215,8 @@ public class EquipmentModule : BaseObject
             {
                 if (mEquipmentAllList[i].TemplateID == prototypelist[j].mPid)
                 {
+                    if (j + 1 >= prototypelist.Count)
+                        break;
                     ItemPrototype prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(prototypelist[j + 1].mPid);
                     if (mEquipmentIsCompoundDic.ContainsKey(prototype.mPid) && mEquipmentIsCompoundDic[prototype.mPid])
                     {
@@ -226,8 +235,7 @@ public class EquipmentModule : BaseObject
         list.AddRange(mItemModule.GetItemListByType(EItemTypeID.Equip));
         mEquipmentAllList = list;
 
-        // InitialEquipmentBag rebuilds the list, and it appends to the per-type lists without
-        // clearing them.
+        // InitialEquipmentBag rebuilds the list and the per-type lists.
         InitialEquipmentBag();
         bool isShow = EquipmentIsCompound();
         RedPointModule redpointModule = ModuleManager.Instance.GetModule<RedPointModule>();
