@@ -112,7 +112,7 @@ public class ExpressionPanel : BasePanel
             case "ExpressionBtn":
                 type = "ChatUI/ExpressionCell";
                 prototypeList = ExpressionPrototype.GetDataByType(ExpressionPrototype.ExpressionType.Basic_0);
-                totalCount = prototypeList.Count;               
+                totalCount = prototypeList != null ? prototypeList.Count : 0;
                 ScrollRect.refreshItemDataFunc += refreshExpressionData;
 
                 break;
