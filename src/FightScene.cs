@@ -695,16 +695,19 @@ public class FightScene : Scene
 
     /// <summary>
     /// Sorts by Perspective_X, front-most first: ascending for enemies, descending for the player's
-    /// side. A dead first operand always sorts after. This comparer is not symmetric in how it
-    /// treats dead units.
+    /// side. Dead units always sort after living units.
     /// </summary>
     private int FightUnitPosXSort(FightUnit one, FightUnit two)
     {
         float one_x = one.Perspective_X;
         float two_x = two.Perspective_X;
+        if (one.IsDead != two.IsDead)
+        {
+            return one.IsDead ? 1 : -1;
+        }
         if (one.Camp == EnumFightCamp.Enemy)
         {
-            if (one_x > two_x || one.IsDead)
+            if (one_x > two_x)
             {
                 return 1;
             }
@@ -715,7 +718,7 @@ public class FightScene : Scene
         }
         else
         {
-            if (one_x < two_x || one.IsDead)
+            if (one_x < two_x)
             {
                 return 1;
             }
