@@ -667,10 +667,13 @@ public class FightUnit : Unit
 
     public void SufferDamage(Damage damage)
 	{
-        // Control immunity blocks every typed damage except reflect, including common hits, bombs
-        // and cures; only the default type gets through.
-        if (damage.Type != default(Damage.EDamageType) && damage.Type != Damage.EDamageType.ReflectHurt
+        // Control immunity blocks only knockback and freeze; every other damage type gets through.
+        if ((damage.Type == Damage.EDamageType.hitBack || damage.Type == Damage.EDamageType.PetrifiedOrFrozen)
             && mIsControlImmuneLevel)
+        {
+            return;
+        }
+        if (IsDead)
         {
             return;
         }
@@ -786,7 +789,7 @@ public class FightUnit : Unit
 
             case Damage.EDamageType.bomb:
             case Damage.EDamageType.poison:
-                // Bomb and poison skip the dead check, dodge, defence and immunity.
+                // Bomb and poison skip dodge, defence and immunity.
                 currentHp = mCurrentHP - damage.mDamageValue;
                 if (currentHp < 0)
                 {
