@@ -215,6 +215,11 @@ public class FormationUI : BaseUI
     {
         base.OnHide();
 
+        for (int i = 0, Length = pointName.Length; i < Length; ++i)
+        {
+            DeleteModel(i);
+        }
+
         mHelpIconList.Clear();
 
         mHelpMaskList.Clear();
@@ -239,6 +244,13 @@ public class FormationUI : BaseUI
 
         mSpineRootsDic.Clear();
 
+        for (int i = 0; i < mEffectList.Count; i++)
+        {
+            if (mEffectList[i] != null)
+            {
+                UnityEngine.Object.Destroy(mEffectList[i]);
+            }
+        }
         mEffectList.Clear();
         mEffectIsShowList.Clear();
 
@@ -253,11 +265,6 @@ public class FormationUI : BaseUI
         mCurShowCardType = ECareerTypeID.ALL;
 
         MessageController.Instance.RemoveNotification("FORMATION_CHANGE", this.FormationChangeHandler);
-
-        for (int i = 0, Length = pointName.Length; i < Length; ++i)
-        {
-            DeleteModel(i);
-        }
 
         ScrollResourceManager.Instance.Release();
     }
@@ -1031,13 +1038,19 @@ public class FormationUI : BaseUI
                 RectTransform mPoint = mPointList[posIndex];
                 for (int i = 0; i < mSpineRootsDic[mPoint].Length; i++)
                 {
-                    UnityEngine.Object.Destroy(mSpineRootsDic[mPoint][i].transform.GetChild(0).gameObject);
+                    if (mSpineRootsDic[mPoint][i].transform.childCount > 0)
+                    {
+                        UnityEngine.Object.Destroy(mSpineRootsDic[mPoint][i].transform.GetChild(0).gameObject);
+                    }
                 }
             }
             else
             {
                 mHelpMaskList[posIndex - 3].gameObject.SetActive(false);
-                mEffectList[posIndex - 3].SetActive(true);
+                if (posIndex - 3 < mEffectList.Count)
+                {
+                    mEffectList[posIndex - 3].SetActive(true);
+                }
             }
         }
     }
