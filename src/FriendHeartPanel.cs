@@ -19,8 +19,8 @@ public class FriendHeartItemUI : MonoBehaviour
 
     private void Awake()
     {
-        // The click handler is passed here and also added on the next line.
-        receiveBtn = Utilities.GetChild<Button>(transform, "ReciveBtn", onClickReceiveBtn);
+        // The click handler is added on the next line.
+        receiveBtn = Utilities.GetChild<Button>(transform, "ReciveBtn");
         receiveBtn.onClick.AddListener(onClickReceiveBtn);
         sendBtn = Utilities.GetChild<Button>(transform, "SendBtn");
         sendBtn.onClick.AddListener(onClickSendBtn);
