@@ -688,16 +688,15 @@ public class FriendModule : BaseObject
     private void checkApplyFriendRedPoint()
     {
         RedPointModule module = ModuleManager.Instance.GetModule<RedPointModule>();
-        // This writes the same badge id as checkHeartRedPoint, so whichever response arrives last
-        // decides whether the badge shows.
-        module.SendIsShowRedPoint(EnumRedPointID.Friend, ApplyFriendList.Count > 0);
+        // This writes the same badge id as checkHeartRedPoint, so both consider pending requests
+        // and unclaimed gifts.
+        module.SendIsShowRedPoint(EnumRedPointID.Friend, ApplyFriendList.Count > 0 || CheckIsCanGetHeart());
     }
 
     private void checkHeartRedPoint()
     {
         RedPointModule module = ModuleManager.Instance.GetModule<RedPointModule>();
-        // The badge shows only when there are unclaimed gifts; pending requests are not considered
-        // here.
-        module.SendIsShowRedPoint(EnumRedPointID.Friend, CheckIsCanGetHeart());
+        // The badge shows when there are unclaimed gifts or pending requests.
+        module.SendIsShowRedPoint(EnumRedPointID.Friend, CheckIsCanGetHeart() || ApplyFriendList.Count > 0);
     }
 }
