@@ -100,8 +100,9 @@ public class GameOverUI : BaseUI
         //停止播放
         MessageController.Instance.SendNotification("PAUSE_GAME", this, true);
 
-        // The title spine is picked in OnAwake and instantiated on every activation.
-        mSpineTitle = GameObjectManager.Instance.InstantiatePrefab(mSpineTitleName);
+        // The title spine is picked in OnAwake and instantiated on the first activation.
+        if (mSpineTitle == null)
+            mSpineTitle = GameObjectManager.Instance.InstantiatePrefab(mSpineTitleName);
         mSpineTitle.name = mSpineTitleName;
         mSpineTitle.transform.SetParent(mSpineRoot, false);
         (mSpineTitle.transform as RectTransform).anchoredPosition = Vector3.zero;
