@@ -166,7 +166,7 @@ public class HeadCell : MonoBehaviour
         // A star count of zero falls back to the template's base stars.
         if (mData.Stars() == 0)
         {
-            star = (int)mData.TempLate().mStars;
+            star = (int)mCardProto.mStars;
         }else 
         star = (int)mData.Stars();
         int mStarCount = star;
