@@ -17,6 +17,7 @@ public class HighRankPanel: BaseRankPanel
     private RankItem mSelfRankInfo;
     private RepeatedField<RankItem> mResItemList;
     private bool isInitial = true;
+    private bool mIsRequesting = false;
     private List<RankItem> mItemList=new List<RankItem>();
 
 	public HighRankPanel(Transform parentTransform)
@@ -54,6 +55,7 @@ public class HighRankPanel: BaseRankPanel
     protected override void OnHide()
     {
         base.OnHide();
+        mIsRequesting = false;
         // The panels share the GET_RANK_LIST message, so a hidden panel must stop listening or it
         // would take in another panel's pages.
         MessageController.Instance.RemoveNotification("GET_RANK_LIST", GetRankList);
@@ -86,12 +88,13 @@ public class HighRankPanel: BaseRankPanel
     {
         // Reaching the last cell asks for the next page. It goes out only when the loaded count is
         // a whole number of pages, e.g. 200 rows asks for 201 to 300, while a short page such as
-        // 150 rows means the list has ended. Nothing marks a request as pending, so scrolling
-        // again before the reply can ask for the same page twice.
+        // 150 rows means the list has ended. A pending request blocks another until its reply
+        // arrives, so scrolling again does not ask for the same page twice.
         if (index >= mScroll.totalCount - 1)
         {
-            if (mItemList.Count % 100 == 0 && mItemList.Count<5000)
+            if (!mIsRequesting && mItemList.Count % 100 == 0 && mItemList.Count<5000)
             {
+                mIsRequesting = true;
                 mRankModule.ReqGetRankList(5, mItemList.Count + 1, mItemList.Count + 100, PlayerSelf.Instance.RoleID);
             }
             // An index past the loaded rows has no data yet, so the cell is left as it is.
@@ -114,6 +117,7 @@ public class HighRankPanel: BaseRankPanel
     private void GetRankList(Notification hanlder)
     {
         UIManager.CloseConnectingUI();
+        mIsRequesting = false;
         Res_SC_GetRankListMessage list = (Res_SC_GetRankListMessage)hanlder.Content;
         mResItemList = list.RankList;
         mSelfRankInfo = list.SelfRankinfo;
