@@ -179,6 +179,7 @@ public class HonorMarketUI : BaseUI
     private void setData(int type)
     {
         shopType = (EShopType)type;
+        curTab = 1;
 
         // The refresh rules are looked up by the shop type's int value. setData must run before
         // any handler that reads prototype.
@@ -246,6 +247,7 @@ public class HonorMarketUI : BaseUI
         // use tabCount.
         checkFreeTime();
         calculateTabCount();
+        if (curTab > tabCount) curTab = tabCount;
         showTab();
         showCommodity();
     }
