@@ -88,10 +88,12 @@ public class HpBar: MonoBehaviour
 	public void Reset()
 	{
 		mHasTarget = false;
-		// This needs mTarget to be non-null. Update calls Reset with a null target, and that path
-		// throws here.
-		mTarget.SyncCurHPEvent -= HpHandler;
-		mTarget.HasHpBar = false;
+		// Update can call Reset with a null target, so the target is only touched when present.
+		if (mTarget != null)
+		{
+			mTarget.SyncCurHPEvent -= HpHandler;
+			mTarget.HasHpBar = false;
+		}
 		mTarget = null;
 		this.gameObject.SetActive(false);
         GameObjectManager.Instance.ReleaseGameObject(name, gameObject);

@@ -105,8 +105,11 @@ namespace PELROZO
         public void Reset()
         {
             this.mHasTarget = false;
-            this.mTarget.SyncCurHPEvent -= new Action<FightUnit, int>(this.HpHandler);
-            this.mTarget.HasHpBar = false;
+            if (this.mTarget != null)
+            {
+                this.mTarget.SyncCurHPEvent -= new Action<FightUnit, int>(this.HpHandler);
+                this.mTarget.HasHpBar = false;
+            }
             this.mTarget = null;
             base.gameObject.SetActive(false);
             GameObjectManager.Instance.ReleaseGameObject(base.gameObject, false);
