@@ -27,6 +27,8 @@ public class HttpDownLoad  {
             string fileName ="test";
             string tempFilePath = savePath + "/" + fileName; //下载中状态的文件保存路径
             System.IO.FileStream fs = new System.IO.FileStream(tempFilePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
+            try
+            {
             //文件流的大小
             long tempLength = fs.Length;
             UnityEngine.Debug.Log(111);
@@ -46,6 +48,8 @@ public class HttpDownLoad  {
                 req.AddRange((int)tempLength);
                 //下载获得的流
                 System.IO.Stream stream = req.GetResponse().GetResponseStream();
+                try
+                {
 
                 byte[] buffer = new byte[1024];
                 int length = stream.Read(buffer, 0, buffer.Length);
@@ -63,15 +67,27 @@ public class HttpDownLoad  {
                     UnityEngine.Debug.Log(progress);
                     length = stream.Read(buffer, 0, buffer.Length);
                 }
+                }
+                finally
+                {
                 stream.Close();
                 stream.Dispose();
+                }
             }
-            else
+            else if (len >= 0)
             {
                 progress = 1;
             }
+            }
+            catch (System.Exception e)
+            {
+                UnityEngine.Debug.LogException(e);
+            }
+            finally
+            {
             fs.Close();
             fs.Dispose();
+            }
 
             // A download stopped by Close leaves isDone false, skips callBack and keeps the
             // partial file for a later resume. callBack runs on the worker thread, not Unity's
@@ -100,9 +116,11 @@ public class HttpDownLoad  {
         //指定请求方式
         req.Method = "HEAD";
         //获得响应的对象
-        System.Net.HttpWebResponse response = req.GetResponse() as System.Net.HttpWebResponse;
-        //长度
-        return response.ContentLength;
+        using (System.Net.HttpWebResponse response = req.GetResponse() as System.Net.HttpWebResponse)
+        {
+            //长度
+            return response.ContentLength;
+        }
     }
 
 
