@@ -136,7 +136,7 @@ public class HttpHandler : BaseHandler
             StringBuilder strBuff = new StringBuilder();
             if (MessageController.encrypt == 0)
             {
-                strBuff.AppendFormat("type={0}&data={1}", sid, msg);
+                strBuff.AppendFormat("type={0}&data={1}", sid, Uri.EscapeDataString(msg));
             }
             else if (MessageController.encrypt == 1)
             {
@@ -145,7 +145,7 @@ public class HttpHandler : BaseHandler
                 GameDebug.Log("----------------msg:" + sid + msg + ",md5:" + signature);
 
                 strBuff.AppendFormat("type={0}&data={1}&encrypt={2}&signature={3}",
-                    sid, msg, MessageController.encrypt, signature);
+                    sid, Uri.EscapeDataString(msg), MessageController.encrypt, signature);
             }
 
             byte[] buff = Encoding.UTF8.GetBytes(strBuff.ToString());
