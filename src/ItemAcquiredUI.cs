@@ -152,6 +152,7 @@ public class ItemAcquiredUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/AcquireHeroCell";
+            scrollRect.refreshItemDataFunc -= OnRefreshItemData;
             scrollRect.refreshItemDataFunc -= OnRefreshCardItemData;
             scrollRect.refreshItemDataFunc += OnRefreshCardItemData;
             scrollRect.totalCount = _count;
