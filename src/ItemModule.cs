@@ -84,7 +84,7 @@ public class ItemModule : BaseObject, IUpdate
                 ItemInsterBag(prototype.mPid, bag);
 
                 //碎片和装备外的其他道具放至 其他种类背包
-                if (((EItemTypeID)prototype.mType != EItemTypeID.Equip) && ((EItemTypeID)prototype.mType != EItemTypeID.Debris))
+                if (((EItemTypeID)prototype.mType != EItemTypeID.Equip) && ((EItemTypeID)prototype.mType != EItemTypeID.Debris) && ((EItemTypeID)prototype.mType != EItemTypeID.Other))
                 {
                     List<int> otherBag = null;
                     if (mItemSortResult.TryGetValue(EItemTypeID.Other, out otherBag) == false)
