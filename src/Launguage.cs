@@ -69,7 +69,10 @@ public class Scene
             return;
         }
 
-        mUpdaters.Add(updater);
+        if (!mUpdaters.Contains(updater))
+        {
+            mUpdaters.Add(updater);
+        }
         updater.RegistedUpdate = true;
     }
 
@@ -130,7 +133,10 @@ public class Scene
 			return;
 		}
 
-		mFixedUpdateres.Add(fixedUpdater);
+		if (!mFixedUpdateres.Contains(fixedUpdater))
+		{
+			mFixedUpdateres.Add(fixedUpdater);
+		}
 		fixedUpdater.RegistedUpdate = true;
 	}
 
