@@ -85,7 +85,10 @@ public class LoadingResUI : BaseUI
 		else if (loadingSlider.value >= progress)
 		{
 			loadingSlider.value = progress;
-			VersionControl.Instance.UI_Done = true;
+			if (loadingSlider.value >= 1f)
+			{
+				VersionControl.Instance.UI_Done = true;
+			}
 		}
 		else if (end_value < progress)
 		{
