@@ -88,7 +88,7 @@ namespace LocalGame
 					break;
 				} else {
 					if(mBodyMeshRenderer != null) {
-						Material mat = bodyMesh.bodyBakeMeshGO.GetComponent<MeshRenderer>().material;
+						Material mat = bodyMesh.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 						FallOutAlpha(ref mat, dtTime);
 						//残影透明度 低于0.25 直接销毁;
 						if(GetColor(ref mat).a < 0.25) {
@@ -98,7 +98,7 @@ namespace LocalGame
 						}
 					}
 					if(mWeaponMeshRenderer != null) {
-						Material mat = bodyMesh.weaponBakeMeshGO.GetComponent<MeshRenderer>().material; ;
+						Material mat = bodyMesh.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial; ;
 						FallOutAlpha(ref mat, dtTime);
 						//残影透明度 低于0.25 直接销毁;
 						if(GetColor(ref mat).a < 0.25) {
@@ -134,7 +134,7 @@ namespace LocalGame
 					// snapshot lines up with the current animation frame.
 					mBodyMeshRenderer.BakeMesh(bodyData.bodyMesh);
 					bodyData.bodyBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.bodyMesh;
-					var bodyMat = bodyData.bodyBakeMeshGO.GetComponent<MeshRenderer>().material;
+					var bodyMat = bodyData.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 					ResetAlpha(ref bodyMat);
 				}
 				if(mWeaponMeshRenderer != null) {
@@ -149,7 +149,7 @@ namespace LocalGame
 
 					mWeaponMeshRenderer.BakeMesh(bodyData.weaponMesh);
 					bodyData.weaponBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.weaponMesh;
-					var weaponMat = bodyData.weaponBakeMeshGO.GetComponent<MeshRenderer>().material;
+					var weaponMat = bodyData.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 					ResetAlpha(ref weaponMat);
 				}
 
@@ -173,8 +173,7 @@ namespace LocalGame
 				return;
 			}
 			for(int index = 0; index < mGhosts.Count; index++) {
-				GameObject.Destroy(mGhosts[index].bodyBakeMeshGO);
-				GameObject.Destroy(mGhosts[index].weaponBakeMeshGO);
+				releaseGhost(index);
 			}
 			mGhosts.Clear();
 			mBodyMeshRenderer = null;
@@ -186,10 +185,24 @@ namespace LocalGame
 			if(index >= mGhosts.Count || index < 0)
 				return;
 			if(mGhosts[index].bodyBakeMeshGO != null) {
+				Material bodyMat = mGhosts[index].bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
+				if(bodyMat != null) {
+					GameObject.Destroy(bodyMat);
+				}
 				GameObject.Destroy(mGhosts[index].bodyBakeMeshGO);
 			}
+			if(mGhosts[index].bodyMesh != null) {
+				GameObject.Destroy(mGhosts[index].bodyMesh);
+			}
 			if(mGhosts[index].weaponBakeMeshGO != null) {
+				Material weaponMat = mGhosts[index].weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
+				if(weaponMat != null) {
+					GameObject.Destroy(weaponMat);
+				}
 				GameObject.Destroy(mGhosts[index].weaponBakeMeshGO);
+			}
+			if(mGhosts[index].weaponMesh != null) {
+				GameObject.Destroy(mGhosts[index].weaponMesh);
 			}
 		}
 
