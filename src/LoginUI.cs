@@ -116,6 +116,7 @@ public class LoginUI : BaseUIWithCommonFunc
     protected override void OnHide()
     {
         MessageController.Instance.RemoveNotification("account_response", OnAccountLoginResponse);
+        MessageController.Instance.RemoveNotification(LoginModule.ON_LOGIN_ERROR, OnLoginError);
         MessageController.Instance.RemoveNotification("serverListInfo", onReceiveServeInfo);
         MessageController.Instance.RemoveNotification("GetServerListInfo", onGetServerListInfo);
     }

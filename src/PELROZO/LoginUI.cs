@@ -109,12 +109,13 @@ namespace PELROZO
 
         /// <summary>
         /// Handlers added in AddNotification are removed here so the message controller does not
-        /// hold this UI; ON_LOGIN_ERROR is not removed here.
+        /// hold this UI.
         /// </summary>
         protected override void OnHide()
         {
             //清除数据时需要删除代理对象,防止对象被UI持有无法释放内存;
             MessageController.Instance.RemoveNotification("account_response", OnAccountLoginResponse);
+            MessageController.Instance.RemoveNotification(LoginModule.ON_LOGIN_ERROR, OnLoginError);
             MessageController.Instance.RemoveNotification("serverListInfo", OnReceiveServeInfo);
             MessageController.Instance.RemoveNotification("GetServerListInfo", OnGetServerListInfo);
         }
