@@ -76,11 +76,11 @@ public class MTCheckpointCellHook : MonoBehaviour
         List<FormationInfo> value = new List<FormationInfo>();
         if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out value))
         {
-            int num = 3;
+            int num = Mathf.Min(3, value.Count);
             if (num > 0)
             {
-                // Reads exactly three entries, so a saved dungeon team with fewer than three
-                // throws ArgumentOutOfRangeException.
+                // Reads at most three entries; a saved dungeon team with fewer than three
+                // updates only the heads it has.
                 for (int i = 0; i < num; i++)
                 {
                     PlayerCard value2 = null;
