@@ -321,8 +321,8 @@ public class MTCheckpointUI : BaseUI
             }
         }
 
-        // The offset of 1 skips the background image kept at child 0.
-        Transform point = layoutGroup.transform.GetChild(currentIndex + 1);
+        // The offset of 1 skips the background image kept at child 0; the lines come before the points.
+        Transform point = layoutGroup.transform.GetChild(currentIndex + 1 + lineObj.Count);
         float pointPosX = point.GetComponent<RectTransform>().anchoredPosition.x;
 
         float viewPortWidth = scrollRect.GetComponent<RectTransform>().sizeDelta.x;
@@ -459,19 +459,19 @@ public class MTCheckpointUI : BaseUI
             {
                 DropPrototype dInfo = dropList[i];
                 // The weight may have decimals; the digits after the point are counted so weight
-                // and roll range can both be scaled to whole numbers. Example: weight 12.5 gives
+                // and roll can both be scaled to whole numbers. Example: weight 12.5 gives
                 // one decimal digit, tempBase 10, and a threshold of 125.
                 string str = dInfo.mWeight.ToString();
                 int index = str.IndexOf(".");
-                int length = str.Length - index - 1;
+                int length = index < 0 ? 0 : str.Length - index - 1;
                 int tempBase = 1;
                 ushort num = 10000;
                 for (int j = 0; j < length; j++)
                 {
                     tempBase *= 10;
-                    num *= 10;
                 }
-                ulong value = SuperRandom.GetInstance(SuperRandom.ERandomType.MainTranscript).Rand(num);
+                // The roll stays in 0..9999 (Rand takes a ushort range) and is scaled like the weight.
+                ulong value = SuperRandom.GetInstance(SuperRandom.ERandomType.MainTranscript).Rand(num) * (ulong)tempBase;
                 // Each template appears at most once in the pending reward list, however many
                 // ticks hit it.
                 if (value < (ulong)(dInfo.mWeight * tempBase) && !isAlreadyDrop(dInfo.mTemplateId))
