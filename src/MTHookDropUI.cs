@@ -149,13 +149,22 @@ public class MTHookDropUI : BaseUI
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
             // Removing before adding keeps exactly one subscription when this pop-up is reopened
             // on the same scroll view.
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByHookProfit;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByHookProfit;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
             //强制刷新当前显示的列表
             scrollRect.RefillCells();
         }
+    }
+
+    private void removeRefreshFuncs()
+    {
+        scrollRect.refreshItemDataFunc -= OnRefreshItemDataByHookProfit;
+        scrollRect.refreshItemDataFunc -= OnRefreshItemDataByTeasure;
+        scrollRect.refreshItemDataFunc -= OnRefreshItemDataByCard;
+        scrollRect.refreshItemDataFunc -= OnRefreshItemDataByGift;
+        scrollRect.refreshItemDataFunc -= OnRefreshItemDataByRiddle;
     }
 
     private void OnRefreshItemDataByHookProfit(Transform item, int index)
@@ -189,7 +198,7 @@ public class MTHookDropUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByTeasure;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByTeasure;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
@@ -238,7 +247,7 @@ public class MTHookDropUI : BaseUI
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
             // Tower treasure reuses the main treasure callback because both fill itemList.
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByTeasure;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByTeasure;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
@@ -283,7 +292,7 @@ public class MTHookDropUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByCard;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByCard;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
@@ -322,7 +331,7 @@ public class MTHookDropUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByGift;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByGift;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
@@ -356,7 +365,7 @@ public class MTHookDropUI : BaseUI
         {
             scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
-            scrollRect.refreshItemDataFunc -= OnRefreshItemDataByRiddle;
+            removeRefreshFuncs();
             scrollRect.refreshItemDataFunc += OnRefreshItemDataByRiddle;
             //当列表数据的数量发生改变时，应主动设置此属性
             scrollRect.totalCount = listCount;
