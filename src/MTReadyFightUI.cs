@@ -190,11 +190,11 @@ public class MTReadyFightUI : BaseUI
 
     private void initRewardDropUI()
     {
-        // With no drops the scroll is left untouched, so cells from an earlier stage stay visible.
+        // Cells from an earlier stage are always cleared; with no drops the scroll stays empty.
         int cellCount = dropList.Count;
+        scrollRect.ClearCells();
         if (cellCount > 0)
         {
-            scrollRect.ClearCells();
             scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
             // Removing before adding keeps exactly one handler attached when the panel is refilled
             // more than once.
@@ -392,6 +392,7 @@ public class MTReadyFightUI : BaseUI
 
         hookImage.transform.localScale = isHookPoint ? Vector3.one : Vector3.zero;
         hookBtn.transform.localScale = isHookPoint ? Vector3.zero : Vector3.one;
+        hookBtn.enabled = true;
     }
     #endregion
 
@@ -411,8 +412,8 @@ public class MTReadyFightUI : BaseUI
     private void onClickHookBtn()
     {
         Singleton<UIManager>.Instance.ShowTextTip(Utilities.GetLanguage("zhuxianfuben_035"));
-        // The button stays disabled until the panel is built again; a matching idle update hides
-        // it anyway.
+        // The button stays disabled until the panel is built again or an idle update arrives; a
+        // matching idle update hides it anyway.
         hookBtn.enabled = false;
         ModuleManager.Instance.GetModule<MainTranscriptModule>().ReqHook(prototype.mChapterID, prototype.mPid);
     }
