@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using System.Xml;
+using System.Globalization;
 
 public class MainSceneSpinePosPrototype : PrototypeData
 {
@@ -25,19 +26,19 @@ public class MainSceneSpinePosPrototype : PrototypeData
         string[] posArray = data.Attributes["localPosition"].Value.Split(new char[] { ',' });
         if (posArray.Length >= 3)
         {
-            // Each part goes through float.Parse, so it must be a number in the current culture's
+            // Each part goes through float.Parse, so it must be a number in the invariant culture's
             // format.
-            mSpinePos = new Vector3(float.Parse(posArray[0]), float.Parse(posArray[1]), float.Parse(posArray[2]));
+            mSpinePos = new Vector3(float.Parse(posArray[0], CultureInfo.InvariantCulture), float.Parse(posArray[1], CultureInfo.InvariantCulture), float.Parse(posArray[2], CultureInfo.InvariantCulture));
         }
         string[] offArray = data.Attributes["offset"].Value.Split(new char[] { ',' });
         if (offArray.Length >= 3)
         {
-            mTitleOffset = new Vector3(float.Parse(offArray[0]), float.Parse(offArray[1]), float.Parse(offArray[2]));
+            mTitleOffset = new Vector3(float.Parse(offArray[0], CultureInfo.InvariantCulture), float.Parse(offArray[1], CultureInfo.InvariantCulture), float.Parse(offArray[2], CultureInfo.InvariantCulture));
         }
         string[] sizeArray = data.Attributes["clickSize"].Value.Split(new char[] { ',' });
         if (sizeArray.Length >= 3)
         {
-            mClickSize = new Vector3(float.Parse(sizeArray[0]), float.Parse(sizeArray[1]), float.Parse(sizeArray[2]));
+            mClickSize = new Vector3(float.Parse(sizeArray[0], CultureInfo.InvariantCulture), float.Parse(sizeArray[1], CultureInfo.InvariantCulture), float.Parse(sizeArray[2], CultureInfo.InvariantCulture));
         }
     }
 }
