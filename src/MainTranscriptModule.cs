@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using ProtoMessage;
 using UnityEngine;
@@ -148,8 +149,8 @@ public class MainTranscriptModule : BaseObject
                 CheckpointInfo pointInfo = new CheckpointInfo();
                 XmlNode childNode = cellInfoList.ChildNodes[i];
                 pointInfo.Id = int.Parse(childNode.SelectSingleNode("id").InnerText);
-                pointInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText);
-                pointInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText);
+                pointInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText, CultureInfo.InvariantCulture);
+                pointInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText, CultureInfo.InvariantCulture);
                 // Dictionary.Add throws on a repeated point id, which aborts this file and the
                 // rest of the bundle loop.
                 chapterPointData.PointInfoDic.Add(pointInfo.Id, pointInfo);
@@ -164,11 +165,11 @@ public class MainTranscriptModule : BaseObject
             {
                 ConnectLineInfo lineInfo = new ConnectLineInfo();
                 XmlNode childNode = lineInfoList.ChildNodes[i];
-                lineInfo.Width = float.Parse(childNode.SelectSingleNode("width").InnerText);
-                lineInfo.Euler = float.Parse(childNode.SelectSingleNode("rz").InnerText);
+                lineInfo.Width = float.Parse(childNode.SelectSingleNode("width").InnerText, CultureInfo.InvariantCulture);
+                lineInfo.Euler = float.Parse(childNode.SelectSingleNode("rz").InnerText, CultureInfo.InvariantCulture);
                 lineInfo.FrontId = int.Parse(childNode.SelectSingleNode("frontId").InnerText);
-                lineInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText);
-                lineInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText);
+                lineInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText, CultureInfo.InvariantCulture);
+                lineInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText, CultureInfo.InvariantCulture);
                 chapterPointData.LineInfoList.Add(lineInfo);
             }
         }
@@ -210,8 +211,8 @@ public class MainTranscriptModule : BaseObject
                 CheckpointInfo pointInfo = new CheckpointInfo();
                 XmlNode childNode = cellInfoList.ChildNodes[i];
                 pointInfo.Id = int.Parse(childNode.SelectSingleNode("id").InnerText);
-                pointInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText);
-                pointInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText);
+                pointInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText, CultureInfo.InvariantCulture);
+                pointInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText, CultureInfo.InvariantCulture);
                 chapterPointData.PointInfoDic.Add(pointInfo.Id, pointInfo);
             }
         }
@@ -224,11 +225,11 @@ public class MainTranscriptModule : BaseObject
             {
                 ConnectLineInfo lineInfo = new ConnectLineInfo();
                 XmlNode childNode = lineInfoList.ChildNodes[i];
-                lineInfo.Width = float.Parse(childNode.SelectSingleNode("width").InnerText);
-                lineInfo.Euler = float.Parse(childNode.SelectSingleNode("rz").InnerText);
+                lineInfo.Width = float.Parse(childNode.SelectSingleNode("width").InnerText, CultureInfo.InvariantCulture);
+                lineInfo.Euler = float.Parse(childNode.SelectSingleNode("rz").InnerText, CultureInfo.InvariantCulture);
                 lineInfo.FrontId = int.Parse(childNode.SelectSingleNode("frontId").InnerText);
-                lineInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText);
-                lineInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText);
+                lineInfo.X = float.Parse(childNode.SelectSingleNode("x").InnerText, CultureInfo.InvariantCulture);
+                lineInfo.Y = float.Parse(childNode.SelectSingleNode("y").InnerText, CultureInfo.InvariantCulture);
                 chapterPointData.LineInfoList.Add(lineInfo);
             }
         }
