@@ -127,8 +127,8 @@ public class MarketCell : MonoBehaviour
         shopType = type;
         chooseBgImage();
         checkCellState();
-        // Must run after shopItem is assigned. It only arms the flag; the timer image is shown by
-        // Update on its next tick.
+        // Must run after shopItem is assigned. It arms the flag and hides the timer image when there
+        // is no countdown; the timer image is shown by Update on its next tick.
         checkIsCountdown();
     }
 
@@ -150,6 +150,10 @@ public class MarketCell : MonoBehaviour
     {
         long remainTime = shopItem.Overdue - Utilities.ServerTime;
         isShowCountdown = remainTime > 0;
+        if (!isShowCountdown && timeImage.gameObject.activeSelf)
+        {
+            timeImage.gameObject.SetActive(false);
+        }
     }
 
     private void checkCellState()
