@@ -236,12 +236,17 @@ public class MarketUI : BaseUI
             if (index < marketData.ShopItems.Count)
             {
                 cell.SetData(marketData.ShopItems[index], EShopType.BlackMarket,itemClickCallBack);
-                // Recycled cells keep their first mapping. A later cell showing the same No does
-                // not replace it.
-                if (!marketCellDic.ContainsKey(marketData.ShopItems[index].No))
+                // A recycled cell drops its old mapping, and the latest cell showing a No replaces
+                // any earlier one.
+                foreach (KeyValuePair<int, MarketCell> pair in marketCellDic)
                 {
-                    marketCellDic.Add(marketData.ShopItems[index].No, cell);
+                    if (pair.Value == cell)
+                    {
+                        marketCellDic.Remove(pair.Key);
+                        break;
+                    }
                 }
+                marketCellDic[marketData.ShopItems[index].No] = cell;
             }
         }
     }
