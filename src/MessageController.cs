@@ -197,11 +197,12 @@ public class MessageController : ILoad
             return;
         }
 
-        List<ControllerHandler> list = dicData[notify.Name];
+        List<ControllerHandler> liveList = dicData[notify.Name];
+        List<ControllerHandler> list = new List<ControllerHandler>(liveList);
         for (int i = 0; i < list.Count; i++)
         {
             ControllerHandler handler = list[i];
-            if (handler != null)
+            if (handler != null && liveList.Contains(handler))
             {
                 handler(notify);
             }
