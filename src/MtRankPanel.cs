@@ -17,6 +17,7 @@ public class MtRankPanel: BaseRankPanel
     private RankItem mSelfRankInfo;
     private RepeatedField<RankItem> mResItemList;
     private bool isInitial = true;
+    private bool isRequesting = false;
     private List<RankItem> mItemList=new List<RankItem>();
 	public MtRankPanel(Transform parentTransform)
 		:base(parentTransform, "RankUI/MtRankPanel")
@@ -56,6 +57,7 @@ public class MtRankPanel: BaseRankPanel
         // The panels share the GET_RANK_LIST message, so a hidden panel must stop listening or it
         // would take in another panel's pages.
         MessageController.Instance.RemoveNotification("GET_RANK_LIST", GetRankList);
+        isRequesting = false;
     }
 
 
@@ -86,8 +88,9 @@ public class MtRankPanel: BaseRankPanel
         // number of 10-row pages below 100. For example, 30 rows asks for 31 to 40.
         if (index >= mScroll.totalCount - 1)
         {
-            if (mItemList.Count % 10 == 0 && mItemList.Count<100)
+            if (mItemList.Count % 10 == 0 && mItemList.Count<100 && !isRequesting)
             {
+                isRequesting = true;
                 mRankModule.ReqGetRankList(1, mItemList.Count + 1, mItemList.Count + 10, PlayerSelf.Instance.RoleID);
             }
             // An index past the loaded rows has no data yet, so the cell is left as it is.
@@ -109,6 +112,7 @@ public class MtRankPanel: BaseRankPanel
     private void GetRankList(Notification hanlder)
     {
         UIManager.CloseConnectingUI();
+        isRequesting = false;
         Res_SC_GetRankListMessage list = (Res_SC_GetRankListMessage)hanlder.Content;
         mResItemList = list.RankList;
         mSelfRankInfo = list.SelfRankinfo;
