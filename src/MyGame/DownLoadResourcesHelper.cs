@@ -122,6 +122,8 @@ namespace MyGame
 					fileStream.Seek(num, SeekOrigin.Begin);
 					HttpWebRequest httpWebRequest = WebRequest.Create(url) as HttpWebRequest;
 					httpWebRequest.AddRange((int)num);
+					try
+					{
 					Stream responseStream = httpWebRequest.GetResponse().GetResponseStream();
 					byte[] array = new byte[4096];
 					int num2 = responseStream.Read(array, 0, array.Length);
@@ -150,6 +152,11 @@ namespace MyGame
 					}
 					responseStream.Close();
 					responseStream.Dispose();
+					}
+					catch (Exception ex)
+					{
+						UnityEngine.Debug.Log("error : " + ex.Message);
+					}
 				}
 				else
 				{
