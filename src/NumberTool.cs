@@ -230,8 +230,8 @@ public class NumberTool
     }
 
     /// <summary>
-    /// Only lowers the current value when needed; the callback is not invoked and the button gray
-    /// state is not refreshed here.
+    /// Only lowers the current value when needed; the callback is not invoked, but the button gray
+    /// state is refreshed here.
     /// </summary>
     public void SetMaxNum(long max)
     {
@@ -241,5 +241,6 @@ public class NumberTool
         }
         mMaxNum = max;
         mInputNum.text = mCurNum.ToString();
+        CheckIsCanAddOrReduce();
     }
 }
