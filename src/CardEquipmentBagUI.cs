@@ -271,14 +271,14 @@ public class CardEquipmentBagUI : BaseUI
             GoodsItem item;
 
             // A single tips panel is shown only if the item is found in the quick-select
-            // dictionary and this is not a replace; otherwise the replace view opens both panels
-            // and needs mData.itemRestore to be set.
+            // dictionary and this is not a replace; the replace view opens both panels and needs
+            // mData.itemRestore to be set.
             if (mItemModule.mQuickSelectItemDic.TryGetValue(data.mPid, out item) && !mData.isReplace)
             {
                 equipTipsPanel.Active(new EquipTipsPanel.Parma(data, item, TipsOpenByUIType.CardBag));
                 mPanelCanvas.gameObject.SetActive(equipTipsPanel.gameObject.activeSelf);
             }
-            else
+            else if (mData.isReplace)
             {
                 equipTipsPanel.Active(new EquipTipsPanel.Parma(data, item, TipsOpenByUIType.CardReplace, null, true));
                 ItemPrototype it = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mData.itemRestore.TemplateID, true);

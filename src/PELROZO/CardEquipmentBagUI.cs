@@ -423,14 +423,14 @@ namespace PELROZO
                 mSelectedCell.Selected(true);
 
                 GoodsItem goodItem = mItemModule.GetGoodsItem(data.mPid, itemID);
-                // The else branch runs whenever goodItem is null as well as in replace mode. In
-                // both cases mData.itemRestore is read, so it must be set, or TemplateID throws.
+                // The replace branch runs only in replace mode. There mData.itemRestore is read,
+                // so it must be set, or TemplateID throws.
                 if (goodItem != null && mData.isReplace == false)
                 {
                     equipTipsPanel.Active(new EquipTipsPanel.Parma(data, goodItem, TipsOpenByUIType.CardBag));
                     mPanelCanvas.transform.localScale = equipTipsPanel.gameObject.activeSelf == true ? Vector3.one : Vector3.zero;
                 }
-                else
+                else if (mData.isReplace)
                 {
                     equipTipsPanel.Active(new EquipTipsPanel.Parma(data, goodItem, TipsOpenByUIType.CardReplace, null,true));
 
