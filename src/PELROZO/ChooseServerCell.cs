@@ -109,6 +109,10 @@ namespace PELROZO
 
 		private void OnSelectServer(bool ison, GameObject sender)
 		{
+			if (!ison)
+			{
+				return;
+			}
 			// Only status 2 blocks selection; status 0 looks the same but can still be chosen.
 			if (serverInfo.Status == 2)
 			{
