@@ -461,6 +461,10 @@ namespace PELROZO
                 {
                     channelEntity.content.GetComponent<RectTransform>().sizeDelta = new Vector2(channelEntity.content.GetComponent<RectTransform>().sizeDelta.x, channelEntity.chatHeight);
                 }
+                if (channelEntity.channelType != this.curChannelType)
+                {
+                    return;
+                }
                 if (flag)
                 {
                     this.showBottomContent();
