@@ -89,6 +89,7 @@ public class EmailModule : BaseObject
         this.uselessEmailList = null;
         this.usefulEmailList = null;
         this.selectEmailItem = null;
+        this.emailCount = 0;
     }
 
     #endregion
@@ -280,8 +281,8 @@ public class EmailModule : BaseObject
             (readMail.data as Req_CS_ReadMail).MailID = allEmailList[0].mailID;
             readMail.Send();
         }
-        // EmailCount is set only here. CheckAllMailsState loops up to it, so it must stay in step
-        // with allEmailList.
+        // EmailCount is set here and reset on release. CheckAllMailsState loops up to it, so it
+        // must stay in step with allEmailList.
         emailCount = allEmailList.Count;
     }
 

@@ -453,6 +453,7 @@ namespace PELROZO
             this.uselessEmailList = null;
             this.usefulEmailList = null;
             this.selectEmailItem = null;
+            this.emailCount = 0;
         }
     }
     public class EmailGrid : System.IComparable
