@@ -78,6 +78,7 @@ namespace PELROZO
             // Files every entry under its slot type and also under ALL; an entry whose Id and
             // TemplateID pair is already in a list is not added again, so repeated rebuilds keep
             // the lists free of duplicates.
+            mEquipmentItemFromTypeDic.Clear();
             for (var i2 = 0; i2 < mEquipmentAllList.Count; i2++)
             {
                 if (!mEquipmentIsCompoundDic.ContainsKey(mEquipmentAllList[i2].TemplateID))
@@ -251,8 +252,9 @@ namespace PELROZO
                 for (var j = 0; j < dataList.Count; j++)
                 {
                     if (mEquipmentAllList[i].TemplateID != dataList[j].mPid) continue;
-                    // Reads the entry after the match, which assumes a template is never the last
-                    // one in the data list; otherwise the index runs past the end.
+                    if (j + 1 >= dataList.Count) break;
+                    // Reads the entry after the match; a template that is the last one in the data
+                    // list has no following entry and is skipped.
                     pItemPrototype = PrototypeManager.GetInstance()
                         .GetPrototype<ItemPrototype>(dataList[j + 1].mPid);
                     if (dicts[mEquipmentAllList[i].TemplateID] >= pItemPrototype.mItemCostnum)
@@ -286,6 +288,7 @@ namespace PELROZO
                 for (var j = 0; j < dataList.Count; j++)
                 {
                     if (mEquipmentAllList[i].TemplateID != dataList[j].mPid) continue;
+                    if (j + 1 >= dataList.Count) break;
                     var prot = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(dataList[j + 1].mPid);
                     if (mEquipmentIsCompoundDic.ContainsKey(prot.mPid))
                         if (mEquipmentIsCompoundDic[prot.mPid])
