@@ -118,8 +118,15 @@ namespace PELROZO
         private void InitUI()
         {
             // Setting the gold toggle on fires its listener, which builds the list. If gold is
-            // already on, the listener does not fire.
-            goldToggle.isOn = true;
+            // already on, the listener does not fire, so the handler is called directly.
+            if (goldToggle.isOn)
+            {
+                OnClickToggle(goldToggle.transform, true);
+            }
+            else
+            {
+                goldToggle.isOn = true;
+            }
         }
 
         private void OnClickToggle(Transform transform, bool isToggle)
