@@ -59,7 +59,7 @@ namespace PELROZO
                 mCurPlaySkill.Play();
                 mCurPlaySkill.AttackFinishEvent += AttackFinishEvent;
             }
-            if (mFightUnit.AttackBeginEvent != null)
+            if (mFightUnit.AttackBeginEvent != null && mCurPlaySkill != null)
             {
                 mFightUnit.AttackBeginEvent(mCurPlaySkill.AllTarget[0]);
             }
