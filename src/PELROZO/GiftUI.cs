@@ -143,7 +143,7 @@ namespace PELROZO
                 }
                 this.ChangeUIShow();
                 // Only the first pack's RefreshTime drives the countdown.
-                this.activityTime = list[0].RefreshTime;
+                this.activityTime = (list.Count > 0) ? list[0].RefreshTime : 0L;
                 this.isStartTiming = true;
                 this.InitRewardList();
             }
