@@ -74,8 +74,18 @@ namespace PELROZO
         private void Investment()
         {
             List<int> ids = new List<int>();
-            // Sends the Idx of the first state in the server list.
-            ids.Add(this.activityData.InvestmentPlanInfo.ItemState[0].Idx);
+            // Sends the Idx of the first task-type-0 state in the server list.
+            int idx = this.activityData.InvestmentPlanInfo.ItemState[0].Idx;
+            foreach (ItemState state in this.activityData.InvestmentPlanInfo.ItemState)
+            {
+                InvestmentPlanPrototype prototype = PrototypeManager.GetInstance().GetPrototype<InvestmentPlanPrototype>(state.Idx, true);
+                if ((prototype != null) && (prototype.mTaskType == 0))
+                {
+                    idx = state.Idx;
+                    break;
+                }
+            }
+            ids.Add(idx);
             ModuleManager.Instance.GetModule<ActivityModule>().ReqAcquireActivityReward(11, ids);
         }
 
