@@ -157,10 +157,7 @@ namespace PELROZO
                 lotteryCardPanelUpdate = false;
             }
 
-            // The tips panels are built in OnAwake and are not created again in OnActive, so they
-            // stay null after this point.
-            itemTipsPanel = null;
-            equipTipsPanel = null;
+            // The tips panels are built in OnAwake and kept for the next opening.
             openLimitActivityDic.Clear();
             dicKeyList.Clear();
 
