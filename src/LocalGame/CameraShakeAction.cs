@@ -31,6 +31,11 @@ namespace LocalGame
             get { return EnumSkillActionType.CameraShakeAction; }
         }
 
+        public override void Load(XmlNode node)
+        {
+            LoadXml(node);
+        }
+
         /// <summary>
         /// Reads the start time and the six shake settings from attributes of the node.
         /// </summary>

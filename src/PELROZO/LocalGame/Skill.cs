@@ -54,6 +54,14 @@ namespace PELROZO.LocalGame
         /// <summary>
         /// 加载
         /// </summary>
+        public override void Load(XmlNode node)
+        {
+            LoadXml(node);
+        }
+
+        /// <summary>
+        /// 加载
+        /// </summary>
         public void LoadXml(XmlNode node)
         {
             // startTime is read here into the base field, so this step's start time comes from its
@@ -297,12 +305,15 @@ namespace PELROZO.LocalGame
         public override void Play(FightUnit attacker, Skill skill)
         {
             base.Play(attacker, skill);
+
+            if (!mEnable)
+                return;
             mAttacker = attacker;
 
             FightUnit target = null;
             // A living first target is preferred. Otherwise the scene picks a target into the
             // reused mTargetInfo, with mIsFarthest passed negated.
-            if (skill.AllTarget[0] != null && !skill.AllTarget[0].IsDead)
+            if (skill.AllTarget.Count > 0 && skill.AllTarget[0] != null && !skill.AllTarget[0].IsDead)
                 target = skill.AllTarget[0];
             else if (mScene.GetFightUnitTarget(ref mTargetInfo, attacker, !skill.SkillUpgradeProto.mIsFarthest))
                 target = mTargetInfo.mFightUnit;
@@ -545,6 +556,9 @@ namespace PELROZO.LocalGame
         public override void Play(FightUnit attacker, Skill skill)
         {
             base.Play(attacker, skill);
+
+            if (!mEnable)
+                return;
 
             int icnt = skill.AllTarget.Count;
             // With no targets nothing is shown, even when the effect would go on the attacker.
