@@ -76,7 +76,7 @@ namespace LocalGame
                     AddTarget(targets);
                 }
             }
-            mActionComplete = false;
+            mActionComplete = mActions.Count == 0;
             // This runs right at Play, so actions with StartTime 0 fire in the same call, before
             // any Update.
             PlayActions();

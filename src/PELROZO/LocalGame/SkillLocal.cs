@@ -81,8 +81,8 @@ namespace PELROZO.LocalGame
             }
 
             // Cleared before PlayActions so actions with StartTime 0 fire within this same Play
-            // call.
-            mActionComplete = false;
+            // call; a skill with no actions is complete at once.
+            mActionComplete = mActions.Count == 0;
             PlayActions();
         }
 
