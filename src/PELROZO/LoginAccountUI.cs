@@ -63,12 +63,12 @@ namespace PELROZO
 
 		private void onClickLoginBtn()
 		{
-			// Test logins skip the mail and password check; Normal checks them and logs point 27.
+			// Test logins skip the mail and password check; Login checks them and logs point 27.
 			if (type == LoginAccountUIEnum.Test)
 			{
 				ModuleManager.Instance.GetModule<LoginModule>().PlatformAccountLogin(accountInput.text, passwordInput.text, LoginAccountState.Normal);
 			}
-			else if (type == LoginAccountUIEnum.Normal)
+			else if (type == LoginAccountUIEnum.Login)
 			{
 				if (Utilities.CheckMailLoginAccount(accountInput.text, passwordInput.text))
 				{
