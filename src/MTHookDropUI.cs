@@ -372,6 +372,11 @@ public class MTHookDropUI : BaseUI
             //强制刷新当前显示的列表
             scrollRect.RefillCells();
         }
+        else
+        {
+            scrollRect.totalCount = 0;
+            scrollRect.ClearCells();
+        }
     }
 
     private void OnRefreshItemDataByRiddle(Transform item, int index)

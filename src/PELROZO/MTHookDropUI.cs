@@ -72,18 +72,24 @@ namespace PELROZO
             // The list is kept by reference, not copied; cells read it lazily while scrolling, so
             // the caller must not change it while the page is open.
             this.rewardList = list;
-            // With an empty list the scroll view is left as it was, so cells from an earlier
-            // opening can stay visible.
+            // With an empty list the scroll view is emptied, so no cells from an earlier
+            // opening stay visible.
             if (count > 0)
             {
                 this.scrollRect.ClearCells();
                 this.scrollRect.prefabName = itemPrefabPath;
                 // Removing before adding keeps exactly one subscription when the page is reopened,
                 // so each cell is filled once per refresh.
+                this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByTeasure);
                 this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByRiddle);
                 this.scrollRect.refreshItemDataFunc += new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByRiddle);
                 this.scrollRect.totalCount = count;
                 this.scrollRect.RefillCells(0);
+            }
+            else
+            {
+                this.scrollRect.totalCount = 0;
+                this.scrollRect.ClearCells();
             }
         }
 
@@ -108,6 +114,7 @@ namespace PELROZO
                 this.scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
                 // Removing before adding keeps exactly one subscription, so a page reopened
                 // several times does not refresh each cell twice.
+                this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByRiddle);
                 this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByTeasure);
                 this.scrollRect.refreshItemDataFunc += new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByTeasure);
                 this.scrollRect.totalCount = num3;
