@@ -42,7 +42,7 @@ namespace PELROZO.NewBuffSystem
         }
         public virtual void Reset()
         {
-            mIsReach = true;
+            mIsReach = false;
             RegisterEvent();
         }
         public virtual void Delete()

@@ -35,6 +35,8 @@ namespace PELROZO.NewBuffSystem
         public override void Reset()
         {
             base.Reset();
+            // Always met: it reaches only in Start, so a reset keeps it reached.
+            mIsReach = true;
         }
 
         public override void Delete()
