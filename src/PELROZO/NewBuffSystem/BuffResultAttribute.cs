@@ -54,6 +54,7 @@ namespace PELROZO.NewBuffSystem
                 }
                 mHolder.SetProperty((EnumBattleAttributesType)mBuffResultPrototype.mResultType, value);
             }
+            mTempValue = 0;
             mActOnFightUnit = null;
         }
 
