@@ -25,6 +25,7 @@ namespace PELROZO.NewBuffSystem
         public override void Finish()
         {
             base.Finish();
+            mIsOver = true;
             // The level is cleared only if it still equals this buff's level, so a higher immunity
             // from another source survives.
             if (mHolder.HurtImmuneLevel == mBuffResultPrototype.mParamList[0])
