@@ -52,6 +52,10 @@ namespace NewBuffSystem
                 mBuffConfig = PrototypeManager.GetInstance().GetPrototype<BuffConfigPrototype>(buffID);
                 LoadPassiveSkillTrigger(creator, mBuffConfig);
             }
+            foreach (var keyValuePair in mTriggerConditionDic)
+            {
+                keyValuePair.Value.Start();
+            }
         }
 
         /// <summary>
@@ -120,10 +124,10 @@ namespace NewBuffSystem
                 if (triggerCondition != null)
                 {
                     mTriggerConditionDic.Add(itemTriggerCondition, triggerCondition);
-                    // Start arms the condition at once, so the passive can fire from construction
-                    // on. CheckTriggerResult is the only path by which conditions report.
+                    // The constructor starts the conditions once every one has loaded, so the
+                    // passive can fire from construction on. CheckTriggerResult is the only path
+                    // by which conditions report.
                     triggerCondition.Load(itemTriggerConditionProto, creator, CheckTriggerResult);
-                    triggerCondition.Start();
                 }
             }
         }

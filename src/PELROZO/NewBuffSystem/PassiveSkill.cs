@@ -56,6 +56,10 @@ namespace PELROZO.NewBuffSystem
                 mBuffConfig = PrototypeManager.GetInstance().GetPrototype<BuffConfigPrototype>(buffId, true);
                 LoadPassiveSkillTrigger(creator, mBuffConfig);
             }
+            foreach (var o in mTriggerConditionDic)
+            {
+                o.Value.Start();
+            }
         }
 
         public void OnUpdate(float dt)
@@ -123,10 +127,9 @@ namespace PELROZO.NewBuffSystem
                     // The dictionary key is the trigger type, so two triggers of the same type
                     // throw on Add.
                     mTriggerConditionDic.Add(type, triggerCondition);
-                    // NullTrigger reaches inside Start, so the callback can run here, during
-                    // construction, before every trigger has loaded.
+                    // NullTrigger reaches inside Start, so triggers are started in the
+                    // constructor only after every trigger has loaded.
                     triggerCondition.Load(trigger, creator, CheckTriggerResult);
-                    triggerCondition.Start();
                 }
             }
         }
