@@ -235,7 +235,7 @@ public class RichText : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
                 float emotionSizeY = 0.001f;
                 float emotionWidthOnLine = emotionWidth / emotionHeight * emotionSizeY;
 
-                var replacement = string.Format("<quad size={0} x=1 y=1 width={1} height={2}>", emotionSizeX, emotionWidthOnLine, emotionSizeY);
+                var replacement = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<quad size={0} x=1 y=1 width={1} height={2}>", emotionSizeX, emotionWidthOnLine, emotionSizeY);
                 // Replaces only the first remaining "$n" token on each pass. That keeps the order
                 // in step with emotionIDs, because earlier tokens have already been turned into
                 // quads.

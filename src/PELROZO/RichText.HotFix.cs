@@ -7,6 +7,7 @@ using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 namespace PELROZO
 {
@@ -112,6 +113,7 @@ namespace PELROZO
                     } while (curVLen != originalVLen);
 
                 }
+                parseImageTags(ref value);
                 // This runs after stripping, so the color tags it inserts for links are kept.
                 parseHyperlinkTags(ref value);
                 // quadText is only set in Awake, so assigning text earlier throws here. The
@@ -165,9 +167,9 @@ namespace PELROZO
                     float size = 0.001f;
                     
                     float sizeH = (imgWidth / imgHeight) * size;
-                    // The numbers are formatted with the current culture, so the decimal separator
-                    // follows the device locale.
-                    string emotionReplaceString = string.Format("<quad size={0} x=1 y=1 width={1} height={2}>", sizeW, sizeH, size);
+                    // The numbers are formatted with the invariant culture, so the decimal separator
+                    // is always a period.
+                    string emotionReplaceString = string.Format(CultureInfo.InvariantCulture, "<quad size={0} x=1 y=1 width={1} height={2}>", sizeW, sizeH, size);
                     // A count of 1 replaces the leftmost remaining tag, and the inserted quad has
                     // no prefix character, so IDs are used in order of appearance.
                     value = imgTagReg.Replace(value, emotionReplaceString, 1);
@@ -242,6 +244,7 @@ namespace PELROZO
             {
                 var hyperlinkInfo = hyperlinkInfos[i];
                 hyperlinkInfo.regions.Clear();
+                if (hyperlinkInfo.startCharIndex * 4 >= vh.currentVertCount) continue;
                 UIVertex startChar = new UIVertex();
                 // Character n owns vertices 4n to 4n+3, so indices from the rewritten string map
                 // straight onto the mesh.
