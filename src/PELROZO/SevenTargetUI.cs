@@ -75,11 +75,11 @@ namespace PELROZO
             MessageController.Instance.AddNotification("ACTIVITY_GET_SEVEN_TREASURE", OnGetSevenTargetTreasure, false);
             activityModule = ModuleManager.Instance.GetModule<ActivityModule>();
 
+            curChooseIndex = 1;
             InitUI();
             InitIntegralUI();
 
             MessageController.Instance.SendNotification("SHOW_OR_HIDE_MAIN_UI", this, false);
-            curChooseIndex = 1;
         }
 
         protected override void OnHide()
@@ -387,6 +387,10 @@ namespace PELROZO
 
         private void OnGetSevenTargetInfo()
         {
+            if (treasureInfo == null)
+            {
+                return;
+            }
             GetTotalIntegral(treasureInfo.Treasures[0].Idx);
             SetIntegralSliderUI();
             CheckIntegralTreasureState();
