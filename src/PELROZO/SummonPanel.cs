@@ -80,6 +80,7 @@ namespace PELROZO
         protected override void OnActive(object data = null)
         {
             base.OnActive(data);
+            ScrollRect = Utilities.GetChild<LoopVerticalScrollRect>(mTransform, "Scroll");
             // Removing first keeps a repeated OnActive from registering the handler twice.
             MessageController.Instance.RemoveNotification("ACTIVITY_GET_LIMIT_INFO", OnGetLimitActivityInfo);
             MessageController.Instance.AddNotification("ACTIVITY_GET_LIMIT_INFO", OnGetLimitActivityInfo);
@@ -254,16 +255,16 @@ namespace PELROZO
             summonCardGiftList = SortSummonGiftList();
             int count = summonCardGiftList.Count;
 
-            // An empty list leaves the previous cells, prefab and handler in place.
+            // An empty list clears the previous cells and handler and builds nothing.
+            ScrollRect.ClearCells();
+            // Clearing before adding leaves exactly one handler, so rebuilding never stacks
+            // callbacks.
+            ScrollRect.refreshItemDataFunc = null;
+            ScrollRect.totalCount = count;
             if (count > 0)
             {
-                ScrollRect.ClearCells();
                 ScrollRect.prefabName = summonGiftItemPath;
-                // Clearing before adding leaves exactly one handler, so rebuilding never stacks
-                // callbacks.
-                ScrollRect.refreshItemDataFunc = null;
                 ScrollRect.refreshItemDataFunc += OnRefreshGiftItem;
-                ScrollRect.totalCount = count;
                 ScrollRect.RefillCells();
             }
         }
@@ -286,13 +287,13 @@ namespace PELROZO
             SeniorSummonCardCreditList = SortSeniorSummonCardCreditList();
             int count = SeniorSummonCardCreditList.Count;
 
+            ScrollRect.ClearCells();
+            ScrollRect.refreshItemDataFunc = null;
+            ScrollRect.totalCount = count;
             if (count > 0)
             {
-                ScrollRect.ClearCells();
                 ScrollRect.prefabName = summonTargetItemPath;
-                ScrollRect.refreshItemDataFunc = null;
                 ScrollRect.refreshItemDataFunc += OnRefreshTargetItem;
-                ScrollRect.totalCount = count;
                 ScrollRect.RefillCells();
             }
         }
@@ -315,13 +316,13 @@ namespace PELROZO
             accumulatedChargeList = SortAccumulatedChargeList();
             int count = accumulatedChargeList.Count;
 
+            ScrollRect.ClearCells();
+            ScrollRect.refreshItemDataFunc = null;
+            ScrollRect.totalCount = count;
             if (count > 0)
             {
-                ScrollRect.ClearCells();
                 ScrollRect.prefabName = accumulatedChargeItemPath;
-                ScrollRect.refreshItemDataFunc = null;
                 ScrollRect.refreshItemDataFunc += OnRefreshAccumulatedChargeItem;
-                ScrollRect.totalCount = count;
                 ScrollRect.RefillCells();
             }
         }
@@ -369,13 +370,13 @@ namespace PELROZO
             propExchangeList = SortPropExchangeList();
             int count = propExchangeList.Count;
 
+            ScrollRect.ClearCells();
+            ScrollRect.refreshItemDataFunc = null;
+            ScrollRect.totalCount = count;
             if (count > 0)
             {
-                ScrollRect.ClearCells();
                 ScrollRect.prefabName = propExchangeItemPath;
-                ScrollRect.refreshItemDataFunc = null;
                 ScrollRect.refreshItemDataFunc += OnRefreshPropExchangeItem;
-                ScrollRect.totalCount = count;
                 ScrollRect.RefillCells();
             }
         }
