@@ -89,28 +89,32 @@ namespace PELROZO
             // 移除帮会信息变化派发事件
             MessageController.Instance.RemoveNotification("UNION_INFO_CHANGE", OnUnionInfoChange);
 
+            // Names are restored so that InitToggle finds the toggles again on the next open.
+            foreach (Toggle toggle in toggleList)
+            {
+                if (toggle != null && Utilities.IsInt(toggle.name))
+                {
+                    toggle.name = toggleName[int.Parse(toggle.name)];
+                }
+            }
             toggleList.Clear();
             // Reset to COUNT so that selecting Info on the next open is treated as a change.
             curToggle = EUnionRoomUIToggleName.COUNT;
 
-            // The panels are dropped here and only OnAwake recreates them. ChanUIShow does nothing
-            // while any of them is null.
+            // The panels are hidden here and kept for the next open, since only OnAwake creates them.
             if (unionInfoPanel != null)
             {
                 unionInfoPanel.Hide();
-                unionInfoPanel = null;
             }
 
             if (unionMemberPanel != null)
             {
                 unionMemberPanel.Hide();
-                unionMemberPanel = null;
             }
 
             if (unionRecruitPanel != null)
             {
                 unionRecruitPanel.Hide();
-                unionRecruitPanel = null;
             }
 
             // Releases pooled member rows so they are not kept after the room closes.
@@ -151,8 +155,16 @@ namespace PELROZO
                     if (i == 0)
                     {
                         // This runs after the listener is attached so that turning it on can reach
-                        // OnToggleClick and show the info tab.
-                        toggle.isOn = true;
+                        // OnToggleClick and show the info tab. A toggle still on from the last open
+                        // sends no change, so the info tab is shown directly.
+                        if (toggle.isOn)
+                        {
+                            OnToggleClick(toggle.transform, true);
+                        }
+                        else
+                        {
+                            toggle.isOn = true;
+                        }
                     }
                 }
             }
