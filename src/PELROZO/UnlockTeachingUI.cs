@@ -25,6 +25,7 @@ namespace PELROZO
         private Transform maskBg;
         private UnlockTeachingPrototype mData;
         private UnlockModule mUnlockModule;
+        private Coroutine mDelayShowNextCoroutine;
 
         public UnlockTeachingUI() : base(UIType.PopUp, UIMode.ForeverPop, UICollider.None)
         {
@@ -62,6 +63,18 @@ namespace PELROZO
             // Runs on Game.Instance instead of this page, so the coroutine and its delays are not
             // tied to this UI's own lifetime.
             Game.Instance.StartCoroutine(Initial());
+        }
+
+        protected override void OnHide()
+        {
+            base.OnHide();
+            // A closed step's pending reveal would otherwise show the tap-anywhere dialog when the
+            // page next opens.
+            if (mDelayShowNextCoroutine != null)
+            {
+                Game.Instance.StopCoroutine(mDelayShowNextCoroutine);
+                mDelayShowNextCoroutine = null;
+            }
         }
 
         IEnumerator Initial()
@@ -165,7 +178,7 @@ namespace PELROZO
             if (teachingParent != null)
             {
                 if (mData.mDelaytime != 0)
-                    Game.Instance.StartCoroutine(DelayShowNextBtn(mData.mDelaytime));
+                    mDelayShowNextCoroutine = Game.Instance.StartCoroutine(DelayShowNextBtn(mData.mDelaytime));
                 // An "over" step has no target. It only shows the dialog, and DelayShowNextBtn
                 // swaps in the full mask.
                 if (mData.mButtonName != "over")
@@ -376,6 +389,11 @@ namespace PELROZO
             // For id 18 the overlay is not advanced here and this page stays open.
             if (mData.mNextID != 18)
             {
+                if (mDelayShowNextCoroutine != null)
+                {
+                    Game.Instance.StopCoroutine(mDelayShowNextCoroutine);
+                    mDelayShowNextCoroutine = null;
+                }
                 UIManager.ShowPage<UnlockTeachingUI>(mData.mNextID);
                 CloseDialog.gameObject.SetActive(false);
                 NextImg.gameObject.SetActive(false);

@@ -82,6 +82,7 @@ namespace UnityEngine
             }
             return Host.StartRoutine(this, routine);
         }
+        public void StopCoroutine(Coroutine routine) => Host.StopCoroutines(this, c => c == routine);
         public void StopAllCoroutines() => Host.StopCoroutines(this, null);
     }
 }
