@@ -72,6 +72,8 @@ public class PVPBattleUI : BasePanel
         BattleModule m = ModuleManager.Instance.GetModule<BattleModule>();
         mPVPDisplayEnmeyMonster = BattleHelper.GetInstance().PVPDisplayEnmey;
         Reset();
+        mDisplayEnmeyPower = false;
+        mEnemyStep.localScale = Vector3.one;
         // Until the next-round notification delivers TargetStep, the cap comes from the first
         // entry of PvpRoundStepList, so that list must not be empty.
         mMaxEnemyStepNum = BattleHelper.GetInstance().PvpRoundStepList[0];
