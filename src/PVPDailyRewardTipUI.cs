@@ -47,10 +47,14 @@ public class PVPDailyRewardTipUI : BaseUI
             mPvpModule.mTodayWinTime, mDailyPvpBoxInfo.WinnerTime);
 
         base.OnActive();
-        // Reward cells are built only after the open effect finishes. Nothing here clears the
-        // grid, so each activation adds cells beside any left from earlier ones.
+        // Reward cells are built only after the open effect finishes. Cells left from earlier
+        // activations are removed from the grid before the new ones are added.
         Utilities.PlayUIOpenEffect(mTransform,delegate
         {
+            for (int c = mRewardItemGrid.transform.childCount - 1; c >= 0; c--)
+            {
+                UnityEngine.Object.Destroy(mRewardItemGrid.transform.GetChild(c).gameObject);
+            }
             //奖励
             for (int i = 0, count = mDailyPvpBoxInfo.Items.Count; i < count; i++)
             {
