@@ -56,7 +56,7 @@ public class PVPRewardViewOBJ : MonoBehaviour
         }
 
         ClearItemList();
-        var count = data.mRankProfit.Count;
+        var count = data.mRankProfit != null && data.mRankProfitNum != null ? data.mRankProfit.Count : 0;
         for (int i = 0; i < count; i++)
         {
             int id = data.mRankProfit[i];
