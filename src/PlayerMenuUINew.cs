@@ -197,8 +197,7 @@ public class PlayerMenuUINew : BaseUI
     }
 
     /// <summary>
-    /// Main card cells are not hidden here, only assist cells; main cells stay as the last SetData
-    /// left them until overwritten.
+    /// Hides both main and assist card cells; setCardInfo shows the ones the viewed player has.
     /// </summary>
     void hideCard() 
     {
@@ -206,6 +205,10 @@ public class PlayerMenuUINew : BaseUI
         nearMaskImage.gameObject.SetActive(true);
         midMaskImage.gameObject.SetActive(true);
         farMaskImage.gameObject.SetActive(true);
+
+        cardNear.gameObject.SetActive(false);
+        cardMid.gameObject.SetActive(false);
+        cardFar.gameObject.SetActive(false);
 
         helpNear.gameObject.SetActive(false);
         helpMid.gameObject.SetActive(false);
