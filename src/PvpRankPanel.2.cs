@@ -17,6 +17,8 @@ public class PvpRankPanel : BaseRankPanel {
     private ERankingType mRankType = ERankingType.Pvp;
     bool isInitial = true;
     bool isFirstClickLast = true;
+    bool mIsRequesting = false;
+    bool mNoMoreRows = false;
     Dictionary<ERankingType, RankItem> mSelfRankInfoDic = new Dictionary<ERankingType, RankItem>();
     Dictionary<ERankingType, List<RankItem>> mRankDic = new Dictionary<ERankingType, List<RankItem>>();
     List<RankItem> mItemList = new List<RankItem>();
@@ -42,6 +44,7 @@ public class PvpRankPanel : BaseRankPanel {
         base.OnActive(data);
         MessageController.Instance.RemoveNotification("GET_RANK_LIST", GetRankList);
         MessageController.Instance.AddNotification("GET_RANK_LIST", GetRankList);
+        mIsRequesting = false;
     }
 
     protected override void OnInitial() {
@@ -77,7 +80,8 @@ public class PvpRankPanel : BaseRankPanel {
 
     void OnRefreshItemData(Transform item, int index) {
         if (index >= mScroll.totalCount - 1) {
-            if (mItemList.Count % 10 == 0 && mItemList.Count < 100) {
+            if (!mIsRequesting && !mNoMoreRows && mItemList.Count % 10 == 0 && mItemList.Count < 100) {
+                mIsRequesting = true;
                 mRankModule.ReqGetRankList((int)mRankType + 1, mItemList.Count + 1, mItemList.Count + 10, PlayerSelf.Instance.RoleID);
             }
             if (index >= mScroll.totalCount) {
@@ -94,6 +98,7 @@ public class PvpRankPanel : BaseRankPanel {
 
     private void GetRankList(Notification hanlder) {
         UIManager.CloseConnectingUI();
+        mIsRequesting = false;
         Res_SC_GetRankListMessage resMsg = (Res_SC_GetRankListMessage)hanlder.Content;
         mResItemList = resMsg.RankList;
 
@@ -105,6 +110,7 @@ public class PvpRankPanel : BaseRankPanel {
         }
         mPvpRankCell.SetData(mSelfRankInfoDic[mRankType], OnClick);
         if (mResItemList.Count == 0) {
+            mNoMoreRows = true;
             return;
         }
 
@@ -168,6 +174,7 @@ public class PvpRankPanel : BaseRankPanel {
                 mChoseObj.transform.GetChild(0).gameObject.SetActive(false);
                 mChoseObj.transform.GetChild(1).GetComponent<Text>().color = new Color(0.89f, 0.63f, 0.25f);
                 mChoseObj = obj;
+                mNoMoreRows = false;
                 if (isInitialLast) {
                     mItemList.Clear();
                     mRankModule.ReqGetRankList((int)mRankType + 1, 1, 10, PlayerSelf.Instance.RoleID);

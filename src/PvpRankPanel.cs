@@ -17,6 +17,8 @@ public class PvpRankPanel: BaseRankPanel
     private RankItem mSelfRankInfo;
     private RepeatedField<RankItem> mResItemList;
     private bool isInitial = true;
+    private bool mIsRequesting = false;
+    private bool mNoMoreRows = false;
     private List<RankItem> mItemList=new List<RankItem>();
     public PvpRankPanel(Transform parentTransform)
         : base(parentTransform, "RankUI/PvpRankPanel")
@@ -37,6 +39,7 @@ public class PvpRankPanel: BaseRankPanel
         // Removing first keeps one subscription even when the panel is activated again.
         MessageController.Instance.RemoveNotification("GET_RANK_LIST", GetRankList);
         MessageController.Instance.AddNotification("GET_RANK_LIST", GetRankList);
+        mIsRequesting = false;
     }
 
     protected override void OnInitial()
@@ -87,7 +90,11 @@ public class PvpRankPanel: BaseRankPanel
         // Once the list stops paging, such an index reaches mItemList unchecked.
         if (index >= mScroll.totalCount - 1 && mItemList.Count % 100 == 0 && mItemList.Count<5000)
         {
-            mRankModule.ReqGetRankList(10, mItemList.Count + 1, mItemList.Count + 100, PlayerSelf.Instance.RoleID);
+            if (!mIsRequesting && !mNoMoreRows)
+            {
+                mIsRequesting = true;
+                mRankModule.ReqGetRankList(10, mItemList.Count + 1, mItemList.Count + 100, PlayerSelf.Instance.RoleID);
+            }
             if (index >= mScroll.totalCount)
             {
                 return;
@@ -107,6 +114,7 @@ public class PvpRankPanel: BaseRankPanel
     private void GetRankList(Notification hanlder)
     {
         UIManager.CloseConnectingUI();
+        mIsRequesting = false;
         Res_SC_GetRankListMessage list = (Res_SC_GetRankListMessage)hanlder.Content;
         mResItemList = list.RankList;
         mSelfRankInfo = list.SelfRankinfo;
@@ -114,6 +122,7 @@ public class PvpRankPanel: BaseRankPanel
         mPvpRankCell.SetData(mSelfRankInfo, OnClick);
         if (mResItemList.Count==0)
         {
+            mNoMoreRows = true;
             return;
         }
         for (int i=0;i<mResItemList.Count;i++)
