@@ -210,9 +210,13 @@ public class RechargeUI : BaseUI
                         ChargePrototype chargePro = PrototypeManager.GetInstance().GetPrototype<ChargePrototype>(mCurrentBuyPid);
                         // Cell keys are list indices while pack ids start at 1, so pid N maps to
                         // key N - 1 (pid 3 uses key 2). This assumes the first eight charge
-                        // prototypes are ordered by pid from 1, and it throws if that cell was
-                        // never shown.
-                        mChargeCellDic[mCurrentBuyPid - 1].SetData(chargePro, mCurrentBuyPid - 1, Recharge);
+                        // prototypes are ordered by pid from 1, and the redraw is skipped if that
+                        // cell is not currently shown.
+                        RechargeCell boughtCell;
+                        if (mChargeCellDic.TryGetValue(mCurrentBuyPid - 1, out boughtCell))
+                        {
+                            boughtCell.SetData(chargePro, mCurrentBuyPid - 1, Recharge);
+                        }
                         break;
                     }
                 }
@@ -427,12 +431,22 @@ public class RechargeUI : BaseUI
         {
             RechargeCell cell = Utilities.GetComponent<RechargeCell>(item.gameObject);
             cell.SetData(mRechargeCellList[index], index, Recharge);
-            // A recycled cell for an index keeps its first map entry. Later cells with the same
-            // index are not stored.
-            if (!mChargeCellDic.ContainsKey(index))
+            // A recycled cell is moved to its new index, and its entry for the old index is
+            // dropped.
+            int staleIndex = -1;
+            foreach (KeyValuePair<int, RechargeCell> pair in mChargeCellDic)
             {
-                mChargeCellDic.Add(index, cell);
+                if (pair.Value == cell && pair.Key != index)
+                {
+                    staleIndex = pair.Key;
+                    break;
+                }
             }
+            if (staleIndex >= 0)
+            {
+                mChargeCellDic.Remove(staleIndex);
+            }
+            mChargeCellDic[index] = cell;
         }
     }
 
