@@ -39,8 +39,8 @@ public class RedPoint : MonoBehaviour {
         set
         {
             showNum = value;
-            // numText must be assigned here; this setter has no null check.
-            numText.gameObject.SetActive(showNum);
+            // Nothing to toggle when numText is unassigned.
+            if (numText != null) numText.gameObject.SetActive(showNum);
         }
     }
 }
