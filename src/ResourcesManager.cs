@@ -244,6 +244,11 @@ public class ResourcesManager : MonoBehaviour {
             url = imgData.Url + imgData.Name;
             WWW loadImageWWW = new WWW(url);
             yield return loadImageWWW;
+            if (!string.IsNullOrEmpty(loadImageWWW.error)) {
+                GameDebug.LogError("load image failed : " + url);
+                MessageController.Instance.SendNotification(RESOURCESMANAGE_IMGCOMPLETE, this, null);
+                yield break;
+            }
             Texture texture = loadImageWWW.texture;
             // Add throws if the name is already cached, so the same image must not be downloaded
             // twice.
@@ -453,7 +458,7 @@ public class ResourcesManager : MonoBehaviour {
             // Requests for the same asset name are coalesced: every caller is recorded in
             // mLoadedRequests so OnLoadFinish can answer them all, but only the first is queued in
             // mRequestList, so the asset is loaded once.
-            if (mLoadedRequests.ContainsKey(assetName)) {
+            if (mLoadedRequests.ContainsKey(assetName) && mLoadedRequests[assetName].Exists(r => !r.isDone)) {
                 mLoadedRequests[assetName].Add(new AsyncLoadRequest(assetName, contex, callback, type));
             } else {
                 mLoadedRequests[assetName] = new List<AsyncLoadRequest>();
@@ -710,12 +715,14 @@ public class ResourcesManager : MonoBehaviour {
             addedLoadingABList.Remove(fileName);
 
             if (mainAssetBundle != null) {
-                // The main bundle is cached only when the type carries a bundle flag; otherwise it
-                // is returned uncached and a later call opens it again.
+                // The main bundle goes to the cache its bundle flag selects; without a bundle flag
+                // it goes to the per-scene cache, so it is unloaded on scene change.
                 if ((type & LoadCachType.CT_Bundle) != 0) {
                     mCacheBundles.Add(fileName, mainAssetBundle);
                 } else if ((type & LoadCachType.CT_BundleChangeScene) != 0) {
                     mCacheDontDestoyBundles.Add(fileName, mainAssetBundle);
+                } else {
+                    mCacheBundles.Add(fileName, mainAssetBundle);
                 }
             }
         }
@@ -724,13 +731,15 @@ public class ResourcesManager : MonoBehaviour {
     }
 
     private IEnumerator loadABAsync(AsyncLoadRequest request) {
-        if (Application.isMobilePlatform || GameData.GetValue<bool>(GameDataKey.AssetBundleModel)) {
+        if ((Application.isMobilePlatform || GameData.GetValue<bool>(GameDataKey.AssetBundleModel)) && mManifest != null) {
             AssetBundle mainAssetBundle = null;
 
             string fileName = string.Empty, subLast = string.Empty;
             if (request.AssetName.Contains("/")) {
                 fileName = request.AssetName.Replace("/", ".") + ".bundle";
                 subLast = request.AssetName.Substring(0, request.AssetName.LastIndexOf("/")).Replace("/", ".") + ".bundle";
+            } else {
+                fileName = request.AssetName + ".bundle";
             }
 
 
@@ -766,11 +775,11 @@ public class ResourcesManager : MonoBehaviour {
                             }
                             addedLoadingABList.Add(tmp_bundleName);
 
-                            // Dependencies are opened only when a bundle cache flag is set. In the
-                            // per-scene branch the loading marker is cleared after the yield, and
-                            // the cache check is repeated because another coroutine may have added
-                            // the same bundle during an earlier yield.
-                            if ((request.CacheType & LoadCachType.CT_Bundle) != 0 && !mCacheBundles.ContainsKey(tmp_bundleName)) {
+                            // Dependencies go to the per-scene cache unless only the session bundle
+                            // flag is set. The loading marker is cleared once each dependency is
+                            // handled, and the cache check is repeated because another coroutine may
+                            // have added the same bundle during an earlier yield.
+                            if (((request.CacheType & LoadCachType.CT_Bundle) != 0 || (request.CacheType & LoadCachType.CT_BundleChangeScene) == 0) && !mCacheBundles.ContainsKey(tmp_bundleName)) {
                                 string bundleFile = FileTools.GetAssetBundlesPath(tmp_bundleName);
 
                                 AssetBundleCreateRequest abRequest = AssetBundle.LoadFromFileAsync(bundleFile);
@@ -792,6 +801,7 @@ public class ResourcesManager : MonoBehaviour {
                                     mCacheDontDestoyBundles.Add(tmp_bundleName, bundle);
                                 }
                             }
+                            addedLoadingABList.Remove(tmp_bundleName);
                         }
                     }
                     if (!addedLoadingABList.Contains(fileName)) {
