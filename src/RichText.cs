@@ -175,6 +175,7 @@ public class RichText : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
                     lengthAfterRemove = value.Length;
                 } while (lengthAfterRemove != lengthBeforeRemove);
             }
+            parseImageTags(ref value);
             //过滤超链接
             parseHyperlinkTags(ref value);
             // This adds another handler on every assignment, so after n assignments
@@ -316,6 +317,10 @@ public class RichText : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
             {
                 HyperlinkInfo hyper = hyperlinkInfos[hyperlinkIndex];
                 hyper.regions.Clear();
+                if (hyper.startCharIndex * 4 >= vh.currentVertCount)
+                {
+                    continue;
+                }
                 UIVertex vert = new UIVertex();
                 // Seeds the first region from the first vertex of the start character, so the box
                 // can never be empty.
