@@ -110,11 +110,14 @@ public class SimpleCardInfoUI : BaseUI
 
     protected override void OnHide()
     {
-        // These lists are filled only in OnAwake. After this they stay empty for SetSkill and
-        // Cell_Event_OnDown unless OnAwake runs again.
-        mSkillButtonList.Clear();
-        mSkillLevelList.Clear();
-        mSkillLevelImageList.Clear();
+        // These lists are filled only in OnAwake, so they are kept; the slots are hidden again for
+        // the next card.
+        for (int i = 0; i < mSkillButtonList.Count; i++)
+        {
+            mSkillButtonList[i].gameObject.SetActive(false);
+            mSkillLevelList[i].gameObject.SetActive(false);
+            mSkillLevelImageList[i].gameObject.SetActive(false);
+        }
     }
 
     private void Initial()
