@@ -125,6 +125,19 @@ public class IceMakerItem : SanXiaoItem
 
     private void ToDoCallBackStep1()
     {
+        int expected = 0;
+        foreach (int target in mSightTargetIndex)
+        {
+            if (SanXiaoObjectManager.GetInstance().mCellInfoList[target].Type != ECellType.empty)
+                expected ++;
+        }
+        if (expected == 0)
+        {
+            ClearSight();
+            mTodoCount = 0;
+            ToDoOver(0);
+            return;
+        }
         for (int i = 0; i < mSightTargetIndex.Count ; i++)
         {
             int index = mSightTargetIndex[i];
@@ -165,9 +178,9 @@ public class IceMakerItem : SanXiaoItem
                 }
 
                 mTodoCount ++;
-                // The maker finishes on the second landing. Cells skipped as empty never add to
+                // The maker finishes on the last landing. Cells skipped as empty never add to
                 // this count.
-                if(mTodoCount == 2)
+                if(mTodoCount == expected)
                 {
                     ClearSight();
                     mTodoCount = 0;
