@@ -131,6 +131,9 @@ public class SanXiaoItem : BaseSanXiaoObject
 
         if(mSpineRoot != null) {
             // Subclasses set mSpineUiName in OnAwake, which runs before this.
+            if(mSpineGameObject != null) {
+                GameObject.Destroy(mSpineGameObject);
+            }
             mSpineGameObject = GameObjectManager.Instance.InstantiatePrefabSync(mSpineUiName);
             mSpineGameObject.name = mSpineUiName;
             RectTransform rt = mSpineGameObject.transform as RectTransform;

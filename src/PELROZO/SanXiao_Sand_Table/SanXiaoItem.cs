@@ -126,6 +126,10 @@ namespace PELROZO.SanXiao_Sand_Table
             // before ItemInit runs.
             if (mSpineRoot != null)
             {
+                if (mSpineGameObject != null)
+                {
+                    GameObject.Destroy(mSpineGameObject);
+                }
                 mSpineGameObject = GameObjectManager.Instance.InstantiatePrefab(mSpineUiName);
                 mSpineGameObject.name = mSpineUiName;
                 RectTransform mRt = mSpineGameObject.transform as RectTransform;
