@@ -138,6 +138,13 @@ namespace SanXiao_Sand_Table
 			mCellPosList.Clear ();
 			mWaitRemoveList.Clear ();
 			mType2ItemPriorityDic.Clear ();
+			batchInfo.Clear ();
+			batchCount = 0;
+			mOpenWaitDrop = false;
+			mWaitDropTimeTemp = 0f;
+			mOpenType2ItemTrigger = false;
+			mType2ItemIsDoing = false;
+			mIsDragItem = false;
 			mType3ItemDoingList = null;
 			mDragItemList = null;
 			mMovingList = null;
