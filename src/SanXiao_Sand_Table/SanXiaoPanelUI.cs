@@ -440,19 +440,19 @@ namespace SanXiao_Sand_Table
                 mTransform.DOScale(Vector3.one, 0.2f).OnComplete
                     (() =>
                     {
-                        mData.ChangeState(SanXiaoPanelUI.EPanelState.Play);
-
-                        // If next-round data has not arrived, the state is still Play but the step
-                        // count and timer are not re-initialised here.
+                        // If next-round data has not arrived, the board waits for server data with
+                        // input off, and the step count and timer are not re-initialised here.
                         if (BattleHelper.GetInstance().IsReadyNextRound_PVP())
                         {
                             Debug.Log("收到了-> 显示 数据，恢复 沙盘的操控权");
 
                             PVPStartNextRound(curround);
+                            mData.ChangeState(SanXiaoPanelUI.EPanelState.Play);
                         }
                         else
                         {
                             Debug.Log("没收到-> 不允许 操控沙盘，显示等待");
+                            mData.ChangeState(SanXiaoPanelUI.EPanelState.PVPWaitServerInfo);
                         }
 
                     });

@@ -485,20 +485,20 @@ namespace PELROZO.SanXiao_Sand_Table
             if (mBattleModule.BattleType == BattleTypeEnum.Pvp)
             {
                 // In PVP the board takes back control only if the next round's data has already
-                // arrived. Otherwise it stays in Play and waits for StartNextRound to be triggered
-                // from elsewhere.
+                // arrived. Otherwise it waits for the server data with input off.
                 mTransform.localScale = Vector3.one * 0.8f;
                 mTransform.DOScale(Vector3.one, 0.2f).OnComplete(() =>
                 {
-                    ChangeState(EPanelState.Play);
                     if (mBattleModule.IsReadyToNextRound_PVP)
                     {
                         Debug.Log("收到了-> 显示 数据，恢复 沙盘的操控权");
                         StartNextRound(curround);
+                        ChangeState(EPanelState.Play);
                     }
                     else
                     {
                         Debug.Log("没收到-> 不允许 操控沙盘，显示等待");
+                        ChangeState(EPanelState.PVPWaitServerInfo);
                     }
 
                 });
