@@ -257,9 +257,8 @@ public class SettingModule : BaseObject
 
     public void SetPlayerIconRedPoint(bool isShow)
     {
-        // The property is set to true whatever isShow is; only the red point itself follows
-        // isShow.
-        PlayerIconRedPoint = true;
+        // The property and the red point both follow isShow.
+        PlayerIconRedPoint = isShow;
         RedPointModule module = ModuleManager.Instance.GetModule<RedPointModule>();
         module.SendIsShowRedPoint(EnumRedPointID.Setting, isShow);
     }
