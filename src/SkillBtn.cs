@@ -35,10 +35,9 @@ public class SkillBtn : MonoBehaviour {
             }
             else
             {
-                // Death noticed here without DyingEvent having fired; clearing the target first
-                // keeps this branch from releasing the object twice.
-                mTarget = null;
-                GameFramework.GameObjectManager.Instance.ReleaseGameObject(gameObject, false);
+                // Death noticed here without DyingEvent having fired; DeadHandler unsubscribes and
+                // clears the target first, which keeps this branch from releasing the object twice.
+                DeadHandler(mTarget);
             }
         }
     }
