@@ -125,6 +125,7 @@ public class SpineUnitModel : MonoBehaviour
 				break;
 			}
 		}
+		if (skin == null) return;
 		// Initialize(true) rebuilds the skeleton from initialSkinName, so it is set first to keep
 		// the new skin.
 		skeletonAnimation.initialSkinName = skin.Name;
