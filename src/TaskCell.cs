@@ -85,7 +85,7 @@ public class TaskCell : MonoBehaviour
             }
             ShowButtonList();
             // On the pinned "finish all" task, go is not a real destination. While it is
-            // unfinished it shows the inert noFinished button instead, otherwise finished.
+            // unfinished it shows the inert noFinished button instead, otherwise claim or finished.
             if (mTask.mType == (int)ExtraDailyType.UnLockAll)
             {
                 mFrameImage.gameObject.SetActive(true);
@@ -93,7 +93,7 @@ public class TaskCell : MonoBehaviour
                 {
                     SetBtnActive(3);
                 }
-                else
+                else if (!mButtonGroup[2].gameObject.activeSelf)
                 {
                     SetBtnActive(1);
                 }
