@@ -180,7 +180,8 @@ public class TaskUI : BaseUI
 
     /// <summary>
     /// When a pinned task exists, the cell is shown by scale and its buttons are set here,
-    /// overriding the cell's own choice: claim when complete and unclaimed, otherwise noFinished.
+    /// overriding the cell's own choice: claim when complete and unclaimed, claimed when already
+    /// received, otherwise noFinished.
     /// </summary>
     private void SetAllTaskCell()
     {
@@ -207,7 +208,7 @@ public class TaskUI : BaseUI
                     {
                         mAllButtonGroup[i].gameObject.SetActive(false);
                     }
-                    mAllButtonGroup[3].gameObject.SetActive(true);
+                    mAllButtonGroup[mAllTaskInfo.IsRecv ? 1 : 3].gameObject.SetActive(true);
                 }
             }
         }
