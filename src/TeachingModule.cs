@@ -502,7 +502,7 @@ public class TeachingModule : BaseObject
         }
 
         TeachingPrototype Proto = PrototypeManager.GetInstance().GetPrototype<TeachingPrototype>(LineTeachingID, true);
-        if (Proto.mButtonName == "ChallengeBtn")
+        if (Proto != null && Proto.mButtonName == "ChallengeBtn")
         {
             yield return new WaitForSecondsRealtime(0.1f);
         }
