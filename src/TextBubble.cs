@@ -136,6 +136,7 @@ public class TextBubble : MonoBehaviour
         // up and right.
         if(uiPosition.x <= 0)
         {
+            mImgTextGroup.transform.localScale = new Vector3(1, 1, 1);
             mImgTextGroup.transform.localPosition = mBGRectTransform.sizeDelta / 2;
         }
         else
