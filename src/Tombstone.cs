@@ -34,6 +34,7 @@ public class Tombstone : MonoBehaviour
         // A rank at or past the skin count keeps the current skin.
         if (t >= skinLen)
         {
+            mCamp = camp;
             return;
         }
 
@@ -54,8 +55,11 @@ public class Tombstone : MonoBehaviour
                 break;
             }
         }
-        skeletonAnimation.initialSkinName = skin.Name;
-        skeletonAnimation.skeleton.SetSkin(skin);
+        if (skin != null)
+        {
+            skeletonAnimation.initialSkinName = skin.Name;
+            skeletonAnimation.skeleton.SetSkin(skin);
+        }
         mCamp = camp;
     }
 
