@@ -110,7 +110,10 @@ public class TopBarUI : MonoBehaviour
         
 
         InitialData();
+    }
 
+    void OnEnable()
+    {
         MessageController.Instance.AddNotification("refresh_bag_UI", RefreshData); 
         //红点
         MessageController.Instance.AddNotification("RES_REDPOINT", ShowRedPoint);
@@ -142,18 +145,18 @@ public class TopBarUI : MonoBehaviour
         TopBarPrototype prototype = PrototypeManager.GetInstance().GetPrototype<TopBarPrototype>(pid);
 
         // mItem and mShow are parallel lists: mShow[i] == 1 shows child 1 of the group for
-        // mItem[i]. mShow must be at least as long as mItem, and item ids with no group are
+        // mItem[i]. A missing mShow entry counts as 0, and item ids with no group are
         // skipped.
         List<int>mItem=new List<int>();
-        mItem.AddRange(prototype.mItem);
+        if (prototype.mItem != null) mItem.AddRange(prototype.mItem);
         List<int>mshowItem=new List<int>();
-        mshowItem.AddRange(prototype.mShow);
+        if (prototype.mShow != null) mshowItem.AddRange(prototype.mShow);
         for (int i = 0; i < mItem.Count; i++)
         {
             if (mSelectTransDic.ContainsKey((EItemMoneyType) mItem[i]))
             {
                 mSelectTransDic[((EItemMoneyType) mItem[i])].gameObject.SetActive(true);
-                mSelectTransDic[((EItemMoneyType) mItem[i])].GetChild(1).gameObject.SetActive(mshowItem[i] == 1);
+                mSelectTransDic[((EItemMoneyType) mItem[i])].GetChild(1).gameObject.SetActive(i < mshowItem.Count && mshowItem[i] == 1);
             } 
         }
         // Positions 0, 1 and 2 place the group at x -250, 20 and 250. Any other value keeps the

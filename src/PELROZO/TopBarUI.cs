@@ -240,11 +240,10 @@ namespace PELROZO
             TopBarPrototype prototype = PrototypeManager.GetInstance().GetPrototype<TopBarPrototype>(pid, true);
             List<int> showType = new List<int>();
             // mItem and mShow are parallel lists: mShow[i] == 1 shows the add button for the
-            // currency in mItem[i]. mShow must be at least as long as mItem, or the indexing below
-            // throws.
-            showType.AddRange(prototype.mItem);
+            // currency in mItem[i]. A missing mShow entry counts as 0.
+            if (prototype.mItem != null) showType.AddRange(prototype.mItem);
             List<int> isGoldGroup = new List<int>();
-            isGoldGroup.AddRange(prototype.mShow);
+            if (prototype.mShow != null) isGoldGroup.AddRange(prototype.mShow);
             // Hide every group first, so currencies from an earlier layout don't stay visible.
             for (int i = 0; i < mSelectType.Count; i++)
             {
@@ -258,7 +257,7 @@ namespace PELROZO
                 if (mSelectTransDic.ContainsKey((EItemMoneyType) showType[i]))
                 {
                     mSelectTransDic[(EItemMoneyType) showType[i]].gameObject.SetActive(true);
-                    mSelectTransDic[(EItemMoneyType) showType[i]].GetChild(1).gameObject.SetActive((isGoldGroup[i] == 1));
+                    mSelectTransDic[(EItemMoneyType) showType[i]].GetChild(1).gameObject.SetActive(i < isGoldGroup.Count && isGoldGroup[i] == 1);
                 }
             }
             
