@@ -14,6 +14,7 @@ public class TowerRankPanel : BaseRankPanel {
     Google.Protobuf.Collections.RepeatedField<RankItem> mResItemList;
     RankItem mSelfRankInfo;
     List<RankItem> mItemList = new List<RankItem>();
+    bool mRequesting = false;
 
     public TowerRankPanel(Transform parentTransform) : base(parentTransform, "RankUI/TowerRankPanel") {
 
@@ -42,6 +43,7 @@ public class TowerRankPanel : BaseRankPanel {
 
     protected override void OnHide() {
         base.OnHide();
+        mRequesting = false;
         MessageController.Instance.RemoveNotification("GET_RANK_LIST", GetRankList);
     }
 
@@ -63,7 +65,8 @@ public class TowerRankPanel : BaseRankPanel {
 
     void OnRefreshItemData(Transform item, int index) {
         if (index >= mScroll.totalCount - 1) {
-            if (mItemList.Count % 10 == 0 && mItemList.Count < 100) {
+            if (!mRequesting && mItemList.Count % 10 == 0 && mItemList.Count < 100) {
+                mRequesting = true;
                 mRankModule.ReqGetRankList(3, mItemList.Count + 1, mItemList.Count + 10, PlayerSelf.Instance.RoleID);
             }
             if (index >= mScroll.totalCount) {
@@ -80,6 +83,7 @@ public class TowerRankPanel : BaseRankPanel {
 
     private void GetRankList(Notification hanlder) {
         UIManager.CloseConnectingUI();
+        mRequesting = false;
         Res_SC_GetRankListMessage resMsg = (Res_SC_GetRankListMessage)hanlder.Content;
         mResItemList = resMsg.RankList;
 
