@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// UI 排序
@@ -27,6 +28,7 @@ public class UIDepth : MonoBehaviour
 				// A Canvas is added when missing so overrideSorting can lift this branch above its
 				// parent canvas.
 				canvas = gameObject.AddComponent<Canvas>();
+				gameObject.AddComponent<GraphicRaycaster>();
 			}
 			canvas.overrideSorting = true;
 			canvas.sortingOrder = order;
