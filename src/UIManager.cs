@@ -637,12 +637,12 @@ public class UIManager : Singleton<UIManager>
                 ShowPage(lastUI.mName, lastUI, delegate ()
                 {
                     flipUI.Hide();
-                });
+                }, lastUI.rawData);
             }
             else
             {
                 flipUI.Hide();
-                ShowPage(lastUI.mName, lastUI);
+                ShowPage(lastUI.mName, lastUI, lastUI.rawData);
 
                 if (reOpen)//如果需要重新打开
                 {
@@ -700,7 +700,7 @@ public class UIManager : Singleton<UIManager>
                     ShowPage(lastUI.mName, lastUI, delegate ()
                     {
                         target.Hide();
-                    });
+                    }, lastUI.rawData);
                 }
 
                 // Forces a GC after a back navigation only when at least Game.MINMUM_GC_TIME has
