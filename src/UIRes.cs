@@ -66,8 +66,9 @@ public class UIRes
     public GameObject Spawn(GameObject obj, Vector3 pos, Quaternion rot)
     {
         GameObject clone;
-        // Reuses the oldest returned object. A destroyed object taken from the list is handed back
-        // as null without being replaced.
+        // Reuses the oldest returned object. Destroyed objects in the list are discarded first.
+        while (mAvailable.Count > 0 && mAvailable[0] == null)
+            mAvailable.RemoveAt(0);
         if (mAvailable.Count > 0)	// available objects already exisd, find it back, set it active and set its position accordingly
         {
             clone = mAvailable[0];
@@ -97,6 +98,8 @@ public class UIRes
     {
         GameObject clone;
 
+        while (mAvailable.Count > 0 && mAvailable[0] == null)
+            mAvailable.RemoveAt(0);
         if (mAvailable.Count > 0)	// available objects already exisd, find it back, set it active and set its position accordingly
         {
             clone = mAvailable[0];
