@@ -97,7 +97,8 @@ public class UIRoot : MonoBehaviour
         {
             Camera d = new GameObject().AddComponent<Camera>();
             d.name = string.Format("{0}-3DModel-Camera", rawImage.name);
-            d.transform.localPosition = Vector3.zero;
+            d.transform.localPosition = curPosForModel;
+            curPosForModel += nextPosForModelDeta;
             d.transform.eulerAngles = Vector3.zero;
             d.orthographic = true;
             // Orthographic, so fieldOfView has no effect; the negative near plane also captures
@@ -111,9 +112,9 @@ public class UIRoot : MonoBehaviour
             d.backgroundColor = new Color(0f, 0f, 0f, 0f);
             // Uses the layer after SetLayer, so the camera sees only that render layer.
             d.cullingMask = 1 << model.layer;
-            Vector2 size = rawImage.GetComponent<RectTransform>().sizeDelta;
-            // Texture size comes from sizeDelta, which is zero on an axis stretched to its
-            // parent's size.
+            Vector2 size = rawImage.GetComponent<RectTransform>().rect.size;
+            // Texture size comes from the image's rect size, so stretched axes use their actual
+            // size.
             RenderTexture rt = new RenderTexture((int)size.x, (int)size.y, 1, RenderTextureFormat.ARGB32);
             d.targetTexture = rt;
             rawImage.texture = d.targetTexture;
@@ -333,8 +334,15 @@ public class UIRoot : MonoBehaviour
 
             if (record.camera != null)
             {
-                // Destroying the camera does not release its RenderTexture, and the RawImage keeps
+                // The camera's RenderTexture is released and destroyed with it; the RawImage keeps
                 // pointing at it.
+                RenderTexture rt = record.camera.targetTexture;
+                record.camera.targetTexture = null;
+                if (rt != null)
+                {
+                    rt.Release();
+                    Object.Destroy(rt);
+                }
                 Object.DestroyImmediate(record.camera.gameObject);
             }
         }
