@@ -104,8 +104,8 @@ public class UnionRankPanel : BaseRankPanel
     private void GetRankList(Notification hanlder)
     {
         var resRankList = (Res_SC_FactionRankInfo)hanlder.Content;
-        // Entries are appended, not replaced, so every response adds to whatever the list already
-        // holds.
+        // Entries are replaced, so every response shows only the guilds it carries.
+        mResRankInfoList.Clear();
         mResRankInfoList.AddRange(resRankList.RankInfo);
         mSelfRankInfo = resRankList.MyRankInfo;
         // A null own-rank entry means the player has no guild: the own cell is hidden and the
