@@ -60,6 +60,8 @@ public class UnitManager : MonoBehaviour
                 newUnit = new Bullet();
                 unitController = new BulletController();
                 break;
+            default:
+                return null;
         }
         mCurLogicID++;
         newUnit.mLogicID = mCurLogicID;

@@ -77,6 +77,8 @@ namespace PELROZO
                             controller = new BulletController();
                             break;
                         }
+                    default:
+                        return null;
                 }
                 mCurLogicID++;
                 unit.mLogicID = mCurLogicID;
