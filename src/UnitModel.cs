@@ -229,7 +229,7 @@ public class UnitModel : MonoBehaviour
     public float GetAnimLength(string animName)
     {
         // Returns seconds, not milliseconds, and 0 when the clip is missing.
-        if (_animation[animName] != null)
+        if (_animation != null && _animation[animName] != null)
         {
             return _animation[animName].length;
         }
