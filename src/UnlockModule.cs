@@ -259,7 +259,7 @@ public class UnlockModule : BaseObject
                     break;
             }
         }
-        if (!isOpen)
+        if (!isOpen && proto != null)
         {
             // The hint is formatted with unlockValue minus one. For example, unlockValue 10 passes
             // 9 into the general_015 text.
