@@ -60,6 +60,7 @@ public class UpdateObjectsManager : ILoad
     /// <param name="UpdateObject"></param>
     public void RegisterLateUpdateObject(ILateUpdate UpdateObject)
     {
+        _lateUpdateRemoveList.Remove(UpdateObject);
         if (!lstLateUpdateObjects.Contains(UpdateObject))
         {
             lstLateUpdateObjects.Add(UpdateObject);
@@ -111,6 +112,7 @@ public class UpdateObjectsManager : ILoad
     /// <param name="fixedUpdateOjbect"></param>
     public void RegisterFixedUpdateObject(IFixedUpdate fixedUpdateOjbect)
     {
+        _fixedUpdateRemoveList.Remove(fixedUpdateOjbect);
         if (!LstFixedUpdateObjects.Contains(fixedUpdateOjbect))
         {
             LstFixedUpdateObjects.Add(fixedUpdateOjbect);
