@@ -145,7 +145,7 @@ public class UpdateResources
         {
             GameDebug.Log("done:down load " + resURl);
 
-            ConfigSource rootCS = null;
+            ConfigSource rootCS = new ConfigSource { Name = "root", HashCode = "0", Version = 1 };
             if (mConfigDic.ContainsKey("root"))
             {
                 rootCS = mConfigDic["root"];
