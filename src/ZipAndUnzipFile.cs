@@ -14,13 +14,15 @@ public class ZipAndUnzipFile
 		byte[] value = new byte[]{};
 		bool res;
 		System.IO.FileStream sourceFile = System.IO.File.OpenRead(sourcefilename);
-		System.IO.FileStream destFile = System.IO.File.Open(zipfilename, System.IO.FileMode.OpenOrCreate);
+		System.IO.FileStream destFile = System.IO.File.Open(zipfilename, System.IO.FileMode.Create);
 		ICSharpCode.SharpZipLib.GZip.GZipOutputStream zipStream = new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(destFile);
 		try
 		{
 			byte[] bt = new byte[sourceFile.Length];
 			sourceFile.Read(bt, 0, (int)sourceFile.Length);
 			zipStream.Write(bt, 0, bt.Length);
+			zipStream.Finish();
+			destFile.Position = 0;
 			byte[] resultBt = new byte[destFile.Length];
 			destFile.Read(resultBt, 0, (int)destFile.Length);
 			value = resultBt;
@@ -47,7 +49,7 @@ public class ZipAndUnzipFile
 		bool res;
 		System.IO.FileStream sourceFile = System.IO.File.OpenRead(sourcefilename);
 		ICSharpCode.SharpZipLib.GZip.GZipOutputStream zipStream =
-			new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(System.IO.File.Open(zipfilename, System.IO.FileMode.OpenOrCreate));
+			new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(System.IO.File.Open(zipfilename, System.IO.FileMode.Create));
 		try
 		{
 			byte[] bt = new byte[sourceFile.Length];
@@ -81,7 +83,7 @@ public class ZipAndUnzipFile
 		bool res;
 		ICSharpCode.SharpZipLib.GZip.GZipInputStream zipStream = new ICSharpCode.SharpZipLib.GZip.GZipInputStream(System.IO.File.OpenRead(zipfilename));
 		System.IO.FileStream unzipStream =
-			System.IO.File.Open(unzipfilename, System.IO.FileMode.OpenOrCreate);
+			System.IO.File.Open(unzipfilename, System.IO.FileMode.Create);
 		try
 		{
 			int size = 2048;
@@ -121,7 +123,9 @@ public class ZipAndUnzipFile
 		ICSharpCode.SharpZipLib.Zip.ZipOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(inputMemoryStream);
 		try
 		{
+			outZStream.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("data"));
 			outZStream.Write(sourceBytes, 0, sourceBytes.Length);
+			outZStream.Finish();
 			result = Convert.ToBase64String(inputMemoryStream.ToArray());
 		}
 		catch (Exception e)
@@ -151,6 +155,7 @@ public class ZipAndUnzipFile
 		System.IO.StreamReader sr = new System.IO.StreamReader(inputStream, System.Text.Encoding.UTF8);
 		try
 		{
+			inputStream.GetNextEntry();
 			result = sr.ReadToEnd();
 		}
 		catch (Exception e)
@@ -333,7 +338,12 @@ public class ZipAndUnzipFile
 
 					// 解压并写入 buffer
 
-					gzip.Read(buffer, 0, buffer.Length);
+					int offset = 0;
+					int read;
+					while (offset < buffer.Length && (read = gzip.Read(buffer, offset, buffer.Length - offset)) > 0)
+					{
+						offset += read;
+					}
 				}
 				// 将buffer以字符串形式返回
 
@@ -374,12 +384,14 @@ public class ZipAndUnzipFile
 	{
 		string result = string.Empty;
 		byte[] sourceBytes = System.Text.Encoding.UTF8.GetBytes(param);
-		System.IO.MemoryStream inputMemoryStream = new System.IO.MemoryStream(sourceBytes, true);
+		System.IO.MemoryStream inputMemoryStream = new System.IO.MemoryStream();
 		ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(inputMemoryStream);
 		try
 		{
 			byte[] outPutByte = new byte[outZStream.Length];
 			outZStream.Write(sourceBytes, 0, sourceBytes.Length);
+			outZStream.Finish();
+			inputMemoryStream.Position = 0;
 			byte[] inputByte = new byte[inputMemoryStream.Length];
 			inputMemoryStream.Read(inputByte, 0, inputByte.Length);
 			System.IO.Stream ms = new System.IO.MemoryStream(inputByte);
@@ -587,12 +599,12 @@ public class ZipAndUnzipFile
 
 		if (zipFilePath == string.Empty)
 		{
-			// Only the doubled "//" ending is handled, and it is shortened by one character.
+			// A doubled "//" ending is shortened by one character; trailing separators are left out of the archive name.
 			if (dirPath.EndsWith("//"))
 			{
 				dirPath = dirPath.Substring(0, dirPath.Length - 1);
 			}
-			zipFilePath = dirPath + ".zip";
+			zipFilePath = dirPath.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar) + ".zip";
 		}
 		// An existing archive is deleted so File.Create starts from an empty file.
 		if (System.IO.File.Exists(zipFilePath))
