@@ -287,7 +287,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void RenameRefusesABlockedWordThenTakesTheNewNameTwice()
+    public void RenameRefusesABlockedWordAndAnUnpaidRenameThenTakesTheNewNameTwice()
     {
         mRun.ToMainScene();
         Assert.True(Device.Click("PlayerInfo/Button_icon"));
@@ -298,6 +298,17 @@ public class ShopTests
         Assert.True(Device.Click("Button_create"));
         Host.Step(10);
         Assert.Contains("not allowed", Device.Tree("msgTipRoot"));
+        // The server refuses a rename it cannot charge for: the page stays open, the name unchanged.
+        GameServer.Role role = mRun.ServerRole;
+        long diamonds = role.Items[(int)EItemMoneyType.Diamond];
+        string was = role.Name;
+        role.Items[(int)EItemMoneyType.Diamond] = mRun.Server.State.Seed.shopRenamePrice - 1;
+        Assert.True(Device.Type("Input_playerName", "Grey Owl"));
+        Assert.True(Device.Click("Button_create"));
+        Host.Step(30);
+        Assert.NotNull(Device.Tree("CreateNameUI/Button_close"));
+        Assert.Equal(was, role.Name);
+        role.Items[(int)EItemMoneyType.Diamond] = diamonds;
         foreach (string name in new[] { "Iron Wolf", "Red Kite" })
         {
             if (Device.Tree("CreateNameUI") == null) Assert.True(Device.Click("NameBtn"));
