@@ -107,7 +107,7 @@ public class AudioManager
 
 			mEffectVolume = value;
 			if (PlayerPrefs.HasKey (PlayerPrefs_Effect)) {
-				PlayerPrefs.SetFloat (PlayerPrefs_Effect, (float)value);
+				PlayerPrefs.SetFloat (PlayerPrefs_Effect, value);
 			}
 		}
 	}
@@ -127,7 +127,7 @@ public class AudioManager
 		
 			mMusicVolume = value;
 			if (PlayerPrefs.HasKey (PlayerPrefs_Music)) {
-				PlayerPrefs.SetFloat (PlayerPrefs_Music, (float)value);
+				PlayerPrefs.SetFloat (PlayerPrefs_Music, value);
 			}
 		}
 	}

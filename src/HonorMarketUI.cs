@@ -151,7 +151,7 @@ public class HonorMarketUI : BaseUI
 
                 if (dis > 0)
                 {
-                    long tickSecond = (long)dis / 1000;
+                    long tickSecond = dis / 1000;
                     timeText.text = string.Format(Utilities.GetLanguage("general_030"), Utilities.getTimeClockText(tickSecond));
 
                     if (!timeText.gameObject.activeSelf)

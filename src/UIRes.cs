@@ -85,7 +85,7 @@ public class UIRes
         else	// no available objects, create a new one add it to the list of all available objects
         {
             // A new clone is not parented under the manager. The string overload below parents it.
-            clone = GameObject.Instantiate(obj, pos, rot) as GameObject;
+            clone = GameObject.Instantiate(obj, pos, rot);
             clone.AddComponent<ObjectID>().SetID(mID);
             mAllObject.Add(clone);
             mTotalUIResCount++;
@@ -115,7 +115,7 @@ public class UIRes
         }
         else	// no available objects, create a new one add it to the list of all available objects
         {
-            clone = GameObject.Instantiate(ResourcesManager.Instance.GetResource(name, true) as GameObject, pos, rot) as GameObject;
+            clone = GameObject.Instantiate(ResourcesManager.Instance.GetResource(name, true) as GameObject, pos, rot);
             clone.AddComponent<ObjectID>().SetID(mID);
             clone.transform.SetParent(UIResManager.Instance.transform);
             mAllObject.Add(clone);
