@@ -118,9 +118,9 @@ public class CenterScrollRectChild : MonoBehaviour, IBeginDragHandler, IEndDragH
                     Vector2 childRectCenter = childRect.rect.center;//childRect 的rect取pivot为0.5的中心
                     // Going from child space through world space into viewport space makes the
                     // point comparable with viewport.rect.center.
-                    Vector2 pos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenter);
-                    Vector2 pos2 = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(pos);
-                    Vector2 delta = viewportCenterPos - pos2;
+                    Vector2 worldPos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenter);
+                    Vector2 viewportPos = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(worldPos);
+                    Vector2 delta = viewportCenterPos - viewportPos;
                     // The early break needs the children to be ordered along the scroll axis, so
                     // distance falls and then rises. With "<=" a tie goes to the later child.
                     if(delta.magnitude <= bestDistance)
@@ -178,9 +178,9 @@ public class CenterScrollRectChild : MonoBehaviour, IBeginDragHandler, IEndDragH
             {
                 Vector2 viewportCenterPos = scrollRect.viewport.rect.center;
                 Vector2 childRectCenterPos = childRect.rect.center;
-                Vector2 pos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenterPos);
-                Vector2 pos2 = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(pos);
-                Vector2 delta = viewportCenterPos - pos2;
+                Vector2 worldPos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenterPos);
+                Vector2 viewportPos = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(worldPos);
+                Vector2 delta = viewportCenterPos - viewportPos;
 
                 float value = ((axis == RectTransform.Axis.Horizontal) ? delta.x : delta.y);
 
@@ -258,13 +258,13 @@ public class CenterScrollRectChild : MonoBehaviour, IBeginDragHandler, IEndDragH
             if(groupInfo != NULL.Instance && childRect != NULL.Instance)
             {
                 Vector2 childRectCenterPos = childRect.rect.center;
-                Vector2 pos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenterPos);
-                Vector2 pos2 = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(pos);
+                Vector2 worldPos = childRect.localToWorldMatrix.MultiplyPoint(childRectCenterPos);
+                Vector2 viewportPos = scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(worldPos);
 
                 // Offsets from the child centre to the viewport start edge and end edge. When
                 // vertical, the start is the top (yMax).
-                float backMax = unLimitedAxis == RectTransform.Axis.Horizontal ? scrollRect.viewport.rect.xMin - pos2.x : scrollRect.viewport.rect.yMax - pos2.y;
-                float frontMax = unLimitedAxis == RectTransform.Axis.Horizontal ? scrollRect.viewport.rect.xMax - pos2.x : scrollRect.viewport.rect.yMin - pos2.y;
+                float backMax = unLimitedAxis == RectTransform.Axis.Horizontal ? scrollRect.viewport.rect.xMin - viewportPos.x : scrollRect.viewport.rect.yMax - viewportPos.y;
+                float frontMax = unLimitedAxis == RectTransform.Axis.Horizontal ? scrollRect.viewport.rect.xMax - viewportPos.x : scrollRect.viewport.rect.yMin - viewportPos.y;
 
 
                 ScrollItem tmpItemData = child.GetComponent<ScrollItem>();

@@ -103,8 +103,8 @@ public class DailyBattleUI : BasePanel
         mStepSlider.SetSetp(0);
         // Number of targets comes from mType; mNum and mShape are read at the same indexes and
         // must be at least as long. It must not exceed the count of child items.
-        int actid = mDailyData.mType.Count;
-        for (int i = 0; i < actid; i++)
+        int targetCount = mDailyData.mType.Count;
+        for (int i = 0; i < targetCount; i++)
         {
             int tmpindex = i;
             int num = mDailyData.mNum[tmpindex];
@@ -118,7 +118,7 @@ public class DailyBattleUI : BasePanel
         Vector2 delSize = mMubiao.sizeDelta;
         // Target frame height is one grid cell per target plus 30. Example: 3 targets with 80 high
         // cells give 270.
-        delSize.y = mGridMubiao.cellSize.y * actid + 30;
+        delSize.y = mGridMubiao.cellSize.y * targetCount + 30;
         mMubiao.sizeDelta = delSize;
 
         //初始设置步数

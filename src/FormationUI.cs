@@ -206,8 +206,8 @@ public class FormationUI : BaseUI
             mPointTypeDic.Add(i, false);
 
             // 长按角色头像收回上阵角色 方法
-            EventTriggerListener listen1 = EventTriggerListener.Get(mPoint.gameObject);
-            listen1.onDown = OnDown;
+            EventTriggerListener listener = EventTriggerListener.Get(mPoint.gameObject);
+            listener.onDown = OnDown;
         }
     }
 
@@ -1113,7 +1113,7 @@ public class FormationUI : BaseUI
     /// </summary>
     private void SendChangeFormationMsg()
     {
-        int num = 0;
+        int frontCardCount = 0;
         List<long> list = new List<long>();
         for (int i = 0, Length = pointName.Length; i < Length; i++)
         {
@@ -1122,12 +1122,12 @@ public class FormationUI : BaseUI
             {
                 if (i < 3)
                 {
-                    num++;
+                    frontCardCount++;
                 }
             }
             list.Add(formatId);
         }
-        if (num < 3)
+        if (frontCardCount < 3)
         {
             // Effect states are saved and the effects hidden while the prompt is open; Cancel
             // restores them, and Close leaves without saving.

@@ -227,11 +227,11 @@ public class ResourcesManager : MonoBehaviour {
         // downloaded image is then written back as PNG so later runs can read it from disk.
         if (imgData.Bo && System.IO.File.Exists(FileTools.AssetFilePath() + "/Image/" + imgData.Name)) {
             url = FileTools.AssetFilePath() + "/Image/" + imgData.Name;
-            Texture2D text = new Texture2D(1, 1, TextureFormat.ARGB32, false);
+            Texture2D texture = new Texture2D(1, 1, TextureFormat.ARGB32, false);
             byte[] bytes = FileTools.ReadFileToBytes(url);
             if (bytes != null) {
-                text.LoadImage(bytes);
-                mCacheTextures.Add(imgData.Name, text);
+                texture.LoadImage(bytes);
+                mCacheTextures.Add(imgData.Name, texture);
             }
             yield return null;
         }
@@ -786,9 +786,9 @@ public class ResourcesManager : MonoBehaviour {
                                 yield return abRequest;
 
                                 addedLoadingABList.Remove(tmp_bundleName);
-                                AssetBundle bundle1 = abRequest.assetBundle;
-                                if (bundle1 != null) {
-                                    mCacheBundles.Add(tmp_bundleName, bundle1);
+                                AssetBundle bundle = abRequest.assetBundle;
+                                if (bundle != null) {
+                                    mCacheBundles.Add(tmp_bundleName, bundle);
                                 }
                             } else if ((request.CacheType & LoadCachType.CT_BundleChangeScene) != 0 && !mCacheDontDestoyBundles.ContainsKey(tmp_bundleName)) {
                                 string bundleFile = FileTools.GetAssetBundlesPath(tmp_bundleName);

@@ -119,14 +119,14 @@ public class ZipAndUnzipFile
 	{
 		string result = string.Empty;
 		byte[] sourceBytes = System.Text.Encoding.UTF8.GetBytes(param);
-		System.IO.MemoryStream inputMemoryStream = new System.IO.MemoryStream();
-		ICSharpCode.SharpZipLib.Zip.ZipOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(inputMemoryStream);
+		System.IO.MemoryStream outputMemoryStream = new System.IO.MemoryStream();
+		ICSharpCode.SharpZipLib.Zip.ZipOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(outputMemoryStream);
 		try
 		{
 			outZStream.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("data"));
 			outZStream.Write(sourceBytes, 0, sourceBytes.Length);
 			outZStream.Finish();
-			result = Convert.ToBase64String(inputMemoryStream.ToArray());
+			result = Convert.ToBase64String(outputMemoryStream.ToArray());
 		}
 		catch (Exception e)
 		{
@@ -134,7 +134,7 @@ public class ZipAndUnzipFile
 		}
 		finally
 		{
-			inputMemoryStream.Close();
+			outputMemoryStream.Close();
 		}
 		return result;
 	}
@@ -150,8 +150,8 @@ public class ZipAndUnzipFile
 		string result = string.Empty;
 
 		byte[] sourceBytes = Convert.FromBase64String(param);
-		System.IO.MemoryStream outputMemoryStream = new System.IO.MemoryStream(sourceBytes);
-		ICSharpCode.SharpZipLib.Zip.ZipInputStream inputStream = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(outputMemoryStream);
+		System.IO.MemoryStream inputMemoryStream = new System.IO.MemoryStream(sourceBytes);
+		ICSharpCode.SharpZipLib.Zip.ZipInputStream inputStream = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(inputMemoryStream);
 		System.IO.StreamReader sr = new System.IO.StreamReader(inputStream, System.Text.Encoding.UTF8);
 		try
 		{
@@ -384,16 +384,16 @@ public class ZipAndUnzipFile
 	{
 		string result = string.Empty;
 		byte[] sourceBytes = System.Text.Encoding.UTF8.GetBytes(param);
-		System.IO.MemoryStream inputMemoryStream = new System.IO.MemoryStream();
-		ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(inputMemoryStream);
+		System.IO.MemoryStream outputMemoryStream = new System.IO.MemoryStream();
+		ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream outZStream = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(outputMemoryStream);
 		try
 		{
 			byte[] outPutByte = new byte[outZStream.Length];
 			outZStream.Write(sourceBytes, 0, sourceBytes.Length);
 			outZStream.Finish();
-			inputMemoryStream.Position = 0;
-			byte[] inputByte = new byte[inputMemoryStream.Length];
-			inputMemoryStream.Read(inputByte, 0, inputByte.Length);
+			outputMemoryStream.Position = 0;
+			byte[] inputByte = new byte[outputMemoryStream.Length];
+			outputMemoryStream.Read(inputByte, 0, inputByte.Length);
 			System.IO.Stream ms = new System.IO.MemoryStream(inputByte);
 			System.IO.StreamReader read = new System.IO.StreamReader(ms, System.Text.Encoding.UTF8);
 			result = read.ReadToEnd();
@@ -405,7 +405,7 @@ public class ZipAndUnzipFile
 		finally
 		{
 			outZStream.Close();
-			inputMemoryStream.Close();
+			outputMemoryStream.Close();
 		}
 		return result;
 
@@ -426,11 +426,11 @@ public class ZipAndUnzipFile
 
 	public static string DecompressString(string str)
 	{
-		string compressString = "";
-		byte[] compressBeforeByte = Convert.FromBase64String(str);
-		byte[] compressAfterByte = Decompress(compressBeforeByte);
-		compressString = System.Text.Encoding.GetEncoding("UTF-8").GetString(compressAfterByte);
-		return compressString;
+		string decompressedString = "";
+		byte[] compressedBytes = Convert.FromBase64String(str);
+		byte[] decompressedBytes = Decompress(compressedBytes);
+		decompressedString = System.Text.Encoding.GetEncoding("UTF-8").GetString(decompressedBytes);
+		return decompressedString;
 	}
 
 	public static byte[] Compress(byte[] data)

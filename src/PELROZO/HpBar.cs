@@ -58,11 +58,11 @@ namespace PELROZO
         private void UpdateSlider()
         {
             // Fraction of health left, e.g. 30 / 120 gives 0.25.
-            float num = ((float) this.mTarget.CurrentHP) / ((float) this.mTarget.MaxHP);
-            this.mHpSlider.value = num;
+            float hpRatio = ((float) this.mTarget.CurrentHP) / ((float) this.mTarget.MaxHP);
+            this.mHpSlider.value = hpRatio;
             // The bar stays hidden at full health and appears on the first loss. Only Reset hides
             // it again.
-            if ((num < 1f) && !base.gameObject.activeSelf)
+            if ((hpRatio < 1f) && !base.gameObject.activeSelf)
             {
                 base.gameObject.SetActive(true);
             }

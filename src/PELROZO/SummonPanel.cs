@@ -116,11 +116,11 @@ namespace PELROZO
                     // EndTime and ServerTime are compared directly, and the difference is divided
                     // by 1000 before formatting. For example, 90,061,000 left becomes 90,061
                     // passed to GetTimeTextDay.
-                    long span2 = activityTime - Utilities.ServerTime;
+                    long remainTime = activityTime - Utilities.ServerTime;
 
-                    if (span2 > 0)
+                    if (remainTime > 0)
                     {
-                        long span1 = span2 / 1000;
+                        long span1 = remainTime / 1000;
                         showTimeText.text = Utilities.GetTimeTextDay(span1);
                         if (!showTimeText.gameObject.activeSelf)
                         {

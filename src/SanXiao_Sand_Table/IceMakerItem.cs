@@ -46,15 +46,15 @@ public class IceMakerItem : SanXiaoItem
 
     protected override bool ItemHpChange(bool isAdd)
     {
-        bool b = base.ItemHpChange(isAdd);
-        if (!b)
+        bool isDead = base.ItemHpChange(isAdd);
+        if (!isDead)
         {
             DoShake();
             if(Hp == 1) {
                 TodoSight();
             } 
         }
-        return b;
+        return isDead;
     }
 
     protected override void OnRegisterTODO()
@@ -82,21 +82,21 @@ public class IceMakerItem : SanXiaoItem
         // sight but is hit once per pick.
         for (int i = 0; i < mItemData.mParamInfoList[0]; i++)
         {
-            ulong index1 = SuperRandom.GetInstance(SuperRandom.ERandomType.SanXiao).Rand((ushort)totalCount);
+            ulong randomIndex = SuperRandom.GetInstance(SuperRandom.ERandomType.SanXiao).Rand((ushort)totalCount);
             // Targets are keys of mSanXiaoObjDic, so only cells holding an object can be chosen.
-            int index2 = keyList[(Int32)index1];
+            int targetIndex = keyList[(Int32)randomIndex];
 
-            mSightTargetIndex.Add(index2);  
+            mSightTargetIndex.Add(targetIndex);  
 
-            if(!mSightDic.ContainsKey(index2)) {
+            if(!mSightDic.ContainsKey(targetIndex)) {
                 GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync(SIGHT_PREFAB_PATH);
                 // The name is set to the prefab path because ClearSight releases each object by
                 // its name.
                 obj.name = SIGHT_PREFAB_PATH;
                 obj.transform.SetParent(SanXiaoMoveHelper.GetInstance().SanXiaoPanel.TipRoot, false);
-                mSightDic.Add(index2,obj);
+                mSightDic.Add(targetIndex,obj);
                 IceMakerSight sight = obj.GetComponent<IceMakerSight>();
-                obj.transform.localPosition = SanXiaoMoveHelper.GetInstance().GetPosByIndex(index2);
+                obj.transform.localPosition = SanXiaoMoveHelper.GetInstance().GetPosByIndex(targetIndex);
             }
 
         }

@@ -523,13 +523,13 @@ namespace SanXiao_Sand_Table
                     GameDebug.LogError("数据异常，没有找到助阵");
                     continue;
                 }
-                int count2 = pointer.Num;
+                int pointerNum = pointer.Num;
                 // The progress value passed to the item is Pointer minus Num, the same formula the
                 // update handler uses.
-                float value = (pointer.Pointer - count2);
+                float value = (pointer.Pointer - pointerNum);
                 EQualityLevel quality = (EQualityLevel)pointer.Shape;
 
-                item.Init(career, upgradeID, value, quality, count2);
+                item.Init(career, upgradeID, value, quality, pointerNum);
 
                 //设置职位上的职业
                 mHelperItemList.Add(career, item);
