@@ -432,7 +432,7 @@ public class HonorMarketUI : BaseUI
             ger.Id = data.mPid;
 
             // Items of type 3 open the equipment tip. All other types open the item tip.
-            if (data.mType == 3)
+            if (data.mType == (int)ItemTypeEnum.Equipment)
             {
                 equipTipsPanel.Active(new EquipTipsPanel.Parma(data, ger, TipsOpenByUIType.Shop));
             }

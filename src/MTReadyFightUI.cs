@@ -231,7 +231,7 @@ public class MTReadyFightUI : BaseUI
             item.Id = data.mPid;
 
             // Items of type 3 get the equipment tip; every other type gets the plain item tip.
-            if (data.mType == 3)
+            if (data.mType == (int)ItemTypeEnum.Equipment)
             {
                 equipInfoPanel.Active(new EquipTipsPanel.Parma(data, item, TipsOpenByUIType.Reward));
             }

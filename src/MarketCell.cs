@@ -160,7 +160,7 @@ public class MarketCell : MonoBehaviour
     {
         // State 1 marks a bought offer. It shows the mask and grays the cell's sprites; any other
         // value restores them.
-        bool isReleased = shopItem.State == 1;
+        bool isReleased = shopItem.State == (int)EShopStateType.soldOut;
         maskRawImage.gameObject.SetActive(isReleased);
         Utilities.SetSpritesGrayOrLight(gameObject, !isReleased);
     }
@@ -177,7 +177,7 @@ public class MarketCell : MonoBehaviour
     private void onClickBuyBtn()
     {
         // A bought offer ignores further clicks.
-        if (shopItem.State == 1)
+        if (shopItem.State == (int)EShopStateType.soldOut)
         {
             return;
         }

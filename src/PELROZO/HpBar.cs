@@ -80,8 +80,8 @@ namespace PELROZO
             {
                 this.mFillImg = this.mHpSlider.fillRect.GetComponent<Image>();
             }
-            // Camp 0 gets the own-side sprite; every other camp gets the enemy sprite.
-            if ((int) fightUnit.Camp == 0)
+            // The Self camp (0) gets the own-side sprite; every other camp gets the enemy sprite.
+            if (fightUnit.Camp == EnumFightCamp.Self)
             {
                 this.mFillImg.sprite = ResourcesManager.LoadUISprite("SanXiao/battle_hp_bar_self");
             }
