@@ -297,8 +297,7 @@ public class AudioManager
 	{
 		UnityEngine.Object obj = ResourcesManager.Instance.GetResource(prefabPath, true);
 		GameObject go = GameObject.Instantiate(obj) as GameObject;
-		T c = go.GetComponent<T>();
-		return c;
+		return go.GetComponent<T>();
 	}
 
 	public void PlayerAudio(int audioID)

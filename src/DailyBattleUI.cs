@@ -106,10 +106,9 @@ public class DailyBattleUI : BasePanel
         int targetCount = mDailyData.mType.Count;
         for (int i = 0; i < targetCount; i++)
         {
-            int tmpindex = i;
-            int num = mDailyData.mNum[tmpindex];
-            ECareerTypeID career = (ECareerTypeID)mDailyData.mType[tmpindex];
-            EQualityLevel quality = (EQualityLevel)mDailyData.mShape[tmpindex];
+            int num = mDailyData.mNum[i];
+            ECareerTypeID career = (ECareerTypeID)mDailyData.mType[i];
+            EQualityLevel quality = (EQualityLevel)mDailyData.mShape[i];
             mTargetItems[i].SetDate(mBattleInfo.BattleType, career, quality, num, ItemComplete);
             mTargetItems[i].Close = false;
         }

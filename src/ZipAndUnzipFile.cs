@@ -498,8 +498,7 @@ public class ZipAndUnzipFile
 		// with jieya(string).
 		gzip.Close();
 		byte[] data = ms.ToArray();
-		string dataToBase64 = Convert.ToBase64String(data);
-		return dataToBase64;
+		return Convert.ToBase64String(data);
 	}
 
 	// 解压，Uncompression为Base64字符串
@@ -516,8 +515,7 @@ public class ZipAndUnzipFile
 			stream.Write(buffer, 0, count);
 		}
 		byte[] res = stream.ToArray();
-		String result = System.Text.Encoding.UTF8.GetString(res);
-		return result;
+		return System.Text.Encoding.UTF8.GetString(res);
 	}
 
 	/// <summary>
@@ -534,8 +532,7 @@ public class ZipAndUnzipFile
 			stream.Write(buffer, 0, count);
 		}
 		byte[] res = stream.ToArray();
-		String result = System.Text.Encoding.UTF8.GetString(res);
-		return result;
+		return System.Text.Encoding.UTF8.GetString(res);
 	}
 
 	/// <summary>

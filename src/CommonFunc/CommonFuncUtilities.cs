@@ -194,8 +194,7 @@ namespace CommonFunc
             {
                 if (cf.GetGameObject() != NULL.Instance)
                 {
-                    RectTransform ret = cf.GetGameObject().transform as RectTransform;
-                    return ret;
+                    return cf.GetGameObject().transform as RectTransform;
                 }
                 return null;
             }

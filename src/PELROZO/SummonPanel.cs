@@ -120,8 +120,7 @@ namespace PELROZO
 
                     if (remainTime > 0)
                     {
-                        long span1 = remainTime / 1000;
-                        showTimeText.text = Utilities.GetTimeTextDay(span1);
+                        showTimeText.text = Utilities.GetTimeTextDay(remainTime / 1000);
                         if (!showTimeText.gameObject.activeSelf)
                         {
                             showTimeText.gameObject.SetActive(true);
