@@ -611,13 +611,13 @@ public class FormationUI : BaseUI
     /// <returns>int</returns>
     private int PlayerCardSort_pid(int first, int Second)
     {
-        int _f = mCardModule.mQuickSelectCardInfoDic[first].TemplateID();
-        int _s = mCardModule.mQuickSelectCardInfoDic[Second].TemplateID();
-        if (_f > _s)
+        int firstPid = mCardModule.mQuickSelectCardInfoDic[first].TemplateID();
+        int secondPid = mCardModule.mQuickSelectCardInfoDic[Second].TemplateID();
+        if (firstPid > secondPid)
         {
             return 1;
         }
-        else if (_f < _s)
+        else if (firstPid < secondPid)
         {
             return -1;
         }
@@ -807,9 +807,9 @@ public class FormationUI : BaseUI
     /// <param name="cell">Cell.</param>
     private void Battle(HeadCell cell)
     {
-        CardPrototype posIndex = cell.mData.TempLate();
+        CardPrototype cardProto = cell.mData.TempLate();
         //判断点击的卡牌的种族是哪一种
-        int index = posIndex.mCardType;
+        int index = cardProto.mCardType;
         //如果大于2选择的是种族,直接用当前点击的阵型
         if (mPointNow > 2)
         {
@@ -858,19 +858,19 @@ public class FormationUI : BaseUI
         {
             for (int i = 0; i < 5; i++)
             {
-                CreateSpine(i, posIndex, mSpineRootsDic[mPoint]);
+                CreateSpine(i, cardProto, mSpineRootsDic[mPoint]);
             }
         }
         else
         {
-            mHelpIconList[index - 3].sprite = ResourcesManager.LoadUISprite(posIndex.mIcon);
+            mHelpIconList[index - 3].sprite = ResourcesManager.LoadUISprite(cardProto.mIcon);
             mHelpMaskList[index - 3].gameObject.SetActive(true);
 
             // An occupied support slot hides its idle effect; DeleteModel shows it again.
             mEffectList[index - 3].SetActive(false);
         }
 
-        SetRaceLevel((ECardRaceId)posIndex.mCardRace, cell.mCardInfo.Level, index);
+        SetRaceLevel((ECardRaceId)cardProto.mCardRace, cell.mCardInfo.Level, index);
 
         mFormationDic.Add(pointName[index], cell.mCardInfo.Id);
 

@@ -382,8 +382,8 @@ public class HonorMarketUI : BaseUI
         int dataCount = marketData.ShopItems.Count;
         // The count is the rest of the list, capped at 8. Example: 17 goods on tab 3 give 17 - 16
         // = 1 item.
-        int dis = dataCount - preTabMaxCount * (curTab - 1);
-        count = dis > preTabMaxCount ? preTabMaxCount : dis;
+        int restCount = dataCount - preTabMaxCount * (curTab - 1);
+        count = restCount > preTabMaxCount ? preTabMaxCount : restCount;
         return count;
     }
 
@@ -428,17 +428,17 @@ public class HonorMarketUI : BaseUI
                 }
             }
 
-            GoodsItem ger = new GoodsItem();
-            ger.Id = data.mPid;
+            GoodsItem goodsItem = new GoodsItem();
+            goodsItem.Id = data.mPid;
 
             // Items of type 3 open the equipment tip. All other types open the item tip.
             if (data.mType == (int)ItemTypeEnum.Equipment)
             {
-                equipTipsPanel.Active(new EquipTipsPanel.Parma(data, ger, TipsOpenByUIType.Shop));
+                equipTipsPanel.Active(new EquipTipsPanel.Parma(data, goodsItem, TipsOpenByUIType.Shop));
             }
             else
             {
-                itemTipsPanel.Active(new ItemTipsPanel.Parma(data, ger, TipsOpenByUIType.Shop));
+                itemTipsPanel.Active(new ItemTipsPanel.Parma(data, goodsItem, TipsOpenByUIType.Shop));
             }
         }
     }

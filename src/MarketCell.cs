@@ -160,9 +160,9 @@ public class MarketCell : MonoBehaviour
     {
         // State 1 marks a bought offer. It shows the mask and grays the cell's sprites; any other
         // value restores them.
-        bool isReleased = shopItem.State == (int)EShopStateType.soldOut;
-        maskRawImage.gameObject.SetActive(isReleased);
-        Utilities.SetSpritesGrayOrLight(gameObject, !isReleased);
+        bool isSoldOut = shopItem.State == (int)EShopStateType.soldOut;
+        maskRawImage.gameObject.SetActive(isSoldOut);
+        Utilities.SetSpritesGrayOrLight(gameObject, !isSoldOut);
     }
 
     /// <summary>

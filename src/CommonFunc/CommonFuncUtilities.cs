@@ -377,17 +377,17 @@ namespace CommonFunc
             if (buttons != null)
                 for (int i = 0; i < buttons.Length; i++)
                 {
-                    Button but = buttons[i] as Button;
-                    if (but != NULL.Instance && but.gameObject.name.StartsWith("_"))
+                    Button button = buttons[i] as Button;
+                    if (button != NULL.Instance && button.gameObject.name.StartsWith("_"))
                     {
-                        string btnName = string.Format("{0}Btn", but.gameObject.name);
+                        string btnName = string.Format("{0}Btn", button.gameObject.name);
                         if (!children.ContainsKey(btnName))
                         {
-                            children.Add(btnName, new IntellitComponent(but));
+                            children.Add(btnName, new IntellitComponent(button));
                         }
                         else
                         {
-                            GameDebug.LogError("自动获取孩子错误，重复的button:{0} prefab:{1}", but.gameObject.name, cf.GetTransform().gameObject.name);
+                            GameDebug.LogError("自动获取孩子错误，重复的button:{0} prefab:{1}", button.gameObject.name, cf.GetTransform().gameObject.name);
                         }
                     }
                 }
@@ -396,16 +396,16 @@ namespace CommonFunc
 
                 for (int i = 0; i < images.Length; i++)
                 {
-                    Image iv = images[i] as Image;
-                    if (iv != NULL.Instance && iv.gameObject.name.StartsWith("_"))
+                    Image image = images[i] as Image;
+                    if (image != NULL.Instance && image.gameObject.name.StartsWith("_"))
                     {
-                        if (!children.ContainsKey(iv.gameObject.name))
+                        if (!children.ContainsKey(image.gameObject.name))
                         {
-                            children.Add(iv.gameObject.name, new IntellitComponent(iv));
+                            children.Add(image.gameObject.name, new IntellitComponent(image));
                         }
                         else
                         {
-                            GameDebug.LogError("自动获取孩子错误，重复的Image:{0} prefab:{1}", iv.gameObject.name, cf.GetTransform().gameObject.name);
+                            GameDebug.LogError("自动获取孩子错误，重复的Image:{0} prefab:{1}", image.gameObject.name, cf.GetTransform().gameObject.name);
                         }
                     }
                 }
