@@ -377,7 +377,7 @@ namespace CommonFunc
             if (buttons != null)
                 for (int i = 0; i < buttons.Length; i++)
                 {
-                    Button button = buttons[i] as Button;
+                    Button button = buttons[i];
                     if (button != NULL.Instance && button.gameObject.name.StartsWith("_"))
                     {
                         string btnName = string.Format("{0}Btn", button.gameObject.name);
@@ -396,7 +396,7 @@ namespace CommonFunc
 
                 for (int i = 0; i < images.Length; i++)
                 {
-                    Image image = images[i] as Image;
+                    Image image = images[i];
                     if (image != NULL.Instance && image.gameObject.name.StartsWith("_"))
                     {
                         if (!children.ContainsKey(image.gameObject.name))
@@ -413,7 +413,7 @@ namespace CommonFunc
             if (texts != null)
                 for (int i = 0; i < texts.Length; i++)
                 {
-                    Text text = texts[i] as Text;
+                    Text text = texts[i];
                     if (text != NULL.Instance && text.gameObject.name.StartsWith("_"))
                     {
                         if (!children.ContainsKey(text.gameObject.name))
