@@ -878,13 +878,11 @@ public class FormationUI : BaseUI
 
         mPointTypeDic[index] = true;
 
-        HeadCell _tempCell = cell;
-
         // Only replaces a tracked cell; a slot with no entry yet stays untracked here.
         if (mHeadCellDic.ContainsKey(pointName[index]))
         {
             mHeadCellDic.Remove(pointName[index]);
-            mHeadCellDic.Add(pointName[index], _tempCell);
+            mHeadCellDic.Add(pointName[index], cell);
         }
 
         mFightValue += cell.mCardInfo.FightValue;

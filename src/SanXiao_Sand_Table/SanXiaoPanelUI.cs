@@ -435,7 +435,6 @@ namespace SanXiao_Sand_Table
         {
             if (mBattleInfo.BattleType == BattleTypeEnum.Pvp)
             {
-                SanXiaoPanelUI mData = this;
                 mTransform.localScale = Vector3.one * 0.8f;
                 mTransform.DOScale(Vector3.one, 0.2f).OnComplete
                     (() =>
@@ -447,12 +446,12 @@ namespace SanXiao_Sand_Table
                             Debug.Log("收到了-> 显示 数据，恢复 沙盘的操控权");
 
                             PVPStartNextRound(curround);
-                            mData.ChangeState(SanXiaoPanelUI.EPanelState.Play);
+                            ChangeState(SanXiaoPanelUI.EPanelState.Play);
                         }
                         else
                         {
                             Debug.Log("没收到-> 不允许 操控沙盘，显示等待");
-                            mData.ChangeState(SanXiaoPanelUI.EPanelState.PVPWaitServerInfo);
+                            ChangeState(SanXiaoPanelUI.EPanelState.PVPWaitServerInfo);
                         }
 
                     });
@@ -741,15 +740,14 @@ namespace SanXiao_Sand_Table
 
         private void PanelOut()
         {
-            SanXiaoPanelUI mData = this;
             DG.Tweening.Core.TweenerCore<float, float, DG.Tweening.Plugins.Options.FloatOptions> tweener =
             DOTween.To(() =>
             {
-                return mData.mSanXiaoRootCanvasGroup.alpha;
+                return mSanXiaoRootCanvasGroup.alpha;
             },
             (x) =>
             {
-                mData.mSanXiaoRootCanvasGroup.alpha = x;
+                mSanXiaoRootCanvasGroup.alpha = x;
             },
             0,
             0.3f);
@@ -759,7 +757,7 @@ namespace SanXiao_Sand_Table
             tweener.OnComplete(() =>
             {
                 // Battle step two is only announced after the board has fully faded out.
-                MessageController.Instance.SendNotification("START_BATTLE_STEP_TWO", mData, null);
+                MessageController.Instance.SendNotification("START_BATTLE_STEP_TWO", this, null);
             });
 
             if (!mOpenAssistantCell) return;
@@ -797,15 +795,14 @@ namespace SanXiao_Sand_Table
                 }
                 return;
             }
-            SanXiaoPanelUI mData = this;
             DG.Tweening.Core.TweenerCore<float, float, DG.Tweening.Plugins.Options.FloatOptions> tweener =
             DOTween.To(() =>
             {
-                return mData.mSanXiaoRootCanvasGroup.alpha;
+                return mSanXiaoRootCanvasGroup.alpha;
             },
             (x) =>
             {
-                mData.mSanXiaoRootCanvasGroup.alpha = x;
+                mSanXiaoRootCanvasGroup.alpha = x;
 
             },
             1,
