@@ -101,15 +101,15 @@ public class TeachingModule : BaseObject
         // 当教学是正在开始时， 点跳转教学按钮
         if (mStartTeaching == 1)
         {
-            List<PrototypeData> proto = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
+            List<PrototypeData> protoList = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
             //当前教学ID
             TeachingPrototype currenProto = PrototypeManager.GetInstance().GetPrototype<TeachingPrototype>(PlayerSelf.Instance.mTeachingID, true);
             if (currenProto != null)
             {
                 // 找到当前教学的下一个
-                for (int i = LineTeachingID; i < proto.Count; i++)
+                for (int i = LineTeachingID; i < protoList.Count; i++)
                 {
-                    TeachingPrototype teachingProto = proto[i] as TeachingPrototype;
+                    TeachingPrototype teachingProto = protoList[i] as TeachingPrototype;
                     // 是否匹配敌方
                     if (currenProto.mPid == 12 || currenProto.mPid == 16 || currenProto.mPid == 20
                         || currenProto.mPid == 42 || currenProto.mPid == 46 || currenProto.mPid == 50)
@@ -152,15 +152,15 @@ public class TeachingModule : BaseObject
         }// 上面的情况是同一分组内的跳转
         else if (mStartTeaching == 2)
         {
-            List<PrototypeData> proto = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
+            List<PrototypeData> protoList = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
             //当前教学ID
             TeachingPrototype currenProto = PrototypeManager.GetInstance().GetPrototype<TeachingPrototype>(PlayerSelf.Instance.mTeachingID, true);
             if (currenProto != null)
             {
                 // 找到当前教学的下一个
-                for (int i = LineTeachingID; i < proto.Count; i++)
+                for (int i = LineTeachingID; i < protoList.Count; i++)
                 {
-                    TeachingPrototype teachingProto = proto[i] as TeachingPrototype;
+                    TeachingPrototype teachingProto = protoList[i] as TeachingPrototype;
                     // 是否同一分组
                     if (currenProto.mGroupID == teachingProto.mGroupID
                         && currenProto.mGroupSmallID == teachingProto.mGroupSmallID
@@ -571,7 +571,7 @@ public class TeachingModule : BaseObject
         }
         //教学开始，恢复默认集结速度
         PlayerPrefs.SetInt(SanXiaoSceneConstant.PlayerPrefs_FIGHT_SCENE_SPEED, 1);
-        List<PrototypeData> proto = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
+        List<PrototypeData> protoList = PrototypeManager.GetInstance().GetDataListByType<TeachingPrototype>();
         //当前教学ID
         TeachingPrototype currenProto = PrototypeManager.GetInstance().GetPrototype<TeachingPrototype>(LineTeachingID, true);
         // Steps 1 to 3 and unknown steps restart at 1, while step 4 goes to 5.
@@ -618,9 +618,9 @@ public class TeachingModule : BaseObject
                 default:
                     // The first entry in the same group is taken as the group start; if that is
                     // the current step, nothing changes.
-                    for (int i = 0; i < proto.Count; i++)
+                    for (int i = 0; i < protoList.Count; i++)
                     {
-                        TeachingPrototype teachingProto = proto[i] as TeachingPrototype;
+                        TeachingPrototype teachingProto = protoList[i] as TeachingPrototype;
                         if (currenProto.mGroupID == teachingProto.mGroupID)
                         {
                             if (LineTeachingID == teachingProto.mPid)

@@ -763,8 +763,8 @@ namespace SanXiao_Sand_Table
             if (!mOpenAssistantCell) return;
             // The helper grid fades out, switches to its battle-view layout, then fades back in.
             // PanelIn applies the reverse layout.
-            Tweener helpTweener2 = mHelpGridCancasGroup.DOFade(0, 0.3f);
-            helpTweener2.OnComplete(() =>
+            Tweener fadeOutTweener = mHelpGridCancasGroup.DOFade(0, 0.3f);
+            fadeOutTweener.OnComplete(() =>
             {
 
                 ((RectTransform)mHelpGrid.transform).sizeDelta = new Vector2(394, 123);
@@ -773,8 +773,8 @@ namespace SanXiao_Sand_Table
                 mHelpGrid.transform.localPosition = new Vector2(144, -333);
                 mHelpGrid.transform.localScale = Vector2.one * 0.8f;
 
-                Tweener helpTweener3 = mHelpGridCancasGroup.DOFade(1, 0.3f);
-                helpTweener3.OnComplete(() =>
+                Tweener fadeInTweener = mHelpGridCancasGroup.DOFade(1, 0.3f);
+                fadeInTweener.OnComplete(() =>
                 {
                     mHelpGrid.transform.SetParent(this.mTransform.parent);
                 });

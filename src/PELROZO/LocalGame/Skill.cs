@@ -90,11 +90,11 @@ namespace PELROZO.LocalGame
             // example, "0.5,0.2,0" gives (0.5, 0.2, 0), while "0.5,0.2" leaves the offset at zero.
             // float.Parse throws on non-numeric parts and follows the current culture's decimal
             // separator.
-            List<string> collParams = Utilities.Param2ListMeta(mShakePositionAmount, ',', 0);
+            List<string> posParams = Utilities.Param2ListMeta(mShakePositionAmount, ',', 0);
             Vector3 posAmount = Vector3.zero;
-            if (collParams.Count > 2)
+            if (posParams.Count > 2)
             {
-                posAmount = new Vector3(float.Parse(collParams[0]), float.Parse(collParams[1]), float.Parse(collParams[2]));
+                posAmount = new Vector3(float.Parse(posParams[0]), float.Parse(posParams[1]), float.Parse(posParams[2]));
             }
 
             List<string> rotParams = Utilities.Param2ListMeta(mRotationAmount, ',', 0);
@@ -560,24 +560,24 @@ namespace PELROZO.LocalGame
             if (!mEnable)
                 return;
 
-            int icnt = skill.AllTarget.Count;
+            int targetCount = skill.AllTarget.Count;
             // With no targets nothing is shown, even when the effect would go on the attacker.
-            if (icnt <= 0)
+            if (targetCount <= 0)
                 return;
 
             if (mIsOnly == true)
             {
-                FightUnit show = attacker;
+                FightUnit effectTarget = attacker;
                 // When mIsBeHitEffect is true the single effect goes on the attacker. When it is
                 // false it goes on the first target.
                 if (mIsBeHitEffect == false)
-                    show = skill.AllTarget[0];
-                MessageController.Instance.SendNotification("BEHIT_EFFECT_SHOW", this, new SkillEffectParam(show, mIsGround, mSkillEffectID));
+                    effectTarget = skill.AllTarget[0];
+                MessageController.Instance.SendNotification("BEHIT_EFFECT_SHOW", this, new SkillEffectParam(effectTarget, mIsGround, mSkillEffectID));
             }
             else
             {
                 // Without mIsOnly, every living, non-null target gets its own effect notification.
-                for (int i = 0; i < icnt; ++i)
+                for (int i = 0; i < targetCount; ++i)
                 {
                     FightUnit target = skill.AllTarget[i];
 
