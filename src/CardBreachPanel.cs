@@ -107,10 +107,10 @@ class CardBreachPanel : BaseUI
         // is taken as the newly gained one.
         if (cardUpgradeNextData.mSkillList.Count > cardUpgradeData.mSkillList.Count)
         {
-            SkillUpgradePrototype sp = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(cardUpgradeNextData.mSkillList[cardUpgradeNextData.mSkillList.Count - 1], true);
+            SkillUpgradePrototype skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(cardUpgradeNextData.mSkillList[cardUpgradeNextData.mSkillList.Count - 1], true);
             Sprite icon = null;
 
-            icon = ResourcesManager.LoadUISprite(sp.mIcon);
+            icon = ResourcesManager.LoadUISprite(skillProto.mIcon);
 
             // If the sprite fails to load, the skill image stays hidden.
             if (icon != null)

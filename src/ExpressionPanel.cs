@@ -75,18 +75,18 @@ public class ExpressionPanel : BasePanel
         {
             if (ButtonObj.GetChild(i).GetComponent<Toggle>() != null)
             {
-                Toggle button = ButtonObj.GetChild(i).GetComponent<Toggle>();
+                Toggle toggle = ButtonObj.GetChild(i).GetComponent<Toggle>();
 
-                if (button != null)
+                if (toggle != null)
                 {
-                    button.onValueChanged.RemoveAllListeners();
+                    toggle.onValueChanged.RemoveAllListeners();
                     // Fires on both on and off, so one switch between toggles can rebuild the list
                     // twice.
-                    button.onValueChanged.AddListener((isOn =>
+                    toggle.onValueChanged.AddListener((isOn =>
                     {
-                        ButtonHandler(button.gameObject);
+                        ButtonHandler(toggle.gameObject);
                     }));
-                    toggleList.Add(button);
+                    toggleList.Add(toggle);
                 }                
             }
         }

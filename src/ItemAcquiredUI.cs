@@ -104,16 +104,16 @@ public class ItemAcquiredUI : BaseUI
     {
         List<int> pids = new List<int>(cardInfoDic.Keys);
         int cardPid = pids[index];
-        CardInfo item = new CardInfo();
+        CardInfo cardInfo = new CardInfo();
         for (int i = cardList.Count, j = 0; j < i; j++)
         {
             if (cardList[j].Pid == cardPid)
             {
-                item = cardList[j];
+                cardInfo = cardList[j];
                 break;
             }
         }
-        return item;
+        return cardInfo;
     }
 
     private void initItemList()

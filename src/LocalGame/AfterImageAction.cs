@@ -77,18 +77,18 @@ namespace LocalGame
 			// Only one ghost is removed per frame, because the loop breaks after RemoveAt; the
 			// rest age again next frame.
 			for(int index = 0; index < mGhosts.Count; index++) {
-				SGhostData bodyMesh = mGhosts[index];
-				bodyMesh.mTimer += dtTime;
+				SGhostData ghost = mGhosts[index];
+				ghost.mTimer += dtTime;
 				// mDurationTime is compared against milliseconds here, the same unit
 				// mDurationTimer counts in.
-				if(bodyMesh.mTimer > mDurationTime) {
+				if(ghost.mTimer > mDurationTime) {
 					// 时间已到， 销毁已经生成的所有Mesh
 					releaseGhost(index);
 					mGhosts.RemoveAt(index);
 					break;
 				} else {
 					if(mBodyMeshRenderer != null) {
-						Material mat = bodyMesh.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
+						Material mat = ghost.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 						FallOutAlpha(ref mat, dtTime);
 						//残影透明度 低于0.25 直接销毁;
 						if(GetColor(ref mat).a < 0.25) {
@@ -98,7 +98,7 @@ namespace LocalGame
 						}
 					}
 					if(mWeaponMeshRenderer != null) {
-						Material mat = bodyMesh.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial; ;
+						Material mat = ghost.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial; ;
 						FallOutAlpha(ref mat, dtTime);
 						//残影透明度 低于0.25 直接销毁;
 						if(GetColor(ref mat).a < 0.25) {
@@ -109,55 +109,55 @@ namespace LocalGame
 					}
 					// SGhostData is copied out and written back, so the timer increment only
 					// sticks through this assignment.
-					mGhosts[index] = bodyMesh;
+					mGhosts[index] = ghost;
 				}
 			}
 
 			mDurationTimer += dtTime;
 			// The count of whole intervals elapsed, e.g. 130 ms at 50 ms per interval gives 2; a
 			// new ghost is baked each time the count changes.
-			int interTime = (int)(mDurationTimer/mIntervalTime);
-			if(interTime != mLastIndex) {
-				SGhostData bodyData = new SGhostData();
+			int intervalCount = (int)(mDurationTimer/mIntervalTime);
+			if(intervalCount != mLastIndex) {
+				SGhostData newGhost = new SGhostData();
 				if(mBodyMeshRenderer != null) {
-					bodyData.bodyMesh = new Mesh();
+					newGhost.bodyMesh = new Mesh();
 					// Only the renderer is disabled to hide a copy; the GameObject stays active.
-					bodyData.bodyBakeMeshGO = new GameObject("BakeBodyMesh");       //BakeMesh不要直接SetActive(false)
-					bodyData.bodyBakeMeshGO.AddComponent<MeshFilter>();
-					bodyData.bodyBakeMeshGO.transform.position = mBodyMeshRenderer.transform.position;
-					bodyData.bodyBakeMeshGO.transform.rotation = mBodyMeshRenderer.transform.rotation;
+					newGhost.bodyBakeMeshGO = new GameObject("BakeBodyMesh");       //BakeMesh不要直接SetActive(false)
+					newGhost.bodyBakeMeshGO.AddComponent<MeshFilter>();
+					newGhost.bodyBakeMeshGO.transform.position = mBodyMeshRenderer.transform.position;
+					newGhost.bodyBakeMeshGO.transform.rotation = mBodyMeshRenderer.transform.rotation;
 
-					MeshRenderer bakeMeshRenderer = bodyData.bodyBakeMeshGO.AddComponent<MeshRenderer>();
+					MeshRenderer bakeMeshRenderer = newGhost.bodyBakeMeshGO.AddComponent<MeshRenderer>();
 					bakeMeshRenderer.sharedMaterial = GetDefaultMaterial(mBodyMeshRenderer);
 
 					// The mesh is baked after the copy is placed at the renderer's pose, so the
 					// snapshot lines up with the current animation frame.
-					mBodyMeshRenderer.BakeMesh(bodyData.bodyMesh);
-					bodyData.bodyBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.bodyMesh;
-					var bodyMat = bodyData.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
+					mBodyMeshRenderer.BakeMesh(newGhost.bodyMesh);
+					newGhost.bodyBakeMeshGO.GetComponent<MeshFilter>().mesh = newGhost.bodyMesh;
+					var bodyMat = newGhost.bodyBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 					ResetAlpha(ref bodyMat);
 				}
 				if(mWeaponMeshRenderer != null) {
-					bodyData.weaponMesh = new Mesh();
-					bodyData.weaponBakeMeshGO = new GameObject("BakeWeaponMesh");
-					bodyData.weaponBakeMeshGO.AddComponent<MeshFilter>();
-					bodyData.weaponBakeMeshGO.transform.position = mWeaponMeshRenderer.transform.position;
-					bodyData.weaponBakeMeshGO.transform.rotation = mWeaponMeshRenderer.transform.rotation;
+					newGhost.weaponMesh = new Mesh();
+					newGhost.weaponBakeMeshGO = new GameObject("BakeWeaponMesh");
+					newGhost.weaponBakeMeshGO.AddComponent<MeshFilter>();
+					newGhost.weaponBakeMeshGO.transform.position = mWeaponMeshRenderer.transform.position;
+					newGhost.weaponBakeMeshGO.transform.rotation = mWeaponMeshRenderer.transform.rotation;
 
-					MeshRenderer bakeMeshRenderer = bodyData.weaponBakeMeshGO.AddComponent<MeshRenderer>();
+					MeshRenderer bakeMeshRenderer = newGhost.weaponBakeMeshGO.AddComponent<MeshRenderer>();
 					bakeMeshRenderer.sharedMaterial = GetDefaultMaterial(mWeaponMeshRenderer);
 
-					mWeaponMeshRenderer.BakeMesh(bodyData.weaponMesh);
-					bodyData.weaponBakeMeshGO.GetComponent<MeshFilter>().mesh = bodyData.weaponMesh;
-					var weaponMat = bodyData.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
+					mWeaponMeshRenderer.BakeMesh(newGhost.weaponMesh);
+					newGhost.weaponBakeMeshGO.GetComponent<MeshFilter>().mesh = newGhost.weaponMesh;
+					var weaponMat = newGhost.weaponBakeMeshGO.GetComponent<MeshRenderer>().sharedMaterial;
 					ResetAlpha(ref weaponMat);
 				}
 
 				// The struct is copied into the list here, so setting mTimer afterwards changes
 				// only the local copy; new Mesh ghosts start at the default of 0 anyway.
-				mGhosts.Add(bodyData);
-				bodyData.mTimer = 0;
-				mLastIndex = interTime;
+				mGhosts.Add(newGhost);
+				newGhost.mTimer = 0;
+				mLastIndex = intervalCount;
 			}
 
 			// When the duration ends, every remaining ghost is destroyed at once instead of fading
