@@ -209,16 +209,16 @@ public class MTReadyFightUI : BaseUI
     {
         if (item != null)
         {
-            int tempId = dropList[index];
+            int templateId = dropList[index];
             ItemCell itemCell = Utilities.GetComponent<ItemCell>(item.gameObject);
             if (itemCell == null)
             {
                 return;
             }
-            ItemPrototype prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(tempId);
+            ItemPrototype prototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(templateId);
             // Count 0 is passed because the idle preview shows only which items can drop, not
             // amounts.
-            itemCell.SetData(tempId, 0, 0, ItemClickCallBack, TipsOpenByUIType.Reward);
+            itemCell.SetData(templateId, 0, 0, ItemClickCallBack, TipsOpenByUIType.Reward);
             itemCell.Selected(false);
         }
     }
