@@ -115,40 +115,40 @@ namespace MyGame
 			{
 				string path = savePath + "_downLoadTemp" + mGameVersion + ".upk";
 				FileStream fileStream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
-				long num = fileStream.Length;
+				long downloadedBytes = fileStream.Length;
 				long length = GetLength(url);
-				if (num < length)
+				if (downloadedBytes < length)
 				{
-					fileStream.Seek(num, SeekOrigin.Begin);
+					fileStream.Seek(downloadedBytes, SeekOrigin.Begin);
 					HttpWebRequest httpWebRequest = WebRequest.Create(url) as HttpWebRequest;
-					httpWebRequest.AddRange((int)num);
+					httpWebRequest.AddRange((int)downloadedBytes);
 					try
 					{
 					Stream responseStream = httpWebRequest.GetResponse().GetResponseStream();
-					byte[] array = new byte[4096];
-					int num2 = responseStream.Read(array, 0, array.Length);
-					long num3 = DateTime.UtcNow.Ticks / 10000000;
-					long num4 = 0L;
-					while (num2 > 0)
+					byte[] buffer = new byte[4096];
+					int bytesRead = responseStream.Read(buffer, 0, buffer.Length);
+					long lastSpeedUpdateSeconds = DateTime.UtcNow.Ticks / 10000000;
+					long bytesSinceSpeedUpdate = 0L;
+					while (bytesRead > 0)
 					{
 						if (isStop)
 						{
 							break;
 						}
-						fileStream.Write(array, 0, num2);
-						num += num2;
-						progress = (float)num / (float)length;
-						num4 += num2;
-						long num5 = DateTime.UtcNow.Ticks / 10000000;
-						long num6 = num5 - num3;
-						if (num6 >= 1)
+						fileStream.Write(buffer, 0, bytesRead);
+						downloadedBytes += bytesRead;
+						progress = (float)downloadedBytes / (float)length;
+						bytesSinceSpeedUpdate += bytesRead;
+						long nowSeconds = DateTime.UtcNow.Ticks / 10000000;
+						long elapsedSeconds = nowSeconds - lastSpeedUpdateSeconds;
+						if (elapsedSeconds >= 1)
 						{
-							num3 = num5;
-							mDownLoadSpeed = (float)num4 / (float)num6 / 1024f;
+							lastSpeedUpdateSeconds = nowSeconds;
+							mDownLoadSpeed = (float)bytesSinceSpeedUpdate / (float)elapsedSeconds / 1024f;
 							mDownLoadSpeed = (float)Math.Round(mDownLoadSpeed, 2);
-							num4 = 0L;
+							bytesSinceSpeedUpdate = 0L;
 						}
-						num2 = responseStream.Read(array, 0, array.Length);
+						bytesRead = responseStream.Read(buffer, 0, buffer.Length);
 					}
 					responseStream.Close();
 					responseStream.Dispose();
