@@ -311,10 +311,10 @@ public class CardEquipmentPanel : BasePanel
                 bool suitTypeSame = false;
                 for (int i = 0; i < mEquipmentModule.mQuickSelectEquipment[mPlayerCard.Info().Id].Count; i++)
                 {
-                    int t = mEquipmentModule.mQuickSelectEquipment[mPlayerCard.Info().Id][i].TemplateID;
-                    ItemPrototype protoType = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(t);
+                    int templateID = mEquipmentModule.mQuickSelectEquipment[mPlayerCard.Info().Id][i].TemplateID;
+                    ItemPrototype recordProto = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(templateID);
 
-                    if (protoType.mPartType == proto.mPartType)
+                    if (recordProto.mPartType == proto.mPartType)
                     {
                         mEquipmentModule.mQuickSelectEquipment[mPlayerCard.Info().Id][i] = mItem;
                         suitTypeSame = true;
@@ -493,8 +493,8 @@ public class CardEquipmentPanel : BasePanel
             {
                 if (!mHaveEquipmentDic.ContainsKey(j))//如果没有穿戴，从这个部位里面找出最好的
                 {
-                    ItemPrototype tempProto = null;
-                    int tempID = 0;
+                    ItemPrototype bestProto = null;
+                    int bestIndex = 0;
                     if (mEquipmentModule.mEquipmentItemFromTypeDic.ContainsKey((EEquipmentType)j))
                     {
                         for(int i = 0; i < mEquipmentModule.mEquipmentItemFromTypeDic[(EEquipmentType)j].Count; i++)
@@ -505,22 +505,22 @@ public class CardEquipmentPanel : BasePanel
                             {
                                 continue;
                             }
-                            int tempTemplateID = mEquipmentModule.mEquipmentItemFromTypeDic[(EEquipmentType)j][i].TemplateID;
-                            ItemPrototype tempProtoType = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(tempTemplateID);
-                            if (tempProto == null)
+                            int candidateTemplateID = mEquipmentModule.mEquipmentItemFromTypeDic[(EEquipmentType)j][i].TemplateID;
+                            ItemPrototype candidateProto = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(candidateTemplateID);
+                            if (bestProto == null)
                             {
-                                tempProto = tempProtoType;
+                                bestProto = candidateProto;
                             }
-                            if (tempProtoType.mQuality >= tempProto.mQuality)
+                            if (candidateProto.mQuality >= bestProto.mQuality)
                             {
-                                tempProto = tempProtoType;
-                                tempID = i;
+                                bestProto = candidateProto;
+                                bestIndex = i;
                             }
                         }
 
-                        // When every entry in the list has zero amount, tempID stays 0 and the
+                        // When every entry in the list has zero amount, bestIndex stays 0 and the
                         // first entry is chosen; the amount check below keeps it out of the queue.
-                        mItem = mEquipmentModule.mEquipmentItemFromTypeDic[(EEquipmentType)j][tempID];
+                        mItem = mEquipmentModule.mEquipmentItemFromTypeDic[(EEquipmentType)j][bestIndex];
 
 
                         if (mItem.Amount != 0)
@@ -863,13 +863,13 @@ public class CardEquipmentPanel : BasePanel
     void ButtonOnclick()
     {
 
-        GameObject obj = EventSystem.current.currentSelectedGameObject;
+        GameObject selectedObject = EventSystem.current.currentSelectedGameObject;
 
         CardEquipmentBagUIData data = new CardEquipmentBagUIData();
 
         // The tapped slot is found by object name, so the slot objects must keep the names
         // "equipmentPoint_0" to "equipmentPoint_5".
-        switch (obj.name)
+        switch (selectedObject.name)
         {
             case "equipmentPoint_0":
                 data.type = EEquipmentType.Weapon;

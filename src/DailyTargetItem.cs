@@ -126,8 +126,8 @@ public class DailyTargetItem : MonoBehaviour
         if (mSpineGameObject == null)
         {
             string path = "Prefab/UI/" + cardProto.mTable_res; // cardres:heroSpineprefab路径
-            GameObject pr = ResourcesManager.Instance.GetResource(path, true, LoadCachType.Perseverance) as GameObject;
-            mSpineGameObject = GameObjectManager.Instance.InstantiatePrefab(path, pr);
+            GameObject prefab = ResourcesManager.Instance.GetResource(path, true, LoadCachType.Perseverance) as GameObject;
+            mSpineGameObject = GameObjectManager.Instance.InstantiatePrefab(path, prefab);
             mSpineGameObject.name = path;
             mSpineGameObject.transform.SetParent(mSpineRoot, false);
             mSpineGameObject.transform.localPosition = Vector3.zero;

@@ -246,33 +246,33 @@ public class EndlessTowerCell : MonoBehaviour
 	/// </summary>
 	private void setSpine()
 	{
-		int spineChild = spine.childCount;
-		if (spineChild > 0)
+		int spineChildCount = spine.childCount;
+		if (spineChildCount > 0)
 		{
 			if (spineMonsterId == prototype.mMonsterId && spineFormId == prototype.mMonsterformId)
 			{
 				return;	
 			}
-			for (int i = spineChild - 1; i >= 0; i--)
+			for (int i = spineChildCount - 1; i >= 0; i--)
 			{
 				Destroy(spine.GetChild(i).gameObject);
 			}
 		}
-		int id = prototype.mMonsterformId;
+		int formId = prototype.mMonsterformId;
 		CardPrototype cardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(prototype.mMonsterId);
 		string spinePath = "Prefab/UI/" + cardPrototype.mTable_res;
-		GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync(spinePath);
-		obj.transform.SetParent(spine);	
+		GameObject spineObject = GameObjectManager.Instance.InstantiatePrefabSync(spinePath);
+		spineObject.transform.SetParent(spine);	
 		spineMonsterId = prototype.mMonsterId;
-		spineFormId = id;
+		spineFormId = formId;
 		// mMonsterformId indexes SCALE_Q_UI, so it must lie inside that array; the result is
 		// scaled down to 60%.
-		obj.transform.localScale = Vector3.one * SpineUnitStaticValue.SCALE_Q_UI[id] * 0.6f;
-		obj.transform.localPosition = Vector3.zero;
-		SkeletonGraphic skeletonGraphic = obj.GetComponent<Spine.Unity.SkeletonGraphic>();
+		spineObject.transform.localScale = Vector3.one * SpineUnitStaticValue.SCALE_Q_UI[formId] * 0.6f;
+		spineObject.transform.localPosition = Vector3.zero;
+		SkeletonGraphic skeletonGraphic = spineObject.GetComponent<Spine.Unity.SkeletonGraphic>();
 		if (skeletonGraphic != null)
 		{
-			Utilities.ChangeSpineUISkin(skeletonGraphic, id, false);
+			Utilities.ChangeSpineUISkin(skeletonGraphic, formId, false);
 		}
 	}
 
@@ -281,9 +281,9 @@ public class EndlessTowerCell : MonoBehaviour
 	/// </summary>
 	private void checkIsShowCloud()
 	{
-		int curChaper = ModuleManager.Instance.GetModule<TowerModule>().CurChapter;
+		int curChapter = ModuleManager.Instance.GetModule<TowerModule>().CurChapter;
 		int curFloor = ModuleManager.Instance.GetModule<TowerModule>().CurFloor;
-		if (prototype.mChapterId != curChaper && prototype.mFloor > curFloor) 
+		if (prototype.mChapterId != curChapter && prototype.mFloor > curFloor) 
 		{
 			initCloudEffect(cloudEffect);
 		}
@@ -338,25 +338,25 @@ public class EndlessTowerCell : MonoBehaviour
 	/// The effect is created once as the first child and afterwards only shown or hidden, so child
 	/// 0 must be that effect.
 	/// </summary>
-	private void initTreasureEffect(Transform effectPraent)
+	private void initTreasureEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount == 0)
 		{
-			Utilities.PlayUIEffect(901005, effectPraent, Vector3.zero, 1,Quaternion.identity, true, RenderType.FRONT, 5, true);
+			Utilities.PlayUIEffect(901005, effectParent, Vector3.zero, 1,Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
 		else
 		{
-			effectPraent.GetChild(0).gameObject.SetActive(true);
+			effectParent.GetChild(0).gameObject.SetActive(true);
 		}
 	}
 		
-	private void hideTreasureEffect(Transform effectPraent)
+	private void hideTreasureEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount > 0)
 		{
-			effectPraent.GetChild(0).gameObject.SetActive(false);
+			effectParent.GetChild(0).gameObject.SetActive(false);
 		}
 	}
 
@@ -364,51 +364,51 @@ public class EndlessTowerCell : MonoBehaviour
 	/// Hidden by scaling to zero instead of deactivating; the show paths restore the scale they
 	/// were created with (100 or 150).
 	/// </summary>
-	private void hideEffect(Transform effectPraent)
+	private void hideEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount > 0)
 		{
-			effectPraent.GetChild(0).localScale = Vector3.zero;
+			effectParent.GetChild(0).localScale = Vector3.zero;
 		}
 	}
 
-	private void initDoorEffect(Transform effectPraent)
+	private void initDoorEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount == 0)
 		{
-			Utilities.PlayUIEffect(901101, effectPraent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
+			Utilities.PlayUIEffect(901101, effectParent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
 		else
 		{
-			effectPraent.GetChild(0).localScale = new Vector3(100, 100, 1);
+			effectParent.GetChild(0).localScale = new Vector3(100, 100, 1);
 		}
 	}
 
-	private void initFireEffect(Transform effectPraent)
+	private void initFireEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount == 0)
 		{
-			Utilities.PlayUIEffect(901102, effectPraent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
+			Utilities.PlayUIEffect(901102, effectParent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
 		else
 		{
-			effectPraent.GetChild(0).localScale = new Vector3(100, 100, 1);
+			effectParent.GetChild(0).localScale = new Vector3(100, 100, 1);
 		}
 	}
 
-	private void initCloudEffect(Transform effectPraent)
+	private void initCloudEffect(Transform effectParent)
 	{
-		int childCount = effectPraent.childCount;
+		int childCount = effectParent.childCount;
 		if (childCount == 0)
 		{
-			Utilities.PlayUIEffect(901103, effectPraent, Vector3.zero, 150, Quaternion.identity, true, RenderType.FRONT, 5, true);
+			Utilities.PlayUIEffect(901103, effectParent, Vector3.zero, 150, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
 		else
 		{
-			effectPraent.GetChild(0).localScale = new Vector3(150, 150, 1);	
+			effectParent.GetChild(0).localScale = new Vector3(150, 150, 1);	
 		}
 	}
 }

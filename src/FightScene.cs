@@ -42,13 +42,13 @@ public class FightScene : Scene
     {
         mType = EnumSceneType.FightScene;
 
-        GameObject obj = GameObject.Find("2DWorldRoot");
-        if (obj == null)
+        GameObject worldRootObject = GameObject.Find("2DWorldRoot");
+        if (worldRootObject == null)
         {
-            obj = Utilities.InstantiateByPrefabName("2DWorldRoot", "Prefab/", true, LoadCachType.Default);
+            worldRootObject = Utilities.InstantiateByPrefabName("2DWorldRoot", "Prefab/", true, LoadCachType.Default);
         }
 
-        m2DWorldRoot = obj.GetComponent<Game2DWorldRoot>();
+        m2DWorldRoot = worldRootObject.GetComponent<Game2DWorldRoot>();
 
         // Restores the time scale kept by the scene manager, because Release resets it to 1.
         Time.timeScale = Singleton<SceneManager>.Instance.TimeScale;
@@ -148,22 +148,22 @@ public class FightScene : Scene
 	private void LoadSceneArt(BattleSceneConfigPrototype sceneconfig)
 	{
         	string[] resPath = new string[] { sceneconfig.mScenePrefabBG, sceneconfig.mScenePrefabF };
-        	Transform[] t_array = new Transform[] { m2DWorldRoot.mBackGroundRoot, m2DWorldRoot.mForeGroundRoot };
+        	Transform[] layerRoots = new Transform[] { m2DWorldRoot.mBackGroundRoot, m2DWorldRoot.mForeGroundRoot };
         	for (int iDx = 0, count = resPath.Length; iDx < count; iDx++)
         	{
-            	string t_temp = resPath[iDx];
+            	string prefabPath = resPath[iDx];
             	// A prefab path left empty in the scene config skips that layer, so a scene may
             	// have only a background or only a foreground.
-            	if (t_temp.Equals(string.Empty)) continue;                
-            	t_temp = "Prefab/BattleScene/" + t_temp;
+            	if (prefabPath.Equals(string.Empty)) continue;                
+            	prefabPath = "Prefab/BattleScene/" + prefabPath;
             	// Paths are lower-cased and use forward slashes before loading. The final path
             	// also becomes the object's name.
-            	t_temp = t_temp.ToLower();
-            	t_temp = t_temp.Replace("\\", "/");
-            	GameObject skyBg3 = GameObjectManager.Instance.InstantiatePrefab(t_temp);
-            	skyBg3.name = t_temp;
-	    		skyBg3.transform.SetParent(t_array[iDx],false);
-            	skyBg3.transform.localPosition = Vector3.zero;
+            	prefabPath = prefabPath.ToLower();
+            	prefabPath = prefabPath.Replace("\\", "/");
+            	GameObject layerObject = GameObjectManager.Instance.InstantiatePrefab(prefabPath);
+            	layerObject.name = prefabPath;
+	    		layerObject.transform.SetParent(layerRoots[iDx],false);
+            	layerObject.transform.localPosition = Vector3.zero;
         	}
 	}
 

@@ -79,18 +79,18 @@ public class FriendHeartItemUI : MonoBehaviour
 
     private void onClickSendBtn()
     {
-        List<long> arr = new List<long>();
-        arr.Add(friendInfo.Id);
+        List<long> friendIds = new List<long>();
+        friendIds.Add(friendInfo.Id);
         // Code 1 asks to send and code 2 asks to collect, each for a one-element list holding this
         // friend.
-        firendModule.RequestFriendHeart(1, arr);
+        firendModule.RequestFriendHeart(1, friendIds);
     }
 
     private void onClickReceiveBtn()
     {
-        List<long> arr = new List<long>();
-        arr.Add(friendInfo.Id);
-        firendModule.RequestFriendHeart(2, arr);
+        List<long> friendIds = new List<long>();
+        friendIds.Add(friendInfo.Id);
+        firendModule.RequestFriendHeart(2, friendIds);
     }
 
 }

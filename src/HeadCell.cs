@@ -169,15 +169,15 @@ public class HeadCell : MonoBehaviour
             star = (int)mCardProto.mStars;
         }else 
         star = (int)mData.Stars();
-        int mStarCount = star;
-        var cout = mStarGroup.Count;
-        for( int i = 0; i < cout;++ i)
+        int starsToShow = star;
+        var starImageCount = mStarGroup.Count;
+        for( int i = 0; i < starImageCount;++ i)
         {
             var t = mStarGroup[i];
-            if (mStarCount > 0)
+            if (starsToShow > 0)
             {
                 t.gameObject.SetActive(true);
-                mStarCount--;
+                starsToShow--;
             }
             else
             {

@@ -30,42 +30,42 @@ public class HttpDownLoad  {
             try
             {
             //文件流的大小
-            long tempLength = fs.Length;
+            long downloadedLength = fs.Length;
             UnityEngine.Debug.Log(111);
             //获取下载文件的大小
-            long len = GetLength(url);
+            long totalLength = GetLength(url);
             UnityEngine.Debug.Log(222);
             // A local file at least as long as the remote one counts as complete, so no data
             // request is sent.
-            if (tempLength < len)
+            if (downloadedLength < totalLength)
             {//判断文件是否下载完整
              //将流的位置设置到最后
-                fs.Seek(tempLength, System.IO.SeekOrigin.Begin);
+                fs.Seek(downloadedLength, System.IO.SeekOrigin.Begin);
                 //断点下载的核心部分，请求下载地址里面的某一部分数据
 
                 System.Net.HttpWebRequest req = System.Net.WebRequest.Create(url) as System.Net.HttpWebRequest;
                 //做断点的核心请求-----分段请求
-                req.AddRange((int)tempLength);
+                req.AddRange((int)downloadedLength);
                 //下载获得的流
                 System.IO.Stream stream = req.GetResponse().GetResponseStream();
                 try
                 {
 
                 byte[] buffer = new byte[1024];
-                int length = stream.Read(buffer, 0, buffer.Length);
+                int bytesRead = stream.Read(buffer, 0, buffer.Length);
 
-                while (length > 0)
+                while (bytesRead > 0)
                 {
                     if (isStop)
                         break;
                     //将数据写入文件
-                    fs.Write(buffer, 0, length);
+                    fs.Write(buffer, 0, bytesRead);
                     // Example: resuming at 1024 of 4096 bytes, one full buffer moves progress from
                     // 0.25 to 0.5.
-                    tempLength += length;
-                    progress = (float)tempLength / (float)len;
+                    downloadedLength += bytesRead;
+                    progress = (float)downloadedLength / (float)totalLength;
                     UnityEngine.Debug.Log(progress);
-                    length = stream.Read(buffer, 0, buffer.Length);
+                    bytesRead = stream.Read(buffer, 0, buffer.Length);
                 }
                 }
                 finally
@@ -74,7 +74,7 @@ public class HttpDownLoad  {
                 stream.Dispose();
                 }
             }
-            else if (len >= 0)
+            else if (totalLength >= 0)
             {
                 progress = 1;
             }

@@ -71,12 +71,12 @@ namespace PELROZO
                 this.getGoodsMailIdList.Clear();
                 this.getGoodsMailIdList.Add(selectEmailItem.mailID);
 
-                List<long> emailTimes = new List<long>();
-                emailTimes.Add(selectEmailItem.mailID);
+                List<long> mailIds = new List<long>();
+                mailIds.Add(selectEmailItem.mailID);
 
                 Req_CS_GetGoodsCmd getGoodsCmd = new Req_CS_GetGoodsCmd();
                 (getGoodsCmd.data as Req_CS_GetGoods).RoleID = PlayerSelf.Instance.RoleID;
-                (getGoodsCmd.data as Req_CS_GetGoods).MailIDList.AddRange(emailTimes);
+                (getGoodsCmd.data as Req_CS_GetGoods).MailIDList.AddRange(mailIds);
                 getGoodsCmd.Send();
                 UIManager.OpenConnectingUI();
             }
@@ -134,21 +134,21 @@ namespace PELROZO
                     }
                 }
 
-                List<long> emailTimes = new List<long>();
+                List<long> mailIds = new List<long>();
                 for (int index = 0; index < allEmailNum; index++)
                 {
                     if (this.allEmailList[index].state != 3)
                     {
-                        emailTimes.Add(this.allEmailList[index].mailID);
+                        mailIds.Add(this.allEmailList[index].mailID);
                     }
                 }
                 // Replaces, rather than adds to, the ids from any earlier claim.
                 this.getGoodsMailIdList.Clear();
-                this.getGoodsMailIdList.AddRange(emailTimes);
+                this.getGoodsMailIdList.AddRange(mailIds);
 
                 Req_CS_GetGoodsCmd getGoodsCmd = new Req_CS_GetGoodsCmd();
                 (getGoodsCmd.data as Req_CS_GetGoods).RoleID = PlayerSelf.Instance.RoleID;
-                (getGoodsCmd.data as Req_CS_GetGoods).MailIDList.AddRange(emailTimes);
+                (getGoodsCmd.data as Req_CS_GetGoods).MailIDList.AddRange(mailIds);
                 getGoodsCmd.Send();
             }
         }
@@ -313,10 +313,10 @@ namespace PELROZO
                 selectEmailItem = allEmailList[0];
                 selectEmailItem.isSelected = true;
                 selectedIndex = 0;//选择的Index
-                Req_CS_ReadMailCmd getGoodsCmd = new Req_CS_ReadMailCmd();
-                (getGoodsCmd.data as Req_CS_ReadMail).RoleID = PlayerSelf.Instance.RoleID;
-                (getGoodsCmd.data as Req_CS_ReadMail).MailID = allEmailList[0].mailID;
-                getGoodsCmd.Send();
+                Req_CS_ReadMailCmd readMailCmd = new Req_CS_ReadMailCmd();
+                (readMailCmd.data as Req_CS_ReadMail).RoleID = PlayerSelf.Instance.RoleID;
+                (readMailCmd.data as Req_CS_ReadMail).MailID = allEmailList[0].mailID;
+                readMailCmd.Send();
                 if (selectEmailItem.state == (int)MailState.Unread)
                 {
                     selectEmailItem.state = (int)MailState.Readed;
@@ -349,8 +349,8 @@ namespace PELROZO
                 MailItem item = mailList[index];
                 if (this.getGoodsMailIdList.Contains(item.MailID) && item.State == 3)
                 {
-                    int amount = item.AnnexList.Count;
-                    for (int j = 0; j < amount; j++)
+                    int annexCount = item.AnnexList.Count;
+                    for (int j = 0; j < annexCount; j++)
                     {
                         GoodsItem temp = item.AnnexList[j];
                         if (!dict.ContainsKey(temp.TemplateID))
