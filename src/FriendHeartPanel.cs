@@ -15,7 +15,7 @@ public class FriendHeartItemUI : MonoBehaviour
     private Text onLineText;
     private PlayerIcon icon;
     private FriendInfo friendInfo;
-    private FriendModule firendModule;
+    private FriendModule friendModule;
 
     private void Awake()
     {
@@ -28,7 +28,7 @@ public class FriendHeartItemUI : MonoBehaviour
         lvText = Utilities.GetChild<Text>(transform, "Lv/LvText");
         onLineText = Utilities.GetChild<Text>(transform, "StateText");
         icon = Utilities.GetComponent<PlayerIcon>(transform.Find("PlayerIcon").gameObject);
-        firendModule = ModuleManager.Instance.GetModule<FriendModule>();
+        friendModule = ModuleManager.Instance.GetModule<FriendModule>();
         // Each item listens for FRIEND_HEART itself so its buttons follow heart changes; the
         // matching removal is in OnDestroy because pooled items live beyond one show.
         MessageController.Instance.AddNotification("FRIEND_HEART", onUpdataHeartInfo, false);
@@ -64,11 +64,11 @@ public class FriendHeartItemUI : MonoBehaviour
         // until then.
         if (friendInfo != null)
         {
-            Utilities.SetGray(sendBtn.GetComponent<Image>(), firendModule.HeartIsSend(friendInfo.Id));
+            Utilities.SetGray(sendBtn.GetComponent<Image>(), friendModule.HeartIsSend(friendInfo.Id));
             // The receive button is shown only when the module reports a heart from this friend,
             // and greyed by HearttIsGet.
-            receiveBtn.gameObject.SetActive(firendModule.HeartIsReceive(friendInfo.Id));
-            Utilities.SetGray(receiveBtn.GetComponent<Image>(), firendModule.HearttIsGet(friendInfo.Id));
+            receiveBtn.gameObject.SetActive(friendModule.HeartIsReceive(friendInfo.Id));
+            Utilities.SetGray(receiveBtn.GetComponent<Image>(), friendModule.HearttIsGet(friendInfo.Id));
         }
     }
 
@@ -83,14 +83,14 @@ public class FriendHeartItemUI : MonoBehaviour
         friendIds.Add(friendInfo.Id);
         // Code 1 asks to send and code 2 asks to collect, each for a one-element list holding this
         // friend.
-        firendModule.RequestFriendHeart(1, friendIds);
+        friendModule.RequestFriendHeart(1, friendIds);
     }
 
     private void onClickReceiveBtn()
     {
         List<long> friendIds = new List<long>();
         friendIds.Add(friendInfo.Id);
-        firendModule.RequestFriendHeart(2, friendIds);
+        friendModule.RequestFriendHeart(2, friendIds);
     }
 
 }
