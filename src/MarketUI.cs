@@ -263,7 +263,7 @@ public class MarketUI : BaseUI
             }
             ProtoMessage.GoodsItem itemsData = new ProtoMessage.GoodsItem();
             itemsData.Id = data.mPid;
-            if (data.mType == 3)
+            if (data.mType == (int)EItemTypeID.Equip)
             {
                 equipTipsPanel.Active(new EquipTipsPanel.Parma(data, itemsData, TipsOpenByUIType.Shop));
             }

@@ -128,7 +128,7 @@ namespace PELROZO
                 int allEmailNum = this.allEmailList.Count;
                 for (int index = 0; index < allEmailNum; index++)
                 {
-                    if (this.allEmailList[index].state == 2)
+                    if (this.allEmailList[index].state == (int)MailState.Unread)
                     {
                         this.ReqReadMail(this.allEmailList[index].mailID);
                     }
@@ -137,7 +137,7 @@ namespace PELROZO
                 List<long> mailIds = new List<long>();
                 for (int index = 0; index < allEmailNum; index++)
                 {
-                    if (this.allEmailList[index].state != 3)
+                    if (this.allEmailList[index].state != (int)MailState.Get)
                     {
                         mailIds.Add(this.allEmailList[index].mailID);
                     }
@@ -282,7 +282,7 @@ namespace PELROZO
                         }
                     }
                     // Actionable means state 2, or state 1 with at least one kept attachment.
-                    if (grid.state == 2 || (grid.state == 1 && grid.attachList.Count > 0))
+                    if (grid.state == (int)MailState.Unread || (grid.state == (int)MailState.Readed && grid.attachList.Count > 0))
                     {
                         usefulEmailList.Add(grid);
                     }
@@ -347,7 +347,7 @@ namespace PELROZO
             for (int index = 0; index < count; index++)
             {
                 MailItem item = mailList[index];
-                if (this.getGoodsMailIdList.Contains(item.MailID) && item.State == 3)
+                if (this.getGoodsMailIdList.Contains(item.MailID) && item.State == (int)MailState.Get)
                 {
                     int annexCount = item.AnnexList.Count;
                     for (int j = 0; j < annexCount; j++)
@@ -396,12 +396,12 @@ namespace PELROZO
             }
             for (int index = 0; index < this.EmailCount; index++)
             {
-                if (this.allEmailList[index].state == 2)
+                if (this.allEmailList[index].state == (int)MailState.Unread)
                 {
                     isShow = true;
                     break;
                 }
-                else if (this.allEmailList[index].state == 3)
+                else if (this.allEmailList[index].state == (int)MailState.Get)
                 {
                     continue;
                 }
