@@ -285,7 +285,7 @@ public class FightScene : Scene
 		//修改，非试炼之塔改便可以实时调速
 		if (CurFightSceneState == EFightSceneState.Play)
 		{
-			Time.timeScale = (float)t_speed;
+			Time.timeScale = t_speed;
 		}
 		MessageController.Instance.SendNotification(UPDATE_BATTLE_SPEED, this, t_speed);
 	}

@@ -166,9 +166,9 @@ public class HeadCell : MonoBehaviour
         // A star count of zero falls back to the template's base stars.
         if (mData.Stars() == 0)
         {
-            star = (int)mCardProto.mStars;
+            star = mCardProto.mStars;
         }else 
-        star = (int)mData.Stars();
+        star = mData.Stars();
         int starsToShow = star;
         var starImageCount = mStarGroup.Count;
         for( int i = 0; i < starImageCount;++ i)

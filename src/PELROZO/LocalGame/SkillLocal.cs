@@ -153,7 +153,7 @@ namespace PELROZO.LocalGame
                 }
             }
 
-            return (T) null;
+            return null;
         }
 
         public void AddAction(SkillAction action)
