@@ -26,7 +26,7 @@ namespace PELROZO
         private Text mSoulText;
         private Text mEnergyText;
         private Text mSmallEnergyText;
-        private Text mHonoTextr;
+        private Text mHonorText;
         private Text mLeafText;
         private Text mDustText;
         private Text mExploreText;
@@ -87,7 +87,7 @@ namespace PELROZO
             mSoulText = Utilities.GetChild<Text>(transform, "Text_soul");
             mEnergyText = Utilities.GetChild<Text>(transform, "Text_energy");
             mSmallEnergyText = Utilities.GetChild<Text>(transform, "Text_smallEnergy");
-            mHonoTextr = Utilities.GetChild<Text>(transform, "Text_honor");
+            mHonorText = Utilities.GetChild<Text>(transform, "Text_honor");
             mLeafText = Utilities.GetChild<Text>(transform, "Text_leaf");
             mDustText = Utilities.GetChild<Text>(transform, "Text_dust");
             mExploreText = Utilities.GetChild<Text>(transform, "Text_explore");
@@ -297,7 +297,7 @@ namespace PELROZO
             mSoulText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.SoulCrystal));
             mEnergyText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Energy));
             mSmallEnergyText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.SmallEnergy));
-            mHonoTextr.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Honor));
+            mHonorText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Honor));
             mLeafText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Leaf));
             mDustText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Dust));
             mExploreText.text = Utilities.GetValueContent(ItemModule.GetMoney(EItemMoneyType.Explore));
