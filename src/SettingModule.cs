@@ -186,8 +186,8 @@ public class SettingModule : BaseObject
                 Dictionary<string, object> result = (Dictionary<string, object>)content["data"];
                 // Convert.ToBoolean on the string accepts only "True" or "False" in any case, and
                 // throws otherwise.
-                bool flag = System.Convert.ToBoolean(result["status"].ToString());
-                if (flag)
+                bool isCodeValid = System.Convert.ToBoolean(result["status"].ToString());
+                if (isCodeValid)
                 {
                     GameDebug.Log("【平台相关】 验证码校验成功");
                     switch (codeCheckType)

@@ -74,7 +74,7 @@ public class TaskCell : MonoBehaviour
         mTask = mDailyTask != null ? PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(mDailyTask.mType) : null;
         if (mDailyTask != null && mTask != null)
         {
-            ItemPrototype mItem = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mDailyTask.mReward);
+            ItemPrototype rewardItem = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mDailyTask.mReward);
             mDesText.text = string.Format(Utilities.GetLanguage(mDailyTask.mDes), mTask.mTerm1);
             mSliderText.text = string.Format("{0}/{1}", mTaskInfo.FinishNum, mTask.mTerm1);
             // Progress fraction, for example 3 done of 5 gives 0.6.

@@ -91,45 +91,45 @@ public class UIRoot : MonoBehaviour
         int layer = LayerMask.NameToLayer("RenderTextureModel");
         Utilities.SetLayer(model.transform, layer);
 
-        OBRIBEX3DModelShowRecord t = null;
+        OBRIBEX3DModelShowRecord record = null;
         // Camera and RenderTexture are created once per RawImage; later models reuse them.
-        if (!obribex3DModelShowRecordlList.TryGetValue(rawImage, out t))
+        if (!obribex3DModelShowRecordlList.TryGetValue(rawImage, out record))
         {
-            Camera d = new GameObject().AddComponent<Camera>();
-            d.name = string.Format("{0}-3DModel-Camera", rawImage.name);
-            d.transform.localPosition = curPosForModel;
+            Camera modelCamera = new GameObject().AddComponent<Camera>();
+            modelCamera.name = string.Format("{0}-3DModel-Camera", rawImage.name);
+            modelCamera.transform.localPosition = curPosForModel;
             curPosForModel += nextPosForModelDeta;
-            d.transform.eulerAngles = Vector3.zero;
-            d.orthographic = true;
+            modelCamera.transform.eulerAngles = Vector3.zero;
+            modelCamera.orthographic = true;
             // Orthographic, so fieldOfView has no effect; the negative near plane also captures
             // models just behind the camera.
-            d.orthographicSize = 2f;
-            d.fieldOfView = 15;
-            d.nearClipPlane = -10f;
-            d.farClipPlane = 10f;
-            d.clearFlags = CameraClearFlags.Color;
+            modelCamera.orthographicSize = 2f;
+            modelCamera.fieldOfView = 15;
+            modelCamera.nearClipPlane = -10f;
+            modelCamera.farClipPlane = 10f;
+            modelCamera.clearFlags = CameraClearFlags.Color;
             // Clears to fully transparent so only the model shows over the UI behind the image.
-            d.backgroundColor = new Color(0f, 0f, 0f, 0f);
+            modelCamera.backgroundColor = new Color(0f, 0f, 0f, 0f);
             // Uses the layer after SetLayer, so the camera sees only that render layer.
-            d.cullingMask = 1 << model.layer;
+            modelCamera.cullingMask = 1 << model.layer;
             Vector2 size = rawImage.GetComponent<RectTransform>().rect.size;
             // Texture size comes from the image's rect size, so stretched axes use their actual
             // size.
             RenderTexture rt = new RenderTexture((int)size.x, (int)size.y, 1, RenderTextureFormat.ARGB32);
-            d.targetTexture = rt;
-            rawImage.texture = d.targetTexture;
+            modelCamera.targetTexture = rt;
+            rawImage.texture = modelCamera.targetTexture;
 
-            t = new OBRIBEX3DModelShowRecord();
-            t.camera = d;
-            t.renderImg = rawImage;
-            obribex3DModelShowRecordlList.Add(rawImage, t);
+            record = new OBRIBEX3DModelShowRecord();
+            record.camera = modelCamera;
+            record.renderImg = rawImage;
+            obribex3DModelShowRecordlList.Add(rawImage, record);
         }
 
         // Computed after the record exists, so the first model already has a camera to map
         // through.
         Vector3 position = RawImagePositionTo3DPosition(rawImage, uiPosition);
         model.transform.position = position;
-        t.targets.Add(model);
+        record.targets.Add(model);
 
         if (EnableDrag)
         {

@@ -372,14 +372,14 @@ public class UnlockModule : BaseObject
     public bool IsUIOrToggleOpenAndNotForbid(int uiOrToggleId, ref string notOpenDesc)
     {
         ForbidModule forbidMgr = ModuleManager.Instance.GetModule<ForbidModule>();
-        bool b = isUIOrToggleOpen(uiOrToggleId, ref notOpenDesc);
+        bool isOpen = isUIOrToggleOpen(uiOrToggleId, ref notOpenDesc);
         // Forbid is checked only for unlocked entries. When it is consulted, its description
         // replaces the empty unlock text.
-        if (b)
+        if (isOpen)
         {
-            b = !forbidMgr.IsForbidUI(uiOrToggleId, ref notOpenDesc);
+            isOpen = !forbidMgr.IsForbidUI(uiOrToggleId, ref notOpenDesc);
         }
-        return b;
+        return isOpen;
     }
 
     /// <summary>

@@ -128,14 +128,14 @@ namespace PELROZO
             // time is paused. If the camera is null, SetData is never called.
             if (mData.mType == 0)
             {
-                var tm = GameObject.Find("2DWorldRootForMainScene");
-                var mainCamera = tm.GetComponent<MainScene2DWorldRoot>().mMainCamera;
+                var worldRootObject = GameObject.Find("2DWorldRootForMainScene");
+                var mainCamera = worldRootObject.GetComponent<MainScene2DWorldRoot>().mMainCamera;
                 int spinePosID = int.Parse(mData.mButtonName);
                 var spinedata = PrototypeManager.GetInstance().GetPrototype<MainSceneSpinePosPrototype>(spinePosID, true);
                 if (mainCamera != null)
                 {
-                    var longTime = Mathf.Abs(spinedata.mSpinePos.x / 10);
-                    mainCamera.transform.DOMoveX(spinedata.mSpinePos.x, longTime).OnComplete(() =>
+                    var moveDuration = Mathf.Abs(spinedata.mSpinePos.x / 10);
+                    mainCamera.transform.DOMoveX(spinedata.mSpinePos.x, moveDuration).OnComplete(() =>
                     {
                         SetData(teachingParent);
                     }).SetUpdate(true);

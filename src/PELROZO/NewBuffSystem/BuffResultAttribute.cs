@@ -88,8 +88,8 @@ namespace PELROZO.NewBuffSystem
                 }
                 else
                 {
-                    int temp = mActOnFightUnit.GetProperty((EnumBattleAttributesType)mBuffResultPrototype.mRelativeType);
-                    return (int)(temp * mBuffResultPrototype.mParamList[0] * 0.01f);
+                    int relativeValue = mActOnFightUnit.GetProperty((EnumBattleAttributesType)mBuffResultPrototype.mRelativeType);
+                    return (int)(relativeValue * mBuffResultPrototype.mParamList[0] * 0.01f);
                 }
             }
             return mBuffResultPrototype.mParamList[0];
@@ -136,16 +136,16 @@ namespace PELROZO.NewBuffSystem
             }
             else if (mBuffResultPrototype.mResultType > 0 && target == mHolder)
             {
-                int temp = target.GetProperty((EnumBattleAttributesType)mBuffResultPrototype.mResultType);
+                int propertyValue = target.GetProperty((EnumBattleAttributesType)mBuffResultPrototype.mResultType);
                 if (mBuffResultPrototype.mIsGain)
                 {
-                    temp += value;
+                    propertyValue += value;
                 }
                 else
                 {
-                    temp -= value;
+                    propertyValue -= value;
                 }
-                target.SetProperty((EnumBattleAttributesType)mBuffResultPrototype.mResultType, temp);
+                target.SetProperty((EnumBattleAttributesType)mBuffResultPrototype.mResultType, propertyValue);
             }
         }
     }

@@ -176,16 +176,16 @@ namespace PELROZO.NewBuffSystem
             }
             if (mBuffConfig.mTargetIsEnemy)
             {
-                var tar = target;
+                var mainTarget = target;
                 // Unless the skill aims at the farthest unit, the creator's locked target is
                 // preferred before searching the scene.
-                if (!mSkillInfo.mIsFarthest && tar == null)
-                    tar = mCreator.AttackLockTarget;
-                if (tar == null && mPveScene.GetFightUnitTarget(ref mTargetInfo, mCreator, !mSkillInfo.mIsFarthest))
-                    tar = mTargetInfo.mFightUnit;
-                if (tar == null)
+                if (!mSkillInfo.mIsFarthest && mainTarget == null)
+                    mainTarget = mCreator.AttackLockTarget;
+                if (mainTarget == null && mPveScene.GetFightUnitTarget(ref mTargetInfo, mCreator, !mSkillInfo.mIsFarthest))
+                    mainTarget = mTargetInfo.mFightUnit;
+                if (mainTarget == null)
                     return;
-                mTargets.Add(tar);
+                mTargets.Add(mainTarget);
             }
             else
             {
