@@ -193,8 +193,7 @@ public class BattleAudioComponent : MonoBehaviour
     }
     public AudioClip GetAudioClip(string name)
     {
-        string path = null;
-        path = "Audio/" + name;
+        string path = "Audio/" + name;
         AudioClip clip = ResourcesManager.Instance.GetResource(path,true) as AudioClip;
         if (null == clip)
         {

@@ -370,9 +370,8 @@ public class CardEquipmentPanel : BasePanel
         {
             ProtoMessage.GoodsItem haveItem = mHaveEquipmentItemDic[proto.mPartType];
 
-            ItemPrototype haveProto = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(haveItem.TemplateID);
             // Kept so IsSuit can lower the count of the set that the removed piece belonged to.
-            mUnfixItem = haveProto;
+            mUnfixItem = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(haveItem.TemplateID);
 
             GameObjectManager.Instance.ReleaseGameObject(mItemName, mHaveEquipmentDic[proto.mPartType]);
 

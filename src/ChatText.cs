@@ -109,8 +109,7 @@ public class ChatText : RichText
             var nodeList = this.messageEntity.ContentNodeList;
             if (index >= 0 && index < nodeList.Count)
             {
-                var node = nodeList[index];
-                return node;
+                return nodeList[index];
             }
         }
         return null;

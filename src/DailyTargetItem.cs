@@ -117,8 +117,7 @@ public class DailyTargetItem : MonoBehaviour
 
     private void SetSpineSkin(BattleTypeEnum type, ECareerTypeID career, EQualityLevel quality)
     {
-        FormationModules tempModule = ModuleManager.Instance.GetModule<FormationModules>();
-        int id = tempModule.GetCardUpgradePidByCareer(type, career);
+        int id = ModuleManager.Instance.GetModule<FormationModules>().GetCardUpgradePidByCareer(type, career);
 
         CardUpgradePrototype cardUpgradeProto = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(id);
         CardPrototype cardProto = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cardUpgradeProto.mCardGroup);
@@ -162,8 +161,7 @@ public class DailyTargetItem : MonoBehaviour
             // The daily notice is sent only if the summon did not overshoot the target.
             if (mTargetNum >= 0)
             {
-                Notification temp = new Notification("ADD_FIGHT_UNIT_BODY_FOR_DAILY", this, tempInfo);
-                MessageController.Instance.SendNotification(temp);
+                MessageController.Instance.SendNotification(new Notification("ADD_FIGHT_UNIT_BODY_FOR_DAILY", this, tempInfo));
             }
         }
 

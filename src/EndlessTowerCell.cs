@@ -340,8 +340,7 @@ public class EndlessTowerCell : MonoBehaviour
 	/// </summary>
 	private void initTreasureEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount == 0)
+		if (effectParent.childCount == 0)
 		{
 			Utilities.PlayUIEffect(901005, effectParent, Vector3.zero, 1,Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
@@ -353,8 +352,7 @@ public class EndlessTowerCell : MonoBehaviour
 		
 	private void hideTreasureEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount > 0)
+		if (effectParent.childCount > 0)
 		{
 			effectParent.GetChild(0).gameObject.SetActive(false);
 		}
@@ -366,8 +364,7 @@ public class EndlessTowerCell : MonoBehaviour
 	/// </summary>
 	private void hideEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount > 0)
+		if (effectParent.childCount > 0)
 		{
 			effectParent.GetChild(0).localScale = Vector3.zero;
 		}
@@ -375,8 +372,7 @@ public class EndlessTowerCell : MonoBehaviour
 
 	private void initDoorEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount == 0)
+		if (effectParent.childCount == 0)
 		{
 			Utilities.PlayUIEffect(901101, effectParent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
@@ -388,8 +384,7 @@ public class EndlessTowerCell : MonoBehaviour
 
 	private void initFireEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount == 0)
+		if (effectParent.childCount == 0)
 		{
 			Utilities.PlayUIEffect(901102, effectParent, Vector3.zero, 100, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}
@@ -401,8 +396,7 @@ public class EndlessTowerCell : MonoBehaviour
 
 	private void initCloudEffect(Transform effectParent)
 	{
-		int childCount = effectParent.childCount;
-		if (childCount == 0)
+		if (effectParent.childCount == 0)
 		{
 			Utilities.PlayUIEffect(901103, effectParent, Vector3.zero, 150, Quaternion.identity, true, RenderType.FRONT, 5, true);
 		}

@@ -97,8 +97,7 @@ public class FightScene : Scene
         // list.
         if (fixedUpdater is BattleController)
         {
-            BattleController bc = fixedUpdater as BattleController;
-            mBattleModule.RegisteBattleUnit(bc);
+            mBattleModule.RegisteBattleUnit(fixedUpdater as BattleController);
         }
         else
         {
@@ -264,8 +263,7 @@ public class FightScene : Scene
     // 暂停游戏
     private void PauseGameHandler(Notification handler)
     {
-        bool iPaused = (bool)handler.Content;
-        SetPause(iPaused);
+        SetPause((bool)handler.Content);
     }
 
 	private void ChangeSpeedHandler(Notification handler)
@@ -606,8 +604,7 @@ public class FightScene : Scene
 
     private void FightUnitDead(FightUnit fightunit)
     {
-        EnumFightCamp camp = fightunit.Camp;
-        CreateTombstone(fightunit, camp);
+        CreateTombstone(fightunit, fightunit.Camp);
     }
 
 

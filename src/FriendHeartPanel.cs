@@ -178,8 +178,7 @@ public class FriendHeartPanel : BasePanel
 
     private void refreshItemData(Transform item, int index)
     {
-        FriendHeartItemUI comp = Utilities.GetComponent<FriendHeartItemUI>(item.gameObject);
-        comp.SetData(friendModule.FriendList[1][index]);
+        Utilities.GetComponent<FriendHeartItemUI>(item.gameObject).SetData(friendModule.FriendList[1][index]);
     }
 
     private void onClickGetAndSendBtn()

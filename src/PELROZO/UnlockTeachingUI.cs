@@ -170,8 +170,7 @@ namespace PELROZO
                 var stringPos = mData.mDesPos.Split(',');
                 if (stringPos.Length >= 3)
                 {
-                    var vec3 = new Vector3(float.Parse(stringPos[0]), float.Parse(stringPos[1]), float.Parse(stringPos[2]));
-                    DialogueBg.transform.localPosition = vec3;
+                    DialogueBg.transform.localPosition = new Vector3(float.Parse(stringPos[0]), float.Parse(stringPos[1]), float.Parse(stringPos[2]));
                 }
             }
 

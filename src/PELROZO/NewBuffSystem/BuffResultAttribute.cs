@@ -124,14 +124,12 @@ namespace PELROZO.NewBuffSystem
                 if (mBuffResultPrototype.mIsGain)
                 {
                     //回血
-                    Damage damage = Damage.Cure(value);
-                    target.SufferDamage(damage);
+                    target.SufferDamage(Damage.Cure(value));
                 }
                 else
                 {
                     // 伤害
-                    Damage damage = Damage.CommonNonViolent(value);
-                    target.SufferDamage(damage);
+                    target.SufferDamage(Damage.CommonNonViolent(value));
                 }
             }
             else if (mBuffResultPrototype.mResultType > 0 && target == mHolder)
