@@ -454,14 +454,14 @@ public class RichText : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
 
     public void OnPointerClick(PointerEventData eventData)
     {
-        var canvas = GetComponent<RectTransform>();
-        if (canvas != null)
+        var rectTransform = GetComponent<RectTransform>();
+        if (rectTransform != null)
         {
             Vector2 localPoint = new Vector2();
 
             // Converts to the same local space that the regions were built in, using the press
             // camera for Screen Space Camera or World canvases.
-            RectTransformUtility.ScreenPointToLocalPointInRectangle(canvas, eventData.position, eventData.pressEventCamera, out localPoint);
+            RectTransformUtility.ScreenPointToLocalPointInRectangle(rectTransform, eventData.position, eventData.pressEventCamera, out localPoint);
 
             bool hasAnyHyperlinkInfoClicked = false;
 
@@ -543,23 +543,23 @@ public class RichText : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, I
         {
             for (int i = 0;i < dataList.Count; i++)
             {
-                ExpressionPrototype p = dataList[i] as ExpressionPrototype;
+                ExpressionPrototype expression = dataList[i] as ExpressionPrototype;
                 // int.Parse throws if a prototype's expressionString is not numeric.
-                if (p != null && int.Parse(p.expressionString) == id)
+                if (expression != null && int.Parse(expression.expressionString) == id)
                 {
                     Sprite sprite = null;
                     // With basic-only set, a non-basic expression returns null even though its id
                     // matched, and the search stops there.
                     if (onlyUseBasicExpression)
                     {
-                        if (p.expressionType == 0)
+                        if (expression.expressionType == 0)
                         {
-                            sprite = ResourcesManager.LoadUISprite(p.expressionPrefab);
+                            sprite = ResourcesManager.LoadUISprite(expression.expressionPrefab);
                         }
                     }
                     else
                     {
-                        sprite = ResourcesManager.LoadUISprite(p.expressionPrefab);
+                        sprite = ResourcesManager.LoadUISprite(expression.expressionPrefab);
                     }
 
                     return sprite;
