@@ -180,8 +180,7 @@ public class LoginUI : BaseUIWithCommonFunc
         {
             //默认取列表中的第一条数据
             List<int> listId = new List<int>(LoginData.Instance().dicAllServer.Keys);
-            int key = listId[0];
-            serveInfo = LoginData.Instance().dicAllServer[key];
+            serveInfo = LoginData.Instance().dicAllServer[listId[0]];
         }
         // The chosen server is stored here and read later by LoginBtnOnClick and
         // OnAccountLoginResponse.
@@ -224,8 +223,7 @@ public class LoginUI : BaseUIWithCommonFunc
     {
         //账户登录成功
         changeUIState(true);
-        ServerInfo info = LoginData.Instance().serverInfo;
-        txt_serverName.text = info.ServerName;
+        txt_serverName.text = LoginData.Instance().serverInfo.ServerName;
         closeOtherUI();
     }
 
@@ -234,13 +232,11 @@ public class LoginUI : BaseUIWithCommonFunc
     /// </summary>
     private void closeOtherUI()
     {
-        BaseUI registerUI = UIManager.GetUI<LoginRegisterUI>();
-        if (registerUI != null)
+        if (UIManager.GetUI<LoginRegisterUI>() != null)
         {
             UIManager.ClosePage<LoginRegisterUI>();
         }
-        BaseUI loginAccountUI = UIManager.GetUI<LoginAccountUI>();
-        if (loginAccountUI != null)
+        if (UIManager.GetUI<LoginAccountUI>() != null)
         {
             UIManager.ClosePage<LoginAccountUI>();
         }
