@@ -52,10 +52,10 @@ public class HeadCell : MonoBehaviour
         // star count follows the prefab; all start hidden.
         while (true)
         {
-            var t = Utilities.GetChild<Image>(transform, "star" + i);
-            if (t == null)break;
-            t.gameObject.SetActive(false);
-            mStarGroup.Add(t);
+            var starImage = Utilities.GetChild<Image>(transform, "star" + i);
+            if (starImage == null)break;
+            starImage.gameObject.SetActive(false);
+            mStarGroup.Add(starImage);
             ++i;
         }
     }
@@ -173,15 +173,15 @@ public class HeadCell : MonoBehaviour
         var starImageCount = mStarGroup.Count;
         for( int i = 0; i < starImageCount;++ i)
         {
-            var t = mStarGroup[i];
+            var starImage = mStarGroup[i];
             if (starsToShow > 0)
             {
-                t.gameObject.SetActive(true);
+                starImage.gameObject.SetActive(true);
                 starsToShow--;
             }
             else
             {
-                t.gameObject.SetActive(false);
+                starImage.gameObject.SetActive(false);
 
             }
 
