@@ -145,11 +145,11 @@ public class DialogPanel : BasePanelWithCommonFunc
 		curChannelType = EnumChannelType.Person;
 		mTransform.Find("ControlPanel").gameObject.SetActive(value: true);
 		// notify.Content must be a boxed long, or the unboxing throws.
-		long num = (long)notify.Content;
+		long newReceiverID = (long)notify.Content;
 		ChannelEntity channelEntity = ChannelEntityDict[EnumChannelType.Person];
-		if (receiveID != num)
+		if (receiveID != newReceiverID)
 		{
-			receiveID = num;
+			receiveID = newReceiverID;
 		}
 		// Switching conversations rebuilds the private channel from scratch: the height is reset
 		// and old cells are destroyed before the stored messages are replayed.
@@ -294,7 +294,7 @@ public class DialogPanel : BasePanelWithCommonFunc
 		string prefabName = "ChatPlayerCell";
 		GameObject gameObject = null;
 		Button button = null;
-		Text text = null;
+		Text vipText = null;
 		Image image = null;
 		if (messageEntity.senderType == EnumChannelType.Person)
 		{
@@ -330,43 +330,43 @@ public class DialogPanel : BasePanelWithCommonFunc
 					image.sprite = ResourcesManager.LoadUISprite(heroIcon);
 				}
 			}
-			text = gameObject.transform.Find("vip").GetComponent<Text>();
-			int num = messageEntity.vipLv;
-			if (num == -1)
+			vipText = gameObject.transform.Find("vip").GetComponent<Text>();
+			int vipLevel = messageEntity.vipLv;
+			if (vipLevel == -1)
 			{
-				num = 0;
+				vipLevel = 0;
 			}
-			Text component = gameObject.transform.Find("name").GetComponent<Text>();
-			component.text = messageEntity.name;
-			Text component2 = gameObject.transform.Find("time").GetComponent<Text>();
+			Text nameText = gameObject.transform.Find("name").GetComponent<Text>();
+			nameText.text = messageEntity.name;
+			Text timeText = gameObject.transform.Find("time").GetComponent<Text>();
 			// ReceiverTime is shifted by the device's current UTC offset in milliseconds before
 			// formatting; for example, a +8h offset adds 28,800,000.
-			long num2 = (long)DateTimeOffset.Now.Offset.TotalMilliseconds;
-			long num3 = messageEntity.ReceiverTime + num2;
-			component2.text = $"[{Utilities.getTimeTextByMS(num3)}]";
+			long utcOffsetMs = (long)DateTimeOffset.Now.Offset.TotalMilliseconds;
+			long localReceiveTime = messageEntity.ReceiverTime + utcOffsetMs;
+			timeText.text = $"[{Utilities.getTimeTextByMS(localReceiveTime)}]";
 			if (messageEntity.SenderID == PlayerSelf.Instance.RoleID)
 			{
-				float x = component.GetComponent<RectTransform>().anchoredPosition.x;
-				text.GetComponent<RectTransform>().anchoredPosition = new Vector2(x - component.preferredWidth - 3f, text.GetComponent<RectTransform>().anchoredPosition.y);
+				float x = nameText.GetComponent<RectTransform>().anchoredPosition.x;
+				vipText.GetComponent<RectTransform>().anchoredPosition = new Vector2(x - nameText.preferredWidth - 3f, vipText.GetComponent<RectTransform>().anchoredPosition.y);
 				if (curChannelType == EnumChannelType.World)
 				{
-					component2.rectTransform.anchoredPosition = new Vector3(-500f, component2.transform.localPosition.y, component2.transform.localPosition.z);
+					timeText.rectTransform.anchoredPosition = new Vector3(-500f, timeText.transform.localPosition.y, timeText.transform.localPosition.z);
 				}
 				else
 				{
-					component2.rectTransform.anchoredPosition = new Vector3(-200f, component2.transform.localPosition.y);
+					timeText.rectTransform.anchoredPosition = new Vector3(-200f, timeText.transform.localPosition.y);
 				}
 			}
 			else
 			{
-				component.GetComponent<RectTransform>().anchoredPosition = new Vector2(195f, component.GetComponent<RectTransform>().anchoredPosition.y);
+				nameText.GetComponent<RectTransform>().anchoredPosition = new Vector2(195f, nameText.GetComponent<RectTransform>().anchoredPosition.y);
 				if (curChannelType == EnumChannelType.World)
 				{
-					component2.rectTransform.anchoredPosition = new Vector3(500f, component2.transform.localPosition.y, component2.transform.localPosition.z);
+					timeText.rectTransform.anchoredPosition = new Vector3(500f, timeText.transform.localPosition.y, timeText.transform.localPosition.z);
 				}
 				else
 				{
-					component2.rectTransform.anchoredPosition = new Vector3(200f, component2.transform.localPosition.y, component2.transform.localPosition.z);
+					timeText.rectTransform.anchoredPosition = new Vector3(200f, timeText.transform.localPosition.y, timeText.transform.localPosition.z);
 				}
 			}
 		}
@@ -376,64 +376,64 @@ public class DialogPanel : BasePanelWithCommonFunc
 			// messages use the boarded cell.
 			prefabName = ((messageEntity.receiveType == EnumChannelType.Team || messageEntity.receiveType == EnumChannelType.Faction) ? "ChatEasyCell" : "ChatSystemCell");
 			gameObject = Utilities.InstantiateByPrefabName("ChatUI/" + prefabName, "Prefab/UI/", activation: true, LoadCachType.TempCach_Memory);
-			Image image2 = null;
+			Image boardImage = null;
 			if (gameObject.transform.Find("Image") != null)
 			{
-				image2 = gameObject.transform.Find("Image").GetComponent<Image>();
+				boardImage = gameObject.transform.Find("Image").GetComponent<Image>();
 			}
-			if (image2 != null)
+			if (boardImage != null)
 			{
-				Text component3 = image2.transform.GetChild(0).GetComponent<Text>();
+				Text channelLabel = boardImage.transform.GetChild(0).GetComponent<Text>();
 				switch (messageEntity.receiveType)
 				{
 				case EnumChannelType.System:
 				{
-					Sprite sprite2 = ResourcesManager.LoadUISprite("Chat_System_Board");
-					if (sprite2 != null)
+					Sprite boardSprite = ResourcesManager.LoadUISprite("Chat_System_Board");
+					if (boardSprite != null)
 					{
-						image2.sprite = sprite2;
+						boardImage.sprite = boardSprite;
 					}
-					component3.text = Utilities.GetLanguage("Key_22990");
+					channelLabel.text = Utilities.GetLanguage("Key_22990");
 					break;
 				}
 				case EnumChannelType.World:
 				{
-					Sprite sprite3 = ResourcesManager.LoadUISprite("Chat_World_Board");
-					if (sprite3 != null)
+					Sprite boardSprite = ResourcesManager.LoadUISprite("Chat_World_Board");
+					if (boardSprite != null)
 					{
-						image2.sprite = sprite3;
+						boardImage.sprite = boardSprite;
 					}
-					component3.text = Utilities.GetLanguage("Key_22989");
+					channelLabel.text = Utilities.GetLanguage("Key_22989");
 					break;
 				}
 				case EnumChannelType.MakeTeam:
 				{
-					Sprite sprite5 = ResourcesManager.LoadUISprite("Chat_CreTeam_Board");
-					if (sprite5 != null)
+					Sprite boardSprite = ResourcesManager.LoadUISprite("Chat_CreTeam_Board");
+					if (boardSprite != null)
 					{
-						image2.sprite = sprite5;
+						boardImage.sprite = boardSprite;
 					}
-					component3.text = Utilities.GetLanguage("Key_22988");
+					channelLabel.text = Utilities.GetLanguage("Key_22988");
 					break;
 				}
 				case EnumChannelType.Team:
 				{
-					Sprite sprite4 = ResourcesManager.LoadUISprite("Chat_Team_Board");
-					if (sprite4 != null)
+					Sprite boardSprite = ResourcesManager.LoadUISprite("Chat_Team_Board");
+					if (boardSprite != null)
 					{
-						image2.sprite = sprite4;
+						boardImage.sprite = boardSprite;
 					}
-					component3.text = Utilities.GetLanguage("Key_22987");
+					channelLabel.text = Utilities.GetLanguage("Key_22987");
 					break;
 				}
 				case EnumChannelType.Faction:
 				{
-					Sprite sprite = ResourcesManager.LoadUISprite("Chat_Zongmen_Board");
-					if (sprite != null)
+					Sprite boardSprite = ResourcesManager.LoadUISprite("Chat_Zongmen_Board");
+					if (boardSprite != null)
 					{
-						image2.sprite = sprite;
+						boardImage.sprite = boardSprite;
 					}
-					component3.text = Utilities.GetLanguage("Key_22986");
+					channelLabel.text = Utilities.GetLanguage("Key_22986");
 					break;
 				}
 				}
@@ -441,24 +441,24 @@ public class DialogPanel : BasePanelWithCommonFunc
 		}
 		gameObject.transform.SetParent(channelEntity.content.transform);
 		gameObject.transform.localScale = Vector3.one;
-		Transform transform = gameObject.transform.Find("content");
-		ChatText chatText = (bool)transform ? transform.GetComponent<ChatText>() : null;
-		QuadText quadText = (bool)transform ? transform.GetComponent<QuadText>() : null;
-		Transform transform2 = gameObject.transform.Find("Bg");
-		RectTransform rectTransform = (bool)transform2 ? transform2.GetComponent<RectTransform>() : null;
-		float num4 = 0f;
+		Transform contentTransform = gameObject.transform.Find("content");
+		ChatText chatText = (bool)contentTransform ? contentTransform.GetComponent<ChatText>() : null;
+		QuadText quadText = (bool)contentTransform ? contentTransform.GetComponent<QuadText>() : null;
+		Transform bgTransform = gameObject.transform.Find("Bg");
+		RectTransform rectTransform = (bool)bgTransform ? bgTransform.GetComponent<RectTransform>() : null;
+		float textWidth = 0f;
 		if (chatText != null && quadText != null)
 		{
 			if (messageEntity.receiveType != EnumChannelType.MakeTeam)
 			{
 				chatText.SetMessage(messageEntity, false, null);
 			}
-			num4 = quadText.preferredWidth;
+			textWidth = quadText.preferredWidth;
 			// The bubble width is the preferred text width clamped to the text rect's width, so
 			// long lines wrap rather than widen the bubble.
-			if (num4 > quadText.transform.GetComponent<RectTransform>().sizeDelta.x)
+			if (textWidth > quadText.transform.GetComponent<RectTransform>().sizeDelta.x)
 			{
-				num4 = quadText.transform.GetComponent<RectTransform>().sizeDelta.x;
+				textWidth = quadText.transform.GetComponent<RectTransform>().sizeDelta.x;
 			}
 			if (rectTransform != null)
 			{
@@ -467,7 +467,7 @@ public class DialogPanel : BasePanelWithCommonFunc
 					// The background height is the text height plus a twentieth of it plus 10; for
 					// example, text 40 tall gives a background 52 tall. The width adds 35 to the
 					// clamped text width.
-					rectTransform.sizeDelta = new Vector2(num4 + 35f, quadText.preferredHeight / 20f + quadText.preferredHeight + 10f);
+					rectTransform.sizeDelta = new Vector2(textWidth + 35f, quadText.preferredHeight / 20f + quadText.preferredHeight + 10f);
 					rectTransform.anchoredPosition += new Vector2(-3f, 3f);
 				}
 			}
@@ -477,63 +477,63 @@ public class DialogPanel : BasePanelWithCommonFunc
 		// "content" child with a QuadText.
 		quadText.SetVerticesDirty();
 		float preferredHeight = quadText.preferredHeight;
-		float num5 = 0f;
+		float cellHeight = 0f;
 		if (messageEntity.senderType == EnumChannelType.Person)
 		{
 			if (PlayerSelf.Instance.RoleID == messageEntity.SenderID)
 			{
-				float x2 = 0f;
+				float cellX = 0f;
 				if (curChannelType == EnumChannelType.Person)
 				{
-					x2 = 125f;
+					cellX = 125f;
 				}
 				else
 				{
-					x2 = 450f;
+					cellX = 450f;
 				}
 				// For the local player's bubble the text and its background are pushed left by the
 				// text width, so the bubble grows leftward from a right edge at 300.
-				transform.localPosition = new Vector3(300f - num4, transform.localPosition.y);
+				contentTransform.localPosition = new Vector3(300f - textWidth, contentTransform.localPosition.y);
 				if (rectTransform != null)
 				{
-					rectTransform.transform.localPosition = new Vector3(307f - num4 / 2f, rectTransform.transform.localPosition.y - 4f);
+					rectTransform.transform.localPosition = new Vector3(307f - textWidth / 2f, rectTransform.transform.localPosition.y - 4f);
 				}
 				// The cell is placed at minus chatHeight, so cells stack downward from the top of
 				// the content.
-				gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector3(x2, 0f - channelEntity.chatHeight);
+				gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector3(cellX, 0f - channelEntity.chatHeight);
 			}
 			else
 			{
 				gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector3(10f, 0f - channelEntity.chatHeight);
 			}
-			num5 = 74f + preferredHeight;
+			cellHeight = 74f + preferredHeight;
 			// chatHeight is the running top edge of the next cell. Each player cell uses 74 plus
 			// its text height, plus a 20 gap; for example, text 40 tall moves the next cell down
 			// 134. System cells use the larger of their prefab height and text height, plus the
 			// same gap.
-			channelEntity.chatHeight += num5 + 20f;
+			channelEntity.chatHeight += cellHeight + 20f;
 		}
 		else
 		{
 			RectTransform cellRect = gameObject.GetComponent<RectTransform>();
 			cellRect.anchoredPosition = new Vector2(cellRect.anchoredPosition.x, 0f - channelEntity.chatHeight);
-			num5 = Mathf.Max(cellRect.sizeDelta.y, preferredHeight);
-			channelEntity.chatHeight += num5 + 20f;
+			cellHeight = Mathf.Max(cellRect.sizeDelta.y, preferredHeight);
+			channelEntity.chatHeight += cellHeight + 20f;
 		}
-		gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(gameObject.GetComponent<RectTransform>().sizeDelta.x, num5);
-		bool flag = false;
+		gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(gameObject.GetComponent<RectTransform>().sizeDelta.x, cellHeight);
+		bool scrollToBottom = false;
 		// Scroll only if the view was already at or near the bottom: the content height minus its
 		// scroll offset fits inside the viewport. This keeps a reader who scrolled up from being
 		// jerked down by incoming messages.
 		if (channelEntity.content.GetComponent<RectTransform>().sizeDelta.y - channelEntity.content.GetComponent<RectTransform>().anchoredPosition.y <= ChatScrollRect.GetComponent<RectTransform>().sizeDelta.y)
 		{
-			flag = true;
+			scrollToBottom = true;
 		}
 		// A message the local player sent always scrolls to the bottom, even if the view had been
 		// scrolled up.
 		if (messageEntity.senderType == EnumChannelType.Person && PlayerSelf.Instance.RoleID == messageEntity.SenderID)
 		{
-			flag = true;
+			scrollToBottom = true;
 		}
 		// The content rect only grows here, never shrinks, so it always covers the full stacked
 		// height of the cells.
@@ -541,7 +541,7 @@ public class DialogPanel : BasePanelWithCommonFunc
 		{
 			channelEntity.content.GetComponent<RectTransform>().sizeDelta = new Vector2(channelEntity.content.GetComponent<RectTransform>().sizeDelta.x, channelEntity.chatHeight);
 		}
-		if (flag)
+		if (scrollToBottom)
 		{
 			// Pinning the content to the bottom sets its offset to content height minus viewport
 			// height; for example, content 900 tall and viewport 600 gives an offset of 300.
