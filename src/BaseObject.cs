@@ -115,10 +115,10 @@ public class BaseObject : ILoad
 	{
 		if (CommandManager.Register<T>(handle))
 		{
-			Type typeFromHandle = typeof(T);
-			FieldInfo field = typeFromHandle.GetField("protoID", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy);
-			int value = (int)field.GetValue(typeFromHandle);
-			mRegistedCmds.Add(value);
+			Type commandType = typeof(T);
+			FieldInfo field = commandType.GetField("protoID", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy);
+			int protoID = (int)field.GetValue(commandType);
+			mRegistedCmds.Add(protoID);
 		}
 	}
 

@@ -286,9 +286,9 @@ public class FightUnit : Unit
 			else
 			{
 				Color color = SanXiaoSceneConstant.BE_HIT_COLOR;
-				float value2 = mBeHitTimer/SanXiaoSceneConstant.BE_HIT_BLING_OUT_TIME*0.5f;
-				color.g = value2;
-				color.b = value2;
+				float greenBlue = mBeHitTimer/SanXiaoSceneConstant.BE_HIT_BLING_OUT_TIME*0.5f;
+				color.g = greenBlue;
+				color.b = greenBlue;
 				mModel.SetColor(color);
 			}
 		}
@@ -738,22 +738,22 @@ public class FightUnit : Unit
 						}
 						return;
 					}
-					int value = BattleStaticValue.DamageValue(damage.mDamageValue, mPhysicDefence);
-					if (value > 0 && mHurtImmuneLevel > 0)
+					int damageValue = BattleStaticValue.DamageValue(damage.mDamageValue, mPhysicDefence);
+					if (damageValue > 0 && mHurtImmuneLevel > 0)
 					{
 						if (mHurtImmuneLevel == 100)
 						{
-							value = 0;
+							damageValue = 0;
 						}
 						else if (mHurtImmuneLevel < 100)
 						{
 							// A level below 100 cuts damage by that percentage. Example: 80 damage
 							// at level 25 gives 80 - 20 = 60.
-							value = value - (int)(value * mHurtImmuneLevel * 0.01f);
+							damageValue = damageValue - (int)(damageValue * mHurtImmuneLevel * 0.01f);
 						}
 					}
-					damage.mDamageValue = value;
-					currentHp = mCurrentHP - value;
+					damage.mDamageValue = damageValue;
+					currentHp = mCurrentHP - damageValue;
 					// When damage exceeds the remaining HP, the reported damage is capped at that
 					// HP so listeners see the HP actually lost.
 					if (currentHp < 0)
@@ -761,7 +761,7 @@ public class FightUnit : Unit
 						damage.mDamageValue = mCurrentHP;
 						currentHp = 0;
 					}
-					if (value > 0)
+					if (damageValue > 0)
 					{
 						// The reflected hit is sent only while the attacker is alive; its
 						// ReflectHurt type passes the attacker's control immunity.

@@ -99,8 +99,8 @@ public class MainTranscriptModule : BaseObject
             {
                 var bundleNames = ab.GetAllAssetNames();
 
-                var num = bundleNames.Length;
-                for (int i = 0; i < num; i++)
+                var assetCount = bundleNames.Length;
+                for (int i = 0; i < assetCount; i++)
                 {
                     TextAsset textAsset = null;
                     textAsset = ab.LoadAsset(bundleNames[i], typeof(TextAsset)) as TextAsset;
@@ -143,8 +143,8 @@ public class MainTranscriptModule : BaseObject
         XmlNode cellInfoList = xn.SelectSingleNode("cellInfoList");
         if (null != cellInfoList && 0 < cellInfoList.ChildNodes.Count)
         {
-            var num = cellInfoList.ChildNodes.Count;
-            for (int i = 0; i < num; i++)
+            var cellCount = cellInfoList.ChildNodes.Count;
+            for (int i = 0; i < cellCount; i++)
             {
                 CheckpointInfo pointInfo = new CheckpointInfo();
                 XmlNode childNode = cellInfoList.ChildNodes[i];
@@ -160,8 +160,8 @@ public class MainTranscriptModule : BaseObject
         XmlNode lineInfoList = xn.SelectSingleNode("lineInfoList");
         if (null != lineInfoList && 0 < lineInfoList.ChildNodes.Count)
         {
-            var num = lineInfoList.ChildNodes.Count;
-            for (int i = 0; i < num; i++)
+            var lineCount = lineInfoList.ChildNodes.Count;
+            for (int i = 0; i < lineCount; i++)
             {
                 ConnectLineInfo lineInfo = new ConnectLineInfo();
                 XmlNode childNode = lineInfoList.ChildNodes[i];
@@ -205,8 +205,8 @@ public class MainTranscriptModule : BaseObject
         XmlNode cellInfoList = xn.SelectSingleNode("cellInfoList");
         if (null != cellInfoList && 0 < cellInfoList.ChildNodes.Count)
         {
-            var num = cellInfoList.ChildNodes.Count;
-            for (int i = 0; i < num; i++)
+            var cellCount = cellInfoList.ChildNodes.Count;
+            for (int i = 0; i < cellCount; i++)
             {
                 CheckpointInfo pointInfo = new CheckpointInfo();
                 XmlNode childNode = cellInfoList.ChildNodes[i];
@@ -220,8 +220,8 @@ public class MainTranscriptModule : BaseObject
         XmlNode lineInfoList = xn.SelectSingleNode("lineInfoList");
         if (null != lineInfoList && 0 < lineInfoList.ChildNodes.Count)
         {
-            var num = lineInfoList.ChildNodes.Count;
-            for (int i = 0; i < num; i++)
+            var lineCount = lineInfoList.ChildNodes.Count;
+            for (int i = 0; i < lineCount; i++)
             {
                 ConnectLineInfo lineInfo = new ConnectLineInfo();
                 XmlNode childNode = lineInfoList.ChildNodes[i];

@@ -86,12 +86,12 @@ namespace PELROZO
                 var itemPro =
                     PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mEquipmentAllList[i2].TemplateID);
                 var type = (EEquipmentType) itemPro.mPartType;
-                List<GoodsItem> list;
+                List<GoodsItem> typeList;
                 if (!mEquipmentItemFromTypeDic.ContainsKey(type))
                 {
-                    list = new List<GoodsItem>();
-                    list.Add(mEquipmentAllList[i2]);
-                    mEquipmentItemFromTypeDic.Add(type, list);
+                    typeList = new List<GoodsItem>();
+                    typeList.Add(mEquipmentAllList[i2]);
+                    mEquipmentItemFromTypeDic.Add(type, typeList);
                 }
                 else
                 {
@@ -108,12 +108,12 @@ namespace PELROZO
                     if (!isHave) mEquipmentItemFromTypeDic[type].Add(mEquipmentAllList[i2]);
                 }
 
-                List<GoodsItem> list2;
+                List<GoodsItem> allList;
                 if (!mEquipmentItemFromTypeDic.ContainsKey(EEquipmentType.ALL))
                 {
-                    list2 = new List<GoodsItem>();
-                    list2.Add(mEquipmentAllList[i2]);
-                    mEquipmentItemFromTypeDic.Add(EEquipmentType.ALL, list2);
+                    allList = new List<GoodsItem>();
+                    allList.Add(mEquipmentAllList[i2]);
+                    mEquipmentItemFromTypeDic.Add(EEquipmentType.ALL, allList);
                 }
                 else
                 {

@@ -394,8 +394,8 @@ namespace SanXiao_Sand_Table
 
 		public void UpdateStepHandler (Notification handler)
 		{
-			int num = (int)handler.Content;
-			BattleHelper.GetInstance ().SetStepNum (num, false);
+			int stepNum = (int)handler.Content;
+			BattleHelper.GetInstance ().SetStepNum (stepNum, false);
 		}
 
 		private void PanelState (bool canTouch)
