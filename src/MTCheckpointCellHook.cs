@@ -73,37 +73,37 @@ public class MTCheckpointCellHook : MonoBehaviour
     /// </summary>
     public void SetHead(Notification notfi)
     {
-        List<FormationInfo> value = new List<FormationInfo>();
-        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out value))
+        List<FormationInfo> formationList = new List<FormationInfo>();
+        if (PlayerSelf.Instance.mFormationInfo.TryGetValue(FormationTypeEnum.Dungeon, out formationList))
         {
-            int num = Mathf.Min(3, value.Count);
-            if (num > 0)
+            int headCount = Mathf.Min(3, formationList.Count);
+            if (headCount > 0)
             {
                 // Reads at most three entries; a saved dungeon team with fewer than three
                 // updates only the heads it has.
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < headCount; i++)
                 {
-                    PlayerCard value2 = null;
+                    PlayerCard card = null;
                     // Cards missing from the owned-card table leave that head's previous sprite in
                     // place.
-                    if (ModuleManager.Instance.GetModule<CardModule>().mCardInfoDic.TryGetValue(value[i].CardID, out value2))
+                    if (ModuleManager.Instance.GetModule<CardModule>().mCardInfoDic.TryGetValue(formationList[i].CardID, out card))
                     {
-                        CardPrototype prototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(value2.TemplateUpgrade().mCardGroup);
-                        ItemPrototype prototype2 = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(prototype.mHeadID);
-                        int position = value[i].Position;
+                        CardPrototype cardPrototype = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(card.TemplateUpgrade().mCardGroup);
+                        ItemPrototype headItemPrototype = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(cardPrototype.mHeadID);
+                        int position = formationList[i].Position;
                         // Slots follow the formation Position (0 to 2), not the list order; other
                         // positions change nothing.
                         if (position == 0)
                         {
-                            head1.sprite = ResourcesManager.LoadUISprite(prototype2.mIcon);
+                            head1.sprite = ResourcesManager.LoadUISprite(headItemPrototype.mIcon);
                         }
                         else if (position == 1)
                         {
-                            head2.sprite = ResourcesManager.LoadUISprite(prototype2.mIcon);
+                            head2.sprite = ResourcesManager.LoadUISprite(headItemPrototype.mIcon);
                         }
                         else if (position == 2)
                         {
-                            head3.sprite = ResourcesManager.LoadUISprite(prototype2.mIcon);
+                            head3.sprite = ResourcesManager.LoadUISprite(headItemPrototype.mIcon);
                         }
                     }
                 }

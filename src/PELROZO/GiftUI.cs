@@ -96,8 +96,8 @@ namespace PELROZO
                 Transform child = this.contentTran.GetChild(i);
                 if (child != null)
                 {
-                    GiftRewardItem component = Utilities.GetComponent<GiftRewardItem>(child.gameObject);
-                    component.RefreshData(this.packInfoList[component.Index]);
+                    GiftRewardItem rewardItem = Utilities.GetComponent<GiftRewardItem>(child.gameObject);
+                    rewardItem.RefreshData(this.packInfoList[rewardItem.Index]);
                 }
             }
         }
@@ -113,8 +113,8 @@ namespace PELROZO
             {
                 // The cell name follows its data index.
                 item.name = index.ToString();
-                GiftRewardItem component = Utilities.GetComponent<GiftRewardItem>(item.gameObject);
-                component.SetData(this.packType, this.packInfoList[index], this.onClikcItemAction, (int) this.curActivity, index);
+                GiftRewardItem rewardItem = Utilities.GetComponent<GiftRewardItem>(item.gameObject);
+                rewardItem.SetData(this.packType, this.packInfoList[index], this.onClikcItemAction, (int) this.curActivity, index);
             }
         }
 

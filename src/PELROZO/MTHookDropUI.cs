@@ -57,10 +57,10 @@ namespace PELROZO
                 // prototype null here.
                 if (prototype.mGroupId == dorpGroutId)
                 {
-                    GoodsItem item2 = new GoodsItem();
-                    item2.TemplateID = prototype.mTemplateId;
-                    item2.Amount = prototype.mNum;
-                    list.Add(item2);
+                    GoodsItem item = new GoodsItem();
+                    item.TemplateID = prototype.mTemplateId;
+                    item.Amount = prototype.mNum;
+                    list.Add(item);
                 }
             }
             return list;
@@ -107,8 +107,8 @@ namespace PELROZO
                 item.Amount = prototype.mDropNum[i];
                 this.itemList.Add(item);
             }
-            int num3 = this.itemList.Count;
-            if (num3 > 0)
+            int itemCount = this.itemList.Count;
+            if (itemCount > 0)
             {
                 this.scrollRect.ClearCells();
                 this.scrollRect.prefabName = "Prefab/UI/BagUI/ItemCell";
@@ -117,7 +117,7 @@ namespace PELROZO
                 this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByRiddle);
                 this.scrollRect.refreshItemDataFunc -= new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByTeasure);
                 this.scrollRect.refreshItemDataFunc += new LoopScrollRect.refreshItemDataDelegate(this.OnRefreshItemDataByTeasure);
-                this.scrollRect.totalCount = num3;
+                this.scrollRect.totalCount = itemCount;
                 this.scrollRect.RefillCells(0);
             }
         }

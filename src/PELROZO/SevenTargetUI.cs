@@ -205,10 +205,10 @@ namespace PELROZO
 
         private void ChangeChooseUI(Transform transform, int index, bool isChoose)
         {
-            Text text = Utilities.GetChild<Text>(transform, "Text");
+            Text nameText = Utilities.GetChild<Text>(transform, "Text");
             // The constant holds comma-separated language keys, one per day. It needs at least as
             // many entries as there are days.
-            text.text = Utilities.GetLanguage(targetName[index - 1]);
+            nameText.text = Utilities.GetLanguage(targetName[index - 1]);
             Button maskImage = Utilities.GetChild<Button>(transform, "MaskImage", () =>
             {
                 Singleton<UIManager>.Instance.ShowTextTip(string.Format(Utilities.GetLanguage("qirimubiao_49"), index));
