@@ -50,7 +50,7 @@ public class Tombstone : MonoBehaviour
             }
             index++;
             skin = skinDataShow;
-            if (index == (int)t)
+            if (index == t)
             {
                 break;
             }

@@ -882,7 +882,7 @@ namespace SanXiao_Sand_Table
 		public BaseSanXiaoObject CreateSanXiaoCard (int index, ECareerTypeID career, EQualityLevel level)
 		{
 			string path = "Prefab/UI/Game/SanXiaoCard";
-			GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync (path) as GameObject;
+			GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync (path);
 
 			obj.name = path;
 			FormationModules mHeroFormation = ModuleManager.Instance.GetModule<FormationModules> ();
@@ -914,7 +914,7 @@ namespace SanXiao_Sand_Table
 				return null;
 			}
 			string path = "Prefab/UI/Game/" + prototype.mPrefab;
-			GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync (path) as GameObject;
+			GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync (path);
 
 			obj.name = path;
 			SanXiaoItem item = Utilities.GetComponent<SanXiaoItem> (obj);

@@ -18,7 +18,7 @@ namespace PELROZO.NewBuffSystem
             // raised back to this buff's level. It never lowers a higher level.
             if (mHolder.HurtImmuneLevel < mBuffResultPrototype.mParamList[0] && !mIsOver)
             {   
-                mHolder.HurtImmuneLevel = (int)mBuffResultPrototype.mParamList[0];
+                mHolder.HurtImmuneLevel = mBuffResultPrototype.mParamList[0];
             }
         }
 
