@@ -53,7 +53,7 @@ namespace PELROZO
                 // placeholder or a compound flag.
                 if (index - 1 < 0) continue;
                 var nextitem = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(dataList[index].mPid);
-                if (nextitem.mType != 3) continue;
+                if (nextitem.mType != (int)ItemTypeEnum.Equipment) continue;
                 if (!mEquipmentIsCompoundDic.ContainsKey(dataList[index].mPid))
                     mEquipmentIsCompoundDic.Add(dataList[index].mPid, false);
                 var isHave = false;

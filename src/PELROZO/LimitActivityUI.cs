@@ -420,7 +420,7 @@ namespace PELROZO
 
                 // Items of type 3 open the equipment tips panel, and all others open the item tips
                 // panel. Only the prototype id is copied into the goods item.
-                if (data.mType == 3)
+                if (data.mType == (int)ItemTypeEnum.Equipment)
                 {
                     equipTipsPanel.Active(new EquipTipsPanel.Parma(data, item, TipsOpenByUIType.Shop));
                 }

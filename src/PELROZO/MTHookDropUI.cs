@@ -174,7 +174,7 @@ namespace PELROZO
                 goods.Id = data.mPid;
                 // Type 3 opens the equipment tip panel; every other type opens the general item
                 // tip panel.
-                if (data.mType == 3)
+                if (data.mType == (int)ItemTypeEnum.Equipment)
                 {
                     if (this.equipTipsPanel == null)
                     {

@@ -306,7 +306,7 @@ namespace SanXiao_Sand_Table
 					obj.Eliminate (0, 1, true);
 					// Outside PvP, discarding a card of compose level 3 or higher gives back one
 					// tip step.
-					if ((int)obj.mComposeLevel >= 3 && BattleHelper.GetInstance().mBattleInfo.BattleType != ProtoMessage.BattleTypeEnum.Pvp)
+					if (obj.mComposeLevel >= EQualityLevel.purple && BattleHelper.GetInstance().mBattleInfo.BattleType != ProtoMessage.BattleTypeEnum.Pvp)
                     {
 						mSanXiaoPanel.TipStepAddOne ();
 					}
