@@ -374,10 +374,10 @@ public class CardBaseinfoPanel : BasePanel
             // with more than five skills would run past the four buttons.
             for (int i = 1; i < upgradePrototype.mSkillList.Count; i++)
             {
-                SkillUpgradePrototype upgradePrototype1 = PrototypeManager.GetInstance().
+                SkillUpgradePrototype skillPrototype = PrototypeManager.GetInstance().
                     GetPrototype<SkillUpgradePrototype>(upgradePrototype.mSkillList[i]);
                 mSkillButtonList[i - 1].gameObject.SetActive(true);
-                mSkillLevelList[i - 1].text = upgradePrototype1.mLevel.ToString();
+                mSkillLevelList[i - 1].text = skillPrototype.mLevel.ToString();
                 mSkillLevelList[i - 1].gameObject.SetActive(true);
                 mSkillLevelImageList[i - 1].gameObject.SetActive(true);
 
@@ -392,10 +392,10 @@ public class CardBaseinfoPanel : BasePanel
             // sprites and listeners and only get their level text and colour changed.
             for (int i = 1; i < mCardProto.mSkillList.Count; i++)
             {
-                SkillUpgradePrototype upgradePrototype1 = PrototypeManager.GetInstance().
+                SkillUpgradePrototype skillPrototype = PrototypeManager.GetInstance().
                     GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i]);
                 Sprite tempSprite = null;
-                tempSprite = ResourcesManager.LoadUISprite(upgradePrototype1.mIcon);
+                tempSprite = ResourcesManager.LoadUISprite(skillPrototype.mIcon);
                 if (tempSprite != null)
                     mSkillButtonList[i - 1].image.sprite = tempSprite;
                 mSkillButtonList[i - 1].gameObject.SetActive(true);
@@ -663,16 +663,16 @@ public class CardBaseinfoPanel : BasePanel
             testStarMaxLevel = mNowQualityGroup.Count;
             for (int j = 0; j < testStarMaxLevel; j++)
             {
-                Image tempQuality1 = mNowQualityGroup[j];
+                Image starImage = mNowQualityGroup[j];
 
                 if (testStarLevel > 0)
                 {
-                    tempQuality1.gameObject.SetActive(true);
+                    starImage.gameObject.SetActive(true);
                     testStarLevel--;
                 }
                 else
                 {
-                    tempQuality1.gameObject.SetActive(false);
+                    starImage.gameObject.SetActive(false);
                 }
 
             }
@@ -708,10 +708,10 @@ public class CardBaseinfoPanel : BasePanel
         {
             if (mSkillButtonList[i].gameObject.name == obj.name)
             {
-                SkillUpgradePrototype upgradePrototype1;
+                SkillUpgradePrototype skillPrototype;
                 if (mCardData.IsIllustrated==false)
                 {
-                    upgradePrototype1 = PrototypeManager.GetInstance().
+                    skillPrototype = PrototypeManager.GetInstance().
                         GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i + 1]);
                 }
                 else
@@ -720,22 +720,22 @@ public class CardBaseinfoPanel : BasePanel
                     // skill id is shown instead.
                     if (mCardInfo.Skill.Count > (int)(i + 1))
                     {
-                        upgradePrototype1 = PrototypeManager.GetInstance().
+                        skillPrototype = PrototypeManager.GetInstance().
                         GetPrototype<SkillUpgradePrototype>(mCardInfo.Skill[i + 1]);
                     }
                     else
                     {
-                        upgradePrototype1 = PrototypeManager.GetInstance().
+                        skillPrototype = PrototypeManager.GetInstance().
                         GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i + 1]);
                     }
                 }
              
                 Sprite tempSprite = null;
-                tempSprite = ResourcesManager.LoadUISprite(upgradePrototype1.mIcon);
+                tempSprite = ResourcesManager.LoadUISprite(skillPrototype.mIcon);
                 if (tempSprite != null)
                     mSkillTipImage.sprite = tempSprite;
-                mSkillTipText.text = Utilities.GetLanguage(upgradePrototype1.mName);
-                mSkillTipDesText.text = Utilities.GetLanguage(upgradePrototype1.mDes);
+                mSkillTipText.text = Utilities.GetLanguage(skillPrototype.mName);
+                mSkillTipDesText.text = Utilities.GetLanguage(skillPrototype.mDes);
                 mUnlockText.text =string.Format(Utilities.GetLanguage("yingxiongliebiao_043"),mCardProto.mUnlockSkill[i + 1]);
                 // Only for an owned hero, the unlock hint is hidden once the current advance count
                 // reaches the required count. For a locked hero it is always shown.

@@ -235,18 +235,18 @@ public class DialogPanel : BasePanelWithCommonFunc
 	private void InitContentObj()
 	{
 		ChannelEntityDict = new Dictionary<EnumChannelType, ChannelEntity>();
-		ChannelEntity channelEntity = new ChannelEntity();
-		channelEntity.content = SystemContent;
-		channelEntity.channelType = EnumChannelType.System;
-		ChannelEntityDict.Add(EnumChannelType.System, channelEntity);
-		ChannelEntity channelEntity2 = new ChannelEntity();
-		channelEntity2.content = WorldContent;
-		channelEntity2.channelType = EnumChannelType.World;
-		ChannelEntityDict.Add(EnumChannelType.World, channelEntity2);
-		ChannelEntity channelEntity3 = new ChannelEntity();
-		channelEntity3.content = privateContent;
-		channelEntity3.channelType = EnumChannelType.Person;
-		ChannelEntityDict.Add(EnumChannelType.Person, channelEntity3);
+		ChannelEntity systemChannel = new ChannelEntity();
+		systemChannel.content = SystemContent;
+		systemChannel.channelType = EnumChannelType.System;
+		ChannelEntityDict.Add(EnumChannelType.System, systemChannel);
+		ChannelEntity worldChannel = new ChannelEntity();
+		worldChannel.content = WorldContent;
+		worldChannel.channelType = EnumChannelType.World;
+		ChannelEntityDict.Add(EnumChannelType.World, worldChannel);
+		ChannelEntity personChannel = new ChannelEntity();
+		personChannel.content = privateContent;
+		personChannel.channelType = EnumChannelType.Person;
+		ChannelEntityDict.Add(EnumChannelType.Person, personChannel);
 	}
 
 	private void InitAllContent()

@@ -258,15 +258,15 @@ public class SimpleCardInfoUI : BaseUI
     List<int> SetSkillSort(List<int> skillList)
     {
         List<int> tempList = new List<int>();
-        SkillUpgradePrototype skillProto1 = null;
-        SkillUpgradePrototype skillProto2 = null;
+        SkillUpgradePrototype cardSkillProto = null;
+        SkillUpgradePrototype candidateSkillProto = null;
         for (int i = 0; i < mCardProto.mSkillList.Count; i++)
         {
             for (int j = 0; j < skillList.Count; j++)
             {
-                skillProto1 = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i], true);
-                skillProto2 = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(skillList[j], true);
-                if (skillProto1.mGroupID == skillProto2.mGroupID)
+                cardSkillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i], true);
+                candidateSkillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(skillList[j], true);
+                if (cardSkillProto.mGroupID == candidateSkillProto.mGroupID)
                 {
                     tempList.Add(skillList[j]);
                     break;

@@ -247,8 +247,8 @@ namespace PELROZO
                     // leaves the list as it was.
                     rewardScrollRect.totalCount = count;
                     rewardScrollRect.RefillCells();
-                    int count1 = rewardScrollRect.content.childCount;
-                    for (int i = 0; i < count1; i++)
+                    int refilledChildCount = rewardScrollRect.content.childCount;
+                    for (int i = 0; i < refilledChildCount; i++)
                     {
                         OnRefreshRewarItem(rewardScrollRect.content.GetChild(i), i);
                     }
