@@ -118,9 +118,9 @@ public class HighRankPanel: BaseRankPanel
     {
         UIManager.CloseConnectingUI();
         mIsRequesting = false;
-        Res_SC_GetRankListMessage list = (Res_SC_GetRankListMessage)hanlder.Content;
-        mResItemList = list.RankList;
-        mSelfRankInfo = list.SelfRankinfo;
+        Res_SC_GetRankListMessage response = (Res_SC_GetRankListMessage)hanlder.Content;
+        mResItemList = response.RankList;
+        mSelfRankInfo = response.SelfRankinfo;
         // The player's own row is refreshed from every reply, including an empty one.
         mHighRankCell.SetData(mSelfRankInfo, OnClick);
         if (mResItemList.Count==0)

@@ -45,9 +45,9 @@ public class SkillBtn : MonoBehaviour {
     private void OnClick()
     {
         // Ignores clicks that arrive with no selected object in the event system.
-        GameObject _gameObject = EventSystem.current.currentSelectedGameObject;
+        GameObject selectedObject = EventSystem.current.currentSelectedGameObject;
         
-        if(_gameObject == null)
+        if(selectedObject == null)
             return;
         
         GameDebug.Log("点击了 技能按钮");
@@ -89,9 +89,9 @@ public class SkillBtn : MonoBehaviour {
     {
         // Fraction of HP lost, 0 at full health and 1 at zero; with MaxHP 1000 and CurrentHP 400
         // it is 0.6, giving mask alpha 0.18.
-        float value = (float)(mTarget.MaxHP - mTarget.CurrentHP) / (float)mTarget.MaxHP;
+        float hpLostFraction = (float)(mTarget.MaxHP - mTarget.CurrentHP) / (float)mTarget.MaxHP;
         Color color = mSkillMask.color;
-        color.a = value *0.3f; ;
+        color.a = hpLostFraction *0.3f; ;
         mSkillMask.color = color;
     }
 

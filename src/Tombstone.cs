@@ -25,14 +25,14 @@ public class Tombstone : MonoBehaviour
         this.transform.localPosition = monster.TwoD_Position;
         
         ///设置缩放
-        int t = (int)monster.QualityLevel;
-        this.transform.localScale = Vector3.one * SpineUnitStaticValue.SCALE_Q[t];
+        int rank = (int)monster.QualityLevel;
+        this.transform.localScale = Vector3.one * SpineUnitStaticValue.SCALE_Q[rank];
 
          ///更换皮肤
         ExposedList<Skin> skinData = skeletonAnimation.state.Data.SkeletonData.skins;
         int skinLen = skinData.Count;
         // A rank at or past the skin count keeps the current skin.
-        if (t >= skinLen)
+        if (rank >= skinLen)
         {
             mCamp = camp;
             return;
@@ -50,7 +50,7 @@ public class Tombstone : MonoBehaviour
             }
             index++;
             skin = skinDataShow;
-            if (index == t)
+            if (index == rank)
             {
                 break;
             }
