@@ -92,13 +92,13 @@ public class BaseObject : ILoad
 		{
 			if (mState != value)
 			{
-				EnumObjectState enumObjectState = mState;
+				EnumObjectState oldState = mState;
 				mState = value;
 				if (this.StateChanged != null)
 				{
-					this.StateChanged(this, mState, enumObjectState);
+					this.StateChanged(this, mState, oldState);
 				}
-				OnStateChange(mState, enumObjectState);
+				OnStateChange(mState, oldState);
 			}
 		}
 	}

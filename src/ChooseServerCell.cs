@@ -45,8 +45,8 @@ public class ChooseServerCell : MonoBehaviour
 
         txt_serverName.text = serverInfo.ServerName;
 
-        var tempObj = Utilities.GetChild<Image>(transform, "Checkmark");
-        tempObj.gameObject.SetActive(isChecked);
+        var checkmark = Utilities.GetChild<Image>(transform, "Checkmark");
+        checkmark.gameObject.SetActive(isChecked);
 
         if (toggle != null)
         {

@@ -72,15 +72,15 @@ public class CreateNameUI : BaseUI
 
 	void ResCreateName (Notification handler)
 	{
-		ProtoMessage.Res_CreateRoleName ress = (ProtoMessage.Res_CreateRoleName)handler.Content;
+		ProtoMessage.Res_CreateRoleName response = (ProtoMessage.Res_CreateRoleName)handler.Content;
 		// Code 1010 is shown as a name error; any other nonzero code shows its code text and keeps
 		// the page open.
-		if (ress.Code != 0 && ress.Code == 1010) {
+		if (response.Code != 0 && response.Code == 1010) {
 			Singleton<UIManager>.Instance.ShowTextTip (Utilities.GetLanguage ("name_007"));
 			return;
 		}
-		if (ress.Code != 0) {
-			CodePrototype prototype = PrototypeManager.GetInstance ().GetPrototype<CodePrototype> (ress.Code);
+		if (response.Code != 0) {
+			CodePrototype prototype = PrototypeManager.GetInstance ().GetPrototype<CodePrototype> (response.Code);
 			if (prototype != null) {
 				Singleton<UIManager>.Instance.ShowTextTip (Utilities.GetLanguage (prototype.mFlag));
 			}
@@ -126,13 +126,13 @@ public class CreateNameUI : BaseUI
         string[] nvNamesArray = nvT.text.Trim ().Split (' ');
         var nvnameAry = nvNamesArray [Random.Range (0, nvNamesArray.Length)];
 
-        var Name = nameAry + nvnameAry;
-        if(Utilities.NameShielded(Name))
+        var fullName = nameAry + nvnameAry;
+        if(Utilities.NameShielded(fullName))
         {
             GetRandomName();
         }else
         {
-            return Name;
+            return fullName;
         }
         return null;
 
@@ -184,14 +184,14 @@ public class CreateNameUI : BaseUI
                 mLoginModule.ReqCreateRoleName (mPlayerName.text);
 
 			} else if (clickObj.name == "btn_Random") {
-                string RandomName=GetRandomName();
+                string randomName=GetRandomName();
                 // Loops until a name passes the block check, so word lists where every pairing is
                 // blocked would never finish.
-                while(RandomName==null)
+                while(randomName==null)
                 {
-                    RandomName = GetRandomName();
+                    randomName = GetRandomName();
                 }
-                mPlayerName.text=RandomName;
+                mPlayerName.text=randomName;
 
 			} else if (clickObj.name == "Button_close") {
                 
