@@ -17,7 +17,7 @@ public class EndlessTowerUI : BaseUI
 	private Button backBtn;
 	private LoopVerticalScrollRect loopScrollRect;
 	private RectTransform towerRect;
-	private List<TowerInfoPrototype> list = new List<TowerInfoPrototype>();
+	private List<TowerInfoPrototype> floorList = new List<TowerInfoPrototype>();
 	private const int showFloorCount = 11;
 	private const string towerPrefabPath = "EndlessTower/EndlessTowerCell";
 	private TowerModule module;
@@ -112,7 +112,7 @@ public class EndlessTowerUI : BaseUI
 	/// </summary>
 	private void getShowFloor(int curFloorId)
 	{
-		list.Clear();
+		floorList.Clear();
 		TowerInfoPrototype curTowerInfo = PrototypeManager.GetInstance().GetPrototype<TowerInfoPrototype>(curFloorId);
 		if (curTowerInfo != null)
 		{
@@ -156,8 +156,8 @@ public class EndlessTowerUI : BaseUI
 		}
 
 		tempList.Reverse();
-		list.AddRange(tempList);
-		list.Add(floorPrototype);
+		floorList.AddRange(tempList);
+		floorList.Add(floorPrototype);
 	}
 
 	/// <summary>
@@ -177,7 +177,7 @@ public class EndlessTowerUI : BaseUI
 
 	private void initUI()
 	{
-		int curFloorCount = list.Count;
+		int curFloorCount = floorList.Count;
 		// Removing before adding keeps a single handler when the data arrives more than once.
 		loopScrollRect.refreshItemDataFunc -= onRefreshItemData;
 		loopScrollRect.refreshItemDataFunc += onRefreshItemData;
@@ -189,7 +189,7 @@ public class EndlessTowerUI : BaseUI
 	{
 		if (item != null)
 		{
-			TowerInfoPrototype data = list[index];
+			TowerInfoPrototype data = floorList[index];
 			EndlessTowerCell cell = Utilities.GetComponent<EndlessTowerCell>(item.gameObject);
 			if (cell == null)
 			{

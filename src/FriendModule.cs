@@ -190,25 +190,25 @@ public class FriendModule : BaseObject
         // chatModule 存储好友聊天信息
         ChatModule chatModule = ModuleManager.Instance.GetModule<ChatModule>();
         Res_SC_ShowInfoMessage message = cmd.data as Res_SC_ShowInfoMessage;
-        RepeatedField<ChatMessage> list = message.ChatList;
-        for (int i = 0; i < list.Count; i++)
+        RepeatedField<ChatMessage> chatList = message.ChatList;
+        for (int i = 0; i < chatList.Count; i++)
         {
-            long friendID = list[i].Info.Id;
+            long friendID = chatList[i].Info.Id;
             List<ChatMessageEntity> chatMessageEntityList = new List<ChatMessageEntity>();
-            for (int j = 0; j < list[i].ChatInfomation.Count; j++)
+            for (int j = 0; j < chatList[i].ChatInfomation.Count; j++)
             {
                 // 将上次聊天内容保存在与各好友聊天页面上
                 ChatMessageEntity chatMessageEntity = new ChatMessageEntity();
-                chatMessageEntity.content = list[i].ChatInfomation[j].Content;
-                chatMessageEntity.name = list[i].ChatInfomation[j].SenderName;
-                chatMessageEntity.senderType = (EnumChannelType)list[i].ChatInfomation[j].SenderType;
-                chatMessageEntity.receiveType = (EnumChannelType)list[i].ChatInfomation[j].ReceiverType;
-                chatMessageEntity.SenderID = list[i].ChatInfomation[j].SenderID;
-                chatMessageEntity.ReceiverID = list[i].ChatInfomation[j].ReceiverID;
-                chatMessageEntity.ReceiverTime = list[i].ChatInfomation[j].SendTime;
-                chatMessageEntity.vipLv = list[i].ChatInfomation[j].SenderVip;
-                chatMessageEntity.ContentNodeList = list[i].ChatInfomation[j].ContentNodeList;
-                chatMessageEntity.HeadId = list[i].ChatInfomation[j].SenderHeadID;
+                chatMessageEntity.content = chatList[i].ChatInfomation[j].Content;
+                chatMessageEntity.name = chatList[i].ChatInfomation[j].SenderName;
+                chatMessageEntity.senderType = (EnumChannelType)chatList[i].ChatInfomation[j].SenderType;
+                chatMessageEntity.receiveType = (EnumChannelType)chatList[i].ChatInfomation[j].ReceiverType;
+                chatMessageEntity.SenderID = chatList[i].ChatInfomation[j].SenderID;
+                chatMessageEntity.ReceiverID = chatList[i].ChatInfomation[j].ReceiverID;
+                chatMessageEntity.ReceiverTime = chatList[i].ChatInfomation[j].SendTime;
+                chatMessageEntity.vipLv = chatList[i].ChatInfomation[j].SenderVip;
+                chatMessageEntity.ContentNodeList = chatList[i].ChatInfomation[j].ContentNodeList;
+                chatMessageEntity.HeadId = chatList[i].ChatInfomation[j].SenderHeadID;
                 chatMessageEntityList.Add(chatMessageEntity);
                 
                 // Each stored message marks its sender for a chat red point, once per message,
@@ -589,19 +589,19 @@ public class FriendModule : BaseObject
     {
         // Claimable means gifted but not yet acquired. For example, gifted {5, 7} with acquired
         // {7} claims {5}.
-        List<long> geTheartslist = new List<long>();
+        List<long> unclaimedHeartList = new List<long>();
         for (int i = 0,length = giftedLoveFriendList.Count; i < length; i++)
         {
             if (!acquiredLoveFriendList.Contains(giftedLoveFriendList[i]))
             {
-                geTheartslist.Add(giftedLoveFriendList[i]);
+                unclaimedHeartList.Add(giftedLoveFriendList[i]);
             }
         }
-        if (geTheartslist.Count > 0)
+        if (unclaimedHeartList.Count > 0)
         {
             // Claiming and sending are two separate requests, and each one is skipped when its
             // list is empty.
-            RequestFriendHeart(2,geTheartslist);
+            RequestFriendHeart(2,unclaimedHeartList);
         }
         
         // Friends are taken from index 1, the friend list. Anyone not already in the gifting list
@@ -626,12 +626,12 @@ public class FriendModule : BaseObject
     public bool CheckIsCanGetAndSendHeart()
     {
         bool result = false;
-        List<long> geTheartslist = new List<long>();
+        List<long> unclaimedHeartList = new List<long>();
         for (int i = 0,length = giftedLoveFriendList.Count; i < length; i++)
         {
             if (!acquiredLoveFriendList.Contains(giftedLoveFriendList[i]))
             {
-                geTheartslist.Add(giftedLoveFriendList[i]);
+                unclaimedHeartList.Add(giftedLoveFriendList[i]);
             }
         }
 
@@ -646,7 +646,7 @@ public class FriendModule : BaseObject
 
         // This is true when anything is left to claim or to send, using the same two filters as
         // GetAndSendHeart.
-        if (sendHeartslist.Count > 0 || geTheartslist.Count > 0)
+        if (sendHeartslist.Count > 0 || unclaimedHeartList.Count > 0)
         {
             result = true;
         }
@@ -661,16 +661,16 @@ public class FriendModule : BaseObject
         // This returns false before any friend info response has set the gift lists.
         if (giftedLoveFriendList == null) return false;
 
-        List<long> geTheartslist = new List<long>();
+        List<long> unclaimedHeartList = new List<long>();
         for (int i = 0,length = giftedLoveFriendList.Count; i < length; i++)
         {
             if (!acquiredLoveFriendList.Contains(giftedLoveFriendList[i]))
             {
-                geTheartslist.Add(giftedLoveFriendList[i]);
+                unclaimedHeartList.Add(giftedLoveFriendList[i]);
             }
         }
 
-        if (geTheartslist.Count > 0)
+        if (unclaimedHeartList.Count > 0)
         {
             result = true;
         }
