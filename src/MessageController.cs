@@ -113,43 +113,43 @@ public class MessageController : ILoad
         }
     }
 
-    public void AddNotification(string notificationNames, ControllerHandler handler, bool highestPriority = false)
+    public void AddNotification(string notificationName, ControllerHandler handler, bool highestPriority = false)
     {
-        List<ControllerHandler> list;
+        List<ControllerHandler> handlers;
 
-        if (!dicData.ContainsKey(notificationNames))
+        if (!dicData.ContainsKey(notificationName))
         {
-            list = new List<ControllerHandler>();
-            dicData.Add(notificationNames, list);
+            handlers = new List<ControllerHandler>();
+            dicData.Add(notificationName, handlers);
         }
         else
         {
-            list = dicData[notificationNames];
+            handlers = dicData[notificationName];
         }
 
         if (highestPriority)
         {
-            list.Insert(0, handler);
+            handlers.Insert(0, handler);
         }
         else
         {
-            list.Add(handler);
+            handlers.Add(handler);
         }
     }
 
-    public void RemoveNotification(string notificationNames, ControllerHandler handler)
+    public void RemoveNotification(string notificationName, ControllerHandler handler)
     {
-        if (dicData.ContainsKey(notificationNames))
+        if (dicData.ContainsKey(notificationName))
         {
-            List<ControllerHandler> list = dicData[notificationNames];
-            if (list.Contains(handler))
+            List<ControllerHandler> handlers = dicData[notificationName];
+            if (handlers.Contains(handler))
             {
-                list.Remove(handler);
+                handlers.Remove(handler);
             }
 
-            if (list.Count <= 0)
+            if (handlers.Count <= 0)
             {
-                dicData.Remove(notificationNames);
+                dicData.Remove(notificationName);
             }
         }
     }
@@ -163,19 +163,19 @@ public class MessageController : ILoad
     }
 
 
-    public void SendNotification(string notificationNames, object sender, object content, bool isMapping)
+    public void SendNotification(string notificationName, object sender, object content, bool isMapping)
     {
-        SendNotification(Instance.getNotification(notificationNames, sender, content), isMapping);
+        SendNotification(Instance.getNotification(notificationName, sender, content), isMapping);
     }
 
-    public void SendNotification(string notificationNames, object sender, object content, bool isMapping, params Dictionary<string, object>[] dicParams)
+    public void SendNotification(string notificationName, object sender, object content, bool isMapping, params Dictionary<string, object>[] dicParams)
     {
-        SendNotification(new Notification(notificationNames, sender, content, dicParams), isMapping);
+        SendNotification(new Notification(notificationName, sender, content, dicParams), isMapping);
     }
 
-    public void SendNotification(string notificationNames, object sender, object content = null)
+    public void SendNotification(string notificationName, object sender, object content = null)
     {
-        SendNotification(Instance.getNotification(notificationNames, sender, content), false);
+        SendNotification(Instance.getNotification(notificationName, sender, content), false);
     }
 
     public void SendNotification(Notification notify, bool isMapping = false)
@@ -198,10 +198,10 @@ public class MessageController : ILoad
         }
 
         List<ControllerHandler> liveList = dicData[notify.Name];
-        List<ControllerHandler> list = new List<ControllerHandler>(liveList);
-        for (int i = 0; i < list.Count; i++)
+        List<ControllerHandler> snapshot = new List<ControllerHandler>(liveList);
+        for (int i = 0; i < snapshot.Count; i++)
         {
-            ControllerHandler handler = list[i];
+            ControllerHandler handler = snapshot[i];
             if (handler != null && liveList.Contains(handler))
             {
                 handler(notify);
@@ -213,8 +213,8 @@ public class MessageController : ILoad
 
     private void DoHandleByMapping(Notification notify)
     {
-        BaseHandler hanlde = GetHandler(notify.Name);
-        if (hanlde == null)
+        BaseHandler handler = GetHandler(notify.Name);
+        if (handler == null)
         {
             DoHandleByDispatcher(notify);
         }
@@ -222,7 +222,7 @@ public class MessageController : ILoad
         {
             lastSendTime = Utilities.GetClientUnixTimeInMs();
             name = notify.Name;
-            hanlde.Execute(notify);
+            handler.Execute(notify);
         }
     }
 
