@@ -69,7 +69,7 @@ public class PVPBattleUI : BasePanel
     {
         base.OnActive(data);
         // 缓存回合上限
-        BattleModule m = ModuleManager.Instance.GetModule<BattleModule>();
+        BattleModule battleModule = ModuleManager.Instance.GetModule<BattleModule>();
         mPVPDisplayEnmeyMonster = BattleHelper.GetInstance().PVPDisplayEnmey;
         Reset();
         mDisplayEnmeyPower = false;
@@ -80,9 +80,9 @@ public class PVPBattleUI : BasePanel
         int step = mMaxEnemyStepNum;
         // A cached opponent step message overrides the full cap, so reopening the panel mid-round
         // shows the turns actually left.
-        if (m.PVPEnemyStepCache != null)
+        if (battleModule.PVPEnemyStepCache != null)
         {
-            step = m.PVPEnemyStepCache.StepsNum;
+            step = battleModule.PVPEnemyStepCache.StepsNum;
         }
         UpdateEnemyStep(step);   
         // This is registered in OnActive rather than OnAwake. If the panel is activated more than

@@ -131,20 +131,20 @@ public class PlayerMenuUINew : BaseUI
         // visible.
         hideCard();
         //***主卡
-        RepeatedField<SimpleCardInfo> mInfo = playerInfo.MainCardInfoList;
-        int mainCardCount = mInfo.Count;
+        RepeatedField<SimpleCardInfo> mainCardList = playerInfo.MainCardInfoList;
+        int mainCardCount = mainCardList.Count;
         for (int i = 0; i < mainCardCount; i++)
         {
-            SimpleCardInfo mCard = mInfo[i];
-            fightValue += mCard.CardPower;
+            SimpleCardInfo mainCard = mainCardList[i];
+            fightValue += mainCard.CardPower;
 
-            var cardUpPro = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mCard.Pid);
+            var cardUpPro = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mainCard.Pid);
             var cardPro = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cardUpPro.mCardGroup);
             PlayerCard tempCard = new PlayerCard(cardPro);
-            tempCard.SetSimpleCardInfo(mCard);
+            tempCard.SetSimpleCardInfo(mainCard);
             // Only positions 0, 1 and 2 get a slot; a card with any other position still adds to
             // power but is not shown.
-            switch (mCard.Position)
+            switch (mainCard.Position)
             {
                 case 0:
                     cardNear.gameObject.SetActive(true);
@@ -162,20 +162,20 @@ public class PlayerMenuUINew : BaseUI
         }
 
         //***助战
-        RepeatedField<SimpleCardInfo> fInfo = playerInfo.AssistCardInfoList;
-        int fightCardCount = fInfo.Count;
-        for (int i = 0; i < fightCardCount; i++)
+        RepeatedField<SimpleCardInfo> assistCardList = playerInfo.AssistCardInfoList;
+        int assistCardCount = assistCardList.Count;
+        for (int i = 0; i < assistCardCount; i++)
         {
-            SimpleCardInfo fCard = fInfo[i];
-            fightValue += fCard.CardPower;
+            SimpleCardInfo assistCard = assistCardList[i];
+            fightValue += assistCard.CardPower;
 
-            var cardUpPro = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(fCard.Pid);
+            var cardUpPro = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(assistCard.Pid);
             var cardPro = PrototypeManager.GetInstance().GetPrototype<CardPrototype>(cardUpPro.mCardGroup);
             PlayerCard tempCard = new PlayerCard(cardPro);
-            tempCard.SetSimpleCardInfo(fCard);
+            tempCard.SetSimpleCardInfo(assistCard);
             // An assist card in a slot hides that slot's lock mask; slots without an assist card
             // keep the mask shown by hideCard.
-            switch (fCard.Position)
+            switch (assistCard.Position)
             {
                 case 0:
                     helpNear.gameObject.SetActive(true);

@@ -159,8 +159,8 @@ public class TaskUI : BaseUI
         if (intervalTime > 0)
         {
             mIsRefresh = true;
-            long mlTimer = intervalTime / 1000;
-            mTimeText.text = string.Format(Utilities.GetLanguage("jiemi_007") + "{0}", Utilities.getTimeClockText(mlTimer));
+            long secondsLeft = intervalTime / 1000;
+            mTimeText.text = string.Format(Utilities.GetLanguage("jiemi_007") + "{0}", Utilities.getTimeClockText(secondsLeft));
         }
         else
         {
@@ -192,9 +192,9 @@ public class TaskUI : BaseUI
                 mAllTaskCell.transform.localScale = Vector3.one;
                 mAllButtonGroup.Clear();
                 mAllButtonGroup.AddRange(mAllTaskCell.SetData(mAllTaskInfo, mItemTipsPanel, this));
-                DailyTaskPrototype mDailyT = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(mAllTaskInfo.Id);
-                TaskPrototype mTask = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(mDailyT.mType);
-                if (mAllTaskInfo.FinishNum >= mTask.mTerm1 && !mAllTaskInfo.IsRecv)
+                DailyTaskPrototype dailyTask = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(mAllTaskInfo.Id);
+                TaskPrototype task = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(dailyTask.mType);
+                if (mAllTaskInfo.FinishNum >= task.mTerm1 && !mAllTaskInfo.IsRecv)
                 {
                     for (int i = 0; i < mAllButtonGroup.Count; i++)
                     {
@@ -237,9 +237,9 @@ public class TaskUI : BaseUI
             // It is shown in its own cell instead.
             for (int i = 0; i < mTaskInfoList.Count; i++)
             {
-                DailyTaskPrototype mDailyT = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(mTaskInfoList[i].Id);
-                TaskPrototype mTask = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(mDailyT.mType);
-                if (mTask.mType == (int)ExtraDailyType.UnLockAll)  //判断是否是解锁所有
+                DailyTaskPrototype dailyTask = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(mTaskInfoList[i].Id);
+                TaskPrototype task = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(dailyTask.mType);
+                if (task.mType == (int)ExtraDailyType.UnLockAll)  //判断是否是解锁所有
                 {
                     mIsUnLockAllTask = true;
                     mAllTaskInfo = mTaskInfoList[i];
@@ -266,14 +266,14 @@ public class TaskUI : BaseUI
         }
         if (item != null)
         {
-            TaskCell mTaskCell = Utilities.GetComponent<TaskCell>(item.gameObject);
-            if (mTaskCell != null)
+            TaskCell taskCell = Utilities.GetComponent<TaskCell>(item.gameObject);
+            if (taskCell != null)
             {
-                List<Button> mList = new List<Button>();
-                mList.AddRange(mTaskCell.SetData(mInfoList[index], mItemTipsPanel, this));
+                List<Button> buttons = new List<Button>();
+                buttons.AddRange(taskCell.SetData(mInfoList[index], mItemTipsPanel, this));
                 if (!mButtonGroupDic.ContainsKey(mInfoList[index].Id))
                 {
-                    mButtonGroupDic.Add(mInfoList[index].Id, mList);
+                    mButtonGroupDic.Add(mInfoList[index].Id, buttons);
                     mButtonGroupIndex.Add(mInfoList[index].Id);
                 }
             }
@@ -289,13 +289,13 @@ public class TaskUI : BaseUI
         mInfoList.Clear();
         List<ProtoMessage.TaskInfo> tempList = new List<ProtoMessage.TaskInfo>();
         tempList.AddRange(mTaskInfoList);
-        DailyTaskPrototype mDailyT = null;
-        TaskPrototype mTask = null;
+        DailyTaskPrototype dailyTask = null;
+        TaskPrototype task = null;
         for (int i = 0; i < tempList.Count; i++)
         {
-            mDailyT = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(tempList[i].Id);
-            mTask = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(mDailyT.mType);
-            if ((tempList[i].FinishNum >= mTask.mTerm1) && (!tempList[i].IsRecv))    //已完成
+            dailyTask = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(tempList[i].Id);
+            task = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(dailyTask.mType);
+            if ((tempList[i].FinishNum >= task.mTerm1) && (!tempList[i].IsRecv))    //已完成
             {
                 mInfoList.Add(tempList[i]);
                 tempList.RemoveAt(i);
@@ -306,9 +306,9 @@ public class TaskUI : BaseUI
         }
         for (int i = 0; i < tempList.Count; i++)
         {
-            mDailyT = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(tempList[i].Id);
-            mTask = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(mDailyT.mType);
-            if (tempList[i].FinishNum < mTask.mTerm1)    //进行中
+            dailyTask = PrototypeManager.GetInstance().GetPrototype<DailyTaskPrototype>(tempList[i].Id);
+            task = PrototypeManager.GetInstance().GetPrototype<TaskPrototype>(dailyTask.mType);
+            if (tempList[i].FinishNum < task.mTerm1)    //进行中
             {
                 mInfoList.Add(tempList[i]);
                 tempList.RemoveAt(i);
