@@ -44,8 +44,8 @@ namespace PELROZO
         {
             // The banner comes from the activity prototype keyed by the activity id. If the sprite
             // fails to load, the previous sprite and size stay.
-            string mBanner = PrototypeManager.GetInstance().GetPrototype<YYActivityPrototype>((int) this.curActivity, true).mBanner;
-            UnityEngine.Sprite sprite = ResourcesManager.LoadUISprite(mBanner);
+            string bannerName = PrototypeManager.GetInstance().GetPrototype<YYActivityPrototype>((int) this.curActivity, true).mBanner;
+            UnityEngine.Sprite sprite = ResourcesManager.LoadUISprite(bannerName);
             if (null != sprite)
             {
                 this.bannerImage.sprite = sprite;

@@ -885,8 +885,8 @@ namespace SanXiao_Sand_Table
 			GameObject obj = GameObjectManager.Instance.InstantiatePrefabSync (path);
 
 			obj.name = path;
-			FormationModules mHeroFormation = ModuleManager.Instance.GetModule<FormationModules> ();
-            int pid = mHeroFormation.GetCardUpgradePidByCareer(mSanXiaoPanel.mBattleInfo.BattleType, career);
+			FormationModules formationModule = ModuleManager.Instance.GetModule<FormationModules> ();
+            int pid = formationModule.GetCardUpgradePidByCareer(mSanXiaoPanel.mBattleInfo.BattleType, career);
 			SanXiaoCard cardItem = Utilities.GetComponent<SanXiaoCard> (obj);
 			cardItem.Init (index, pid, level);
 			AddSanXiaoObject (index, cardItem);
