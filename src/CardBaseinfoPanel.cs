@@ -113,32 +113,32 @@ public class CardBaseinfoPanel : BasePanel
         mQualityGroup.Clear();
         mNowQualityGroup.Clear();
         //升阶的星星
-        var count_ = 0;
+        var starIndex = 0;
         // Collects quality0, quality1 and on until the first missing name, so the star count
         // follows the prefab. A gap in the numbering would drop every star after it.
         while (true)
         {
-            Image image = Utilities.GetChild<Image>(mTransform, "quality" + count_);
+            Image image = Utilities.GetChild<Image>(mTransform, "quality" + starIndex);
             if (image == null)
             {
                 break;
             }
             image.gameObject.SetActive(false);
             mQualityGroup.Add(image);
-            count_++;
+            starIndex++;
         }
         //突破后显示的置灰星星
-        count_ = 0;
+        starIndex = 0;
         while (true)
         {
-            Image image = Utilities.GetChild<Image>(mTransform, "nowQuality" + count_);
+            Image image = Utilities.GetChild<Image>(mTransform, "nowQuality" + starIndex);
             if (image == null)
             {
                 break;
             }
             image.gameObject.SetActive(false);
             mNowQualityGroup.Add(image);
-            count_++;
+            starIndex++;
         }
 
         //基础属性的面板
@@ -210,10 +210,10 @@ public class CardBaseinfoPanel : BasePanel
             {
                 for(int i=0;i< mCardUpgradeList.Count;i++)
                 {
-                    var temp = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mCardUpgradeList[i].mPid);
-                    if(temp.mCardGroup==mPlayerCard.TemplateID())
+                    var upgradePrototype = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(mCardUpgradeList[i].mPid);
+                    if(upgradePrototype.mCardGroup==mPlayerCard.TemplateID())
                     {
-                        mCardUpgradePrototype = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(temp.mPid);
+                        mCardUpgradePrototype = PrototypeManager.GetInstance().GetPrototype<CardUpgradePrototype>(upgradePrototype.mPid);
                         break;
                     }
                 }
@@ -651,24 +651,24 @@ public class CardBaseinfoPanel : BasePanel
     private void ShowQualityLevel( int qualitys,bool isNow)
     {
 
-        int testStarLevel = qualitys;
+        int starsLeft = qualitys;
 
-        int testStarMaxLevel = mQualityGroup.Count;
+        int starCount = mQualityGroup.Count;
 
 
 
         //是否为当前显示等级
         if (isNow)
         {
-            testStarMaxLevel = mNowQualityGroup.Count;
-            for (int j = 0; j < testStarMaxLevel; j++)
+            starCount = mNowQualityGroup.Count;
+            for (int j = 0; j < starCount; j++)
             {
                 Image starImage = mNowQualityGroup[j];
 
-                if (testStarLevel > 0)
+                if (starsLeft > 0)
                 {
                     starImage.gameObject.SetActive(true);
-                    testStarLevel--;
+                    starsLeft--;
                 }
                 else
                 {
@@ -680,21 +680,21 @@ public class CardBaseinfoPanel : BasePanel
             return;
         }
 
-        for (int j = 0; j < testStarMaxLevel; j++)
+        for (int j = 0; j < starCount; j++)
         {
 
-            Image tempQuality = mQualityGroup[j];
+            Image starImage = mQualityGroup[j];
 
 
 
-            if (testStarLevel > 0)
+            if (starsLeft > 0)
             {
-                tempQuality.gameObject.SetActive(true);
-                testStarLevel--;
+                starImage.gameObject.SetActive(true);
+                starsLeft--;
             }
             else
             {
-                tempQuality.gameObject.SetActive(false);
+                starImage.gameObject.SetActive(false);
             }
         }
     }
