@@ -229,10 +229,10 @@ namespace PELROZO
         private void InitOpenLimitActivity()
         {
             int count = openLimitActivityDic.Count;
-            List<int> dicKeyList = new List<int>(openLimitActivityDic.Keys);
+            List<int> activityIds = new List<int>(openLimitActivityDic.Keys);
             for (int i = 0; i < count; i++)
             {
-                InitOpenLimitActivityPanel(openLimitActivityDic[dicKeyList[i]].mPid);
+                InitOpenLimitActivityPanel(openLimitActivityDic[activityIds[i]].mPid);
             }
         }
 
@@ -446,13 +446,13 @@ namespace PELROZO
             // Panels are hidden by moving them to hideLayer and turning off their raycasters,
             // rather than deactivating them. A hidden panel then takes no clicks but keeps its
             // state.
-            GraphicRaycaster gpc = Utilities.GetComponent<GraphicRaycaster>(obj);
-            gpc.enabled = layer == normalLayer;
+            GraphicRaycaster raycaster = Utilities.GetComponent<GraphicRaycaster>(obj);
+            raycaster.enabled = layer == normalLayer;
 
             if (scrollOjb != null)
             {
-                GraphicRaycaster scrollRc = Utilities.GetComponent<GraphicRaycaster>(scrollOjb);
-                scrollRc.enabled = (layer == normalLayer);
+                GraphicRaycaster scrollRaycaster = Utilities.GetComponent<GraphicRaycaster>(scrollOjb);
+                scrollRaycaster.enabled = (layer == normalLayer);
             }
 
             // If the root is already on the target layer, the walk over the children is skipped.
