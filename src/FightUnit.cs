@@ -356,20 +356,20 @@ public class FightUnit : Unit
         mMyBuffList.Clear();
         for (int i = 0, max = skillIDs.Count; i < max; i++)
         {
-			SkillUpgradePrototype skillID = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(skillIDs[i]);
-            if(skillID != null)
+			SkillUpgradePrototype skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(skillIDs[i]);
+            if(skillProto != null)
             {
-                if(skillID.mType == 0)
+                if(skillProto.mType == 0)
                 {
-					mAttackSkill = SkillFactory.CreateSkill(skillID, Controller as FightController) as Skill;
+					mAttackSkill = SkillFactory.CreateSkill(skillProto, Controller as FightController) as Skill;
                 }
-                else if (skillID.mType == 1)
+                else if (skillProto.mType == 1)
                 {
-					mActiveSkill = SkillFactory.CreateSkill(skillID, Controller as FightController) as Skill;
+					mActiveSkill = SkillFactory.CreateSkill(skillProto, Controller as FightController) as Skill;
                 }
-                else if (skillID.mType == 2)
+                else if (skillProto.mType == 2)
                 {
-                    PELROZO.NewBuffSystem.PassiveSkill passiveSkill = SkillFactory.CreatePassiveSkill(skillID, this, RemovePassiveSkill);
+                    PELROZO.NewBuffSystem.PassiveSkill passiveSkill = SkillFactory.CreatePassiveSkill(skillProto, this, RemovePassiveSkill);
                     mPassiveSkillList.Add(passiveSkill);
                 }
             }

@@ -414,8 +414,8 @@ public class UIManager : Singleton<UIManager>
                     // a full type name in that assembly, and the type needs a public parameterless
                     // constructor. A type that is not a BaseUI yields null, and the error is
                     // logged below.
-                    System.Reflection.Assembly ass = Assembly.GetExecutingAssembly();
-                    Type type = ass.GetType(pageName);
+                    System.Reflection.Assembly assembly = Assembly.GetExecutingAssembly();
+                    Type type = assembly.GetType(pageName);
 
                     if (type != null)
                     {
