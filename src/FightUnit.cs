@@ -359,15 +359,15 @@ public class FightUnit : Unit
 			SkillUpgradePrototype skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(skillIDs[i]);
             if(skillProto != null)
             {
-                if(skillProto.mType == 0)
+                if(skillProto.mType == (int)EnumSkillType.attack)
                 {
 					mAttackSkill = SkillFactory.CreateSkill(skillProto, Controller as FightController) as Skill;
                 }
-                else if (skillProto.mType == 1)
+                else if (skillProto.mType == (int)EnumSkillType.active)
                 {
 					mActiveSkill = SkillFactory.CreateSkill(skillProto, Controller as FightController) as Skill;
                 }
-                else if (skillProto.mType == 2)
+                else if (skillProto.mType == (int)EnumSkillType.passive_2)
                 {
                     PELROZO.NewBuffSystem.PassiveSkill passiveSkill = SkillFactory.CreatePassiveSkill(skillProto, this, RemovePassiveSkill);
                     mPassiveSkillList.Add(passiveSkill);

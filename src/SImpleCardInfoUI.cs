@@ -157,7 +157,7 @@ public class SimpleCardInfoUI : BaseUI
         {
             skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i], true);
             /// 主动技能类型不为0
-            if (skillProto.mType != 0)
+            if (skillProto.mType != (int)EnumSkillType.attack)
             {
                 sprite = ResourcesManager.LoadUISprite(skillProto.mIcon);
                 if (sprite != null)
@@ -165,7 +165,7 @@ public class SimpleCardInfoUI : BaseUI
                     mSkillButtonList[index].image.sprite = sprite;
                 }
                 // Type 1 uses skill_frame; any other non-zero type uses skill_frame_1.
-                sprite = ResourcesManager.LoadUISprite(skillProto.mType == 1 ? "SkillIcon/skill_frame" : "SkillIcon/skill_frame_1");
+                sprite = ResourcesManager.LoadUISprite(skillProto.mType == (int)EnumSkillType.active ? "SkillIcon/skill_frame" : "SkillIcon/skill_frame_1");
                 if (sprite != null)
                 {
                     mSkillIconList[index].sprite = sprite;
@@ -190,7 +190,7 @@ public class SimpleCardInfoUI : BaseUI
         {
             skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(mCardProto.mSkillList[i], true);
             /// 主动技能类型不为0
-            if (skillProto.mType != 0)
+            if (skillProto.mType != (int)EnumSkillType.attack)
             {
                 mSkillButtonList[index].gameObject.SetActive(true);
 
@@ -220,7 +220,7 @@ public class SimpleCardInfoUI : BaseUI
                 for (int j = 0; j < sortSkillList.Count; j++)
                 {
                     skillProto = PrototypeManager.GetInstance().GetPrototype<SkillUpgradePrototype>(sortSkillList[j], true);
-                    if (skillProto.mType != 0)
+                    if (skillProto.mType != (int)EnumSkillType.attack)
                     {
                         if (index == i)
                         {
