@@ -18,7 +18,7 @@ public class BaseObject : ILoad
 
 	~BaseObject()
 	{
-		UnityEngine.Debug.Log((object)("~" + ToString()));
+		UnityEngine.Debug.Log("~" + ToString());
 	}
 
 	protected virtual void OnStateChange(EnumObjectState newState, EnumObjectState oldState)

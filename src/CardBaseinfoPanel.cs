@@ -718,7 +718,7 @@ public class CardBaseinfoPanel : BasePanel
                 {
                     // When an owned card's server skill list is shorter than i + 2, the template's
                     // skill id is shown instead.
-                    if (mCardInfo.Skill.Count > (int)(i + 1))
+                    if (mCardInfo.Skill.Count > i + 1)
                     {
                         skillPrototype = PrototypeManager.GetInstance().
                         GetPrototype<SkillUpgradePrototype>(mCardInfo.Skill[i + 1]);
