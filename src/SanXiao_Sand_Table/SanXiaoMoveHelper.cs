@@ -539,10 +539,10 @@ namespace SanXiao_Sand_Table
 			// Objects parked in mSanXiaoWithIce are released from the moving list without a match
 			// check.
 			foreach (KeyValuePair<int, List<BaseSanXiaoObject>> kvp in mSanXiaoWithIce) {
-				List<BaseSanXiaoObject> temp = kvp.Value;
-				int len = temp.Count;
+				List<BaseSanXiaoObject> iceObjects = kvp.Value;
+				int len = iceObjects.Count;
 				for (int i = 0; i < len; i++) {
-					BaseSanXiaoObject card = temp [i];
+					BaseSanXiaoObject card = iceObjects [i];
 					RemoveMovingObj (card, false);
 				}
 			}
@@ -565,12 +565,12 @@ namespace SanXiao_Sand_Table
 
 		public void Wait_drop_for_ice_card (BaseSanXiaoObject obj)
 		{
-			List<BaseSanXiaoObject> temp = null;
-			if (!mSanXiaoWithIce.TryGetValue (obj.mBatchIndex, out temp)) {
-				temp = new List<BaseSanXiaoObject> ();
-				mSanXiaoWithIce.Add (obj.mBatchIndex, temp);
+			List<BaseSanXiaoObject> iceObjects = null;
+			if (!mSanXiaoWithIce.TryGetValue (obj.mBatchIndex, out iceObjects)) {
+				iceObjects = new List<BaseSanXiaoObject> ();
+				mSanXiaoWithIce.Add (obj.mBatchIndex, iceObjects);
 			}
-			temp.Add (obj);
+			iceObjects.Add (obj);
 		}
 
 		public void CheckDrop_wait_by_SanXiaoItem (BaseSanXiaoObject obj)
@@ -580,12 +580,12 @@ namespace SanXiao_Sand_Table
 			batchCount++;
 			obj.mBatchIndex = batchCount - 1;
 			obj.mBatchCount = batchCount;
-			List<int> temp = null;
-			if (!batchInfo.TryGetValue (obj.mBatchIndex, out temp)) {
-				temp = new List<int> ();
-				batchInfo.Add (obj.mBatchIndex, temp);
+			List<int> batchCellList = null;
+			if (!batchInfo.TryGetValue (obj.mBatchIndex, out batchCellList)) {
+				batchCellList = new List<int> ();
+				batchInfo.Add (obj.mBatchIndex, batchCellList);
 			}
-			temp.Add (obj.mIndex);
+			batchCellList.Add (obj.mIndex);
 		}
 
 		private void CheckDropCol (int colIndex, ref Dictionary<int, SanXiaoCard> waitDropCard)
