@@ -514,18 +514,14 @@ public class FriendModule : BaseObject
     {
         // This needs setHeartData to have run, meaning at least one friend info response has
         // arrived.
-        bool result = false;
-        result = giftedLoveFriendList.Contains(roleId);
-        return result;
+        return giftedLoveFriendList.Contains(roleId);
     }
     /// <summary>
     /// 已经领取了此好友的友情托付
     /// </summary>
     public bool HearttIsGet(long roleId)
     {
-        bool result = false;
-        result = acquiredLoveFriendList.Contains(roleId);
-        return result;
+        return acquiredLoveFriendList.Contains(roleId);
     }
     public bool HeartIsSend(long roleId)
     {

@@ -317,25 +317,24 @@ namespace SanXiao_Sand_Table
 			Vector2 pos = obj.transform.localPosition;
 			int count = SanXiaoObjectManager.GetInstance ().mCellInfoList.Count;
 			for (int i = 0; i < count; i++) {
-				int t_i = i;
 				int obj_index = obj.mIndex;
 				if (i == obj_index) {
 					continue;
 				}
-				float t_distance = Vector2.Distance (mCellPosList [t_i], pos);
+				float t_distance = Vector2.Distance (mCellPosList [i], pos);
 				// The card is matched against the cell whose centre lies within mDis of the drop
 				// point, not against the cell under the finger.
 				if (t_distance < mDis) {
 					if (obj.IsOpenTeaching) {
 						// During teaching, only the scripted target cell is accepted. Any other
 						// cell sends the card back.
-						if (t_i != obj.Teaching_targetId) {
+						if (i != obj.Teaching_targetId) {
 							obj.BackOldPos (mCellPosList [obj.mIndex]);
 							mDragItemList.Add (obj);
 							return;
 						}
 					}
-					CellStateInfo state = SanXiaoObjectManager.GetInstance ().mCellInfoList [t_i];
+					CellStateInfo state = SanXiaoObjectManager.GetInstance ().mCellInfoList [i];
 					if (state.IsOnlyCard ()) {
 						SanXiaoCard card = state.CardObject;
 						// Dropping onto a matching card ends the search and falls through to the
@@ -344,11 +343,11 @@ namespace SanXiao_Sand_Table
 							break;
 						} else {
 							card.ChanageNewPos (obj.mIndex, mCellPosList [obj_index]);
-							obj.ChanageNewPos (t_i, mCellPosList [t_i]);
+							obj.ChanageNewPos (i, mCellPosList [i]);
 							// Both views are moved before the grid data is swapped. Both cards
 							// then go into the drag list, so the match check later can tell which
 							// card the player moved.
-							SanXiaoObjectManager.GetInstance ().Swap (t_i, obj_index);
+							SanXiaoObjectManager.GetInstance ().Swap (i, obj_index);
 							mDragItemList.Add (card);
 							mDragItemList.Add (obj);
 							mSanXiaoPanel.ConsumeStep (true, EQualityLevel.white);
