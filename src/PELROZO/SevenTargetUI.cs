@@ -330,8 +330,7 @@ namespace PELROZO
         {
             // Float division, so the bar is not truncated to 0 or 1. For example, 150 / 300 gives
             // 0.5.
-            float value = (float)curIntegral / totalIntegral;
-            integralSlider.value = value;
+            integralSlider.value = (float)curIntegral / totalIntegral;
         }
 
         private void InitTreasureGroup()
