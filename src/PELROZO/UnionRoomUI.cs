@@ -203,10 +203,9 @@ namespace PELROZO
                         return;
                     }
 
-                    // Despite the name, this is true for Position 0, the rank that the masks
-                    // block.
-                    var isCaptain = unionModule.CurrentFullUnionInfo.MyFactionInfo.Position == 0;
-                    if (isCaptain)
+                    // True for Position 0, the rank that the masks block.
+                    var isMaskedRank = unionModule.CurrentFullUnionInfo.MyFactionInfo.Position == 0;
+                    if (isMaskedRank)
                     {
                         if (unionType == EUnionRoomUIToggleName.ApplyList || unionType == EUnionRoomUIToggleName.Recruit)
                         {
