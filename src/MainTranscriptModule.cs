@@ -255,8 +255,8 @@ public class MainTranscriptModule : BaseObject
         GameObject cell = null;
         string name = "MainTranscript/MTCheckpointCell";
         string path = "Prefab/UI/" + name;
-        GameObject sgo = ResourcesManager.Instance.GetResource(path, true, LoadCachType.LC_GameObject) as GameObject;
-        cell = GameObjectManager.Instance.InstantiatePrefab(path, sgo);
+        GameObject prefab = ResourcesManager.Instance.GetResource(path, true, LoadCachType.LC_GameObject) as GameObject;
+        cell = GameObjectManager.Instance.InstantiatePrefab(path, prefab);
         MTCheckpointCell script = Utilities.GetComponent<MTCheckpointCell>(cell);
         if (null != script)
         {
@@ -270,8 +270,8 @@ public class MainTranscriptModule : BaseObject
         GameObject line = null;
         string name = "MainTranscript/MTCheckPointLine";
         string path = "Prefab/UI/" + name;
-        GameObject sgo = ResourcesManager.Instance.GetResource(path, true, LoadCachType.LC_GameObject) as GameObject;
-        line = GameObjectManager.Instance.InstantiatePrefab(path, sgo);
+        GameObject prefab = ResourcesManager.Instance.GetResource(path, true, LoadCachType.LC_GameObject) as GameObject;
+        line = GameObjectManager.Instance.InstantiatePrefab(path, prefab);
         if (null != line)
         {
             return line;
