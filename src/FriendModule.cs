@@ -237,7 +237,7 @@ public class FriendModule : BaseObject
 
         GenerateFriendNumList();
         MessageController.Instance.SendNotification("receive_friend_data", this);
-        checkHeartRedPoint();
+        checkFriendRedPoint();
     }
 
     public bool BIsFriend(long friendID)
@@ -454,7 +454,7 @@ public class FriendModule : BaseObject
         MessageController.Instance.SendNotification("friend_apply_list", this);
 
         // 红点
-        checkApplyFriendRedPoint();
+        checkFriendRedPoint();
     }
 
     //================================================================================
@@ -570,9 +570,9 @@ public class FriendModule : BaseObject
                     acquiredLoveFriendList.Add(msg.FriendRoleIDs[i]);
                 }
             }
-            // The badge is rechecked only after a claim. It depends only on unclaimed gifts, which
-            // sending does not change.
-            checkHeartRedPoint();
+            // The badge is rechecked only after a claim. It depends on pending requests and
+            // unclaimed gifts, which sending does not change.
+            checkFriendRedPoint();
         }
         MessageController.Instance.SendNotification("FRIEND_HEART", this);
     }
@@ -681,18 +681,10 @@ public class FriendModule : BaseObject
         RequestFriendInfo();
     }
 
-    private void checkApplyFriendRedPoint()
+    private void checkFriendRedPoint()
     {
         RedPointModule module = ModuleManager.Instance.GetModule<RedPointModule>();
-        // This writes the same badge id as checkHeartRedPoint, so both consider pending requests
-        // and unclaimed gifts.
+        // The badge shows when there are pending requests or unclaimed gifts.
         module.SendIsShowRedPoint(EnumRedPointID.Friend, ApplyFriendList.Count > 0 || CheckIsCanGetHeart());
-    }
-
-    private void checkHeartRedPoint()
-    {
-        RedPointModule module = ModuleManager.Instance.GetModule<RedPointModule>();
-        // The badge shows when there are unclaimed gifts or pending requests.
-        module.SendIsShowRedPoint(EnumRedPointID.Friend, CheckIsCanGetHeart() || ApplyFriendList.Count > 0);
     }
 }
