@@ -796,12 +796,12 @@ public class ResourcesManager : MonoBehaviour {
                                 AssetBundleCreateRequest abRequest = AssetBundle.LoadFromFileAsync(bundleFile);
                                 yield return abRequest;
 
+                                addedLoadingABList.Remove(tmp_bundleName);
                                 AssetBundle bundle = abRequest.assetBundle;
                                 if (bundle != null) {
                                     mCacheDontDestoyBundles.Add(tmp_bundleName, bundle);
                                 }
                             }
-                            addedLoadingABList.Remove(tmp_bundleName);
                         }
                     }
                     if (!addedLoadingABList.Contains(fileName)) {
