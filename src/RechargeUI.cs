@@ -433,18 +433,13 @@ public class RechargeUI : BaseUI
             cell.SetData(mRechargeCellList[index], index, Recharge);
             // A recycled cell is moved to its new index, and its entry for the old index is
             // dropped.
-            int staleIndex = -1;
             foreach (KeyValuePair<int, RechargeCell> pair in mChargeCellDic)
             {
-                if (pair.Value == cell && pair.Key != index)
+                if (pair.Value == cell)
                 {
-                    staleIndex = pair.Key;
+                    mChargeCellDic.Remove(pair.Key);
                     break;
                 }
-            }
-            if (staleIndex >= 0)
-            {
-                mChargeCellDic.Remove(staleIndex);
             }
             mChargeCellDic[index] = cell;
         }
