@@ -70,6 +70,11 @@ namespace PELROZO
             base.OnHide();
             // A closed step's pending reveal would otherwise show the tap-anywhere dialog when the
             // page next opens.
+            StopDelayShowNext();
+        }
+
+        private void StopDelayShowNext()
+        {
             if (mDelayShowNextCoroutine != null)
             {
                 Game.Instance.StopCoroutine(mDelayShowNextCoroutine);
@@ -388,11 +393,7 @@ namespace PELROZO
             // For id 18 the overlay is not advanced here and this page stays open.
             if (mData.mNextID != 18)
             {
-                if (mDelayShowNextCoroutine != null)
-                {
-                    Game.Instance.StopCoroutine(mDelayShowNextCoroutine);
-                    mDelayShowNextCoroutine = null;
-                }
+                StopDelayShowNext();
                 UIManager.ShowPage<UnlockTeachingUI>(mData.mNextID);
                 CloseDialog.gameObject.SetActive(false);
                 NextImg.gameObject.SetActive(false);
