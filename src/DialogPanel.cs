@@ -507,19 +507,17 @@ public class DialogPanel : BasePanelWithCommonFunc
 				gameObject.GetComponent<RectTransform>().anchoredPosition = new Vector3(10f, 0f - channelEntity.chatHeight);
 			}
 			cellHeight = 74f + preferredHeight;
-			// chatHeight is the running top edge of the next cell. Each player cell uses 74 plus
-			// its text height, plus a 20 gap; for example, text 40 tall moves the next cell down
-			// 134. System cells use the larger of their prefab height and text height, plus the
-			// same gap.
-			channelEntity.chatHeight += cellHeight + 20f;
 		}
 		else
 		{
 			RectTransform cellRect = gameObject.GetComponent<RectTransform>();
 			cellRect.anchoredPosition = new Vector2(cellRect.anchoredPosition.x, 0f - channelEntity.chatHeight);
 			cellHeight = Mathf.Max(cellRect.sizeDelta.y, preferredHeight);
-			channelEntity.chatHeight += cellHeight + 20f;
 		}
+		// chatHeight is the running top edge of the next cell. Each player cell uses 74 plus its
+		// text height, plus a 20 gap; for example, text 40 tall moves the next cell down 134.
+		// System cells use the larger of their prefab height and text height, plus the same gap.
+		channelEntity.chatHeight += cellHeight + 20f;
 		gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2(gameObject.GetComponent<RectTransform>().sizeDelta.x, cellHeight);
 		bool scrollToBottom = false;
 		// Scroll only if the view was already at or near the bottom: the content height minus its
