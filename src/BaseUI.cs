@@ -172,8 +172,7 @@ public class BaseUI
 
     private void Active()
     {
-        // Callers must ensure mGameObject is not null here. A failed load that returned early
-        // still skips this, but the synchronous paths reach it only when an object exists.
+        // Callers must ensure mGameObject is not null here. A failed load returns before it.
         mGameObject.SetActive(true);
         mIsActived = true;
         OnActive();
@@ -619,9 +618,14 @@ public class BaseUI
             // wait loop below ends.
             msDelegateAsyncLoadUI(uiPath, (UnityEngine.Object o) =>
             {
-                // A null load still reaches Awake, which returns early, and then Active, which
-                // will dereference a null mGameObject.
-                go = o != null ? GameObject.Instantiate(o) as GameObject : null;
+                // A null load ends the wait as the synchronous Show does, before Awake and Active.
+                if (o == null)
+                {
+                    GameDebug.LogError("wrong UI Path :" + uiPath);
+                    _loading = false;
+                    return;
+                }
+                go = GameObject.Instantiate(o) as GameObject;
                 AnchorUIGameObject(go, mBlurBgGo != null ? (mBlurBgGo.transform as RectTransform) : null);
                 Awake(go);
                 mIsAsyncUI = true;
