@@ -367,9 +367,9 @@ public class CardEquipmentSynthesisUI : BaseUI
         {
             return;
         }
-        // The gold check uses the target's mEquipCostnew, while the displayed price uses the
-        // material's.
-        if (ItemModule.GetMoney(EItemMoneyType.Gold) >= mSelectedProto.mEquipCostnew * mItemAmount)
+        // The gold check uses the material's mEquipCostnew, as the displayed price does.
+        var itemNeedPro = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(mSelectedProto.mPid - 1);
+        if (ItemModule.GetMoney(EItemMoneyType.Gold) >= itemNeedPro.mEquipCostnew * mItemAmount)
         {
             // The request uses the material id, which is one below the target.
             mItemModule.ReqUseItemMessage(mSelectedProto.mPid - 1, (int)mNumberTool.GetValue(), EItemUstType.Compound);
