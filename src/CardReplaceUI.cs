@@ -468,7 +468,7 @@ public class CardReplaceUI : BaseUI
         {
             for (int i = 0; i < 5; i++)
             {
-                if (mChoseSpineRoots[i].GetChild(0) != null)
+                if (mChoseSpineRoots[i].childCount > 0)
                 {
                     GameObject.Destroy(mChoseSpineRoots[i].GetChild(0).gameObject);
                 }
@@ -478,7 +478,7 @@ public class CardReplaceUI : BaseUI
         {
             for (int i = 0; i < 5; i++)
             {
-                if (mReplaceSpineRoots[i].GetChild(0) != null)
+                if (mReplaceSpineRoots[i].childCount > 0)
                 {
                     GameObject.Destroy(mReplaceSpineRoots[i].GetChild(0).gameObject);
                 }
@@ -554,8 +554,8 @@ public class CardReplaceUI : BaseUI
                 // amount.
                 if (mItemModule.GetCanPileItemsCount(mExchangeProto.mCostItem[0]) >= mExchangeProto.mCostItemNum[0])
                 {
-                    // The choose button stays disabled while a replacement is pending. Discard
-                    // turns it back on.
+                    // The choose button stays disabled while a replacement is pending. Keep or
+                    // discard turns it back on.
                     mChoseButton.enabled = false;
                     // The second argument is 0 for replace, 1 for keep and 2 for discard.
                     mShopModule.ReqReplaceHero(mChoseCardId, 0);
@@ -571,7 +571,8 @@ public class CardReplaceUI : BaseUI
                 // The local card dictionary is updated with the new card right after the keep
                 // request.
                 mCardModule.UpdateCardFromDic(mReplaceCardInfo);
-                DeleteModule(1);
+                mChoseButton.enabled = true;
+                UnChoseReplace(mChoseCard);
                 DeleteModule(2);
                 mSaveBtn.gameObject.SetActive(false);
                 mCancelBtn.gameObject.SetActive(false);
