@@ -43,6 +43,9 @@ namespace LocalGame {
         {
             base.Play(attacker, skill);
 
+            if (!mEnable)
+                return;
+
             mTimer = 0;
 
             mAttacker = attacker;
