@@ -197,9 +197,6 @@ public class NewMainSceneUI : BaseUI
     protected override void OnHide()
     {
         base.OnHide();
-        // The dictionary is filled only in OnAwake, so after a hide it stays empty and later
-        // red-point messages change nothing unless OnAwake runs again.
-        mRedPointIdList.Clear();
         MessageController.Instance.RemoveNotification("RES_REDPOINT", ShowRedPoint);
         MessageController.Instance.RemoveNotification(NEWMAINSCENEUI_ISDRAG, IsDrag);
         MessageController.Instance.RemoveNotification(FUNCTIONUNLOCK_CHANGE, ResAllFunctionIsUnlock);
@@ -210,6 +207,8 @@ public class NewMainSceneUI : BaseUI
     protected override void OnRelease()
     {
         base.OnRelease();
+        // The badge map is filled in OnAwake, which runs again after a release.
+        mRedPointIdList.Clear();
         mCallBackList.Clear();
         mCallBackList = null;
     }
