@@ -52,13 +52,12 @@ namespace PELROZO
             mPlayerName = this.mTransform.GetChild<InputField>("Input_playerName");
             mCreateNameBtn = this.mTransform.GetChild<Button>("Button_create", OnClick);
             mCloseBtn = this.mTransform.GetChild<Button>("Button_close", OnClick);
-            // Subscribed in OnAwake but removed in OnHide, so after a hide the response handler
-            // stays detached until the page is awoken again.
-            MessageController.Instance.AddNotification(LoginModule.CREATE_NAME, ResCreateName);
         }        
         protected override void OnActive()
         {
             base.OnActive();
+            // Subscribed on every show, as OnHide removes it.
+            MessageController.Instance.AddNotification(LoginModule.CREATE_NAME, ResCreateName);
             // data must be a bool: true means a rename with a close button and a diamond cost.
             mIsShowClose = (bool)this.data;
             if (mIsShowClose)

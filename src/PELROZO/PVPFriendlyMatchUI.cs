@@ -78,6 +78,9 @@ namespace PELROZO
         protected override void OnActive()
         {
             base.OnActive();
+            // Added on every show, as OnHide removes them.
+            MessageController.Instance.AddNotification("PVP_MODULE_CREATE_ROOM_SUCCESS", new ControllerHandler(this.CreateRoomHandler));
+            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", new ControllerHandler(this.MatchingSuccessHandler));
             // The screen always starts on the menu panel when it becomes active.
             this.ChangePanel(Type.menu);
             Utilities.PlayUIOpenEffect(base.mTransform, null);
@@ -94,8 +97,6 @@ namespace PELROZO
             base.OnAwake();
             this.mPanelRoot = Utilities.GetChild<RectTransform>(base.mTransform, "bg");
             Utilities.GetChild<Button>(base.mTransform, "Button", new UnityEngine.Events.UnityAction(this.OnClick));
-            MessageController.Instance.AddNotification("PVP_MODULE_CREATE_ROOM_SUCCESS", new ControllerHandler(this.CreateRoomHandler));
-            MessageController.Instance.AddNotification("PVP_MODULE_MATCHING_SUCCESS", new ControllerHandler(this.MatchingSuccessHandler));
         }
 
         protected override void OnHide()

@@ -37,10 +37,6 @@ namespace PELROZO
         {
         }
 
-        /// <summary>
-        /// Listeners are added here once but removed in OnHide, so after a hide and a later show
-        /// the panel no longer receives hall or box updates.
-        /// </summary>
         protected override void OnAwake(object data = null)
         {
             base.OnAwake();
@@ -56,10 +52,6 @@ namespace PELROZO
             mTxtBox = Utilities.GetChild<Text>(mTransform, "Text_box");
             mTxtBoxMiaoshu = Utilities.GetChild<Text>(mTransform, "Text_box_miaoshu");
             mTxtBoxWinTimes = Utilities.GetChild<Text>(mTransform, "Text_win_times");
-            MessageController.Instance.AddNotification("PVP_MODULE_INTO_VIEW",
-                UpdateUIInfoHandler, false);
-            MessageController.Instance.AddNotification("PVP_BOX_OPEN",
-                OpenPvpBoxHandler, false);
             // mIsPvpOpen is still false at this point, so the battle button starts grey and
             // disabled until the hall reply sets it.
             CloseBtn(mIsPvpOpen);
@@ -69,6 +61,11 @@ namespace PELROZO
         protected override void OnActive(object data = null)
         {
             base.OnActive(data);
+            // Listeners are added on every show, as OnHide removes them.
+            MessageController.Instance.AddNotification("PVP_MODULE_INTO_VIEW",
+                UpdateUIInfoHandler, false);
+            MessageController.Instance.AddNotification("PVP_BOX_OPEN",
+                OpenPvpBoxHandler, false);
             if (mPVPModule == null)
             {
                 mPVPModule =
