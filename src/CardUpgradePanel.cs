@@ -285,7 +285,7 @@ public class CardUpgradePanel : BasePanel
             && mItemModule.GetCanPileItemsCount(mCardUpgradeData.mCompositionItemCost[0]) >= mCardUpgradeData.mCompositionItemNum[0])
         {
             ///上阵的卡牌，自身的数据，需求卡的系列，需求的种族       发送给服务端
-            mCardModule.ReqCardRisingStar(mPlayerCard.Info().Id, mCompositionCardList, mCardSelfList, mCardStarList, mCardRaceList);
+            mCardModule.ReqCardRisingStar(mPlayerCard.Info().Id, mCompositionCardList, mCardSelfList, mCardStarList, mCardRaceList, mCardRace2List);
         }
         else
         {
