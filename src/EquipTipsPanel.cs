@@ -158,8 +158,8 @@ public class EquipTipsPanel : BasePanel
         {
             suitNameText.text = string.Format(Utilities.GetLanguage(suitProto.mName),string.Empty,string.Empty);
 
-            // Positions of the set's non-zero attributes. The three lines below require at least
-            // three of them, otherwise the list index throws.
+            // Positions of the set's non-zero attributes. A line past the last of them is left
+            // empty.
             List<int> index = new List<int>();
             for (int i = suitProto.mSuit.Count, j = 0; j < i; j++)
             {
@@ -168,9 +168,9 @@ public class EquipTipsPanel : BasePanel
                     index.Add(j);
                 }
             }
-            attribute1Text.text = string.Format("+{0}%{1}", suitProto.mSuit[index[0]], Utilities.GetLanguage(suitAttributeName[index[0]]));
-            attribute2Text.text = string.Format("+{0}%{1}", suitProto.mSuit[index[1]], Utilities.GetLanguage(suitAttributeName[index[1]]));
-            attribute3Text.text = string.Format("+{0}%{1}", suitProto.mSuit[index[2]], Utilities.GetLanguage(suitAttributeName[index[2]]));
+            attribute1Text.text = index.Count > 0 ? string.Format("+{0}%{1}", suitProto.mSuit[index[0]], Utilities.GetLanguage(suitAttributeName[index[0]])) : string.Empty;
+            attribute2Text.text = index.Count > 1 ? string.Format("+{0}%{1}", suitProto.mSuit[index[1]], Utilities.GetLanguage(suitAttributeName[index[1]])) : string.Empty;
+            attribute3Text.text = index.Count > 2 ? string.Format("+{0}%{1}", suitProto.mSuit[index[2]], Utilities.GetLanguage(suitAttributeName[index[2]])) : string.Empty;
             state = true;
         }
         else
