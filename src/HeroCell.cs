@@ -111,8 +111,8 @@ public class HeroCell : MonoBehaviour
             mLevel.text = mCardPrototype.mLevel.ToString();
         }
 
-        // A null callback, null list or zero index leaves the earlier value in place, so these
-        // settings carry over between SetData calls.
+        // A null callback or null list leaves the earlier value in place, so these settings carry
+        // over between SetData calls; the index is always taken.
         if (cell != null)
 		{
 			mAction = cell;
@@ -123,10 +123,7 @@ public class HeroCell : MonoBehaviour
 			mCurBagItemIndexList = curBagItemIndexList;
 		}
 		
-		if (index != 0)
-		{
-			mIndex = index;
-		}
+		mIndex = index;
     }
 	
 	//显示指定的头像灰图，图集除了灰度值别的信息不变

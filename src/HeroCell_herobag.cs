@@ -78,7 +78,7 @@ public class HeroCell_herobag : MonoBehaviour
 
         SetFormation(formationType);
 
-        // Null or zero arguments keep whatever the previous SetData call set.
+        // Null arguments keep whatever the previous SetData call set; the index is always taken.
         if (cell != null)
         {
             mAction = cell;
@@ -89,10 +89,7 @@ public class HeroCell_herobag : MonoBehaviour
             mCurBagItemIndexList = curBagItemIndexList;
         }
 
-        if (index != 0)
-        {
-            mIndex = index;
-        }
+        mIndex = index;
     }
 
     private void SetLevel(bool has)
