@@ -568,9 +568,9 @@ namespace PELROZO.LocalGame
             if (mIsOnly == true)
             {
                 FightUnit effectTarget = attacker;
-                // When mIsBeHitEffect is true the single effect goes on the attacker. When it is
-                // false it goes on the first target.
-                if (mIsBeHitEffect == false)
+                // When mIsBeHitEffect is true the single effect goes on the first target. When it
+                // is false it goes on the attacker.
+                if (mIsBeHitEffect)
                     effectTarget = skill.AllTarget[0];
                 MessageController.Instance.SendNotification("BEHIT_EFFECT_SHOW", this, new SkillEffectParam(effectTarget, mIsGround, mSkillEffectID));
             }
