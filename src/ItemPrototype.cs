@@ -33,7 +33,7 @@ public class ItemPrototype : PrototypeData
 
 	public List<int> mItemCostid;
 
-	public List<int> mUseType;
+	public List<int> mUseType = new List<int>();
 
 	public bool mIsShow;
 
