@@ -73,7 +73,7 @@ public class CardDrawUI : BaseUI
 
     /// <summary>
     /// Book effects created by AddEffect. DeleteEffect destroys them but leaves the list alone.
-    /// AddEffect clears the list before filling it again.
+    /// AddEffect destroys and clears the list before filling it again.
     /// </summary>
     List<GameObject> mEffectGameObjectList = new List<GameObject>();
     /// <summary>
@@ -209,6 +209,7 @@ public class CardDrawUI : BaseUI
 
     void AddEffect()
     {
+        DeleteEffect();
         mEffectGameObjectList.Clear();
         mEffectGameObjectList.Add(Utilities.PlayUIEffect((int)EffectID.UI_BOOKZHONG, mBookGeneral, Vector3.zero, mTransform.localScale.x, Quaternion.identity, true, RenderType.FRONT, 5));
         mEffectGameObjectList.Add(Utilities.PlayUIEffect((int)EffectID.UI_BOOKGAO, mBookAdvanced, Vector3.zero, mTransform.localScale.x, Quaternion.identity, true, RenderType.FRONT, 5));
