@@ -230,8 +230,24 @@ public class HeroesTests
         Host.Step(5);
         Assert.True(Device.Click("CardEquipmentSynthesisUI/Scroll/Content/itemcell(Clone)#0"));
         Host.Step(5);
+        // Pieces for a second armour merge, and gold one short of its material's price after the first: refused.
+        GameServer.Role role = mRun.ServerRole;
+        ItemPrototype mail = PrototypeManager.GetInstance().GetPrototype<ItemPrototype>(2002);
+        long gold = role.Items[1];
+        role.Items[2002] += mail.mItemCostnum;
+        role.Items[1] = 2 * mail.mEquipCostnew - 1;
         Forge(2003);
+        Assert.True(Device.Click("CardEquipmentSynthesisUI/Button_synthesis"));
+        Assert.True(mRun.WaitFor("msgTipRoot/newtips(Clone)"));
+        Assert.Contains("Not enough Gold.", Device.Tree("msgTipRoot"));
+        Host.Step(10);
+        Assert.Null(Device.Tree("RewardDialogUI"));
+        Assert.Equal(mail.mItemCostnum, role.Items[2002]);
         Close("CardEquipmentSynthesisUI");
+        // The gold as it was, which the client takes at a new login.
+        role.Items[1] = gold;
+        mRun.ToLoginScreen();
+        mRun.ToMainScene();
     }
 
     [Fact]
