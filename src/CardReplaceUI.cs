@@ -142,7 +142,16 @@ public class CardReplaceUI : BaseUI
         base.OnHide();
 
         // Selection and exchange state are cleared on hide, so a reopened page starts with nothing
-        // selected.
+        // selected: no spines, no replace, keep or discard button, and the choose button on.
+        if (mChoseCard != null)
+        {
+            UnChoseReplace(mChoseCard);
+        }
+        DeleteModule(2);
+        mReplaceBtn.gameObject.SetActive(false);
+        mSaveBtn.gameObject.SetActive(false);
+        mCancelBtn.gameObject.SetActive(false);
+        mChoseButton.enabled = true;
         mChoseCardId = 0;
         mChoseCard = null;
         mExchangeProto = null;
