@@ -37,6 +37,9 @@ namespace LocalGame
 
 		public override void Play(FightUnit attacker,Skill skill) {
 			base.Play(attacker, skill);
+			if(!mEnable) {
+				return;
+			}
 			mAttacker = attacker;
 			FightUnit target = null;
 			// AllTarget has to hold at least one entry, null included, or the index throws.

@@ -410,6 +410,8 @@ namespace PELROZO.LocalGame
         public override void Play(FightUnit attacker, Skill skill)
         {
             base.Play(attacker, skill);
+            if (!mEnable)
+                return;
 
             // Overwritten on every Play, so bullets still in flight use the latest attacker for
             // damage.
