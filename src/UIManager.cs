@@ -1020,7 +1020,8 @@ public class UIManager : Singleton<UIManager>
     #region UI Data Util
 
     /// <summary>
-    /// Only UnlockUIPrototype entries are searched, so a toggle name returns null.
+    /// UnlockUIPrototype entries are searched by their ui, then UnlockTogglePrototype entries by
+    /// their name; null when neither holds it.
     /// </summary>
     public static PrototypeData GetUIOrToggleProtoByName(string unlockUIOrToggleName)
     {
@@ -1037,6 +1038,19 @@ public class UIManager : Singleton<UIManager>
                     {
                         return unlockUI;
                     }
+                }
+            }
+        }
+
+        List<PrototypeData> unlockToggle_DataList = PrototypeManager.GetInstance().GetDataListByType<UnlockTogglePrototype>();
+
+        if (unlockToggle_DataList != null)
+        {
+            for (int i = 0; i < unlockToggle_DataList.Count; i++)
+            {
+                if (unlockToggle_DataList[i].mName == unlockUIOrToggleName)
+                {
+                    return unlockToggle_DataList[i];
                 }
             }
         }
