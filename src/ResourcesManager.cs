@@ -108,8 +108,10 @@ public class ResourcesManager : MonoBehaviour {
     #endregion
     /// <summary>
     /// Paths are lower-cased and use forward slashes, so cache keys do not depend on case or
-    /// separator. Both caches are checked before loading. An async call returns null, and the
-    /// result is delivered later through the callback.
+    /// separator. Both caches are checked before loading, and a cached asset is returned at once,
+    /// to an async call too, without its callback (Unit builds its model from that return).
+    /// Otherwise an async call returns null, and the result is delivered later through the
+    /// callback.
     /// </summary>
     public Object GetResource(string path, bool isSync = true, LoadCachType type = LoadCachType.CT_AssetChangeScene, object contex = null, AsyncLoadCallBack callback = null) {
         path = path.ToLower();
